@@ -1,0 +1,13 @@
+namespace RalreMex.Data.Model.Enum
+{
+    public enum Currency
+    {
+        /// <summary>
+        /// The numeric values may be stored, so existing numbers must stay stable.
+        /// </summary>
+        TL = 1,
+        USD = 2,
+        EUR = 3,
+        XAU = 4
+    }
+}

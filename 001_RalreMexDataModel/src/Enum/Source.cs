@@ -1,0 +1,12 @@
+namespace RalreMex.Data.Model.Enum
+{
+    /// <summary>
+    /// Where a rate came from; the stored values must not be renumbered.
+    /// </summary>
+    public enum Source : byte
+    {
+        TCMB = 1,
+        BelvaroKur = 2,
+        Manual = 3
+    }
+}

@@ -1,0 +1,8 @@
+using DevExpress.XtraBars.Ribbon;
+
+namespace RalreMex
+{
+    public partial class MainPage : RibbonForm
+    {
+    }
+}

@@ -1,0 +1,849 @@
+namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass.Safe {
+    /// <remarks/>
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SD_TRANSACTIONSSD_TRANSACTIONINVOICEDISPATCHTRANSACTIONFIXED_AST_RGS {
+        
+        /// <summary>
+        /// Every field of this class maps to an unqualified child element named like its property;
+        /// renaming a property changes the element name and breaks exchange with the other system
+        /// unless an explicit element name is given.
+        /// </summary>
+        private string cODEField;
+        
+        /// <summary>
+        /// DIVISION, DEPARTMENT and SOURCE_WH are xs:integer kept as strings so the exact text
+        /// round-trips; parse them before doing arithmetic, and expect null when the element is
+        /// absent.
+        /// </summary>
+        private string dIVISIONField;
+        
+        private string dEPARTMENTField;
+        
+        private string sOURCE_WHField;
+        
+        /// <summary>
+        /// TRANSFER and the other sbyte flags in this class accept only whole numbers from -128 to
+        /// 127; text such as "true" or a value like 200 stops the whole document from loading.
+        /// </summary>
+        private sbyte tRANSFERField;
+        
+        /// <summary>
+        /// DATE_ACQUIRED and DATE_DEPRSTART are written with the date data type, so time of day is
+        /// lost. A missing element leaves DateTime.MinValue, which the serializer then writes out
+        /// as if it were a real date.
+        /// </summary>
+        private System.DateTime dATE_ACQUIREDField;
+        
+        private System.DateTime dATE_DEPRSTARTField;
+        
+        /// <summary>
+        /// QUANTITY and QUANTITY_OUT are separate values with no rule linking them here; nothing
+        /// stops QUANTITY_OUT from exceeding QUANTITY.
+        /// </summary>
+        private decimal qUANTITYField;
+        
+        private decimal qUANTITY_OUTField;
+        
+        /// <summary>
+        /// Decimal amounts cannot be null, so every monetary field in this class is written even
+        /// when it was never set, carrying zero.
+        /// </summary>
+        private decimal aCQ_VALUEField;
+        
+        private decimal vAT_AMOUNTField;
+        
+        /// <summary>
+        /// VAT_POST_DUR is a duration held as xs:integer text; an empty string here is written out
+        /// as an empty element, which a reader expecting an integer may reject.
+        /// </summary>
+        private string vAT_POST_DURField;
+        
+        private decimal dEPR_RATEField;
+        
+        /// <summary>
+        /// DEPR_DUR is string-typed and DEPR_RATE is decimal; the two are not checked against each
+        /// other, so they can disagree in the output.
+        /// </summary>
+        private string dEPR_DURField;
+        
+        /// <summary>
+        /// DEPR_TYPE is an sbyte, but DEPR_TYPE2 further down is xs:integer text; converting
+        /// between them needs a range check and a parse, since the string form allows values the
+        /// sbyte cannot hold.
+        /// </summary>
+        private sbyte dEPR_TYPEField;
+        
+        private sbyte rEVALUATEField;
+        
+        private sbyte rEV_DEPRField;
+        
+        private sbyte pARTIAL_DEPRField;
+        
+        private sbyte cANCELLEDField;
+        
+        /// <summary>
+        /// RC_XRATE is not applied to anything in this class; RC_ACQ_VALUE and the other RC_
+        /// amounts are stored as sent and never computed from ACQ_VALUE, so they keep whatever
+        /// values the sender supplied.
+        /// </summary>
+        private decimal rC_XRATEField;
+        
+        private decimal rC_ACQ_VALUEField;
+        
+        private decimal tOTAL_EXPENSESField;
+        
+        private decimal aCCUM_DEPRField;
+        
+        private decimal aCCUM_REVALField;
+        
+        private decimal rC_TOTAL_EXPNField;
+        
+        private decimal rC_ACCUM_DEPRField;
+        
+        private decimal rC_ACCUM_REVALField;
+        
+        /// <summary>
+        /// The second depreciation set (DEPR_TYPE2, DEPR_RATE2, DEPR_DUR2, REVALUATE2, REV_DEPR2,
+        /// PART_DEP2) mirrors the first but partly uses different CLR types; keep each type matched
+        /// to its own schema element, not to its counterpart in the first set.
+        /// </summary>
+        private string dEPR_TYPE2Field;
+        
+        private decimal dEPR_RATE2Field;
+        
+        private string dEPR_DUR2Field;
+        
+        private sbyte rEVALUATE2Field;
+        
+        private sbyte rEV_DEPR2Field;
+        
+        /// <summary>
+        /// The opening balances below come in plain and RC_ forms for both depreciation sets,
+        /// twelve decimals in all; each reads as zero when its element is absent.
+        /// </summary>
+        private decimal oPEN_REVALField;
+        
+        private decimal oPEN_DEPRField;
+        
+        private decimal oPEN_REVDEPRField;
+        
+        private decimal rC_OPENREVField;
+        
+        private decimal rC_OPENDEPRField;
+        
+        private decimal rC_OPENREVDEPRField;
+        
+        private decimal oPEN_REVAL2Field;
+        
+        private decimal oPEN_DEPR2Field;
+        
+        private decimal oPEN_REVDEPR2Field;
+        
+        private decimal rC_OPENREV2Field;
+        
+        private decimal rC_OPENDEPR2Field;
+        
+        private decimal rC_OPENREVDEPR2Field;
+        
+        /// <summary>
+        /// Unlike DATE_DEPRSTART, this start date is typed xs:integer and held as a string, so it
+        /// cannot be assigned a DateTime directly; any conversion has to handle null and text that
+        /// is not a number.
+        /// </summary>
+        private string dATE_DEPRSTART2Field;
+        
+        private sbyte pART_DEP2Field;
+        
+        private decimal dIFF_PRICEField;
+        
+        private decimal dIFFREP_PRICEField;
+        
+        private sbyte dISC_INCLField;
+        
+        /// <summary>
+        /// DISC_RATE is kept separately from DISC_INCL and nothing here uses one to check the
+        /// other.
+        /// </summary>
+        private decimal dISC_RATEField;
+        
+        private sbyte aNNUAL_DIST_VALField;
+        
+        private decimal iNF_BASED_VALUEField;
+        
+        private string rEGTYPCODEField;
+        
+        private string rEGTYPDEFField;
+        
+        private string rEGEXPENSCODEField;
+        
+        private string rEGEXPENSDEFField;
+        
+        private sbyte aPPROVEField;
+        
+        /// <summary>
+        /// APPROVE_DATE uses the date data type: the time is dropped, and with no element present
+        /// it holds DateTime.MinValue, which is then written out as a date even when APPROVE is
+        /// zero.
+        /// </summary>
+        private System.DateTime aPPROVE_DATEField;
+        
+        /// <summary>
+        /// GUID is a plain string with no format check; any text, including an empty string, is
+        /// accepted and written back unchanged.
+        /// </summary>
+        private string gUIDField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string CODE {
+            get {
+                return this.cODEField;
+            }
+            set {
+                this.cODEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="integer")]
+        public string DIVISION {
+            get {
+                return this.dIVISIONField;
+            }
+            set {
+                this.dIVISIONField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="integer")]
+        public string DEPARTMENT {
+            get {
+                return this.dEPARTMENTField;
+            }
+            set {
+                this.dEPARTMENTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="integer")]
+        public string SOURCE_WH {
+            get {
+                return this.sOURCE_WHField;
+            }
+            set {
+                this.sOURCE_WHField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte TRANSFER {
+            get {
+                return this.tRANSFERField;
+            }
+            set {
+                this.tRANSFERField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="date")]
+        public System.DateTime DATE_ACQUIRED {
+            get {
+                return this.dATE_ACQUIREDField;
+            }
+            set {
+                this.dATE_ACQUIREDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="date")]
+        public System.DateTime DATE_DEPRSTART {
+            get {
+                return this.dATE_DEPRSTARTField;
+            }
+            set {
+                this.dATE_DEPRSTARTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal QUANTITY {
+            get {
+                return this.qUANTITYField;
+            }
+            set {
+                this.qUANTITYField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal QUANTITY_OUT {
+            get {
+                return this.qUANTITY_OUTField;
+            }
+            set {
+                this.qUANTITY_OUTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal ACQ_VALUE {
+            get {
+                return this.aCQ_VALUEField;
+            }
+            set {
+                this.aCQ_VALUEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal VAT_AMOUNT {
+            get {
+                return this.vAT_AMOUNTField;
+            }
+            set {
+                this.vAT_AMOUNTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="integer")]
+        public string VAT_POST_DUR {
+            get {
+                return this.vAT_POST_DURField;
+            }
+            set {
+                this.vAT_POST_DURField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal DEPR_RATE {
+            get {
+                return this.dEPR_RATEField;
+            }
+            set {
+                this.dEPR_RATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="integer")]
+        public string DEPR_DUR {
+            get {
+                return this.dEPR_DURField;
+            }
+            set {
+                this.dEPR_DURField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte DEPR_TYPE {
+            get {
+                return this.dEPR_TYPEField;
+            }
+            set {
+                this.dEPR_TYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte REVALUATE {
+            get {
+                return this.rEVALUATEField;
+            }
+            set {
+                this.rEVALUATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte REV_DEPR {
+            get {
+                return this.rEV_DEPRField;
+            }
+            set {
+                this.rEV_DEPRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte PARTIAL_DEPR {
+            get {
+                return this.pARTIAL_DEPRField;
+            }
+            set {
+                this.pARTIAL_DEPRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte CANCELLED {
+            get {
+                return this.cANCELLEDField;
+            }
+            set {
+                this.cANCELLEDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_XRATE {
+            get {
+                return this.rC_XRATEField;
+            }
+            set {
+                this.rC_XRATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_ACQ_VALUE {
+            get {
+                return this.rC_ACQ_VALUEField;
+            }
+            set {
+                this.rC_ACQ_VALUEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal TOTAL_EXPENSES {
+            get {
+                return this.tOTAL_EXPENSESField;
+            }
+            set {
+                this.tOTAL_EXPENSESField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal ACCUM_DEPR {
+            get {
+                return this.aCCUM_DEPRField;
+            }
+            set {
+                this.aCCUM_DEPRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal ACCUM_REVAL {
+            get {
+                return this.aCCUM_REVALField;
+            }
+            set {
+                this.aCCUM_REVALField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_TOTAL_EXPN {
+            get {
+                return this.rC_TOTAL_EXPNField;
+            }
+            set {
+                this.rC_TOTAL_EXPNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_ACCUM_DEPR {
+            get {
+                return this.rC_ACCUM_DEPRField;
+            }
+            set {
+                this.rC_ACCUM_DEPRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_ACCUM_REVAL {
+            get {
+                return this.rC_ACCUM_REVALField;
+            }
+            set {
+                this.rC_ACCUM_REVALField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="integer")]
+        public string DEPR_TYPE2 {
+            get {
+                return this.dEPR_TYPE2Field;
+            }
+            set {
+                this.dEPR_TYPE2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal DEPR_RATE2 {
+            get {
+                return this.dEPR_RATE2Field;
+            }
+            set {
+                this.dEPR_RATE2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="integer")]
+        public string DEPR_DUR2 {
+            get {
+                return this.dEPR_DUR2Field;
+            }
+            set {
+                this.dEPR_DUR2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte REVALUATE2 {
+            get {
+                return this.rEVALUATE2Field;
+            }
+            set {
+                this.rEVALUATE2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte REV_DEPR2 {
+            get {
+                return this.rEV_DEPR2Field;
+            }
+            set {
+                this.rEV_DEPR2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal OPEN_REVAL {
+            get {
+                return this.oPEN_REVALField;
+            }
+            set {
+                this.oPEN_REVALField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal OPEN_DEPR {
+            get {
+                return this.oPEN_DEPRField;
+            }
+            set {
+                this.oPEN_DEPRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal OPEN_REVDEPR {
+            get {
+                return this.oPEN_REVDEPRField;
+            }
+            set {
+                this.oPEN_REVDEPRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_OPENREV {
+            get {
+                return this.rC_OPENREVField;
+            }
+            set {
+                this.rC_OPENREVField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_OPENDEPR {
+            get {
+                return this.rC_OPENDEPRField;
+            }
+            set {
+                this.rC_OPENDEPRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_OPENREVDEPR {
+            get {
+                return this.rC_OPENREVDEPRField;
+            }
+            set {
+                this.rC_OPENREVDEPRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal OPEN_REVAL2 {
+            get {
+                return this.oPEN_REVAL2Field;
+            }
+            set {
+                this.oPEN_REVAL2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal OPEN_DEPR2 {
+            get {
+                return this.oPEN_DEPR2Field;
+            }
+            set {
+                this.oPEN_DEPR2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal OPEN_REVDEPR2 {
+            get {
+                return this.oPEN_REVDEPR2Field;
+            }
+            set {
+                this.oPEN_REVDEPR2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_OPENREV2 {
+            get {
+                return this.rC_OPENREV2Field;
+            }
+            set {
+                this.rC_OPENREV2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_OPENDEPR2 {
+            get {
+                return this.rC_OPENDEPR2Field;
+            }
+            set {
+                this.rC_OPENDEPR2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RC_OPENREVDEPR2 {
+            get {
+                return this.rC_OPENREVDEPR2Field;
+            }
+            set {
+                this.rC_OPENREVDEPR2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="integer")]
+        public string DATE_DEPRSTART2 {
+            get {
+                return this.dATE_DEPRSTART2Field;
+            }
+            set {
+                this.dATE_DEPRSTART2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte PART_DEP2 {
+            get {
+                return this.pART_DEP2Field;
+            }
+            set {
+                this.pART_DEP2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal DIFF_PRICE {
+            get {
+                return this.dIFF_PRICEField;
+            }
+            set {
+                this.dIFF_PRICEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal DIFFREP_PRICE {
+            get {
+                return this.dIFFREP_PRICEField;
+            }
+            set {
+                this.dIFFREP_PRICEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte DISC_INCL {
+            get {
+                return this.dISC_INCLField;
+            }
+            set {
+                this.dISC_INCLField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal DISC_RATE {
+            get {
+                return this.dISC_RATEField;
+            }
+            set {
+                this.dISC_RATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte ANNUAL_DIST_VAL {
+            get {
+                return this.aNNUAL_DIST_VALField;
+            }
+            set {
+                this.aNNUAL_DIST_VALField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal INF_BASED_VALUE {
+            get {
+                return this.iNF_BASED_VALUEField;
+            }
+            set {
+                this.iNF_BASED_VALUEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string REGTYPCODE {
+            get {
+                return this.rEGTYPCODEField;
+            }
+            set {
+                this.rEGTYPCODEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string REGTYPDEF {
+            get {
+                return this.rEGTYPDEFField;
+            }
+            set {
+                this.rEGTYPDEFField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string REGEXPENSCODE {
+            get {
+                return this.rEGEXPENSCODEField;
+            }
+            set {
+                this.rEGEXPENSCODEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string REGEXPENSDEF {
+            get {
+                return this.rEGEXPENSDEFField;
+            }
+            set {
+                this.rEGEXPENSDEFField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sbyte APPROVE {
+            get {
+                return this.aPPROVEField;
+            }
+            set {
+                this.aPPROVEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="date")]
+        public System.DateTime APPROVE_DATE {
+            get {
+                return this.aPPROVE_DATEField;
+            }
+            set {
+                this.aPPROVE_DATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string GUID {
+            get {
+                return this.gUIDField;
+            }
+            set {
+                this.gUIDField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,365 @@
+namespace RalreMex.Common
+{
+    using RalreMex.Data.Model.Model;
+    using System;
+    using System.Collections.Generic;
+    using System.Data.Entity;
+    using System.Linq;
+
+    internal partial class garleniaRepositoryEnt : IDisposable
+    {
+        garleniaEntity contex;
+
+        #region POSTAKSIT
+        public bool updatePOSTAKSIT(List<POSTAKSIT> fatura)
+        {
+            POSTAKSIT TAKSITS;
+            foreach (var item in fatura)
+            {
+                if (item.ID != 0)
+                {
+                    TAKSITS = contex.POSTAKSIT.FirstOrDefault(x => x.ID == item.ID);
+
+                    TAKSITS.BANKACCOUNTID = item.BANKACCOUNTID;
+                    TAKSITS.AKTIF = item.AKTIF;
+                    TAKSITS.BANKID = item.BANKID;
+                    TAKSITS.BANK_KOD = item.BANK_KOD;
+                    TAKSITS.BANKPOOLID = item.BANKPOOLID;
+                    TAKSITS.KOMISYON = item.KOMISYON;
+                    TAKSITS.POSACCOUNTID = item.POSACCOUNTID;
+                    TAKSITS.TAKSIT = item.TAKSIT;
+                    TAKSITS.TAKSITNAME = item.TAKSITNAME;
+                    TAKSITS.VADEGUN = item.VADEGUN;
+                    TAKSITS.BANK_NAME = item.BANK_NAME;
+                    TAKSITS.Ex = item.Ex;
+                    TAKSITS.LineOrder = item.LineOrder;
+                    TAKSITS.IsTarim = item.IsTarim;
+                    TAKSITS.KiviPayStatus = item.KiviPayStatus;
+
+                    if (item.BANK_NAME == "GARANTI")
+                    {
+                        TAKSITS.Icon = "GRNT";
+                    }
+                    else if (item.BANK_NAME == "YAPI KREDİ BANKASI")
+                    {
+                        TAKSITS.Icon = "YKB";
+                    }
+                    else if (item.BANK_NAME == "AKBANK")
+                    {
+                        TAKSITS.Icon = "AK";
+                    }
+                    else if (item.BANK_NAME == "ZIRAAT BANKASI")
+                    {
+                        TAKSITS.Icon = "ZIR";
+                    }
+                    else if (item.BANK_NAME == "IŞ BANKASI")
+                    {
+                        TAKSITS.Icon = "IS";
+                    }
+                    else if (item.BANK_NAME == "HALK BANKASI")
+                    {
+                        TAKSITS.Icon = "HLK";
+                    }
+                    else if (item.BANK_NAME == "MOKA")
+                    {
+                        TAKSITS.Icon = "MOKA";
+                    }
+                    else if (item.BANK_NAME == "VAKIFBANK")
+                    {
+                        TAKSITS.Icon = "VKFB";
+                    }
+
+                }
+                else
+                {
+                    if (item.BANK_NAME == "GARANTI")
+                    {
+                        item.Icon = "GRNT";
+                    }
+                    else if (item.BANK_NAME == "YAPI KREDİ BANKASI")
+                    {
+                        item.Icon = "YKB";
+                    }
+                    else if (item.BANK_NAME == "AKBANK")
+                    {
+                        item.Icon = "AK";
+                    }
+                    else if (item.BANK_NAME == "ZIRAAT BANKASI")
+                    {
+                        item.Icon = "ZIR";
+                    }
+                    else if (item.BANK_NAME == "IŞ BANKASI")
+                    {
+                        item.Icon = "IS";
+                    }
+                    else if (item.BANK_NAME == "HALK BANKASI")
+                    {
+                        item.Icon = "HLK";
+                    }
+                    else if (item.BANK_NAME == "MOKA")
+                    {
+                        item.Icon = "MOKA";
+                    }
+                    else if (item.BANK_NAME == "VAKIFBANK")
+                    {
+                        item.Icon = "VKFB";
+                    }
+
+                    contex.POSTAKSIT.Add(item);
+
+                }
+
+            }
+            contex.SaveChanges();
+            return true;
+        }
+        public List<POSACCOUNTS> GetPOSACCOUNTS()
+        {
+            return contex.POSACCOUNTS.ToList();
+        }
+        public List<B2BUSERS> GetB2BUSERSByCardID(int CardID)
+        {
+            return contex.B2BUSERS.Where(x => x.CARIID == CardID).ToList();
+        }
+
+        public List<B2BUSERS> GetB2BUSERS(int status)
+        {
+            return contex.B2BUSERS.Where(x => x.STATUS == status).ToList();
+        }
+
+        public bool deleteB2BUSERS(B2BUSERS fatura)
+        {
+            var B2BUSERS = contex.B2BUSERS.FirstOrDefault(x => x.ID == fatura.ID);
+            var B2BASPNETUsers = contex.AspNetUsers.FirstOrDefault(x => x.Id == fatura.B2BGUID + "");
+
+            contex.AspNetUsers.Remove(B2BASPNETUsers);
+            contex.B2BUSERS.Remove(B2BUSERS);
+            contex.SaveChanges();
+            return true;
+        }
+
+        public B2BUSERS updateB2BUSERS(B2BUSERS fatura)
+        {
+            var B2BUSERS = contex.B2BUSERS.FirstOrDefault(x => x.ID == fatura.ID);
+
+            B2BUSERS.USERNAME = fatura.USERNAME;
+            B2BUSERS.PASSWORD = fatura.PASSWORD;
+            B2BUSERS.YETKI = fatura.YETKI;
+            B2BUSERS.EMAIL = fatura.EMAIL;
+            B2BUSERS.TEL = fatura.TEL;
+            B2BUSERS.CARIKOD = fatura.CARIKOD;
+            B2BUSERS.CARIADI = fatura.CARIADI;
+            B2BUSERS.SORUMLUMERKEZ = fatura.SORUMLUMERKEZ;
+            B2BUSERS.CARIGRUPID = fatura.CARIGRUPID;
+            B2BUSERS.GUNLUK_TON = fatura.GUNLUK_TON;
+            B2BUSERS.HAFTALIK_TON = fatura.HAFTALIK_TON;
+            B2BUSERS.AYLIK_TON = fatura.AYLIK_TON;
+            B2BUSERS.KREDI = fatura.KREDI;
+            B2BUSERS.EFATURA = fatura.EFATURA;
+            B2BUSERS.OTOFATURA = fatura.OTOFATURA;
+            B2BUSERS.USERTYPE = fatura.USERTYPE;
+            B2BUSERS.EX1 = fatura.EX1;
+            B2BUSERS.STATUS = fatura.STATUS;
+            B2BUSERS.CARIID = fatura.CARIID;
+            B2BUSERS.B2BACCESS = fatura.B2BACCESS;
+            B2BUSERS.MOBILACCESS = fatura.MOBILACCESS;
+            if (B2BUSERS.UserCommission != null)
+                contex.UserCommission.RemoveRange(B2BUSERS.UserCommission);
+            if (fatura.UserCommission != null && fatura.UserCommission.Count != 0)
+            {
+                var UserCommission = new List<UserCommission>();
+                foreach (var item in fatura.UserCommission)
+                {
+
+                    UserCommission.Add(new UserCommission()
+                    {
+                        B2BUserID = item.B2BUserID,
+                        Commission = item.Commission,
+                        PosTaksitID = item.PosTaksitID,
+                    });
+                }
+                B2BUSERS.UserCommission = UserCommission;
+            }
+            var B2BASPNETUsers = contex.AspNetUsers.FirstOrDefault(x => x.Id == fatura.B2BGUID + "");
+
+
+            if (B2BASPNETUsers == null)
+            {
+                B2BASPNETUsers = new AspNetUsers();
+                B2BASPNETUsers.Id = (Guid.NewGuid().ToString() ?? "");
+                B2BASPNETUsers.AccessFailedCount = 0;
+                B2BASPNETUsers.ConcurrencyStamp = (Guid.NewGuid().ToString() ?? "");
+                B2BASPNETUsers.Email = (fatura.EMAIL ?? "") != "" ? fatura.EMAIL : "aaa@aaa.com";
+                B2BASPNETUsers.NormalizedEmail = (fatura.EMAIL ?? "") != "" ? fatura.EMAIL.ToUpper() : "AAA@AAA.COM";
+                B2BASPNETUsers.PhoneNumber = fatura.TEL;
+                B2BASPNETUsers.EmailConfirmed = false;
+                B2BASPNETUsers.LockoutEnabled = true;
+                B2BASPNETUsers.NormalizedUserName = fatura.USERNAME;
+                B2BASPNETUsers.PasswordHash = fatura.PASSWORD;
+                B2BASPNETUsers.PhoneNumberConfirmed = false;
+                B2BASPNETUsers.SecurityStamp = "--";
+                B2BASPNETUsers.TwoFactorEnabled = false;
+                B2BASPNETUsers.UserName = fatura.USERNAME.ToLower();
+                Guid tempGUID = new Guid();
+                Guid.TryParse(B2BASPNETUsers.Id, out tempGUID);
+
+                B2BUSERS.B2BGUID = tempGUID;
+                contex.AspNetUsers.Add(B2BASPNETUsers);
+            }
+            else
+            {
+                B2BASPNETUsers.NormalizedUserName = fatura.USERNAME;
+                B2BASPNETUsers.PasswordHash = fatura.PASSWORD;
+                B2BASPNETUsers.UserName = fatura.USERNAME.ToLower();
+                B2BASPNETUsers.PhoneNumber = fatura.TEL;
+                B2BASPNETUsers.Email = fatura.EMAIL;
+                B2BASPNETUsers.NormalizedEmail = fatura.EMAIL?.ToUpper();
+            }
+
+            if (fatura.STATUS == 0)
+            {
+                B2BASPNETUsers.LockoutEnd = new DateTimeOffset(DateTime.Now.AddDays(2000));
+            }
+            else
+            {
+                B2BASPNETUsers.LockoutEnd = null;
+            }
+            contex.SaveChanges();
+            return fatura;
+        }
+        public B2BUSERS InsertB2BUSERS(B2BUSERS fatura)
+        {
+            var Cari = contex.B2BUSERS.Add(fatura);
+            var B2BASPNETUsers = new AspNetUsers();
+            B2BASPNETUsers.Id = (Guid.NewGuid().ToString() ?? "");
+            B2BASPNETUsers.AccessFailedCount = 0;
+            B2BASPNETUsers.ConcurrencyStamp = (Guid.NewGuid().ToString() ?? "");
+            B2BASPNETUsers.Email = (fatura.EMAIL ?? "") != "" ? fatura.EMAIL : "aaa@aaa.com";
+            B2BASPNETUsers.NormalizedEmail = (fatura.EMAIL ?? "") != "" ? fatura.EMAIL.ToUpper() : "AAA@AAA.COM";
+            B2BASPNETUsers.PhoneNumber = fatura.TEL;
+            B2BASPNETUsers.EmailConfirmed = false;
+            B2BASPNETUsers.LockoutEnabled = true;
+            B2BASPNETUsers.NormalizedUserName = fatura.USERNAME;
+            B2BASPNETUsers.PasswordHash = fatura.PASSWORD;
+            B2BASPNETUsers.PhoneNumberConfirmed = false;
+            B2BASPNETUsers.SecurityStamp = "--";
+            B2BASPNETUsers.TwoFactorEnabled = false;
+            B2BASPNETUsers.UserName = fatura.USERNAME.ToLower();
+            Guid tempGUID = new Guid();
+
+            Guid.TryParse(B2BASPNETUsers.Id, out tempGUID);
+
+            Cari.B2BGUID = tempGUID;
+            contex.AspNetUsers.Add(B2BASPNETUsers);
+            contex.SaveChanges();
+            return Cari;
+        }
+        #endregion
+        #region fastposAcocunt
+        public POSACCOUNTS InsertPOSACCOUNTS(POSACCOUNTS fatura)
+        {
+            var Cari = contex.POSACCOUNTS.Add(fatura);
+            contex.SaveChanges();
+            return Cari;
+        }
+
+        public POSACCOUNTS updatePOSACCOUNTS(POSACCOUNTS fatura)
+        {
+            var Cari = contex.POSACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
+            Cari.BANKNAME = fatura.BANKNAME;
+            Cari.BCLIENTID = fatura.BCLIENTID;
+            Cari.BEX = fatura.BEX;
+            Cari.BPASSWORD = fatura.BPASSWORD;
+            Cari.BPOSURL = fatura.BPOSURL;
+            Cari.BUSERNAME = fatura.BUSERNAME;
+
+            contex.SaveChanges();
+            return Cari;
+        }
+        public bool deletePOSACCOUNTS(POSACCOUNTS fatura)
+        {
+            var ftr = contex.POSACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.POSACCOUNTS.Remove(ftr);
+            contex.SaveChanges();
+            return true;
+        }
+        public bool updatePOSACCOUNTS(List<POSACCOUNTS> fatura)
+        {
+            POSACCOUNTS Cari;
+            foreach (var item in fatura)
+            {
+                if (item.ID != 0)
+                {
+                    Cari = contex.POSACCOUNTS.FirstOrDefault(x => x.ID == item.ID);
+                    Cari.BANKNAME = item.BANKNAME;
+                    Cari.BCLIENTID = item.BCLIENTID;
+                    Cari.BEX = item.BEX;
+                    Cari.BPASSWORD = item.BPASSWORD;
+                    Cari.BPOSURL = item.BPOSURL;
+                    Cari.BUSERNAME = item.BUSERNAME;
+
+                }
+                else
+                {
+
+                    contex.POSACCOUNTS.Add(item);
+                }
+            }
+            contex.SaveChanges();
+            return true;
+        }
+        #endregion
+
+        #region ExRate
+        public ExRate GetExRate()
+        {
+            return contex.ExRate.OrderByDescending(u => u.ID).FirstOrDefault();
+        }
+        public List<ExRate> GetExRates()
+        {
+            return contex.ExRate.ToList();
+        }
+        public ExRate InsertExRate(ExRate fatura)
+        {
+            var returnFatura = contex.ExRate.Add(fatura);
+            contex.SaveChanges();
+            return returnFatura;
+        }
+        #endregion
+
+        #region Bankfiches
+        public List<BANKFICHIES> GetBANKFICHIES()
+        {
+            return contex.BANKFICHIES.ToList();
+        }
+        public List<BANKFICHIES> GetBANKFICHIES(List<int> IDs)
+        {
+            return contex.BANKFICHIES.Where(y => IDs.Contains(y.ID)).ToList();
+        }
+        public BANKFICHIES GetBANKFICHIES(int ID)
+        {
+            return contex.BANKFICHIES
+                .Include(y => y.USERS)
+                .Include(y => y.USERS1)
+                .Include(y => y.WAREHOUSES)
+                .Include(y => y.CURRENCIES)
+                .Include(y => y.TRCODES)
+                  .Include(y => y.TRCODES.TRCODEMODELS)
+                .Include(y => y.BRANCH)
+                .Include(y => y.BANKLINES)
+                .Include(z => z.BANKLINES.Select(k => k.CARDS))
+                .Include(z => z.BANKLINES.Select(k => k.CARDS.CARDGROUP))
+                .Include(z => z.BANKLINES.Select(k => k.BANKACCOUNTS))
+                .Include(z => z.BANKLINES.Select(k => k.CURRENCIES))
+                .Include(z => z.BANKLINES.Select(k => k.BANKS))
+                .Include(z => z.BANKLINES.Select(k => k.TRCODEMODELS))
+                .Include(z => z.BANKLINES.Select(k => k.TRCODES.TRCODEMODELS))
+                .Include(z => z.BANKLINES.Select(k => k.TRCODES))
+                .Include(z => z.BANKLINES.Select(k => k.BANKACCOUNTS.BANKS))
+                .Where(y => y.ID == ID).FirstOrDefault();
+        }
+        #endregion
+
+    }
+
+}

@@ -1,0 +1,1123 @@
+using CefSharp;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using DevExpress.XtraEditors;
+using RalreMex.Common;
+using RalreMex.Data.Model.CustomModels;
+using RalreMex.Data.Model.Model;
+
+namespace RalreMex.Forms.Extras
+{
+    public partial class OBSController : UserControl
+    {
+        private const string loginURL = "http://obs.tdp.com.tr/mdp/login.aspx";
+        private const string mainURL = "http://obs.tdp.com.tr/mdp/main.aspx";
+        private const string iadeURL = "http://obs.tdp.com.tr/mdp/dispatch/iade.aspx";
+        private Point MouseDownLocation;
+        private DataTable rapTable;
+
+        private List<Colonos> colos;
+        private int intono;
+        public class ExoItem
+        {
+            public string Fis { get; set; }
+            public string Mal { get; set; }
+            public string MalName { get; set; }
+            public string Mik { get; set; }
+            public virtual ExoCompany Company { get; set; }
+            public bool Added { get; set; } = false;
+        }
+
+        public class ExoCompany
+        {
+
+            public ExoCompany(string companyName, string companyCode)
+            {
+                CompanyName = companyName;
+                CompanyCode = companyCode;
+            }
+            public string CompanyName { get; set; }
+            public string CompanyCode { get; set; }
+            public string Typo { get; set; }
+            public List<ExoItem> Items { get; set; }
+            public override string ToString()
+            {
+                return "(" + Typo + ")" + CompanyCode + " - " + CompanyName;
+            }
+
+            public override bool Equals(object obj) { return ( obj is ExoCompany) ? ((ExoCompany)obj).CompanyCode == CompanyCode : false; }
+            protected bool Equals(ExoCompany other)
+            {
+                return CompanyName == other.CompanyName && CompanyCode == other.CompanyCode;
+            }
+
+            public override int GetHashCode()
+            {
+                unchecked
+                {
+                    var hashCode = (CompanyName != null ? CompanyName.GetHashCode() : 0);
+                    hashCode = (hashCode * 397) ^ (CompanyCode != null ? CompanyCode.GetHashCode() : 0);
+                    return hashCode;
+                }
+            }
+        }
+        private ExoCompany selectedMa;
+        private List<Selectors> selectoros;
+        private ExoItem lastSelectExoItem;
+        private List<Rowoss> iadeMainRowos;
+        private List<InnerRowos> innerRowoss;
+
+        private int selectingIndex = -1;
+        public bool botAdding = false;
+        private int LastWorkingID = 2;
+        public OBSController()
+        {
+            InitializeComponent();
+        }
+
+        private string obsUser { get; set; }
+        private string obsPass { get; set; }
+
+        private void OBSController_Load(object sender, EventArgs e)
+        {
+            pnl_Grid.Visible = false;
+          
+            var _repo = new garleniaRepository();
+            var userData = _repo.GetExtras(ExtraTypes.OBS).FirstOrDefault();
+            if (userData == null)
+            {
+                XtraMessageBox.Show("OBS Giriş Bilgilerini Ayarlayınız!");
+                Enabled = false;
+                return;
+            }
+
+            Enabled = true;
+
+            obsUser = userData.Name;
+            obsPass = userData.Data;
+            LoadLoginPage();
+        }
+        private void pnl_Grid_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                MouseDownLocation = e.Location;
+            }
+        }
+
+        private void pnl_Grid_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left) return;
+
+            Left = e.X + Left - MouseDownLocation.X;
+            Top = e.Y + Top - MouseDownLocation.Y;
+        }
+
+        private void btn_Browse_Click(object sender, EventArgs e)
+        {
+            var result = openRapor.ShowDialog();
+            if (!(result == DialogResult.OK || result == DialogResult.Yes)) return;
+            txt_Browse.Text = openRapor.FileName;
+            btn_LoadFile_Click(null, null);
+        }
+
+
+        private void btn_LoadFile_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrWhiteSpace(txt_Browse.Text))
+            {
+                btn_Browse_Click(null, null);
+                return;
+            }
+
+            LoadFile(txt_Browse.Text);
+        }
+
+        public void LoadFile(string filePath)
+        {
+            try
+            {
+                ShowLoadPanel();
+
+                var noRow = -1;
+                var noFis = -1;
+                var noCompName = -1;
+                var noCompCode = -1;
+                var noMalName = -1;
+                var noMalCode = -1;
+                var noMik = -1;
+                rapTable = new DataTable();
+                using (var workbook = new XLWorkbook(filePath))
+                {
+                    const int firstColumnIndex = 1;
+                    var first = workbook.Worksheets.First();
+                    var colos = first.ColumnsUsed();
+                    foreach (var column in colos)
+                    {
+                        try
+                        {
+                            rapTable.Columns.Add(column.ColumnLetter());
+                        }
+                        catch (Exception)
+                        {
+                            //ignored
+                        }
+                    }
+
+                    var firstColO = first.FirstColumnUsed();
+                    var lastColo = first.LastColumnUsed();
+                    foreach (var row in first.Rows())
+                    {
+                        if (row.IsEmpty()) continue;
+                        if (noRow == -1)
+                        {
+                            if (row.Cells(cell => !cell.IsEmpty() && (cell.Value?.ToString() ?? "").ToUpper().Contains(" KOD")).Any() == false)
+                            {
+                                continue;
+                            }
+
+                            var cOnt = row.Cells(cell => !cell.IsEmpty() || (cell.Value?.ToString() ?? "").ToUpper().Contains("FIS")).Count();
+                            this.colos = new List<Colonos>();
+                            noRow = row.RowNumber();
+                            intono = row.FirstCellUsed().Address.ColumnNumber;
+                            if (intono > firstColumnIndex)
+                            {
+                                foreach (var column in colos)
+                                {
+                                    if (column.ColumnNumber() == intono)
+                                    {
+                                        break;
+                                    }
+
+                                    this.colos.Add(new Colonos(column.ColumnNumber(), column.ColumnLetter()));
+                                }
+                            }
+
+                            foreach (var cell in row.Cells())
+                            {
+                                var value = cell.Value?.ToString() ?? "";
+                                if (string.IsNullOrWhiteSpace(value))
+                                {
+                                    this.colos.Add(new Colonos(cell.Address.ColumnNumber, cell.Address.ColumnLetter));
+                                    continue;
+                                }
+
+                                if (this.colos.Any(x => x.Name == value)) value += " - 2";
+
+                                this.colos.Add(new Colonos(cell.Address.ColumnNumber, value));
+
+                                value = value.ToUpper().Replace("Ğ","G");
+
+                                if (value.Contains("FIS") || value.Contains("IRSALIYE NO"))
+                                {
+                                    if (cOnt > 1 && value.Contains(" - 2"))
+                                    {
+                                        continue;
+                                    }
+                                    noFis = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                }
+                                else if (
+                                    value.Contains("MALZEME ADI")
+                                )
+                                    noMalName = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                else if (
+                                    value.Contains("MALZEME KOD")
+                                    )
+                                    noMalCode = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                else if (
+                                    value.Contains("MAGAZA KOD")
+                                    )
+                                    noCompCode = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                else if (
+                                    value.Contains("MAGAZA AD")
+                                    )
+                                    noCompName = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                else if (
+                                    value.Contains("TDP MIK")
+                                    )
+                                    noMik = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                            }
+
+                        }
+
+                        if (noRow != -1) break;
+
+                    }
+                    if (this.colos.Count > 0)
+                    {
+                        cmb_CompCode.Properties.Items.Clear();
+                        cmb_CompCode.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_CompCode.SelectedIndex = noCompCode;
+
+                        cmb_CompName.Properties.Items.Clear();
+                        cmb_CompName.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_CompName.SelectedIndex = noCompName;
+
+                        cmb_MalCode.Properties.Items.Clear();
+                        cmb_MalCode.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_MalCode.SelectedIndex = noMalCode;
+
+                        cmb_MalName.Properties.Items.Clear();
+                        cmb_MalName.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_MalName.SelectedIndex = noMalName;
+
+                        cmb_Mik.Properties.Items.Clear();
+                        cmb_Mik.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_Mik.SelectedIndex = noMik;
+
+                        cmb_fis.Properties.Items.Clear();
+                        cmb_fis.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_fis.SelectedIndex = noFis;
+                    }
+
+                    foreach (var row in first.Rows())
+                    {
+
+                        if (row.IsEmpty())
+                        {
+                            rapTable.Rows.Add();
+                            continue;
+                        }
+
+                        rapTable.Rows.Add();
+                        var rowInd = 0;
+                        try
+                        {
+                            foreach (var cell in row.Cells(firstColO.ColumnNumber(), lastColo.ColumnNumber()))
+                            {
+                                var cellVal = ((object) cell.Value).ToString();
+                                if (!string.IsNullOrWhiteSpace(cellVal))
+                                    rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = ((object) cell.Value).ToString();
+                                else if (rowInd == firstColO.ColumnNumber() - 1 && !string.IsNullOrWhiteSpace(rapTable.Rows[rapTable.Rows.Count - 2][rowInd]?.ToString() ?? ""))
+                                {
+                                    rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = rapTable.Rows[rapTable.Rows.Count - 2][rowInd];
+                                }
+                                else
+                                    rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = ((object) cell.Value).ToString();
+                                rowInd++;
+                            }
+                        }
+                        catch (Exception exception)
+                        {
+                            Console.WriteLine(exception);
+                            throw;
+                        }
+                    }
+                   
+
+                    
+                }
+
+                if (noRow != -1)
+                {
+
+
+                    cmb_Caps.Value = noRow;
+                }
+                else
+                {
+                    cmb_Caps.Value = 0;
+                }
+
+                excelGridControl.DataSource = rapTable;
+                excelGridControl.RefreshDataSource();
+                pnl_Load.Visible = false;
+                pnl_Controls.Enabled = true;
+
+            }
+            catch (Exception)
+            {
+                XtraMessageBox.Show(
+                    "Excel Dosyası Yüklenemedi. Lütfen Dosyanın Excel Dosyası Olduğuna Emin Olun!");
+                pnl_Controls.Enabled = false;
+                return;
+            }
+            finally
+            {
+                HideLoadPanel();
+            }
+        }
+
+        public void FixCaps(string filePath, int capsRow)
+        {
+            try
+            {
+                ShowLoadPanel();
+              
+
+
+                var noRow = -1;
+                var noFis = -1;
+                var noCompName = -1;
+                var noCompCode = -1;
+                var noMalName = -1;
+                var noMalCode = -1;
+                var noMik = -1;
+                using (var workbook = new XLWorkbook(filePath))
+                {
+                    const int firstColumnIndex = 1;
+                    var first = workbook.Worksheets.First();
+                    var colos = first.ColumnsUsed();
+
+                    foreach (var row in first.Rows())
+                    {
+                        if (row.RowNumber() != capsRow) continue;
+                        if (row.IsEmpty())
+                        {
+                            XtraMessageBox.Show("Seçtiğiniz Satır Boş!");
+                            return;
+                        }
+                        if (noRow == -1)
+                        {
+
+
+                            var cOnt = row.Cells(cell => !cell.IsEmpty() || (
+                                cell.Value?.ToString() ?? "").ToUpper().Contains("FIS")).Count();
+                            this.colos = new List<Colonos>();
+
+                            noRow = row.RowNumber();
+                            intono = row.FirstCellUsed().Address.ColumnNumber;
+                            if (intono > firstColumnIndex)
+                            {
+                                foreach (var column in colos)
+                                {
+                                    if (column.ColumnNumber() == intono)
+                                    {
+                                        break;
+                                    }
+
+                                    this.colos.Add(new Colonos(column.ColumnNumber(), column.ColumnLetter()));
+                                }
+                            }
+
+                            foreach (var cell in row.Cells())
+                            {
+                                var value = cell.Value?.ToString() ?? "";
+                                if (string.IsNullOrWhiteSpace(value))
+                                {
+                                    this.colos.Add(new Colonos(cell.Address.ColumnNumber, cell.Address.ColumnLetter));
+                                    continue;
+                                }
+
+                                if (this.colos.Any(x => x.Name == value)) value += " - 2";
+
+                                this.colos.Add(new Colonos(cell.Address.ColumnNumber, value));
+
+                                value = value.ToUpper().Replace("Ğ", "G");
+
+                                if (value.Contains("FIS") || value.Contains("IRSALIYE NO"))
+                                {
+                                    if (cOnt > 1 && value.Contains(" - 2"))
+                                    {
+                                        continue;
+                                    }
+                                    noFis = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                }
+                                else if (
+                                    value.Contains("MALZEME ADI")
+                                )
+                                    noMalName = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                else if (
+                                    value.Contains("MALZEME KOD")
+                                    )
+                                    noMalCode = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                else if (
+                                    value.Contains("MAGAZA KOD")
+                                    )
+                                    noCompCode = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                else if (
+                                    value.Contains("MAGAZA AD")
+                                    )
+                                    noCompName = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                else if (
+                                    value.Contains("TDP MIK")
+                                    )
+                                    noMik = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                            }
+
+                        }
+
+                        if (noRow != -1) break;
+
+                    }
+                    if (this.colos.Count > 0)
+                    {
+                        cmb_CompCode.Properties.Items.Clear();
+                        cmb_CompCode.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_CompCode.SelectedIndex = noCompCode;
+
+                        cmb_CompName.Properties.Items.Clear();
+                        cmb_CompName.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_CompName.SelectedIndex = noCompName;
+
+                        cmb_MalCode.Properties.Items.Clear();
+                        cmb_MalCode.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_MalCode.SelectedIndex = noMalCode;
+
+                        cmb_MalName.Properties.Items.Clear();
+                        cmb_MalName.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_MalName.SelectedIndex = noMalName;
+
+                        cmb_Mik.Properties.Items.Clear();
+                        cmb_Mik.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_Mik.SelectedIndex = noMik;
+
+                        cmb_fis.Properties.Items.Clear();
+                        cmb_fis.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_fis.SelectedIndex = noFis;
+                    }
+                }
+
+                pnl_Load.Visible = false;
+                pnl_Controls.Enabled = true;
+
+            }
+            catch (Exception)
+            {
+                XtraMessageBox.Show(
+                    "Excel Dosyası Yüklenemedi. Lütfen Dosyanın Excel Dosyası Olduğuna Emin Olun!");
+                pnl_Controls.Enabled = false;
+                return;
+            }
+            finally
+            {
+                HideLoadPanel();
+            }
+        }
+
+        public List<ExoCompany> LoadFromFile(string filePath)
+        {
+            ShowLoadPanel();
+            var lstExoCompanies = new List<ExoCompany>();
+            try
+            {
+                using (var workbook = new XLWorkbook(filePath))
+                {
+                    var first = workbook.Worksheets.First();
+
+                    var noFis = (cmb_fis.SelectedItem as Colonos)?.Index;
+                    var noMalN = (cmb_MalName.SelectedItem as Colonos)?.Index;
+                    var noMal = (cmb_MalCode.SelectedItem as Colonos)?.Index;
+                    var noMik = (cmb_Mik.SelectedItem as Colonos)?.Index;
+                    var noCC = (cmb_CompCode.SelectedItem as Colonos)?.Index;
+                    var noCN = (cmb_CompName.SelectedItem as Colonos)?.Index;
+                    var colO = cmb_Caps.Value;
+                    if (noFis == null || noMal == null || noMik == null || noCC == null || noCN == null ||
+                        colO == 0 || noMalN == null)
+                    {
+                        XtraMessageBox.Show("Lütfen Bütün Sütunları Dogru Şekilde Seçtiğinize Emin Olunuz!");
+                        return lstExoCompanies;
+                    }
+
+                    var exoItems = new List<ExoItem>();
+                    exoItems.AddRange(first.Rows()
+                        .Where(row => !row.IsEmpty())
+                        .Where(row => row.RowNumber() >= colO + 1)
+                        .Select(row => new ExoItem
+                        {
+                            Fis = row.Cell((int)noFis).Value?.ToString()??"",
+                            Company = new ExoCompany(row.Cell((int)noCN).Value?.ToString()??"", row.Cell((int)noCC).Value?.ToString() ?? ""),
+                            Mal = row.Cell((int)noMal).Value?.ToString() ?? "",
+                            Mik = row.Cell((int)noMik).Value?.ToString() ?? "",
+                            MalName = row.Cell((int) noMalN).Value?.ToString() ?? ""
+                        }));
+
+                    if (exoItems.Any(x => string.IsNullOrWhiteSpace(x.Mal)))
+                    {
+                        XtraMessageBox.Show("Listede Malzeme Kodu Olmayan Veri Mevcut Lütfen Listeyi Kontrol Ediniz!");
+                    }
+
+                    foreach (var group in exoItems.GroupBy(x => x.Company))
+                    {
+                        group.Key.Items = group.ToList();
+                        group.Key.Typo = group.First().Mal.StartsWith("501") ? "G" : "D";
+                        lstExoCompanies.Add(group.Key);
+                    }
+                }
+
+                return lstExoCompanies;
+            }
+            catch (Exception)
+            {
+                XtraMessageBox.Show(
+                    "Excel Dosyası Yüklenemedi. Lütfen Dosyanın Excel Dosyası Olduğuna Emin Olun!");
+                pnl_Controls.Enabled = false;
+                return lstExoCompanies;
+            }
+            finally
+            {
+                HideLoadPanel();
+            }
+        }
+
+        private class Colonos
+        {
+            public Colonos(int index, string name)
+            {
+                Index = index;
+                Name = name;
+            }
+            public int Index { get; set; }
+            public string Name { get; set; }
+
+            public override string ToString()
+            {
+                return Name;
+            }
+        }
+        private void excelGrid_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
+        {
+            switch (selectingIndex)
+            {
+                case 0:
+                    cmb_Caps.Value = excelGrid.GetVisibleIndex(e.RowHandle) + 1;
+                    break;
+                case 1:
+                    cmb_fis.SelectedIndex = e.Column.VisibleIndex;
+                    break;
+                case 2:
+                    cmb_CompCode.SelectedIndex = e.Column.VisibleIndex;
+                    break;
+                case 3:
+                    cmb_CompName.SelectedIndex = e.Column.VisibleIndex;
+                    break;
+                case 4:
+                    cmb_MalCode.SelectedIndex = e.Column.VisibleIndex;
+                    break;
+                case 5:
+                    cmb_Mik.SelectedIndex = e.Column.VisibleIndex;
+                    break;
+                case 6:
+                    cmb_MalName.SelectedIndex = e.Column.VisibleIndex;
+                    break;
+            }
+
+            pnl_Grid.Visible = false;
+        }
+
+        private void btn_Preview_Click(object sender, EventArgs e)
+        {
+            selectingIndex = -1;
+            pnl_Grid.Visible = true;
+        }
+
+        private void btn_PickNew_Click(object sender, EventArgs e)
+        {
+            pnl_Load.Visible = !pnl_Load.Visible;
+
+        }
+
+        private void btn_Captions_Click(object sender, EventArgs e)
+        {
+            selectingIndex = 0;
+            pnl_Grid.Visible = true;
+        }
+
+        private void cmb_Caps_ValueChanged(object sender, EventArgs e)
+        {
+            if (cmb_Caps.Value != 0)
+            {
+                FixCaps(txt_Browse.Text, (int)cmb_Caps.Value);
+                pnl_MainBtns.Enabled = true;
+            }
+            else pnl_MainBtns.Enabled = false;
+        }
+
+        private void btn_Fis_Click(object sender, EventArgs e)
+        {
+            selectingIndex = 1;
+            pnl_Grid.Visible = true;
+        }
+
+        private void btn_CompCode_Click(object sender, EventArgs e)
+        {
+            selectingIndex = 2;
+            pnl_Grid.Visible = true;
+        }
+
+        private void btn_CompName_Click(object sender, EventArgs e)
+        {
+            selectingIndex = 3;
+            pnl_Grid.Visible = true;
+        }
+
+        private void btn_MalName_Click(object sender, EventArgs e)
+        {
+            selectingIndex = 6;
+            pnl_Grid.Visible = true;
+        }
+
+        private void btn_MalCode_Click(object sender, EventArgs e)
+        {
+            selectingIndex = 4;
+            pnl_Grid.Visible = true;
+        }
+
+        private void btn_Mik_Click(object sender, EventArgs e)
+        {
+            selectingIndex = 5;
+            pnl_Grid.Visible = true;
+        }
+
+        private void btn_Refresh_Click(object sender, EventArgs e)
+        {
+            LoadLoginPage();
+        }
+
+        private void btn_Accept_Click(object sender, EventArgs e)
+        {
+            var mas = LoadFromFile(txt_Browse.Text);
+            if (mas == null || !mas.Any())
+            {
+                XtraMessageBox.Show("Veri Bulunamadı");
+                return;
+            }
+
+            lst_Magazas.Items.Clear();
+            foreach (var ma in mas)
+            {
+                lst_Magazas.Items.Add(ma);
+            }
+
+            lst_Magazas.Enabled = true;
+            XtraMessageBox.Show("Mağaza listesi alındı, OBS ye yükleme yapmak için lütfen mağaza seçin.");
+        }
+
+
+
+        private async void lst_Magazas_DoubleClick(object sender, EventArgs e)
+        {
+            if (!(lst_Magazas.SelectedItem is ExoCompany))
+                return;
+
+            if (obsBrowser.Address == loginURL || obsBrowser.Address == mainURL)
+            {
+                XtraMessageBox.Show("Öncelikle Soldan İşlem Tipi Seçiniz!");
+                return;
+            }
+
+            ShowLoadPanel();
+            if (obsBrowser.Address.Contains(iadeURL) && obsBrowser.Address != iadeURL)
+            {
+                obsBrowser.Load(iadeURL);
+                await Task.Delay(100);
+                while (obsBrowser.IsLoading) await Task.Delay(100);
+            }
+            selectedMa = lst_Magazas.SelectedItem as ExoCompany;
+            selectedMa?.Items.ForEach(x=>x.Added = false);
+
+
+            if (obsBrowser.Address == iadeURL)
+            {
+                if (iadeMainRowos == null)
+                {
+                    obsBrowser.Load(iadeURL);
+                    return;
+                }
+                var codee = selectedMa?.CompanyCode;
+                var ffrs = iadeMainRowos.FirstOrDefault(x=>x.rowComp.Contains(codee??".|."));
+                if (ffrs == null)
+                {
+                    XtraMessageBox.Show("Listede Bu Firma Bulunamadı");
+                    HideLoadPanel();
+                    return;
+                }
+                if (selectedMa != null) selectedMa.Typo = ffrs.rowType;
+                var tt = "setSelectedRowId('" + ffrs.rowID + "', '" + ffrs.rowComp + "'); ShowDetailIade('" + ffrs.rowID + "', '" + ffrs.rowType + "');";
+                obsBrowser.ExecuteScriptAsyncWhenPageLoaded(tt);
+            }
+        }
+
+
+        private class Rowoss
+        {
+            public string rowID { get; set; }
+            public string rowComp { get; set; }
+            public string rowType { get; set; }
+        }
+
+        private class InnerRowos
+        {
+            public string colMalID { get; set; }
+            public string colTxtID { get; set; }
+        }
+        private void cmbs_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmb_fis.SelectedIndex != -1 && cmb_MalName.SelectedIndex != -1 && cmb_MalCode.SelectedIndex != -1
+                && cmb_CompName.SelectedIndex != -1 && cmb_Mik.SelectedIndex != -1
+                && cmb_CompCode.SelectedIndex != -1
+            )
+            {
+                btn_Accept.Enabled = true;
+            }
+            else
+            {
+                btn_Accept.Enabled = false;
+            }
+        }
+        private async void obsBrowser_LoadingStateChanged(object sender, LoadingStateChangedEventArgs e)
+        {
+            ShowLoadPanel();
+            if (!e.IsLoading)
+            {
+                var st = await obsBrowser.GetSourceAsync();
+                if (st.Contains("Server Error in '/MDP' Application.") ||
+                    st.Contains("Sistem zaman aşımına uğramış. Lütfen yeniden"))
+                {
+                    if (st.Contains("Sistem zaman aşımına uğramış. Lütfen yeniden"))
+                        XtraMessageBox.Show("Zaman Aşımından Dolayı Yeniden Giriş Yapılıyor.");
+                    LoadLoginPage();
+                    return;
+                }
+
+                if (obsBrowser.Address == loginURL)
+                {
+                    var loginScript = "";
+                    loginScript += "document.getElementById('txtUserName').value = " + JsonConvert.SerializeObject(obsUser) + ";" +
+                                   Environment.NewLine;
+                    loginScript += "document.getElementById('txtLoginPass').value = " + JsonConvert.SerializeObject(obsPass) + ";" +
+                                   Environment.NewLine;
+                    loginScript += "document.getElementById('btnSubmit').click()";
+                    obsBrowser.ExecuteScriptAsyncWhenPageLoaded(loginScript, true);
+                    HideLoadPanel();
+                    return;
+                }
+
+                if (obsBrowser.Address == iadeURL && !botAdding)
+                {
+                    var getrowos = @"var aaa = document.getElementById('pnlList').getElementsByTagName('table')[0];
+                            var rowos = '';
+                            var pattern =/setSelectedRowId\('(.*)', '(.*)'\);/i;
+                            var pattern2 =/ShowDetailIade\('(.*)', '(.*)'\);/i;
+
+
+                            var jsonData = {};
+                            var roooowws = [];
+                            jsonData.roooowws = roooowws;
+                            for (var i = 0, row; row = aaa.rows[i]; i++) {
+	                            var jsoo = {};
+	                            try{
+                            jsoo['rowID'] = pattern.exec((row.onclick+''))[1];
+                            jsoo['rowComp'] =  pattern.exec((row.onclick+''))[2];
+                            jsoo['rowType'] =   pattern2.exec(row.ondblclick+'')[2];
+                            jsonData.roooowws.push(jsoo);
+	                            }
+	                            catch{}
+                            }
+                            console.log('iaderowos:'+JSON.stringify(jsonData));";
+                    obsBrowser.ExecuteScriptAsyncWhenPageLoaded(getrowos, true);
+                    HideLoadPanel();
+                    return;
+                }
+
+                if (!(obsBrowser.Address.Contains(iadeURL) && (obsBrowser.Address != iadeURL || botAdding)))
+                {
+                    HideLoadPanel();
+                    return;
+                }
+
+                if (selectedMa == null)
+                {
+                    LoadLoginPage();
+                    return;
+                }
+
+                if (!botAdding)
+                {
+                    var first =
+                        "document.getElementById('TextBox2').value = " +
+                        JsonConvert.SerializeObject(selectedMa.Items.First().Fis) +
+                        ";";
+                    var getGrid = "var ana = document.getElementById('pnlDetail').getElementsByTagName('table')[2];\r\n" +
+                                  @"                                    var jsonData = {};
+                                    var roooowws = [];
+                                    jsonData.roooowws = roooowws;
+                                    for (var i = 0, row; row = ana.rows[i]; i++) {
+	                                    try{
+	                                        var jsoo = {};
+	                                        if(row.cells[0].innerHTML.includes('Ürün Kodu')) continue;
+	                                        
+	                                        jsoo['colMalID'] = row.cells[0].innerHTML;
+	                                        jsoo['colTxtID'] = row.cells[5].children[0].id;
+	                                        jsonData.roooowws.push(jsoo);
+	                                    }
+	                                    catch{}
+                                    }
+
+
+                                    var late =document.getElementById('pnlDetail').getElementsByTagName('table')[3].getElementsByTagName('table')[0];
+                                    for (var i = 0, row; row = late.rows[i]; i++) {
+	                                    try{
+	                                        var jsoo = {};
+	                                        if(row.cells[0].innerHTML.includes('Ürün Kodu')) continue;
+	                                        
+	                                        jsoo['colMalID'] = row.cells[0].innerHTML;
+	                                        jsoo['colTxtID'] = row.cells[4].children[0].id;
+	                                        jsonData.roooowws.push(jsoo);
+	                                    }
+	                                    catch{}
+                                    }
+                                    console.log('innerRows:'+JSON.stringify(jsonData));
+                                    ";
+                    obsBrowser.ExecuteScriptAsyncWhenPageLoaded(getGrid, true);
+                    for (int i = 0; i < 100 && innerRowoss == null; i++)
+                    {
+                        await Task.Delay(100);
+                    }
+
+
+
+
+                    if (innerRowoss != null)
+                    {
+                        foreach (var rowose in innerRowoss)
+                        {
+                            var fikusu = selectedMa.Items.FirstOrDefault(x => rowose.colMalID.Contains(x.Mal));
+                            if (fikusu == null) continue;
+                            fikusu.Added = true;
+                            first +=
+                                Environment.NewLine +
+                                "document.getElementById('" + rowose.colTxtID + "').value = " +
+                                JsonConvert.SerializeObject(fikusu.Mik) + ";";
+                        }
+
+
+                        obsBrowser.ExecuteScriptAsyncWhenPageLoaded(first, true);
+                        if (selectedMa.Typo == "D")
+                        {
+                            botAdding = true;
+                            lastSelectExoItem = null;
+                            LastWorkingID = 2;
+                            selectoros = new List<Selectors>();
+                        }
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("Gazete Listesi Alınamadı Lütfen Tekrar Deneyiniz!");
+                        LoadLoginPage();
+                        innerRowoss = null;
+                        selectedMa = null;
+                        return;
+                    }
+                }
+
+                if (botAdding)
+                {
+                    var getGrid =
+                        @"window.scrollTo(0,document.body.scrollHeight);";
+                    obsBrowser.ExecuteScriptAsyncWhenPageLoaded(getGrid, true);
+
+                    var currWId = "";
+                    while (true)
+                    {
+                        currWId = LastWorkingID >= 10 ? LastWorkingID.ToString() : "0" + LastWorkingID.ToString();
+                        if (lastSelectExoItem == null)
+                        {
+                            var notadded = selectedMa.Items.FirstOrDefault(x => !x.Added);
+                            if (notadded == null)
+                            {
+                                botAdding = false;
+                                LastWorkingID = 2;
+                                selectoros = new List<Selectors>();
+                                break;
+                            }
+
+                            var locator =
+                                @"var aaa = document.getElementById('DataGrid1_ctl"+currWId+@"_cboNewItem');
+                        var jsonData = {};
+                        var Rowos = [];
+                        jsonData.Rowos = Rowos;
+                        jsonData['IDO'] = '"+currWId+@"';
+
+                        for(var i = 0, row; row = aaa.options[i]; i++){
+                            var jsoo = {};
+                            jsoo['colMalID'] = row.value;
+                            jsoo['colTxtID'] = row.innerHTML;
+                            jsonData.Rowos.push(jsoo);
+                        }
+                        console.log('selectoros:'+JSON.stringify(jsonData));";
+                            obsBrowser.ExecuteScriptAsyncWhenPageLoaded(locator, true);
+                            for (int i = 0;!(selectoros != null && selectoros.Any() && !selectoros.All(x=>x.IDO != currWId)) && i < 100; i++)
+                            {
+                                
+                                await Task.Delay(100);
+                            }
+
+                            var currWmik = selectoros?.FirstOrDefault(x => x.IDO == currWId);
+                            if (currWmik == null)
+                            {
+                                XtraMessageBox.Show("Dergi Ekeleme Listesi Alınamadı Tekrar Deneyiniz!");
+                                LoadLoginPage();
+                                innerRowoss = null;
+                                selectedMa = null;
+                                botAdding = false;
+                                innerRowoss = null;
+                                lastSelectExoItem = null;
+                                return;
+                            }
+
+                            var notavb = currWmik.Rowos.FirstOrDefault(x => x.colTxtID == notadded.MalName);
+                            if (notavb != null)
+                            {
+                                var selectScr =
+                                    "document.getElementById('DataGrid1_ctl" + currWId +"_cboNewItem').value = " +
+                                    notavb.colMalID + ";" +
+                                    Environment.NewLine;
+                                selectScr +=
+                                    "document.getElementById('DataGrid1_ctl" + currWId +"_cboNewItem').onchange();";
+
+
+                                
+                                lastSelectExoItem = notadded;
+                                obsBrowser.ExecuteScriptAsyncWhenPageLoaded(selectScr, true);
+                                break;
+                            }
+                            else
+                            {
+                                XtraMessageBox.Show("Ekleme Listesinde Dergi İsmi Bulunamadı." + Environment.NewLine +
+                                                    "Eklenemeyen Dergi Adı: " + notadded.MalName);
+                                notadded.Added = true;
+                                continue;
+                            }
+                        }
+                        else
+                        {
+                            var asfa = @"document.getElementById('DataGrid1_ctl"+currWId+@"_txtNewQuantity').value = " +
+                                       JsonConvert.SerializeObject(lastSelectExoItem.Mik) + ";" +
+                                       Environment.NewLine +
+                                       @"document.getElementById('DataGrid1_ctl" + currWId + @"_btnAdd').click()";
+                            obsBrowser.ExecuteScriptAsyncWhenPageLoaded(asfa, true);
+                            lastSelectExoItem.Added = true;
+                            lastSelectExoItem = null;
+                            LastWorkingID += 1;
+                            break;
+                        }
+                    }
+                }
+
+                if (!botAdding)
+                {
+                    StringBuilder strr = new StringBuilder();
+                    foreach (var item in selectedMa.Items.Where(x=>!x.Added))
+                    {
+                        strr.Append(item.Mal).Append(" Kodundaki ").Append(item.Mik).Append(" Adet ").Append(item.MalName)
+                            .Append(" Bulunamadı!").AppendLine();
+                    }
+                    selectedMa = null;
+                    var st1 = strr.ToString();
+                    if (!string.IsNullOrWhiteSpace(st1))
+                    {
+                        XtraMessageBox.Show(st1);
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("Doldurma İşlemi Tamamlandı Kayıt Yapabilirsiniz!");
+                    }
+                    strr.Clear();
+                }
+
+
+                HideLoadPanel();
+            }
+        }
+
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            obsBrowser.Load(iadeURL);
+            obsBrowser.Enabled = true;
+            innerRowoss = null;
+            selectedMa = null;
+            botAdding = false;
+            lastSelectExoItem = null;
+            LastWorkingID = 2;
+            selectoros = new List<Selectors>();
+        }
+
+        public void LoadLoginPage()
+        {            
+            obsBrowser.Load(loginURL);
+            if (obsBrowser.InvokeRequired)
+            {
+                SafeCallDelegate d = LoadLoginPage;
+                obsBrowser.Invoke(d);
+            }
+            else
+            {
+                obsBrowser.Enabled = false;
+            }
+        }
+
+        private void obsBrowser_ConsoleMessage(object sender, ConsoleMessageEventArgs e)
+        {
+            if (e.Message.Contains("iaderowos"))
+            {
+                var side = e.Message.Replace("iaderowos:", "");
+                var jObject = JObject.Parse(side);
+                this.iadeMainRowos = JsonConvert.DeserializeObject<List<Rowoss>>(jObject.GetValue("roooowws")?.ToString() ?? "");
+                this.innerRowoss = null;
+            }else if (e.Message.Contains("innerRows"))
+            {
+                var side = e.Message.Replace("innerRows:", "");
+                var jObject = JObject.Parse(side);
+                this.innerRowoss = JsonConvert.DeserializeObject<List<InnerRowos>>(jObject.GetValue("roooowws")?.ToString() ?? "");
+            }
+            else if (e.Message.Contains("selectoros"))
+            {
+                var side = e.Message.Replace("selectoros:", "");
+                var selectoro = JsonConvert.DeserializeObject<Selectors>(side);
+                selectoros.Add(selectoro);
+            }
+            HideLoadPanel();
+        }
+
+        private class Selectors
+        {
+            public string IDO { get; set; }
+            public List<InnerRowos> Rowos { get; set; }
+        }
+
+        public void ShowLoadPanel()
+        {
+            if (pnl_Grid.InvokeRequired)
+            {
+                SafeCallDelegate d = ShowLoadPanel;
+                pnl_Grid.Invoke(d);
+            }
+            else
+            {
+                pnl_Grid.Enabled = false;
+                pnl_Load.Enabled = false;
+                splitContainer1.Enabled = false;
+                loadPanel.Show();
+            }
+
+        }
+
+        public void HideLoadPanel()
+        {
+            if (pnl_Grid.InvokeRequired)
+            {
+                SafeCallDelegate d = HideLoadPanel;
+                pnl_Grid.Invoke(d);
+            }
+            else
+            {
+                pnl_Load.Enabled = true;
+                pnl_Grid.Enabled = true;
+                splitContainer1.Enabled = true;
+                loadPanel.Hide();
+            }
+        }
+
+        private delegate void SafeCallDelegate();
+    }
+}
