@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RalreMex.Data.Bazaar.Entity.Core;
 
 namespace RalreMex.Data.Model.CustomModels.Bazaar
 {

@@ -1,11 +1,8 @@
 using RalreMex.Data.Bazaar.Entity;
-using RalreMex.Data.Bazaar.Repository;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using UBL_TR;
-using RalreMex.Common.Model.Utility;
 
 namespace RalreMex.Data.Model.Model.CustomClass
 {

@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using UBL_TR;
-using RalreMex.Common.Model.Utility;
 
 namespace RalreMex.Data.Model.Model.CustomClass
 {
