@@ -88,6 +88,9 @@ namespace RalreMex.Data.Bazaar.Api
         [Newtonsoft.Json.JsonProperty("sku", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string sku { get; set; }
         public string PictureUrl { get; set; }
+        public string Barcode { get; set; }
+        public string ProductCode { get; set; }
+        public string CargoTrackingNumber { get; set; }
 
         private System.Collections.Generic.IDictionary<string, object> _additionalProperties = new System.Collections.Generic.Dictionary<string, object>();
 
