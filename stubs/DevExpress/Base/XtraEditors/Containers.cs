@@ -31,6 +31,7 @@ namespace DevExpress.XtraEditors
         public bool AllowFormSkin { get; set; } = true;
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public void AddControl(Control control) => Controls.Add(control);
     }
 
     public class XtraMessageBoxForm : XtraForm
@@ -180,6 +181,20 @@ namespace DevExpress.XtraEditors
         public new SvgImageSizeMode SizeMode { get; set; }
     }
 
+    // Shows the barcode's text; Symbology holds the generator object the designer assigns.
+    public class BarCodeControl : Control
+    {
+        public object Symbology { get; set; }
+        public bool AutoModule { get; set; }
+        public double Module { get; set; }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+        }
+    }
+
     public class XtraOpenFileDialog : Component
     {
         readonly OpenFileDialog dialog = new OpenFileDialog();
@@ -213,8 +228,10 @@ namespace DevExpress.XtraEditors
 
     public delegate void ListBoxDrawItemEventHandler(object sender, ListBoxDrawItemEventArgs e);
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new event ListBoxDrawItemEventHandler DrawItem;
 
@@ -255,8 +272,10 @@ namespace DevExpress.XtraEditors
 
     // Items added through Items show as checkable rows whose check state follows CheckedListBoxItem.CheckState;
     // with a DataSource the rows are the bound objects.
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         bool syncing;
         public CheckedListBoxControl() { Items = new CheckedListBoxItemCollection(this); }
         public new CheckedListBoxItemCollection Items { get; }

@@ -24,7 +24,6 @@ namespace DevExpress.XtraEditors
     public interface BaseEdit
     {
         object EditValue { get; set; }
-        event EventHandler EditValueChanged;
     }
 
     public interface BaseStyleControl
@@ -94,10 +93,11 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
+                bool changed = !Equals(editValue, value);
                 editValue = value;
                 settingText = true;
                 try { Text = FormatValue(value); } finally { settingText = false; }
-                OnEditValueChanged(EventArgs.Empty);
+                if (changed) OnEditValueChanged(EventArgs.Empty);
             }
         }
 
@@ -111,8 +111,9 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             if (settingText) return;
+            object old = editValue;
             editValue = ParseText(Text);
-            OnEditValueChanged(e);
+            if (!Equals(old, editValue)) OnEditValueChanged(e);
         }
 
         bool IsNumeric(object v) => v is decimal || v is double || v is float || v is int || v is long || v is short || v is byte;
@@ -219,7 +220,7 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get => editValue;
-            set { editValue = value; SelectValue(); OnEditValueChanged(EventArgs.Empty); }
+            set { bool changed = !Equals(editValue, value); editValue = value; SelectValue(); if (changed) OnEditValueChanged(EventArgs.Empty); }
         }
 
         public object GetSelectedDataRow() => (SelectedItem as Item)?.Row;
@@ -298,7 +299,7 @@ namespace DevExpress.XtraEditors
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            if (filling || !(SelectedItem is Item item)) return;
+            if (filling || !(SelectedItem is Item item) || Equals(editValue, item.Value)) return;
             editValue = item.Value;
             OnEditValueChanged(e);
         }
@@ -334,7 +335,7 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get => editValue;
-            set { editValue = value; ShowValue(); OnEditValueChanged(EventArgs.Empty); }
+            set { bool changed = !Equals(editValue, value); editValue = value; ShowValue(); if (changed) OnEditValueChanged(EventArgs.Empty); }
         }
 
         protected virtual void OnEditValueChanged(EventArgs e)
@@ -376,14 +377,14 @@ namespace DevExpress.XtraEditors
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            if (!syncing && SelectedIndex >= 0) { editValue = SelectedItem; OnEditValueChanged(e); }
+            if (!syncing && SelectedIndex >= 0 && !Equals(editValue, SelectedItem)) { editValue = SelectedItem; OnEditValueChanged(e); }
             base.OnSelectedIndexChanged(e);
         }
 
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (!syncing && DropDownStyle == ComboBoxStyle.DropDown && SelectedIndex < 0) { editValue = Text; OnEditValueChanged(e); }
+            if (!syncing && DropDownStyle == ComboBoxStyle.DropDown && SelectedIndex < 0 && !Equals(editValue, Text)) { editValue = Text; OnEditValueChanged(e); }
         }
 
         public void BeginInit() { }
@@ -412,8 +413,11 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
-                editValue = value == DBNull.Value ? null : value;
+                if (value == DBNull.Value) value = null;
+                bool changed = !Equals(editValue, value);
+                editValue = value;
                 ShowValue();
+                if (!changed) return;
                 Properties.RaiseEditValueChanged(this, EventArgs.Empty);
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
@@ -481,11 +485,13 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
-                editValue = value == DBNull.Value ? null : value;
+                if (value == DBNull.Value) value = null;
+                bool changed = !Equals(editValue, value);
+                editValue = value;
                 syncing = true;
                 try { Value = Clamp(editValue == null ? 0m : Convert.ToDecimal(editValue, CultureInfo.CurrentCulture)); }
                 finally { syncing = false; }
-                RaiseEditValueChanged(EventArgs.Empty);
+                if (changed) RaiseEditValueChanged(EventArgs.Empty);
             }
         }
 
@@ -604,7 +610,7 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get => editValue;
-            set { editValue = value; ShowValue(); OnChanged(EventArgs.Empty); }
+            set { bool changed = !Equals(editValue, value); editValue = value; ShowValue(); if (changed) OnChanged(EventArgs.Empty); }
         }
 
         public int SelectedIndex
@@ -678,16 +684,9 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
         public object MenuManager { get; set; }
-        public event EventHandler EditValueChanged;
 
         static PictureBoxSizeMode MapSizeMode(PictureSizeMode mode) =>
             mode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : mode == PictureSizeMode.Zoom || mode == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.StretchImage;
-
-        public new Image Image
-        {
-            get => base.Image;
-            set { base.Image = value; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); }
-        }
 
         public object EditValue
         {
@@ -695,12 +694,11 @@ namespace DevExpress.XtraEditors
             set
             {
                 editValue = value == DBNull.Value ? null : value;
-                if (editValue is Image img) base.Image = img;
+                if (editValue is Image img) Image = img;
                 else if (editValue is byte[] bytes && bytes.Length > 0)
-                    try { base.Image = Image.FromStream(new MemoryStream(bytes)); } catch (ArgumentException) { base.Image = null; }
-                else base.Image = null;
+                    try { Image = Image.FromStream(new MemoryStream(bytes)); } catch (ArgumentException) { Image = null; }
+                else Image = null;
                 Properties.RaiseEditValueChanged(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
     }
