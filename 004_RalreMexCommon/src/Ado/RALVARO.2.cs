@@ -74,7 +74,7 @@ namespace RalreMex.Common.Ado
                         INVOICE invoice = new INVOICE();
                         // The series comes from shared config rather than from the document. User
                         // and branch are taken from shared session values further down.
-                        invoice.SERI = RalreMex.Common.Shared.SingleSharedComplex.config.EARSIVSERI;
+                        invoice.SERI = RalreMex.Common.SingleSharedComplex.config.EARSIVSERI;
                         invoice.sentType = 1;
                         invoice.earsivSentType = 0;
                         invoice.invoiceType = 0;
