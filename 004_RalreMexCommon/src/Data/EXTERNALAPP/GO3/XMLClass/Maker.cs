@@ -1,6 +1,5 @@
 using RalreMex.Data.eDOCUMENT;
 using RalreMex.Data.eDOCUMENT.EFATURA;
-using RalreMex.Func;
 using RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass.Invoice;
 using RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass.Virman;
 using RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass.Safe;
@@ -9,7 +8,6 @@ using System.Collections.Generic;
 using RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass;
 using RalreMex.Data.Model;
 using System.Drawing.Printing;
-using RalreMex.Common.Appcl.MainForm.Arp.Virman;
 
 namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
 {
