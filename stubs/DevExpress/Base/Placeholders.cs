@@ -31,3 +31,8 @@ namespace DevExpress.DataProcessing { internal static class NamespacePlaceholder
 namespace DevExpress.CodeParser { internal static class NamespacePlaceholder { } }
 namespace DevExpress.ClipboardSource.SpreadsheetML { internal static class NamespacePlaceholder { } }
 namespace DevExpress.Accessibility { internal static class NamespacePlaceholder { } }
+
+// Types this program names only in `using static` or alias directives, taking nothing from them.
+namespace DevExpress.Data { public static class DataControllerCloningWorker { } }
+namespace DevExpress.Utils.Frames { public static class AutoClear { } }
+namespace DevExpress.XtraEditors { public static class ControlExtensions { } }

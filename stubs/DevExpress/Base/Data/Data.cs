@@ -13,29 +13,9 @@ namespace DevExpress.Data
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
     public enum CacheRowValuesMode { CacheAll, Disabled }
 
-    public class SelectionChangedEventArgs : EventArgs
-    {
-        public SelectionChangedEventArgs() { }
-        public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
-        public CollectionChangeAction Action { get; }
-        public int ControllerRow { get; }
-    }
-
-    public enum CollectionChangeAction { Add, Remove, Refresh }
-
-    public class UnboundSourceValueNeededEventArgs : EventArgs
-    {
-        public int RowIndex { get; set; }
-        public string PropertyName { get; set; }
-        public object Value { get; set; }
-    }
-
-    public class UnboundSourceValuePushedEventArgs : EventArgs
-    {
-        public int RowIndex { get; set; }
-        public string PropertyName { get; set; }
-        public object Value { get; set; }
-    }
+    public class SelectionChangedEventArgs : EventArgs { }
+    public class UnboundSourceValueNeededEventArgs : EventArgs { }
+    public class UnboundSourceValuePushedEventArgs : EventArgs { }
 }
 
 namespace DevExpress.Data

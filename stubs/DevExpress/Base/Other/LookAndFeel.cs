@@ -15,7 +15,6 @@ namespace DevExpress.LookAndFeel
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public Color SkinMaskColor { get; set; }
-        public string ActiveSkinName => SkinName;
         public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 
@@ -48,8 +47,7 @@ namespace DevExpress.Skins
 
     public class SvgPaletteHolder
     {
-        public Utils.Svg.SvgPalette CustomPalette { get; private set; }
-        public void SetCustomPalette(Utils.Svg.SvgPalette palette, bool apply) { CustomPalette = palette; }
+        public void SetCustomPalette(Utils.Svg.SvgPalette palette, bool apply) { }
     }
 
     public static class CommonSkins
@@ -61,8 +59,7 @@ namespace DevExpress.Skins
     public class SkinManager
     {
         public static SkinManager Default { get; } = new SkinManager();
-        public List<Info.SkinBlobXmlCreator> RegisteredSkins { get; } = new List<Info.SkinBlobXmlCreator>();
-        public void RegisterSkin(Info.SkinBlobXmlCreator creator) { RegisteredSkins.Add(creator); }
+        public void RegisterSkin(Info.SkinBlobXmlCreator creator) { }
     }
 }
 
@@ -70,13 +67,7 @@ namespace DevExpress.Skins.Info
 {
     public class SkinBlobXmlCreator
     {
-        public SkinBlobXmlCreator(string skinName, string resourcePath, Assembly assembly, string baseSkinName)
-        {
-            SkinName = skinName; ResourcePath = resourcePath; Assembly = assembly;
-        }
-        public string SkinName { get; }
-        public string ResourcePath { get; }
-        public Assembly Assembly { get; }
+        public SkinBlobXmlCreator(string skinName, string resourcePath, Assembly assembly, string baseSkinName) { }
     }
 }
 

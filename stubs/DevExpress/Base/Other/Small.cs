@@ -71,7 +71,6 @@ namespace DevExpress.XtraLayout
         internal LayoutControl Owner;
         public string Name { get; set; }
         public virtual string Text { get => text; set { text = value; Owner?.Arrange(); } }
-        public bool TextVisible { get; set; } = true;
         public Point Location { get; set; }
         public Size Size { get; set; }
         public LayoutVisibility Visibility { get => visibility; set { visibility = value; Owner?.Arrange(); } }
@@ -103,9 +102,7 @@ namespace DevExpress.XtraLayout
         bool enabled = true;
         public LayoutControlGroup() { Items = new LayoutItemCollection(this); }
         public LayoutItemCollection Items { get; }
-        public bool GroupBordersVisible { get; set; } = true;
         public bool Enabled { get => enabled; set { enabled = value; Owner?.Arrange(); } }
-        public void AddItem(BaseLayoutItem item) => Items.Add(item);
     }
 
     // Lays the Root group's items out as one plain column: each item's control, and each label item's text, one under another.
@@ -161,8 +158,6 @@ namespace DevExpress.XtraWaitForm
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public string Caption { get => caption; set { caption = value; Invalidate(); } }
         public string Description { get => description; set { description = value; Invalidate(); } }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
         public float AnimationSpeed { get; set; } = 1f;
         public ContentAlignment ContentAlignment { get; set; } = ContentAlignment.MiddleLeft;
         public int LineAnimationElementHeight { get; set; }
@@ -171,8 +166,7 @@ namespace DevExpress.XtraWaitForm
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            string text = (ShowCaption ? caption : "") + (ShowCaption && ShowDescription ? Environment.NewLine : "") + (ShowDescription ? description : "");
-            TextRenderer.DrawText(e.Graphics, text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+            TextRenderer.DrawText(e.Graphics, caption + Environment.NewLine + description, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
 
         public void BeginInit() { }

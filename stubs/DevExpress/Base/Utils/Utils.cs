@@ -11,7 +11,6 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum ToolTipAnchor { Default, Object, Cursor }
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
@@ -25,7 +24,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class TextOptions
@@ -33,7 +31,6 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
     }
 
     public class AppearanceObject
@@ -56,14 +53,13 @@ namespace DevExpress.Utils
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
-        public IFormatProvider Format { get; set; }
 
         public string GetDisplayText(object value)
         {
             if (value == null || value == DBNull.Value) return "";
             if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return value.ToString();
             string f = FormatString.Contains("{") ? FormatString : "{0:" + FormatString + "}";
-            try { return string.Format(Format, f, value); } catch (FormatException) { return value.ToString(); }
+            try { return string.Format(f, value); } catch (FormatException) { return value.ToString(); }
         }
     }
 
@@ -118,13 +114,9 @@ namespace DevExpress.Utils
     public class DXMouseEventArgs : MouseEventArgs
     {
         public DXMouseEventArgs(MouseButtons button, int clicks, int x, int y, int delta) : base(button, clicks, x, y, delta) { }
-        public bool Handled { get; set; }
     }
 
-    public class LayoutUpgradeEventArgs : EventArgs
-    {
-        public string PreviousVersion { get; set; }
-    }
+    public class LayoutUpgradeEventArgs : EventArgs { }
 
     public delegate void LayoutUpgradeEventHandler(object sender, LayoutUpgradeEventArgs e);
 }

@@ -705,12 +705,11 @@ namespace DevExpress.XtraEditors
 
     public class ProgressBarControl : ProgressBar, ISupportInitialize
     {
-        public ProgressBarControl() { Properties.PropertiesChanged += (s, e) => { Maximum = Properties.Maximum; Minimum = Properties.Minimum; Step = Properties.Step; }; }
+        public ProgressBarControl() { Properties.PropertiesChanged += (s, e) => { Maximum = Properties.Maximum; Step = Properties.Step; }; }
         public RepositoryItemProgressBar Properties { get; } = new RepositoryItemProgressBar();
         public object MenuManager { get; set; }
         public object EditValue { get => Position; set => Position = Convert.ToInt32(value); }
         public int Position { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
-        public void PerformStep(int step) { Position += step; }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -32,7 +32,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
         public BorderStyles BorderStyle { get; set; }
         public ExportMode ExportMode { get; set; }
         public event EventHandler EditValueChanged;
@@ -56,11 +55,7 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get; set; }
     }
 
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
-    {
-        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
-        public bool WordWrap { get; set; } = true;
-    }
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
@@ -131,13 +126,9 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public CalendarView CalendarView { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
     }
 
-    public class RepositoryItemCalcEdit : RepositoryItemSpinEdit
-    {
-        public int Precision { get; set; } = 2;
-    }
+    public class RepositoryItemCalcEdit : RepositoryItemSpinEdit { }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
@@ -145,7 +136,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get => maxValue; set { maxValue = value; OnPropertiesChanged(); } }
         public decimal MinValue { get => minValue; set { minValue = value; OnPropertiesChanged(); } }
         public decimal Increment { get => increment; set { increment = value; OnPropertiesChanged(); } }
-        public bool IsFloatValue { get; set; } = true;
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
     }
 
@@ -198,14 +188,12 @@ namespace DevExpress.XtraEditors.Repository
         PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; OnPropertiesChanged(); } }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public bool ShowMenu { get; set; } = true;
     }
 
     public class RepositoryItemProgressBar : RepositoryItem
     {
         int maximum = 100, step = 10;
         public int Maximum { get => maximum; set { maximum = value; OnPropertiesChanged(); } }
-        public int Minimum { get; set; }
         public int Step { get => step; set { step = value; OnPropertiesChanged(); } }
         public bool ShowTitle { get; set; }
     }
@@ -249,15 +237,11 @@ namespace DevExpress.XtraEditors.Mask
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool BeepOnError { get; set; }
         public bool ShowPlaceHolders { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
     }
 
     public class MaskSettings
     {
         readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
         public void Set(string name, object value) { values[name] = value; }
-        public object Get(string name) => values.TryGetValue(name, out var v) ? v : null;
     }
 }
