@@ -1,8 +1,10 @@
 namespace RalreMex.Common.Shared.EFATURA
 {
+    using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
+    using Newtonsoft.Json.Serialization;
 
-    /// <summary>One tax entry of a document line, as the integrator's API takes it.</summary>
+    /// <summary>One tax entry of a document line, as the integrator's API takes it (camel-case keys, as InvoiceMaker reads them).</summary>
     public class taxLine
     {
         public int CalculationSequence { get; set; }
@@ -15,7 +17,7 @@ namespace RalreMex.Common.Shared.EFATURA
 
         public JObject TaxInLines()
         {
-            return JObject.FromObject(this);
+            return JObject.FromObject(this, JsonSerializer.Create(new JsonSerializerSettings { ContractResolver = new CamelCasePropertyNamesContractResolver() }));
         }
     }
 }
