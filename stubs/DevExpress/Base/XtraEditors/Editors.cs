@@ -398,8 +398,6 @@ namespace DevExpress.XtraEditors
 
         public DateEdit()
         {
-            Properties.PropertiesChanged += (s, e) => ShowValue();
-            Format = DateTimePickerFormat.Short;
             ShowValue();
         }
 
@@ -439,9 +437,7 @@ namespace DevExpress.XtraEditors
                 else
                 {
                     Value = d;
-                    bool custom = Properties.Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(Properties.Mask.EditMask);
-                    CustomFormat = custom ? Properties.Mask.EditMask : null;
-                    Format = custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
+                    Format = DateTimePickerFormat.Short;
                 }
             }
             finally { syncing = false; }
