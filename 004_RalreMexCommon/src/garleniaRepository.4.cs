@@ -257,7 +257,7 @@ namespace RalreMex.Common
         /// Always writes through RepoEnt, whatever IsAPIUser says. agreementID may be null, and it
         /// is passed on unchanged.
         /// </summary>
-        public bool updateAGREEMENTSforBankSafeCekLines(List<Data.Model.Model.CustomClass.Cari_Hareket_Rapor_Class> lines, int? agreementID)
+        public bool updateAGREEMENTSforBankSafeCekLines(List<global::RalreMex.Data.Model.Model.CustomClass.Cari_Hareket_Rapor_Class> lines, int? agreementID)
         {
                 return RepoEnt.updateAGREEMENTSforBankSafeCekLines(lines, agreementID);  
         }

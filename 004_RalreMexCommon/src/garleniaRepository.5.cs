@@ -1,18 +1,12 @@
 using System.Collections.Generic;
 using RalreMex.Common.Ado;
 using System;
-using RalreMex.Common.Helpers;
-using RalreMex.Common.Models.CustomReports;
-using RalreMex.Common.Models;
-using RalreMex.Common.Models.CustomClass;
 using System.Security.Policy;
-using static RalreMex.Common.Database;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Common.Shared.ExtraCodes;
 using System.Threading.Tasks;
-using Z.EntityFramework.Plus;
 using RalreMex.Common.Shared;
 
 namespace RalreMex.Common

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Threading.Tasks;
 using RalreMex.Common.EXTERNALMODEL.MIKRO;
-using RalreMex.Common.EXTERNALMODEL.SENETCEK;
 using RalreMex.Common.Shared;
 using RalreMex.Common.Shared.ExtraCodes;
-using RalreMex.Common.Shared.ThirdParties;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 
@@ -16,17 +14,8 @@ using System.IO;
 using Newtonsoft.Json;
 using ErrorEventArgs = Newtonsoft.Json.Serialization.ErrorEventArgs;
 
-using Belvaro.Tools.Encrypt.Encryptor;
-using RalreMex.Data.Model.CustomModels.ExchangeRates;
-using RalreMex.Settings;
-using RalreMex.Data.Model.CustomModels.MRP;
-using RalreMex.Data.Model.HBRMODELS;
-using Belvaro.Tools.DBOPR;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using RalreMex.Common.UserControls;
-using Belvaro.Tools.Printing;
-using RalreMex.Data.Model.CustomModels.POS;
 using RalreMex.Data.Model.DTO;
 using RalreMex.Data.Model.CustomModels.MelriVia;
 

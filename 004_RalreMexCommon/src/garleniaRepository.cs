@@ -4,10 +4,10 @@ using System.Linq;
 using System.Threading.Tasks;
 using RalreMex.Common;
 using RalreMex.Data.Bank.KiviPay;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.Model;
-using RalreMex.Data.Model.CustomClass;
-using RalreMex.Data.Model.CustomClass.For_SPs;
+using RalreMex.Data.Model.Model.CustomClass;
+using RalreMex.Data.Model.Model.CustomClass.For_SPs;
 using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;
 using RalreMex.Common.Shared;
@@ -187,7 +187,7 @@ namespace RalreMex.Common
         /// </summary>
         public async Task<List<CardContactMap>> GetCardContactInfosAsync()
         {
-            var cardContactList = await GetExtraAsync(ExtraTypes.CardContactList);
+            var cardContactList = await GetExtraAsync(ExtraTypes.CardContactInfo);
             if (cardContactList == null || string.IsNullOrWhiteSpace(cardContactList.Data))
                 return null;
 
@@ -209,7 +209,7 @@ namespace RalreMex.Common
             var extra = new Extras
             {
                 BranchID = SingleSharedComplex.usrr.BRANCHID,
-                TypeID = (byte)ExtraTypes.CardContactList,
+                TypeID = (byte)ExtraTypes.CardContactInfo,
                 Data = compressed,
                 Name = "ContactInfo",
             };
@@ -305,7 +305,7 @@ namespace RalreMex.Common
         /// Stock matches are supported only on the database path. API users get
         /// NotImplementedException here and in the two methods below.
         /// </summary>
-        public async Task<List<StockMatches>> GetStockMatchesAsync()
+        public async Task<List<RalreMex.Data.Model.Model.StockMatches>> GetStockMatchesAsync()
         {
             if (IsAPIUser)
                 throw new NotImplementedException();
@@ -318,7 +318,7 @@ namespace RalreMex.Common
                 throw new NotImplementedException();
             return RepoEnt.DeleteStockMatchesAsync(ids);
         }
-        public Task<int> AddOrUpdateStockMatchesAsync(List<StockMatches> matches)
+        public Task<int> AddOrUpdateStockMatchesAsync(List<RalreMex.Data.Model.Model.StockMatches> matches)
         {
             if (IsAPIUser)
                 throw new NotImplementedException();

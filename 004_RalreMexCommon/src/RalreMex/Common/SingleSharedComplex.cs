@@ -1,6 +1,7 @@
 namespace RalreMex.Common
 {
     using System.Collections.Generic;
+    using RalreMex.Data.eDOCUMENT.EFATURA;
     using RalreMex.Data.Model.Model;
 
     /// <summary>
@@ -11,6 +12,7 @@ namespace RalreMex.Common
     {
         public static SYSTEMCONFIG config;
         public static USERS usrr;
+        public static EFUser EfUser;
         public static CARDS ourCARD;
         public static CARDS pesinCard;
         public static ExRate rates;
