@@ -22,15 +22,12 @@ namespace DevExpress.XtraEditors
         public bool ShowIcon { get; set; } = true;
         public Image Image { get; set; }
         public Icon Icon { get; set; }
-        public SvgImage SvgImage { get; set; }
     }
 
     public class XtraForm : Form
     {
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public bool AllowFormSkin { get; set; } = true;
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void AddControl(Control control) => Controls.Add(control);
     }
 
@@ -39,11 +36,7 @@ namespace DevExpress.XtraEditors
         public bool CloseBox { get => ControlBox; set => ControlBox = value; }
     }
 
-    public class XtraUserControl : UserControl
-    {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
+    public class XtraUserControl : UserControl { }
 
     public static class XtraMessageBox
     {
@@ -70,7 +63,6 @@ namespace DevExpress.XtraEditors
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public string ToolTip { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -110,8 +102,6 @@ namespace DevExpress.XtraEditors
     public class PanelControl : Panel, ISupportInitialize
     {
         BorderStyles borderStyle;
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle
         {
             get => borderStyle;
