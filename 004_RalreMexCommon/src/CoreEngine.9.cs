@@ -1,5 +1,4 @@
 using GarleNia.Common;
-using RalreMex.Business;
 using RalreMex.Common.Data.EDI;
 using RalreMex.Common.Shared;
 using RalreMex.Common.Shared.EFATURA;

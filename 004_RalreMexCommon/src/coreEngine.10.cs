@@ -1,9 +1,7 @@
 using RalreMex.Common.Ado;
-using RalreMex.Common.Data.Base;
 using RalreMex.Common.Data.EDI;
 using RalreMex.Common.Shared;
 using RalreMex.Common.Shared.EFATURA;
-using RalreMex.Data.Base;
 using RalreMex.Data.eDOCUMENT;
 using RalreMex.Data.eDOCUMENT.EFATURA;
 using RalreMex.Data.Model;
@@ -19,7 +17,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
-using UBLTRClassLib;
 
 namespace RalreMex.Common
 {

@@ -1,17 +1,11 @@
 using GarleNia.Common;
-using HY.Common;
-using HY.Common.Core;
 using RalreMex.Common.Data.EDI;
-using RalreMex.Common.Data.Extensions;
 using RalreMex.Common.Shared;
 using RalreMex.Common.Shared.EFATURA;
 using RalreMex.Data.eDOCUMENT.EFATURA;
 using RalreMex.Data.Local;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.Model;
-using RalreMex.Data.Pay;
-using RalreMex.Data.Pay.TheresaPayment;
-using RalreMex.Data.QRCode;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

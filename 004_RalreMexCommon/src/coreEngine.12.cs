@@ -1,4 +1,3 @@
-using RalreMex.Data.Bank;
 using RalreMex.Data.eDOCUMENT.EFATURA;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.Model;
@@ -6,21 +5,12 @@ using Microsoft.AspNetCore.SignalR.Client;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using entegraConnektor;
-using NoMoreAuth;
 using Newtonsoft.Json;
-using RalreMex.Data.Pay;
 using RalreMex.Data.Local;
-using RalreMex.Data.Local.Model;
 using System.ServiceModel;
-using UBLTRClassLib.ESMMDocument;
-using UBLTRClassLib.EDM;
-using EkutuphaneObjesi;
-using EMM_Nilvera.GibPortalDocumentWS;
 using RalreMex.Common.Ado;
 using DiaLib;
 using static RalreMex.Common.coreEngine;
-using RalreMex.Data.eArchieve;
 using RalreMex.Data.eDOCUMENT;
 using RalreMex.Common.Shared;
 using DevExpress.Data.Mask.Internal;
@@ -110,14 +100,21 @@ namespace RalreMex.Common
         public enum direction
         {
             OUT,
-            IN
+            IN,
+            SEND,
+            correction
         }
 
         public enum downloadtype
         {
             XML,
             PDF,
-            ZIP
+            ZIP,
+            ORIGINALXML,
+            ALL,
+            IDENTIFIER,
+            Irsaliye,
+            fiscalprint
         }
 
         public enum InvoiceType

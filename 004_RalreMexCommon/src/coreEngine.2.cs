@@ -14,16 +14,12 @@ using nesneler = global::Newtonsoft.Json.Linq.JArray;
 using RalreMex.Common.Shared;
 using RalreMex.Common.Shared.EFATURA;
 using Encryption = GarleNia.Common.Encryption;
-using RalreMex.Data.Local.Connection;
 using Newtonsoft.Json;
 
 namespace RalreMex.Common
 {
     public partial class coreEngine
     {
-        private string link;
-        private logOperator logop;
-
         /// <summary>
         /// Builds one invoice document from the local invoice and posts it to the e-document
         /// service. Item1 is the returned UUID on success, the error body on a 400 response, or the

@@ -11,7 +11,6 @@ using hm.common.Ubltr.Invoice21;
 using RalreMex.Data.eDOCUMENT.EFATURA;
 using RalreMex.Data.Model.Model;
 using RalreMex.Common.Shared;
-using RalreMex.Data.Local.Model.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using BoxedMessage = RalreMex.Data.eDOCUMENT.EFATURA.BoxedMessage;
@@ -79,7 +78,7 @@ namespace RalreMex.Common
                     // Each entry in the contents list is itself a JSON-encoded string, so it is
                     // deserialized once more to get the raw invoice text before UBL parsing.
                     var itm = JsonConvert.DeserializeObject<string>(item);
-                    var ublincoive = InvoiceType.DeserializeF(itm);
+                    var ublincoive = hm.common.Ubltr.Invoice21.InvoiceType.DeserializeF(itm);
                     // The status is fetched one invoice at a time and awaited in sequence, so this
                     // loop costs one extra round trip for each content entry.
                     var stat = await GetInvoiceStatus(ublincoive.UUID.Value);

@@ -85,25 +85,25 @@ namespace RalreMex.Common
                 {
                     // Nakit adds no text, which leaves only the prefix with its trailing space, or
                     // an empty string when there is no prefix.
-                    case (int)PaymentType.Nakit:
+                    case (int)Shared.Invoice.PaymentType.Nakit:
                         paymentTypeStr += "";
                         break;
-                    case (int)PaymentType.Pesin:
+                    case (int)Shared.Invoice.PaymentType.Pesin:
                         paymentTypeStr += "Peşin";
                         break;
-                    case (int)PaymentType.Kredi_Karti:
+                    case (int)Shared.Invoice.PaymentType.Kredi_Karti:
                         paymentTypeStr += "Kredi Kartı";
                         break;
-                    case (int)PaymentType.Havale___EFT:
+                    case (int)Shared.Invoice.PaymentType.Havale___EFT:
                         paymentTypeStr += "Havele & EFT";
                         break;
-                    case (int)PaymentType.PazarYeri:
+                    case (int)Shared.Invoice.PaymentType.PazarYeri:
                         paymentTypeStr += "Pazaryeri";
                         break;
-                    case (int)PaymentType.E_Ticaret:
+                    case (int)Shared.Invoice.PaymentType.E_Ticaret:
                         paymentTypeStr += "E-Ticaret";
                         break;
-                    case (int)PaymentType.ElendePesinKart:
+                    case (int)Shared.Invoice.PaymentType.ElendePesinKart:
                         paymentTypeStr += "Elden Taksit";
                         break;
 
@@ -206,14 +206,14 @@ namespace RalreMex.Common
 
             // Foreign receivers, and receivers with an empty tax number, are sent as B2C standard
             // documents, but only when the type is Elektronik.
-            if (((r.isForeign || r.tax_number.Length == 0) && fatura.BAZAARTYPEID == (int)Bazaar.BazaarTypes.Elektronik)) fatura.B2CSTANDART = true;
+            if (((r.isForeign || r.TaxNumber.Length == 0) && fatura.BAZAARTYPEID == (int)Bazaar.BazaarTypes.Elektronik)) fatura.B2CSTANDART = true;
 
 
             // Service-profile sessions send sale invoices as a freelance receipt type code. This
             // happens only when the session bazaar type is Elektronik or -2.
             if (SingleSharedPrimal.edmSession.profileId == (int)PROFILE.Hizmet &&
                 (SingleSharedPrimal.edmSession.bazaarTypeId == (int)Bazaar.BazaarTypes.Elektronik || SingleSharedPrimal.edmSession.bazaarTypeId == -2)
-                && faturaAsil.INVOICETYPE == (int)InvoiceTypes.sale)
+                && faturaAsil.invoiceType == (int)InvoiceTypes.sale)
             {
                 fatura.TYPECODE = "serbest_meslek_makbuzu";
             }
@@ -335,7 +335,7 @@ namespace RalreMex.Common
                         RalreMex.Common.Mailer.SendMail(
                             "muhasebe@ornekmagaza.example",
                             "Örnek Mağaza - Eline Sağlık Canım Yazılımcım",
-                            $"<h2>Faturanı Göndermeye Çalışan Kişi: {SingleSharedComplex.config.USERNAME}<h2/><br>" +
+                            $"<h2>Faturanı Göndermeye Çalışan Kişi: {SingleSharedComplex.usrr.USERNAME}<h2/><br>" +
                             $"<h4>Gibe giden JSON:<h4/><br>" +
                             $"---------------<br><br>" +
                             $"<p>{JsonConvert.SerializeObject(fatura, new IsoDateTimeConverter())}<p/><br><br>" +
@@ -585,7 +585,7 @@ namespace RalreMex.Common
         }
 
 
-        public async Task<Tuple<string /*ETTN*/, bool /*realCancel*/>> SendDespatch(VOUCHER faturam, Receiver receiver, Receiver satici, int baskiTip, Receiver sevk = null, Receiver sender = null)
+        public async Task<Tuple<string /*ETTN*/, bool /*realCancel*/>> SendDespatchToEntegrator(VOUCHER faturam, Receiver receiver, Receiver satici, int baskiTip, Receiver sevk = null, Receiver sender = null)
         {
             // The realconnection rule is the same as for invoices: only send and print reach the
             // portal for real.
@@ -657,7 +657,7 @@ namespace RalreMex.Common
 
             // The B2C standard rule matches the invoice path: foreign receivers or an empty tax
             // number, with Elektronik only.
-            if (((receiver.isForeign || receiver.tax_number.Length == 0) && fatura.BAZAARTYPEID == (int)Bazaar.BazaarTypes.Elektronik)) fatura.B2CSTANDART = true;
+            if (((receiver.isForeign || receiver.TaxNumber.Length == 0) && fatura.BAZAARTYPEID == (int)Bazaar.BazaarTypes.Elektronik)) fatura.B2CSTANDART = true;
 
 
             string ETTN;

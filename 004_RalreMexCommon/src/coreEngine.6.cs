@@ -14,7 +14,6 @@ namespace RalreMex.Common
     using System.Net.Http;
     using System.Text;
     using System.Threading.Tasks;
-    using static RalreMex.Common.Entegrator;
 
     public partial class coreEngine
     {

@@ -13,7 +13,7 @@ namespace RalreMex.Common
         /// with its lines. Returns an empty list when the header fetch yields null, when it is
         /// empty, or when content is false, so callers cannot tell those three cases apart.
         /// </summary>
-        public async Task<List<ResmiFatura>> yaz(DateTime dt1_, DateTime dt2_, bool content, direction _direction, string provider)
+        public async Task<List<ResmiFatura>> yaz(DateTime dt1_, DateTime dt2_, bool content, direction _direction, int? provider)
         {
             var headers = await GetInvoiceAndHeaders(_direction, dt1_, dt2_, provider);
             
@@ -50,36 +50,36 @@ namespace RalreMex.Common
                                 // ModelID comes from the shared TEMELFATURA code of TYPE 23 by
                                 // model number. If that code or model is absent the
                                 // null-conditional chain leaves ModelID null instead of throwing.
-                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.CODE == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
+                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.Code == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
                                 f.invoiceType = 0;
                                 break;
                             case InvoiceTypes.TEVKIFAT:
                                 // Withholding invoices are the only type mapped to model 3, and
                                 // withholding returns the only one mapped to model 2; every other
                                 // type uses model 1.
-                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.CODE == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 3)?.ID;
+                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.Code == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 3)?.ID;
                                 f.invoiceType = 1;
                                 break;
                             case InvoiceTypes.IADE:
-                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.CODE == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
+                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.Code == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
                                 f.invoiceType = 5;
                                 break;
                             case InvoiceTypes.TEVKIFATIADE:
-                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.CODE == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 2)?.ID;
+                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.Code == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 2)?.ID;
                                 f.invoiceType = 2;
                                 break;
                             case InvoiceTypes.ISTISNA:
-                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.CODE == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
+                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.Code == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
                                 f.invoiceType = 3;
                                 break;
                             case InvoiceTypes.OZELMATRAH:
-                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.CODE == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
+                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.Code == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
                                 f.invoiceType = 4;
                                 break;
 
                             default:
                                 f.invoiceType = 0;
-                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.CODE == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
+                                f.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(p => p.Code == "TEMELFATURA" && p.TYPE == 23)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;
                                 break;
                         }
                         Profiles profileType;

@@ -45,6 +45,8 @@ namespace RalreMex.Common
         /// </summary>
         private string link = TestOption.TestInvoiceApi ? "https://localhost:5001/" : "https://invoice.vendor.example/";
         private logOperator logop = new logOperator();
+        private Receiver r, satici;
+        private int baskiTip;
 
 
         public coreEngine()
@@ -176,7 +178,7 @@ namespace RalreMex.Common
                         {
                             // Each item is a JSON string holding the UBL XML. DeserializeObject
                             // unwraps that string before it is deserialized as an InvoiceType.
-                            var ublincoive = InvoiceType.DeserializeF(JsonConvert.DeserializeObject(item) + string.Empty);
+                            var ublincoive = hm.common.Ubltr.Invoice21.InvoiceType.DeserializeF(JsonConvert.DeserializeObject(item) + string.Empty);
                             var fatura = new ResmiFatura
                             {
                                 invoiceDate = ublincoive.IssueDate.Value,

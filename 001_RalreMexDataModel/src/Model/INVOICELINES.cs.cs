@@ -43,6 +43,7 @@ namespace RalreMex.Data.Model.Model
         public Nullable<double> DISCOUNTPER { get; set; }
         public Nullable<double> DISCOUNTAMOUNT { get; set; }
         public Nullable<int> CONNECTEDPRICEID { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public Nullable<int> CONNECTEDINVOICELINEID { get; set; }
         public Nullable<double> PRICE { get; set; }
         public Nullable<double> CURRENCYPRICE { get; set; }
         public Nullable<double> CURRENCYRATE { get; set; }
