@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
-using RalreMex.Common.Exceptions;
 using RalreMex.Common.Shared;
-using RalreMex.Common.Validations;
-using RalreMex.Data.DTO.Common;
-using RalreMex.Data.DTO.Edefter;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.DTO;
 using RalreMex.Data.Model.Model;
-using RalreMex.Data.Validations;
-using Z.EntityFramework.Extensions;
 
 namespace RalreMex.Common
 {

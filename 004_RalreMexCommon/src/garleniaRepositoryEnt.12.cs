@@ -13,7 +13,6 @@ namespace RalreMex.Common
 {
     partial class garleniaRepositoryEnt : IDisposable
     {
-        private garleniaEntity contex;
 
         public List<CARDS> GetCardsFiltered(int? branchID, int page=0, string filter="", int size=10, bool skipCount=false, List<int> IDs=null)
         {

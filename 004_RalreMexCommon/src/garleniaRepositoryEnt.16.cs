@@ -1,6 +1,5 @@
 using DevExpress.DataProcessing;
 using RalreMex.Data.Bank;
-using RalreMex.Data.Local;
 using RalreMex.Data.Model.Model;
 using System;
 using System.Collections.Generic;

@@ -50,7 +50,7 @@ namespace RalreMex.Common
                 {
                     return _PRICEMAIN.PRICE.GetValueOrDefault();
                 }
-                var fiyat = (_PRICEH?.FirstOrDefault(u => u.PRODUCTID == productNameID)?.PRICE).GetValueOrDefault();
+                var fiyat = (_PRICEH?.FirstOrDefault(u => u.PRODUCTNAME == productNameID)?.PRICE).GetValueOrDefault();
                 var cari = contex.CARDS.FirstOrDefault(t => t.ID == cardid)?.PRICEDISCOUNT;
 
                 

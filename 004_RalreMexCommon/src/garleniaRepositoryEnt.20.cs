@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
-using DevExpress.XtraPrinting.Native.CustomShapeData;
 
 
 
@@ -16,7 +15,6 @@ namespace RalreMex.Common
     internal partial class garleniaRepositoryEnt : IDisposable
     {
 
-        garleniaEntity contex;
         /// <summary>
         /// STATUS 0 marks a voucher as open here.
         /// </summary>

@@ -1,4 +1,3 @@
-using RalreMex.Data.eDOCUMENT.Model;
 using RalreMex.Data.Model.Model;
 using Newtonsoft.Json;
 using System;

@@ -1,8 +1,5 @@
 using RalreMex.Common.Shared;
 using RalreMex.Data.eDOCUMENT;
-using RalreMex.Data.eDOCUMENT.Ent;
-using RalreMex.Data.Model.Entegration;
-using RalreMex.Extentions;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,25 +7,17 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Web.Hosting;
-using RalreMex.Data.BankProcess;
-using HY.Common.Security.Cryptography.Hashing;
 using System.Collections;
 using Newtonsoft.Json;
 using System.Windows.Forms;
-using DevExpress.Printing;
-using DevExpress.XtraPrinting;
 using System.Drawing.Imaging;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using System.ServiceModel.Description;
 using System.ServiceModel;
 using System.ServiceModel.Security;
 using System.Security.Cryptography.X509Certificates;
-using RalreMex.Data.Local;
 using RalreMex.Data.Model.Model;
 using Newtonsoft.Json.Linq;
 using System.Net.Http.Headers;
-using HY.Common.Security.Cryptography.Symmetric;
 using RalreMex.Common.Shared;
 
 

@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using HY.Globals;
-using HY.UI;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -14,7 +12,7 @@ namespace RalreMex.Common
 {
     partial class garleniaRepositoryEnt : IDisposable
     {
-        public List<Data.Model.Model.MAINSTOCK> GetMainStok(int? active = null)
+        public List<global::RalreMex.Data.Model.Model.MAINSTOCK> GetMainStok(int? active = null)
         {
 
             // Users of type 3 see only rows stocked in their default warehouse, and each returned
@@ -28,15 +26,15 @@ namespace RalreMex.Common
                 List<int?> listInt = mainStock.Select(y => y.MAINSTOKID).ToList();
                 if (mainStock != null)
                 {
-                    List<Data.Model.Model.MAINSTOCK> mainstocks = contex.MAINSTOCK.Include(x => x.MAINSTOCK_KIND).Include(x => x.MAINSTOCK_SPEC).Include(a=>a.GAZTYPE.Select(y=>y.GAZMAINSTOCK.Select(z=>z.MAINSTOCK1))).Include(y => y.MAINSTOCK_RELATIONS).Include(y => y.SCALEDETAILS).Include(y => y.PRICEPRODUCTS)
+                    List<global::RalreMex.Data.Model.Model.MAINSTOCK> mainstocks = contex.MAINSTOCK.Include(x => x.MAINSTOCK_KIND).Include(x => x.MAINSTOCK_SPEC).Include(a=>a.GAZTYPE.Select(y=>y.GAZMAINSTOCK.Select(z=>z.MAINSTOCK1))).Include(y => y.MAINSTOCK_RELATIONS).Include(y => y.SCALEDETAILS).Include(y => y.PRICEPRODUCTS)
                     .Include(y => y.UNITS).Include(x => x.TAXES).Include(y => y.TAXES1).Include(x => x.TAXES.TAXExemptions).Include(x => x.TAXES1.TAXExemptions).Where(x => listInt.Contains(x.ID)).ToList();
-                    List<Data.Model.Model.MAINSTOCK> datas = new List<Data.Model.Model.MAINSTOCK>();
+                    List<global::RalreMex.Data.Model.Model.MAINSTOCK> datas = new List<global::RalreMex.Data.Model.Model.MAINSTOCK>();
                     foreach (var item in mainStock)
                     {
                         // Products are matched back per warehouse row, so two rows for the same
                         // product yield the same tracked entity twice, and the later QUANTITY wins
                         // on both.
-                        Data.Model.Model.MAINSTOCK newMainStock = mainstocks.FirstOrDefault(x => x.ID == item.MAINSTOKID);
+                        global::RalreMex.Data.Model.Model.MAINSTOCK newMainStock = mainstocks.FirstOrDefault(x => x.ID == item.MAINSTOKID);
                         // This query is tracked, so the assigned QUANTITY changes the context's
                         // entity and goes to the database with the next SaveChanges on this
                         // context.
@@ -76,7 +74,7 @@ namespace RalreMex.Common
             return await contex.MAINSTOCK.Where(x => x.ID == mainstockId && x.BRANCHID == SingleSharedComplex.usrr.BRANCHID).Select(x => x.EANCODE).FirstOrDefaultAsync();
         }
 
-        public List<Data.Model.Model.MAINSTOCK> GetMainStok(List<int?> list)
+        public List<global::RalreMex.Data.Model.Model.MAINSTOCK> GetMainStok(List<int?> list)
         {
             var eList = contex.MAINSTOCK.AsNoTracking()
                 .Include(x => x.MAINSTOCK_KIND)
@@ -91,7 +89,7 @@ namespace RalreMex.Common
                 .ToList();
             return eList;
         }
-        public List<Data.Model.Model.MAINSTOCK> GetMainStoks()
+        public List<global::RalreMex.Data.Model.Model.MAINSTOCK> GetMainStoks()
         {
             return contex.MAINSTOCK
                 .Include(y => y.BARCODESTOCK)
@@ -101,11 +99,11 @@ namespace RalreMex.Common
                 .Include(x => x.MAINSTOCK_PICTURE)
                 .ToList();
         }
-        public async Task<List<Data.Model.Model.MAINSTOCK>> GetMainStoksAsync()
+        public async Task<List<global::RalreMex.Data.Model.Model.MAINSTOCK>> GetMainStoksAsync()
         {
             return await contex.MAINSTOCK.ToListAsync();
         }
-        public List<Data.Model.Model.MAINSTOCK> GetMainStokwithSpec(int spec = -1, string color = "")
+        public List<global::RalreMex.Data.Model.Model.MAINSTOCK> GetMainStokwithSpec(int spec = -1, string color = "")
         {
             var eList = contex.MAINSTOCK
                 .Include(y => y.TAXES)

@@ -1,11 +1,8 @@
 using RalreMex.Data.Model.Model;
-using RalreMex.Data.Model.Services.EntityCollections;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
-using HY.Common.user;
-using RalreMex.Data.Model.Services;
 
 namespace RalreMex.Common
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data.Entity;
 using RalreMex.Common; using System.Collections;
 using RalreMex.Data.Model;
-using RalreMex.Common.Classes;
 using RalreMex.Common.Shared.ExtraCodes;
 
 namespace RalreMex.Common

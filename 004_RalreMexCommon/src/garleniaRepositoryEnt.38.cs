@@ -1,5 +1,4 @@
 using RalreMex;
-using RalreMex.Library.General;
 using RalreMex.Data.Model;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ using System.Threading.Tasks;
 
 using RalreMex.Data.Model.Model;
 
-using UBLTRClassLib;
 using System.Runtime.InteropServices.WindowsRuntime;
 namespace RalreMex.Common
 {

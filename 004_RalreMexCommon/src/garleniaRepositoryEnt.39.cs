@@ -8,7 +8,6 @@ namespace RalreMex.Common
 
     internal partial class garleniaRepositoryEnt : IDisposable
     {
-        garleniaEntity contex;
 
         #region POSTAKSIT
         public bool updatePOSTAKSIT(List<POSTAKSIT> fatura)
@@ -34,7 +33,7 @@ namespace RalreMex.Common
                     TAKSITS.Ex = item.Ex;
                     TAKSITS.LineOrder = item.LineOrder;
                     TAKSITS.IsTarim = item.IsTarim;
-                    TAKSITS.KiviPayStatus = item.KiviPayStatus;
+                    TAKSITS.BelvaroPayStatus = item.BelvaroPayStatus;
 
                     if (item.BANK_NAME == "GARANTI")
                     {

@@ -2,23 +2,17 @@ using System;
 using System.Linq;
 using RalreMex.Data.Model;
 using System.Data.Entity;
-using RalreMex.Data.Model.Local;
 using System.Linq.Expressions;
-using File = RalreMex.Data.Model.File;
 using System.Data.SqlClient;
-using Z.EntityFramework.Extensions;
 using RalreMex.Data.Model.Model;
-using RalreMex.Data.eDOCUMENT.eDocument;
 using Newtonsoft.Json;
 using RalreMex.Common.EXTERNALMODEL.MIKRO;
 using RalreMex.Data.Model.Model.CustomClass;
-using RalreMex.Data.Model.Model.Report;
 using BANKACCOUNTS = RalreMex.Data.Model.Model.BANKACCOUNTS;
 using BANKS = RalreMex.Data.Model.Model.BANKS;
 using CARDS = RalreMex.Data.Model.Model.CARDS;
 using BANKLINES = RalreMex.Data.Model.Model.BANKLINES;
 using System.Windows;
-using SUBECARDS = RalreMex.Data.Model.Model.SUBECARDS;
 
 
 namespace RalreMex.Common

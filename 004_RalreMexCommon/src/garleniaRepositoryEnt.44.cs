@@ -1,4 +1,3 @@
-using RalreMex.Common.EXTERNALMODEL.EDOCUMENT;
 using RalreMex.Common.EXTERNALMODEL.MIKRO;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;

@@ -12,7 +12,7 @@ namespace RalreMex.Common
         /// looked up by crdn's ID when crdn is given, otherwise by the invoice's RECEIVERID. The
         /// method returns 1 whenever it completes; any failure surfaces as an exception.
         /// </summary>
-        public int INSERTINVOICETOMIKRO(Data.Model.Model.INVOICE fatura,Data.Model.Model.CARDS crdn=null)
+        public int INSERTINVOICETOMIKRO(global::RalreMex.Data.Model.Model.INVOICE fatura,global::RalreMex.Data.Model.Model.CARDS crdn=null)
         {
             using (var mikro = new mikroEntity())
             {
@@ -21,7 +21,7 @@ namespace RalreMex.Common
                 // as do the later reads of CURRENCYRATE, TAXEXAMOUNT and AMOUNT.
                 DateTime dt = fatura.DATE.Value;
 
-                Data.Model.Model.CARDS cards = null;
+                global::RalreMex.Data.Model.Model.CARDS cards = null;
                 if (crdn != null)
                 {
                     cards = contex.CARDS.FirstOrDefault(x => x.ID == crdn.ID);
@@ -114,7 +114,7 @@ namespace RalreMex.Common
                     cha_vergipntr = 0,
                     cha_fis_sirano = 0,
                     cha_evrak_tip = (byte?)evraktip,
-                    cha_Guid = Data.Model.Model.CustomClass.SQLGuidUtil.NewSequentialId(),
+                    cha_Guid = global::RalreMex.Data.Model.Model.CustomClass.SQLGuidUtil.NewSequentialId(),
                     cha_DBCno = 0,
                     cha_SpecRecNo = 0,
                     cha_iptal = false,
@@ -342,7 +342,7 @@ namespace RalreMex.Common
                         sth_belge_no = fatura.SERI + fatura.DOCUMENTNUMBER,
                         sth_cins = ch_op_sthr_typ,
                         sth_satirno = order.LINEINFO,
-                        sth_Guid = Data.Model.Model.CustomClass.SQLGuidUtil.NewSequentialId(),
+                        sth_Guid = global::RalreMex.Data.Model.Model.CustomClass.SQLGuidUtil.NewSequentialId(),
                         sth_DBCno = 0,
                         sth_SpecRECno = 0,
                         sth_iptal = false,

@@ -30,7 +30,7 @@ namespace RalreMex.Common
             // The date filter runs in the database. The comma splitting and counting run in memory
             // on the loaded invoices, because Split cannot be turned into SQL.
             return await contex.INVOICE
-                .Where(x => x.DOC_DATE >= startDate && x.DOC_DATE <= endDate)
+                .Where(x => x.DATE >= startDate && x.DATE <= endDate)
                 .ToArrayAsync()
                 .ContinueWith(task =>
                     task.Result
@@ -101,93 +101,92 @@ namespace RalreMex.Common
             // loaded here has IsAuto true; the manual entries always come from the defaults below.
             // Rows are sorted newest first before grouping, so each group's first item is the
             // latest setting for that ticker. A null margin or margin type becomes 0.
-            var rates = (await contex.ExchangeRates.Where(x => x.BranchID == branchId.Value && x.IsIn == true)
+            var rates = (await contex.ExchangeRates.Where(x => x.BranchID == branchId.Value && x.IsIn == true).OrderByDescending(x => x.Date).ToListAsync())
                                             .Select(x => new ExRatesDto
                                             {
-                                                IsAuto = x.IsIn,
-                                                Currency = (Currency)x.Ticker,
-                                                Ticker = x.Ticker,
-                                                Source = (Source)x.Source,
+                                                IsIn = x.IsIn == true,
+                                                Currency = (Currency)x.CurrencyID,
+                                                Ticker = (Ticker)Enum.Parse(typeof(Ticker), x.Symbol),
+                                                Source = (Source)x.UpdateType,
                                                 MarginType = x.MarginType == null ? 0 : (MarginType)x.MarginType,
-                                                Margin = x.Margin == null ? 0 : x.Margin,
-                                                Date = x.CreatedTime
-                                            }).OrderByDescending(x => x.Date).ToListAsync()).GroupBy(x => x.Ticker);
+                                                Margin = x.Margin == null ? 0 : x.Margin
+                                            }).GroupBy(x => x.Ticker);
             foreach (var rate in rates)
             {
                 response.Add(rate.FirstOrDefault());
             }
             // Defaults use no margin, the TRY margin type and no Date. Dollar and euro default to
             // the Internal source and pound to Central.
-            if (!response.Any(x => x.Currency == Currency.Dolar && x.IsAuto))
+            if (!response.Any(x => x.Currency == Currency.USD && x.IsIn))
             {
                 response.Add(new ExRatesDto()
                 {
-                    IsAuto = true,
-                    Currency = Currency.Dolar,
+                    IsIn = true,
+                    Currency = Currency.USD,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Dolar,
-                    Source = Source.Internal
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.USDTRY,
+                    Source = Source.Manual
                 });
             }
-            if (!response.Any(x => x.Currency == Currency.Dolar && !x.IsAuto))
+            if (!response.Any(x => x.Currency == Currency.USD && !x.IsIn))
             {
                 response.Add(new ExRatesDto()
                 {
-                    IsAuto = false,
-                    Currency = Currency.Dolar,
+                    IsIn = false,
+                    Currency = Currency.USD,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Dolar,
-                    Source = Source.Internal
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.USDTRY,
+                    Source = Source.Manual
                 });
             }
-            if (!response.Any(x => x.Currency == Currency.Euro && x.IsAuto))
+            if (!response.Any(x => x.Currency == Currency.EUR && x.IsIn))
             {
                 response.Add(new ExRatesDto()
                 {
-                    IsAuto = true,
-                    Currency = Currency.Euro,
+                    IsIn = true,
+                    Currency = Currency.EUR,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Euro,
-                    Source = Source.Internal
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.EURTRY,
+                    Source = Source.Manual
                 });
             }
-            if (!response.Any(x => x.Currency == Currency.Euro && !x.IsAuto))
+            if (!response.Any(x => x.Currency == Currency.EUR && !x.IsIn))
             {
                 response.Add(new ExRatesDto()
                 {
-                    IsAuto = false,
-                    Currency = Currency.Euro,
+                    IsIn = false,
+                    Currency = Currency.EUR,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Euro,
-                    Source = Source.Internal
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.EURTRY,
+                    Source = Source.Manual
                 });
             }
-            if (!response.Any(x => x.Currency == Currency.Sterlin && x.IsAuto))
+            if (!response.Any(x => x.Currency == Currency.Sterlin && x.IsIn))
             {
                 response.Add(new ExRatesDto()
                 {
-                    IsAuto = true,
+                    IsIn = true,
                     Currency = Currency.Sterlin,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Sterlin,
-                    Source = Source.Central
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.GBPTRY,
+                    Source = Source.TCMB
                 });
             }
-            if (!response.Any(x => x.Currency == Currency.Sterlin && !x.IsAuto))
+            if (!response.Any(x => x.Currency == Currency.Sterlin && !x.IsIn))
             {
                 response.Add(new ExRatesDto()
                 {
-                    IsAuto = false,
+                    IsIn = false,
                     Currency = Currency.Sterlin,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Sterlin,
-                    Source = Source.Central
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.GBPTRY,
+                    Source = Source.TCMB
                 });
             }
             return response;
@@ -203,66 +202,66 @@ namespace RalreMex.Common
             var exRates = await contex.ExchangeRates.Where(x => x.BranchID == branchId.Value).Include(x => x.USERS).ToListAsync();
             var historyResp = exRates.Select(x => new ExRatesHistoryDto()
             {
-                IsIn = x.IsIn,
-                Currency = (Currency)x.Ticker,
-                Ticker = x.Ticker,
-                Source = (Source)x.Source,
+                IsIn = x.IsIn == true,
+                Currency = (Currency)x.CurrencyID,
+                Ticker = (Ticker)Enum.Parse(typeof(Ticker), x.Symbol),
+                Source = (Source)x.UpdateType,
                 MarginType = (MarginType)x.MarginType,
                 Margin = x.Margin,
-                Date = x.CreatedTime,
-                IssuedUser = $"{x.USERS?.UserFName} {x.USERS?.UserLName}"
+                Date = x.Date,
+                IssuedUser = $"{x.USERS?.NAME}"
             }).OrderByDescending(x => x.Date).ToList();
             // Defaults are added after sorting, so they follow the real history at the end of the
             // list. They carry "-" as the user and no Date.
-            if (!historyResp.Any(x => x.Currency == Currency.Dolar && x.IsIn))
+            if (!historyResp.Any(x => x.Currency == Currency.USD && x.IsIn))
             {
                 historyResp.Add(new ExRatesHistoryDto()
                 {
                     IsIn = true,
-                    Currency = Currency.Dolar,
+                    Currency = Currency.USD,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Dolar,
-                    Source = Source.Internal,
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.USDTRY,
+                    Source = Source.Manual,
                     IssuedUser = "-"
                 });
             }
-            if (!historyResp.Any(x => x.Currency == Currency.Dolar && x.IsIn == false))
+            if (!historyResp.Any(x => x.Currency == Currency.USD && x.IsIn == false))
             {
                 historyResp.Add(new ExRatesHistoryDto()
                 {
                     IsIn = false,
-                    Currency = Currency.Dolar,
+                    Currency = Currency.USD,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Dolar,
-                    Source = Source.Internal,
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.USDTRY,
+                    Source = Source.Manual,
                     IssuedUser = "-"
                 });
             }
-            if (!historyResp.Any(x => x.Currency == Currency.Euro && x.IsIn == true))
+            if (!historyResp.Any(x => x.Currency == Currency.EUR && x.IsIn == true))
             {
                 historyResp.Add(new ExRatesHistoryDto()
                 {
                     IsIn = true,
-                    Currency = Currency.Euro,
+                    Currency = Currency.EUR,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Euro,
-                    Source = Source.Internal,
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.EURTRY,
+                    Source = Source.Manual,
                     IssuedUser = "-"
                 });
             }
-            if (!historyResp.Any(x => x.Currency == Currency.Euro && x.IsIn == false))
+            if (!historyResp.Any(x => x.Currency == Currency.EUR && x.IsIn == false))
             {
                 historyResp.Add(new ExRatesHistoryDto()
                 {
                     IsIn = false,
-                    Currency = Currency.Euro,
+                    Currency = Currency.EUR,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Euro,
-                    Source = Source.Internal,
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.EURTRY,
+                    Source = Source.Manual,
                     IssuedUser = "-"
                 });
             }
@@ -273,9 +272,9 @@ namespace RalreMex.Common
                     IsIn = true,
                     Currency = Currency.Sterlin,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Sterlin,
-                    Source = Source.Central,
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.GBPTRY,
+                    Source = Source.TCMB,
                     IssuedUser = "-"
                 });
             }
@@ -286,9 +285,9 @@ namespace RalreMex.Common
                     IsIn = false,
                     Currency = Currency.Sterlin,
                     Margin = decimal.Zero,
-                    MarginType = MarginType.TRY,
-                    Ticker = Ticker.Sterlin,
-                    Source = Source.Central,
+                    MarginType = MarginType.Value,
+                    Ticker = Ticker.GBPTRY,
+                    Source = Source.TCMB,
                     IssuedUser = "-"
                 });
             }
@@ -301,20 +300,20 @@ namespace RalreMex.Common
         /// </summary>
         public async Task<bool> InsertExRates(List<ExRateInsertDto> list, int? branchId, int? userId)
         {
-            foreach (var e in list.Where(x => x.isAuto == false))
+            foreach (var e in list.Where(x => x.IsIn == false))
             {
                 // Stored rows always get IsIn false and the Internal source, whatever the input
                 // says. The time is Turkey local time, converted from UtcNow.
                 var model = new ExchangeRates()
                 {
                     IsIn = false,
-                    Ticker = (Ticker)e.currency,
-                    Source = Source.Internal,
-                    MarginType = e.marginType,
-                    Margin = e.margin,
+                    Symbol = ((Ticker)e.Currency).ToString(), CurrencyID = (int)e.Currency,
+                    UpdateType = (byte)Source.Manual,
+                    MarginType = (byte)e.MarginType,
+                    Margin = e.Margin,
                     BranchID = branchId.Value,
-                    CreatedTime = TurkeyTimeConvert.ConvertUtcTOTurkeyTime(DateTime.UtcNow),
-                    CreatedUserID = userId.Value
+                    Date = TurkeyTimeConvert.ConvertUtcTOTurkeyTime(DateTime.UtcNow),
+                    UserID = userId.Value
                 };
                 contex.ExchangeRates.Add(model);
             }

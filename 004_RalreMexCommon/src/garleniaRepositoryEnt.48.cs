@@ -1,4 +1,3 @@
-using HY.Common;
 
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;

@@ -4,7 +4,6 @@ using DevExpress.Data.Filtering.Helpers;
 using DevExpress.Data.Helpers;
 using DevExpress.Data.Linq;
 using DevExpress.Data.Linq.Helpers;
-using DevExpress.XtraPrinting;
 using RalreMex.Data.Model.Model;
 using System;
 using System.CodeDom.Compiler;

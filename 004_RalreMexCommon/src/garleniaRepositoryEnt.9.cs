@@ -10,7 +10,6 @@ using RalreMex.Data.eDOCUMENT;
 using System.Runtime.ConstrainedExecution;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
-using RalreMex.Data.Model.CompanyBranches;
 
 namespace RalreMex.Common
 {

@@ -1,4 +1,4 @@
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.Model.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

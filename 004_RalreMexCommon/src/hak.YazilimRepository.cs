@@ -1,4 +1,3 @@
-using RalreMex.Common.Properties;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;

@@ -8,6 +8,7 @@ namespace RalreMex.Data.Model.Enum
         TL = 1,
         USD = 2,
         EUR = 3,
-        XAU = 4
+        XAU = 4,
+        Sterlin = 14
     }
 }

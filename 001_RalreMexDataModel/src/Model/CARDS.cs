@@ -212,10 +212,14 @@ namespace RalreMex.Data.Model.Model
         public Nullable<double> WEEKLYLIMIT { get; set; }
         public Nullable<double> DAILYLIMIT { get; set; }
         public string INVOICEEX { get; set; }
+        public Nullable<int> invoiceScenario { get; set; }
         public string IBAN { get; set; }
 
         [StringLength(200)]
         public string ExternalPayPlanID { get; set; }
+        /// <summary>Name and surname of a card read from an outside accounting service; not a column.</summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string ADSOYAD { get; set; }
 
         public virtual ICollection<AGREEMENTS> AGREEMENTS { get; set; }
         public virtual ICollection<B2BUSERS> B2BUSERS { get; set; }

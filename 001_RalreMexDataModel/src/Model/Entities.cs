@@ -203,6 +203,7 @@ namespace RalreMex.Data.Model.Model
         public Nullable<System.DateTime> CREATETIME { get; set; }
         public Nullable<int> BRANCHID { get; set; }
         public Nullable<int> WAREHOUSEID { get; set; }
+        public Nullable<int> WAREHOUSEDESID { get; set; }
         public Nullable<System.DateTime> DELIVERYDATE { get; set; }
         public Nullable<int> DELIVERYTYPE { get; set; }
         [StringLength(150)]
@@ -252,6 +253,7 @@ namespace RalreMex.Data.Model.Model
         public virtual USERS USERS { get; set; }
         public virtual VOUCHER VOUCHER { get; set; }
         public virtual WAREHOUSES WAREHOUSES { get; set; }
+        public virtual WAREHOUSES WAREHOUSES1 { get; set; }
         public virtual ICollection<FICHELINES> FICHELINES { get; set; }
     }
     [Table("BrachStokList")]

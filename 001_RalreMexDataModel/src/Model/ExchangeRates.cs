@@ -34,6 +34,7 @@ namespace RalreMex.Data.Model.Model
         public Nullable<bool> IsIn { get; set; }
     
         public virtual BRANCH BRANCH { get; set; }
+        [ForeignKey("UserID")]
         public virtual USERS USERS { get; set; }
     }
 }

@@ -146,6 +146,7 @@ namespace RalreMex.Data.Model.Model
         public string EX2 { get; set; }
 
         public string EX3 { get; set; }
+        public string SPEC2 { get; set; }
         public Nullable<int> SPEC { get; set; }
         public Nullable<int> DEFAULTDEBITTYPE { get; set; }
         public Nullable<double> brutAgirlik { get; set; }

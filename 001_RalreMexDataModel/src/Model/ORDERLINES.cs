@@ -18,6 +18,8 @@ namespace RalreMex.Data.Model.Model
         public string AgreementName { get; set; }
         [NotMapped]
         public string BasculeStatus { get; set; }
+        [NotMapped]
+        public int AgreementNumber { get; set; }
         public ORDERLINES()
         {
             this.BASCULELINES = new HashSet<BASCULELINES>();

@@ -125,6 +125,7 @@ public class WAREHOUSES
     public Nullable<int> ILID { get; set; }
 
     public Nullable<int> ILCEID { get; set; }
+    public string Address { get; set; }
 
     public Nullable<int> StockType { get; set; }
 

@@ -1565,6 +1565,11 @@ namespace RalreMex.Data.Model.Model
                 .WithOptional(e => e.WAREHOUSES)
                 .HasForeignKey(e => e.WAREHOUSEID);
 
+            modelBuilder.Entity<BASCULELINES>()
+                .HasOptional(e => e.WAREHOUSES1)
+                .WithMany()
+                .HasForeignKey(e => e.WAREHOUSEDESID);
+
             modelBuilder.Entity<WAREHOUSES>()
                 .HasMany(e => e.BASCULELINESDELETED)
                 .WithOptional(e => e.WAREHOUSES)

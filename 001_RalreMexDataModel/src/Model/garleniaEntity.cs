@@ -149,6 +149,8 @@ namespace RalreMex.Data.Model.Model
         public virtual DbSet<TESTS> TESTS { get; set; }
         public virtual DbSet<TRCODEMODELS> TRCODEMODELS { get; set; }
         public virtual DbSet<TRCODES> TRCODES { get; set; }
+        public virtual DbSet<TransportConfig> TransportConfig { get; set; }
+        public virtual DbSet<ExchangeRates> ExchangeRates { get; set; }
         public virtual DbSet<TTSTANIMLAR> TTSTANIMLAR { get; set; }
         public virtual DbSet<UNITS> UNITS { get; set; }
         public virtual DbSet<UserCommission> UserCommission { get; set; }

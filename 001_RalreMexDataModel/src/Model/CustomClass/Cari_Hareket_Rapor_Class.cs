@@ -14,7 +14,7 @@ namespace RalreMex.Data.Model.Model.CustomClass
         /// Takes the line list as an untyped object; only List of INVOICELINES, VOUCHERLINES,
         /// ORDERLINES or FICHELINES fill Detaylar, and any other type leaves it empty.
         /// </summary>
-        public Cari_Hareket_Rapor_Class(object invoice)
+        public Cari_Hareket_Rapor_Class(object invoice = null)
         {
             // With a null argument Detaylar stays null, so readers of the row must check for null
             // as well as for an empty list.
