@@ -3,6 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
+using ADO_MuhasebeAsist = RalreMex.Common.Ado;
+using ADO_MuhasebeETA = RalreMex.Common.Ado;
+using ADO_MuhasebeLogo = RalreMex.Common.Ado;
+using ADO_MuhasebeMikro = RalreMex.Common.Ado;
+using ADO_MuhasebeNebim = RalreMex.Common.Ado;
+using ADO_MuhasebeRalvaro = RalreMex.Common.Ado;
+using ADO_MuhasebeWolvox = RalreMex.Common.Ado;
 
 namespace RalreMex.Common.Ado
 {
@@ -20,7 +27,7 @@ namespace RalreMex.Common.Ado
             // table.
             if(Shared.SingleSharedPrimal.MuhasebeTipi == 11)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeNebim.NEBIM nebim = new ADO_MuhasebeNebim.NEBIM();
+                RalreMex.Common.Ado.NEBIM nebim = new ADO_MuhasebeNebim.NEBIM();
                 return nebim.GetBrands();
             }
             return null;
@@ -38,17 +45,17 @@ namespace RalreMex.Common.Ado
             }
             else if (Shared.SingleSharedPrimal.MuhasebeTipi == 11)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeNebim.NEBIM nebim = new ADO_MuhasebeNebim.NEBIM();
+                RalreMex.Common.Ado.NEBIM nebim = new ADO_MuhasebeNebim.NEBIM();
                 return nebim.GetMainStock(markalar, kindID, warehouseID);
             }
             else if(Shared.SingleSharedPrimal.MuhasebeTipi == 7)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeRalvaro.RALVARO ralvaro = new ADO_MuhasebeRalvaro.RALVARO();
+                RalreMex.Common.Ado.RALVARO ralvaro = new ADO_MuhasebeRalvaro.RALVARO();
                 return ralvaro.GetITEMS();
             }
             else if(Shared.SingleSharedPrimal.MuhasebeTipi == 9)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeLogo.DIA dia = new ADO_MuhasebeLogo.DIA();
+                RalreMex.Common.Ado.DIA dia = new ADO_MuhasebeLogo.DIA();
                 // The DIA adapter is asynchronous. AsyncHelper.RunSync blocks the calling thread
                 // until it finishes, so a UI-thread call freezes the form for the length of the
                 // request.
@@ -69,17 +76,17 @@ namespace RalreMex.Common.Ado
             }
             else if(Shared.SingleSharedPrimal.MuhasebeTipi == 1)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeETA.ETA eta = new ADO_MuhasebeETA.ETA();
+                RalreMex.Common.Ado.ETA eta = new ADO_MuhasebeETA.ETA();
                 return eta.GetCARDS();
             }
             else if(Shared.SingleSharedPrimal.MuhasebeTipi == 7)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeRalvaro.RALVARO ralvaro = new ADO_MuhasebeRalvaro.RALVARO();
+                RalreMex.Common.Ado.RALVARO ralvaro = new ADO_MuhasebeRalvaro.RALVARO();
                 return ralvaro.GetCards();
             }
             else if(Shared.SingleSharedPrimal.MuhasebeTipi == 9)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeLogo.DIA dia = new ADO_MuhasebeLogo.DIA();
+                RalreMex.Common.Ado.DIA dia = new ADO_MuhasebeLogo.DIA();
                 return Shared.ExtraCodes.AsyncHelper.RunSync<List<CARDS>>(async () => await dia.GetCards(filter));
             }
             else
@@ -106,12 +113,12 @@ namespace RalreMex.Common.Ado
         {
             if (Shared.SingleSharedPrimal.MuhasebeTipi == 1)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeETA.ETA eta = new ADO_MuhasebeETA.ETA();
+                RalreMex.Common.Ado.ETA eta = new ADO_MuhasebeETA.ETA();
                 return eta.GetCari_Hareket_Rapor_Class(cariKod, dt1, dt2);
             }
             if (Shared.SingleSharedPrimal.MuhasebeTipi == 3)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeMikro.MIKRO mikro = new ADO_MuhasebeMikro.MIKRO();
+                RalreMex.Common.Ado.MIKRO mikro = new ADO_MuhasebeMikro.MIKRO();
                 return mikro.GetCARDExtre(cariKod, dt1, dt2, "");
             }
 
@@ -170,7 +177,7 @@ namespace RalreMex.Common.Ado
             }
             if (MuhasebeTipi == 13)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeAsist.Asist asist = new ADO_MuhasebeAsist.Asist();
+                RalreMex.Common.Ado.Asist asist = new ADO_MuhasebeAsist.Asist();
                 return asist.GetINVOICE(trcode, dt1, dt2, durum, yayin, branchid);
             }
             return null;
@@ -221,17 +228,17 @@ namespace RalreMex.Common.Ado
             int MuhasebeTipi = RalreMex.Common.Shared.SingleSharedPrimal.MuhasebeTipi;
             if (MuhasebeTipi == 1)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeETA.ETA eta = new ADO_MuhasebeETA.ETA();
+                RalreMex.Common.Ado.ETA eta = new ADO_MuhasebeETA.ETA();
                 return eta.updateInvoice(invoiceID, serial, ettn, publis);
             }
             if (MuhasebeTipi == 7)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeRalvaro.RALVARO ralvaro = new ADO_MuhasebeRalvaro.RALVARO();
+                RalreMex.Common.Ado.RALVARO ralvaro = new ADO_MuhasebeRalvaro.RALVARO();
                 return ralvaro.updateInvoice(invoiceID, serial, ettn, publis);
             }
             if (MuhasebeTipi == 10)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeRalvaro.RALVARO ralvaro = new ADO_MuhasebeRalvaro.RALVARO();
+                RalreMex.Common.Ado.RALVARO ralvaro = new ADO_MuhasebeRalvaro.RALVARO();
                 return ralvaro.updateESMM(invoiceID, serial, ettn, publis);
             }
             if (MuhasebeTipi == 6)
@@ -255,7 +262,7 @@ namespace RalreMex.Common.Ado
             }
             if (MuhasebeTipi == 13)
             {
-                RalreMex.Common.Ado.ADO_MuhasebeAsist.Asist asist = new ADO_MuhasebeAsist.Asist();
+                RalreMex.Common.Ado.Asist asist = new ADO_MuhasebeAsist.Asist();
                 return asist.updateInvoice(invoiceID, serial, ettn, publis);
             }
             return false;

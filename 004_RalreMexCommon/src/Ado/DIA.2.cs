@@ -257,7 +257,7 @@ namespace RalreMex.Common.Ado
             return d.Select(
                 cari => new CARDS
                 {
-                    EMAILADDRESS = cari.eInvoceAlias,
+                    EFATURAPK = cari.eInvoceAlias,
                     NAME = cari.title,
                     ADSOYAD = String.Join(" ", cari.taxOffice, cari.name, cari.lastName)
                 }).ToList();

@@ -1,12 +1,6 @@
 using DiaLib;
 using RalreMex.Common.Shared;
-using RalreMex.Data.Common.Enum;
-using RalreMex.Data.Common.Extension;
-using RalreMex.Data.Core;
 using RalreMex.Data.Model.Model;
-using RalreMex.Data.Notification;
-using RalreMex.Data.Yonetim;
-using RalreMex.Data.Yonetim.Context;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -15,7 +9,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
-using static RalreMex.Data.Common.Enum.EnumList;
 
 namespace RalreMex.Common.Ado
 {

@@ -64,8 +64,8 @@ namespace RalreMex.Common.Ado
                 {
                     // City matches by case-insensitive name; an unknown name leaves IL null, and
                     // the same lookup runs twice.
-                    hyCard.IL = SingleSharedComplex.iller.FirstOrDefault(e => e.NAME.ToLower() == (diaCardAddressInfo.m_adresler[0]["sehiradi"] + string.Empty).ToLower())?.ID;
-                    hyCard.IL_TABLE = SingleSharedComplex.iller.FirstOrDefault(e => e.NAME.ToLower() == (diaCardAddressInfo.m_adresler[0]["sehiradi"] + string.Empty).ToLower());
+                    hyCard.IL = SingleSharedComplex.iller.FirstOrDefault(e => e.IL.ToLower() == (diaCardAddressInfo.m_adresler[0]["sehiradi"] + string.Empty).ToLower())?.ID;
+                    hyCard.IL_TABLE = SingleSharedComplex.iller.FirstOrDefault(e => e.IL.ToLower() == (diaCardAddressInfo.m_adresler[0]["sehiradi"] + string.Empty).ToLower());
                 }
                 if (!string.IsNullOrWhiteSpace(diaCardAddressInfo.m_adresler[0].ilce))
                 {

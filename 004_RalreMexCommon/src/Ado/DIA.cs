@@ -1,10 +1,8 @@
 using DiaLib;
-using HY.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Pay;
-using RalreMex.Data.Pay.PayTrimModel;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
@@ -14,17 +12,14 @@ using System.Net.Http.Headers;
 using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using UblTr.TrProcessing;
 using System.Security.Policy;
-using RalreMex.Common.Management.Shared;
-using RalreMex.Data.Shared;
 
 namespace RalreMex.Common.Ado {
     /// <summary>
     /// Checks documents against the external accounting service. Each check builds its own
     /// Connector from the shared configuration.
     /// </summary>
-    public class DIA {
+    public partial class DIA {
         logOperator logop = null;
         public DIA() {
             logop = new logOperator();

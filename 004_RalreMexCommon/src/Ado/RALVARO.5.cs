@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using RalreMex.Data.Model.Model;
 using RalreMex.Common.Shared;
-using RalreMex.Common.eFaturaOIB;
 using System.Xml.Serialization;
 using System.Text;
 
