@@ -294,7 +294,10 @@ namespace DevExpress.XtraGrid.Views.Base
             var c = ColumnAt(e.ColumnIndex);
             if (!CustomDraws || c == null || !IsDataRow(e.RowIndex)) return;
             var args = new RowCellCustomDrawEventArgs(e, e.RowIndex, c);
-            OnCustomDrawCell(args);
+            var state = e.Graphics.Save();
+            e.Graphics.SetClip(e.CellBounds);
+            try { OnCustomDrawCell(args); }
+            finally { e.Graphics.Restore(state); }
             e.Handled = args.Handled;
         }
 
