@@ -43,7 +43,7 @@ namespace RalreMex.Common.BankApi
 				{
                     
                     var repo = new garleniaRepository();
-                    var uspas = (await repo.GetExtrasAsync(ExtraTypes.BankAPiPassword))?.FirstOrDefault();
+                    var uspas = (await repo.GetExtrasAsync(ExtraTypes.bankApiUser))?.FirstOrDefault();
                     if (uspas != null)
                     {
                         username = uspas.Name;
@@ -130,7 +130,7 @@ namespace RalreMex.Common.BankApi
                     await repo.AddOrUpdateOneTypeExtraAsync(new Extras
                     {
                         BranchID = SingleSharedPrimal.subeID
-                        , TypeID = (int)ExtraTypes.BankAPiPassword,
+                        , TypeID = (int)ExtraTypes.bankApiUser,
                         Data = password, Name = username
                     });
 				}

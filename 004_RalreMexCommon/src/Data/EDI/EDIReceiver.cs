@@ -214,6 +214,8 @@ namespace RalreMex.Common.Data.EDI
         public int? ApprovedQuantity { get; set; }
         public short? ReasonID { get; set; }
         public string Reason { get; set; }
+        public string itemId { get; set; }
+        public int? RefOrderLineID { get; set; }
 
         public virtual EdiOrder OrderNavigation { get; set; }
     }

@@ -171,7 +171,7 @@ namespace RalreMex.Common.Data.Local
                     await repo.AddOrUpdateOneTypeExtraAsync(new RalreMex.Data.Model.Model.Extras
                     {
                         BranchID = SingleSharedPrimal.subeID,
-                        TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.RemovedRecord,
+                        TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.RemovedLine,
                         Data = data,
                         Name = DateTime.Now.ToString(CultureInfo.InvariantCulture),
                     });
@@ -194,7 +194,7 @@ namespace RalreMex.Common.Data.Local
                 {
 
 
-                    RalreMex.Data.Model.Model.Extras ext = (await repo.GetExtrasAsync(RalreMex.Data.Model.CustomModels.ExtraTypes.RemovedRecord))?.FirstOrDefault();
+                    RalreMex.Data.Model.Model.Extras ext = (await repo.GetExtrasAsync(RalreMex.Data.Model.CustomModels.ExtraTypes.RemovedLine))?.FirstOrDefault();
                     RemovedLines newo = null;
                     
                    
@@ -267,7 +267,7 @@ namespace RalreMex.Common.Data.Local
                     await repo.AddOrUpdateOneTypeExtraAsync(new RalreMex.Data.Model.Model.Extras
                     {
                         BranchID = SingleSharedPrimal.subeID,
-                        TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.RemovedRecord,
+                        TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.RemovedLine,
                         Data = data2,
                         Name = DateTime.Now.ToString(CultureInfo.InvariantCulture),
                     });
@@ -403,7 +403,7 @@ namespace RalreMex.Common.Data.Local
             DateTimeOffset curr = DateTimeOffset.UtcNow;
 
             garleniaRepository repo = new garleniaRepository();
-            List<RalreMex.Data.Model.Model.Extras> exts = repo.GetExtras(RalreMex.Data.Model.CustomModels.ExtraTypes.StockMatching);
+            List<RalreMex.Data.Model.Model.Extras> exts = repo.GetExtras(RalreMex.Data.Model.CustomModels.ExtraTypes.StockMatches);
             if (exts != null && exts.Any())
             {
                 var ext = exts.First();
@@ -445,7 +445,7 @@ namespace RalreMex.Common.Data.Local
                 repo.AddExtras(new RalreMex.Data.Model.Model.Extras
                 {
                     Data = serialized,
-                    TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.StockMatching,
+                    TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.StockMatches,
                     Name = CurrentTimeMilis(curr).ToString() ?? ""
                 });
             }
@@ -460,7 +460,7 @@ namespace RalreMex.Common.Data.Local
         public void Load()
         {
             garleniaRepository repo = new garleniaRepository();
-            List<RalreMex.Data.Model.Model.Extras> exts = repo.GetExtras(RalreMex.Data.Model.CustomModels.ExtraTypes.StockMatching);
+            List<RalreMex.Data.Model.Model.Extras> exts = repo.GetExtras(RalreMex.Data.Model.CustomModels.ExtraTypes.StockMatches);
             JArray jSon;
 
             // The file is moved from the config-specific folder to the shared path only when the

@@ -9,7 +9,7 @@ namespace RalreMex.Common.BankApi.Model.CustomModel
     /// </summary>
     public class BankTree
     {
-        public Data.Bank.Model.BankTypes BankType { get; set; }
+        public RalreMex.Data.Bank.Model.BankTypes BankType { get; set; }
         public string BankName { get; set; }
         public List<BankAccount> Accounts { get; set; }
         /// <summary>
@@ -121,7 +121,7 @@ namespace RalreMex.Common.BankApi.Model.CustomModel
     /// </summary>
     public class BankAccount
     {
-        public Data.Bank.Model.BankTypes BankType { get; set; }
+        public RalreMex.Data.Bank.Model.BankTypes BankType { get; set; }
         public string BankName { get; set; }
         public string BranchName { get; set; }
         public string AccountName { get; set; }
