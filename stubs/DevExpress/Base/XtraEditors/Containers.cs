@@ -60,7 +60,7 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button, BaseStyleControl, ISupportInitialize
     {
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
