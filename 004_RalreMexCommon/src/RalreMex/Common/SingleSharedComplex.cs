@@ -1,6 +1,7 @@
 namespace RalreMex.Common
 {
     using System.Collections.Generic;
+    using RalreMex.Common.Data.Local;
     using RalreMex.Data.eDOCUMENT.EFATURA;
     using RalreMex.Data.Model.Model;
 
@@ -29,5 +30,6 @@ namespace RalreMex.Common
         public static List<DEBITTYPES> debittyps;
         public static List<JobRotation> vardiyalar;
         public static List<ProductionConfig> prodConfig;
+        public static List<CardContactMap> CardContactData;
     }
 }
