@@ -20,6 +20,6 @@ namespace RalreMex.Common.Ado
         public int CheckFaturaPublished(INVOICE fatura) => 0;
         public int CheckFaturaIPublishedOLD(INVOICE fatura) => 0;
         /// <summary>Barcode, stock code, price and quantity of each product.</summary>
-        public List<Tuple<string, string, double, int>> GetProductIdenfitications() => null;
+        public List<Tuple<string, string, decimal, int>> GetProductIdenfitications() => null;
     }
 }

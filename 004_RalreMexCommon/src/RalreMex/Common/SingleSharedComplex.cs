@@ -31,5 +31,6 @@ namespace RalreMex.Common
         public static List<JobRotation> vardiyalar;
         public static List<ProductionConfig> prodConfig;
         public static List<CardContactMap> CardContactData;
+        public static ImportHistory history;
     }
 }
