@@ -445,7 +445,7 @@ namespace RalreMex.Common
             }
         }
 
-        public async Task<string> GetVoucherHeader(string ettn, downloadtype _downloadtype, direction _direction)
+        public async Task<string> GetVoucherHeader(string ettn, downloadtype _downloadtype, direction _direction = direction.OUT)
         {
             JObject workObj = new JObject();
             // With downloadcontent false, only headers are requested. They are read from "heads".
