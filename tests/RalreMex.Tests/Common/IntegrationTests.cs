@@ -1,10 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Xml.Linq;
+using RalreMex.Common;
+using RalreMex.Common.Data.Local;
+using RalreMex.Common.Shared;
 using RalreMex.Common.Data.EXTERNALAPP;
 using RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass;
 using RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass.Virman;
+using RalreMex.Data.Local;
+using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;
 using Xunit;
 
@@ -118,6 +124,42 @@ namespace RalreMex.Tests.Common
             var back = XmlTools.XmlDeSerialize<ARP_VOUCHERS>(System.Text.Encoding.UTF8.GetBytes(xml), null, null);
 
             Assert.Equal("Çek", back.ARP_VOUCHER.Single().NOTES1);
+        }
+    }
+
+    /// <summary>The removed-lines history and the marketplace stock matches, kept as extras in the database.</summary>
+    [Collection("Database")]
+    public class LocalHistoryTests
+    {
+        [Fact]
+        public async Task RemovedLines_AreStoredCompressedAndReadBack()
+        {
+            SingleSharedPrimal.ISAPIUSER = false;
+            var removed = new RemovedLines();
+            removed.RemovedInvoices.Add(new INVOICE { invoiceSerial = "GIB2024000000007", EXPLANATION = "silinen satırlar" });
+
+            await removed.Save();
+
+            using (var repo = new garleniaRepository())
+            {
+                var stored = Assert.Single(await repo.GetExtrasAsync(ExtraTypes.RemovedLine));
+                Assert.DoesNotContain("silinen", stored.Data);
+            }
+            var back = await RemovedLines.Load();
+            Assert.Equal("silinen satırlar", Assert.Single(back.RemovedInvoices).EXPLANATION);
+        }
+
+        [Fact]
+        public void StockMatches_AreSharedThroughTheDatabase()
+        {
+            SingleSharedPrimal.ISAPIUSER = false;
+            SingleSharedComplex.config = new SYSTEMCONFIG { TxGUID = Guid.NewGuid() };
+
+            new RalreMex.Common.Data.Local.StockMatches().Matches.Add(new StockMatch { MarketStock = "TY-123", SellerBarcode = "8690000000011", LocalStock = 42 });
+
+            var match = Assert.Single(new RalreMex.Common.Data.Local.StockMatches().Matches);
+            Assert.Equal("TY-123", match.MarketStock);
+            Assert.Equal(42, match.LocalStock);
         }
     }
 }
