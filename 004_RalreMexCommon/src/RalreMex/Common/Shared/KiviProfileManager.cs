@@ -1,7 +1,9 @@
 namespace RalreMex.Common.Shared
 {
     using System;
+    using System.Collections.Generic;
     using System.IO;
+    using System.Linq;
     using Newtonsoft.Json;
 
     /// <summary>
@@ -12,7 +14,7 @@ namespace RalreMex.Common.Shared
     public class KiviProfileManager
     {
         public static string SelectedProfile = "RalreMex";
-        public static ProfileConfig SelectedProfileConfig = Load(SelectedProfile);
+        public static KiviConfig SelectedProfileConfig = Load(SelectedProfile);
 
         public static void Select(string profile)
         {
@@ -26,10 +28,16 @@ namespace RalreMex.Common.Shared
             File.WriteAllText(FileOf(SelectedProfile), JsonConvert.SerializeObject(SelectedProfileConfig));
         }
 
-        private static ProfileConfig Load(string profile)
+        public static List<string> GetProfiles()
+        {
+            string folder = Path.GetDirectoryName(FileOf(SelectedProfile));
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*.json").Select(Path.GetFileNameWithoutExtension).ToList() : new List<string>();
+        }
+
+        private static KiviConfig Load(string profile)
         {
             string file = FileOf(profile);
-            return File.Exists(file) ? JsonConvert.DeserializeObject<ProfileConfig>(File.ReadAllText(file)) ?? new ProfileConfig() : new ProfileConfig();
+            return File.Exists(file) ? JsonConvert.DeserializeObject<KiviConfig>(File.ReadAllText(file)) ?? new KiviConfig() : new KiviConfig();
         }
 
         private static string FileOf(string profile)
@@ -43,8 +51,19 @@ namespace RalreMex.Common.Shared
     {
     }
 
-    public class ProfileConfig
+    public class KiviConfigProfile
     {
+        public string ProfileName { get; set; }
+        public KiviConfig Config { get; set; }
+    }
+
+    public class KiviConfig
+    {
+        /// <summary>The company database the profile connects to; the password is kept AES-encrypted.</summary>
+        public string server { get; set; }
+        public string catalog { get; set; }
+        public string user { get; set; }
+        public string password { get; set; }
         public int MUSAHEBE { get; set; }
         public string LOCALDBIP { get; set; }
         public string LOCALDBCATALOG { get; set; }
