@@ -1,6 +1,15 @@
 // Stand-in for DevExpress (not the vendor's code): namespaces this program imports but takes no type from; each only has to exist.
 
-namespace DevExpress.Utils.Extensions { internal static class NamespacePlaceholder { } }
+namespace DevExpress.Utils.Extensions
+{
+    public static class EnumerableExtensions
+    {
+        public static void ForEach<T>(this System.Collections.Generic.IEnumerable<T> source, System.Action<T> action)
+        {
+            foreach (var item in source) action(item);
+        }
+    }
+}
 namespace DevExpress.Utils.Menu { internal static class NamespacePlaceholder { } }
 namespace DevExpress.Utils.Win { internal static class NamespacePlaceholder { } }
 namespace DevExpress.Utils.Serializing { internal static class NamespacePlaceholder { } }
