@@ -92,7 +92,7 @@ namespace RalreMex.Forms.Extras
             pnl_Grid.Visible = false;
           
             var _repo = new garleniaRepository();
-            var userData = _repo.GetExtras(ExtraTypes.OBS).FirstOrDefault();
+            var userData = _repo.GetExtras(ExtraTypes.OBSUser).FirstOrDefault();
             if (userData == null)
             {
                 XtraMessageBox.Show("OBS Giriş Bilgilerini Ayarlayınız!");

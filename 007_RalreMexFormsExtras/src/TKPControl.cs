@@ -14,6 +14,10 @@ namespace RalreMex.Forms.Extras
 {
     public partial class TKPControl : UserControl
     {
+        public TKPControl()
+        {
+            InitializeComponent();
+        }
         public string DatoYear { get; set; }
         public string DatoMonth { get; set; }
         public string TcNo { get; set; }
@@ -58,7 +62,7 @@ namespace RalreMex.Forms.Extras
                     {
                         // The first stored TKP_Login entry is used. Name is the login ID and Data
                         // is the password.
-                        use = new garleniaRepository().GetExtras(ExtraTypes.TKP_Login).FirstOrDefault();
+                        use = new garleniaRepository().GetExtras(ExtraTypes.TKPUser).FirstOrDefault();
                     }
                     catch (Exception ex)
                     {

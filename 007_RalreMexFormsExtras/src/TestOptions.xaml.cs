@@ -38,7 +38,7 @@ namespace RalreMex.Forms.Extras
         private void TestOptions_OnLoaded(object sender, RoutedEventArgs e)
         {
             try { 
-            using (var conn = new SqlConnection("Data Source=db.example,8081;Initial Catalog=master;user id =<DB_USER>;password =<DB_PASSWORD>;Integrated Security=false"))
+            using (var conn = new SqlConnection("Data Source=" + (System.Configuration.ConfigurationManager.AppSettings["TestOptionsServer"] ?? "localhost") + ";Initial Catalog=master;user id =<DB_USER>;password =<DB_PASSWORD>;Integrated Security=false"))
             {
                 conn.Open();
 

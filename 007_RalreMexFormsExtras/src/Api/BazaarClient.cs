@@ -5,12 +5,9 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using System.ComponentModel.DataAnnotations;
-using RalreMex.Common.Shared.Bazaar;
+using static RalreMex.Common.Shared.Bazaar;
 using RalreMex.Data.Bazaar.Api;
-using RalreMex.Data.Bazaar.Getir;
-using RalreMex.Data.Bazaar.N11;
 using RalreMex.Data.Bazaar.Entity;
-using RalreMex.Data.Bazaar.Notifications;
 
 
 namespace RalreMex.Forms.Extras.Api

@@ -18,5 +18,6 @@ namespace RalreMex.Data.Model.CustomModels.Bazaar
         public GGProduct? GGProduct { get; set; }
         public HBProduct? HBProduct { get; set; }
         public N11Product? N11Product { get; set; }
+        public NopProduct? NopProduct { get; set; }
     }
 }

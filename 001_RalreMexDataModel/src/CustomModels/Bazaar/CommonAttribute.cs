@@ -8,6 +8,7 @@ namespace RalreMex.Data.Model.CustomModels.Bazaar
         public string? AttributeId { get; set; }
         public string? AttributeValueId { get; set; }
         public string? CustomAttributeValue { get; set; }
+        public string? AttributeName { get; set; }
             
     }
 }

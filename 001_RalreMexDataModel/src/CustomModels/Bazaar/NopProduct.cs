@@ -10,5 +10,6 @@ namespace RalreMex.Data.Model.CustomModels.Bazaar
         public int ManufacturerId { get; set; }
         public string? MetaKeywords { get; set; }
         public string? MetaDescription { get; set; }
+        public System.Collections.Generic.List<string>? CategoryNames { get; set; }
     }
 }

@@ -11,7 +11,7 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraTab;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
-using RalreMex.Common.Shared.Bazaar;
+using static RalreMex.Common.Shared.Bazaar;
 using RalreMex.Data.Bazaar.Api;
 using RalreMex.Data.Bazaar.Entity.Common;
 using RalreMex.Data.Model.CustomModels;

@@ -3,7 +3,6 @@ using RalreMex.Common.Shared;
 using RalreMex.Data.Bazaar.Api;
 using RalreMex.Data.Bazaar.Entity.Trendyol;
 using RalreMex.Data.Local;
-using RalreMex.Data.Local.EntitySync;
 using RalreMex.Data.Model.CustomModels.Bazaar;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Extras.Api;
@@ -28,6 +27,8 @@ namespace RalreMex.Common.Data.NEBIM
         garleniaRepository repository;
         BazaarClient bazaarClient;
         HttpClient client;
+        static NebimProductSync instance;
+        public static NebimProductSync Instance => instance ??= new NebimProductSync();
         public NebimProductSync()
         {
             // The sync only runs for accounting type 11. For any other type the constructor
@@ -53,14 +54,14 @@ namespace RalreMex.Common.Data.NEBIM
         /// This is async void because it is called from a timer event. Every exception has to be
         /// caught here, since an uncaught one could not be observed by a caller.
         /// </summary>
-        private async void SyncProds()
+        public async Task SyncProds(bool manual = false)
 
         {
             try
             {
                 // The profile flag is checked on every tick, so switching auto-send off takes
                 // effect without restarting the timer.
-                if (!BelvaroProfileManager.SelectedProfileConfig.autoSendB2CNebim)
+                if (!manual && !BelvaroProfileManager.SelectedProfileConfig.autoSendB2CNebim)
                 {
                     return;
                 }
