@@ -9,17 +9,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using RalreMex.Common;
-using RalreMex.Common.Forms;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
-using RalreMex.Forms.Extras;
-using RalreMex.Forms.Order;
 using System.Drawing;
 using System.Threading.Tasks;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using HY.Common.Helper;
 
 namespace RalreMex.Forms.Reports
 {

@@ -1,0 +1,61 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace RalreMex.Tests.Reports
+{
+    /// <summary>
+    /// Runs a screen test as the program runs its windows: on an STA thread, in the program's
+    /// culture (tr), with the message loop pumped while the screen loads. Mono binds its one
+    /// WinForms synchronization context to the first thread that made a control, so each test
+    /// thread gets a context of its own that resumes awaits and background workers through a
+    /// control of that thread.
+    /// </summary>
+    internal static class ScreenRunner
+    {
+        public static void Run(Action test)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr-TR");
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                using (var context = new ThreadContext())
+                {
+                    SynchronizationContext.SetSynchronizationContext(context);
+                    try { test(); } catch (Exception ex) { failure = ex; }
+                }
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null) throw new Exception(failure.Message, failure);
+        }
+
+        /// <summary>Pumps messages until the condition holds, failing after the timeout.</summary>
+        public static void PumpUntil(Func<bool> condition, string what, int timeoutMs = 20000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > timeoutMs) throw new TimeoutException(what);
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        sealed class ThreadContext : SynchronizationContext, IDisposable
+        {
+            readonly Control marshal = new Control();
+            public ThreadContext() { marshal.CreateControl(); }
+            public override void Post(SendOrPostCallback d, object state) => marshal.BeginInvoke(d, state);
+            public override void Send(SendOrPostCallback d, object state) => marshal.Invoke(d, state);
+            public void Dispose() => marshal.Dispose();
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+    }
+}
