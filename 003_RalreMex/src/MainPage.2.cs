@@ -365,7 +365,7 @@ namespace RalreMex
             }
         }
 
-        private void accordionKiviPaySettings_Click(object sender, EventArgs e)
+        private void accordionBelvaroPaySettings_Click(object sender, EventArgs e)
         {
             if (_kvManager != null && _kvManager.Created)
             {

@@ -630,7 +630,7 @@ namespace RalreMex
                     {
                         // Only for program kind 12. The card check is awaited, and its result is
                         // stored on the selected profile.
-                        KiviProfileManager.SelectedProfileConfig.IsDalmezoCardsChecked = await CheckDalmezoCardsAndInsert();
+                        KiviProfileManager.SelectedProfileConfig.IsTurkuvazCardsChecked = await CheckTurkuvazCardsAndInsert();
                     }
 
                 }
@@ -770,7 +770,7 @@ namespace RalreMex
                 }
                 // These three assignments run after the branches above and overwrite whatever
                 // visibility those branches gave the same elements.
-                accordionKiviPaySettings.Visible = SingleSharedComplex.usrr.HasPermission(PermissionSystem.ModuleKvPay) && SingleSharedComplex.usrr.HasPermission(PermissionSystem.KvPay_Instance);
+                accordionBelvaroPaySettings.Visible = SingleSharedComplex.usrr.HasPermission(PermissionSystem.ModuleKvPay) && SingleSharedComplex.usrr.HasPermission(PermissionSystem.KvPay_Instance);
                 accordionSanalPosAyar.Visible = SingleSharedComplex.usrr.HasPermission(PermissionSystem.B2BAdmin);
                 accordionB2BExchangeRates.Visible = SingleSharedComplex.usrr.HasPermission(PermissionSystem.B2BCurrency);
 
@@ -800,7 +800,7 @@ namespace RalreMex
                 // All three are required: the finance module, the kiviBank permission, and
                 // kiviBank == 1 in config. A null user hides the menu only if the first check
                 // fails.
-                accordionKiviBank.Visible = (SingleSharedComplex.usrr?.HasPermission(PermissionSystem.ModuleFINANS) ?? false) && SingleSharedComplex.usrr.HasPermission(PermissionSystem.kiviBank) && (SingleSharedComplex.config.kiviBank == 1);
+                accordionBelvaroBank.Visible = (SingleSharedComplex.usrr?.HasPermission(PermissionSystem.ModuleFINANS) ?? false) && SingleSharedComplex.usrr.HasPermission(PermissionSystem.kiviBank) && (SingleSharedComplex.config.belvaroBank == 1);
                 // Reads the Instance property only to run its getter at this point in loading. The
                 // value is discarded.
                 _ = NebimProductSync.Instance;

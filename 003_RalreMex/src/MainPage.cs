@@ -103,17 +103,7 @@ namespace RalreMex
         ProductionModel productionM;
         KullaniciMenu kMenu;
         PazaryeriMenu bazarMenu;
-        DirekFiyatlar dFiyat;
-        Forms.Common.Options.Ayarlar ayrB2b;
-        RalvaroInvoices ralvaroFat;
-        KvPayManager _kvManager;
-        IndrimTanimlari dis;
-        Fiches prodplan;
-        RalreMex.Forms.Reports.SatisRapor srapor;
         OnlineBank kbank;
-        ExcelAktarim eaktar;
-        RalreMex.Forms.Reports.FaturaRaporDetayli fdrapor;
-        Forms.Options.ExchangeRates exRatesPage;
 
         public string userName { get; set; }
         public string psx { get; set; }
@@ -143,8 +133,6 @@ namespace RalreMex
         }
 
         #region Controls
-
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraBars.Navigation.AccordionControl accordionControl;
         private DevExpress.XtraBars.Navigation.AccordionContentContainer accordionContentContainer1;
         private DevExpress.XtraEditors.Controls.CalendarControl calendarControl1;
