@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GarleNia.Common.Entity.SMS;
 using GarleNia.Common.SMS;
-using HY.Common.Base;
 using RalreMex.Common;
 using RalreMex.Common.Ado;
 using RalreMex.Common.Shared;

@@ -588,6 +588,11 @@ namespace RalreMex.Forms.Options
                 }
             }
         }
+
+        private async void btnImportBarcodeStock_Click(object sender, EventArgs e)
+        {
+            await SaveSelectedBarcodeStocksAsync();
+        }
         #endregion
         private void gridViewVoucher_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {

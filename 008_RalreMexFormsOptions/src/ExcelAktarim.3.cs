@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using HY.Common.Entity;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Bazaar;
@@ -51,7 +50,7 @@ namespace RalreMex.Forms.Options
 
                 List<InsertBarcodeStockWithExcelModel> messedList = new List<InsertBarcodeStockWithExcelModel>();
 
-                var productCodeList = repository.GetMainStok(null);
+                var productCodeList = repository.GetMainStok((int?)null);
                 List<MAINSTOCK_KIND> messedKindList = repository.GetMainStokKind();
                 List<MAINSTOCK_SPEC> messedSpecList = repository.GetMainStokSPEC();
 
@@ -246,7 +245,7 @@ namespace RalreMex.Forms.Options
                                 MAINSTOCK_SPEC = new MAINSTOCK_SPEC { ID = messedSpec.ID },
                                 UNIT = 1,
                                 QUANTITY = 0,
-                                PriceUnit = (int)SingleSharedComplex.currency.FirstOrDefault(x => x.UNIT == "TRY").ID,
+                                PriceUnit = (int)SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == "TL").ID,
                                 RNAME = item.MainCategoryName,
                                 PRODUCT = item.MainCategoryName,
                                 CODE = item.MainCategoryName,
@@ -291,7 +290,7 @@ namespace RalreMex.Forms.Options
                                         // The brand lookup dereferences its result. A brand name
                                         // not found on the marketplace, ignoring case and spaces,
                                         // throws and ends the run in the catch. The cargo lookup
-                                        // likewise needs a matching sub-warehouse.
+                                        // takes the carrier named in the sheet.
                                         Model = new StockExtras
                                         {
                                             BazaarProducts = new BazaarProducts
@@ -301,7 +300,7 @@ namespace RalreMex.Forms.Options
                                                     ProductRequest = new ProductV2CreateRequest
                                                     {
                                                         Barcode = item.Barcode,
-                                                        CargoCompanyId = trendyolCargos.FirstOrDefault(x => x.TypeID == 2 && x.SubTypeID == 2 && x.WarehouseID == SubWarehouse.FirstOrDefault(a => a.SubTypeID == 2 && a.WarehouseID == SingleSharedComplex.config.DEFAULTWAREHOUSE).CargoProviderID)?.Id,
+                                                        CargoCompanyId = trendyolCargos.FirstOrDefault(x => !string.IsNullOrWhiteSpace(item.Cargo) && x.Name.Contains(item.Cargo))?.Id,
                                                         DimensionalWeight = 1d,
                                                         Title = item.ProductName,
                                                         ProductMainId = item.Barcode,
@@ -309,8 +308,8 @@ namespace RalreMex.Forms.Options
                                                         BrandId = trendyolBrands.FirstOrDefault(x => x.Name.Trim().ToUpper() == item.BrandName?.Trim().ToUpper()).Id,
                                                         Quantity = (int)(Convert.ToInt16(item.StockAmount)),
                                                         StockCode = item.Barcode,
-                                                        SalePrice = item.SellPriceUnit == "XAU" ? Convert.ToDouble(item.SellPrice, numberFormat) * Convert.ToDouble(GarleNia.Common.GarvoMex.ExchangeRatesClass.GLDGR.satis) * 1.2 : item.SellPriceUnit == "EUR" ? Convert.ToDouble(item.SellPrice, numberFormat) * euroRate * 1.2 : item.SellPriceUnit == "USD" ? Convert.ToDouble(item.SellPrice, numberFormat) * usdRate * 1.2 : item.SellPriceUnit == "TL" ? Convert.ToDouble(item.SellPrice, numberFormat) * 1.2 : (double?)null,
-                                                        ListPrice = item.SellPriceUnit == "XAU" ? Convert.ToDouble(item.SellPrice, numberFormat) * Convert.ToDouble(GarleNia.Common.GarvoMex.ExchangeRatesClass.GLDGR.satis) * 1.2 : item.SellPriceUnit == "EUR" ? Convert.ToDouble(item.SellPrice, numberFormat) * euroRate * 1.2 : item.SellPriceUnit == "USD" ? Convert.ToDouble(item.SellPrice, numberFormat) * usdRate * 1.2 : item.SellPriceUnit == "TL" ? Convert.ToDouble(item.SellPrice, numberFormat) * 1.2 : (double?)null,
+                                                        SalePrice = item.SellPriceUnit == "XAU" ? Convert.ToDouble(item.SellPrice, numberFormat) * Convert.ToDouble(GarleNia.Common.HakKur.ExchangeRatesClass.GLDGR.satis) * 1.2 : item.SellPriceUnit == "EUR" ? Convert.ToDouble(item.SellPrice, numberFormat) * euroRate * 1.2 : item.SellPriceUnit == "USD" ? Convert.ToDouble(item.SellPrice, numberFormat) * usdRate * 1.2 : item.SellPriceUnit == "TL" ? Convert.ToDouble(item.SellPrice, numberFormat) * 1.2 : (double?)null,
+                                                        ListPrice = item.SellPriceUnit == "XAU" ? Convert.ToDouble(item.SellPrice, numberFormat) * Convert.ToDouble(GarleNia.Common.HakKur.ExchangeRatesClass.GLDGR.satis) * 1.2 : item.SellPriceUnit == "EUR" ? Convert.ToDouble(item.SellPrice, numberFormat) * euroRate * 1.2 : item.SellPriceUnit == "USD" ? Convert.ToDouble(item.SellPrice, numberFormat) * usdRate * 1.2 : item.SellPriceUnit == "TL" ? Convert.ToDouble(item.SellPrice, numberFormat) * 1.2 : (double?)null,
                                                         VatRate = (int)(Convert.ToInt16(item.OutgoingKdvRatio)),
                                                         Images = item.TrendyolImageLinks?.Select(x => new ProductImageRequest { Url = x }).ToList(),
                                                         CategoryId =
@@ -372,11 +371,11 @@ namespace RalreMex.Forms.Options
                                                         Description = barcodeDescriptionMessed,
                                                     },
                                                     Commission = "20",
-                                                    CurrID = SingleSharedComplex.currency.FirstOrDefault(x => x.UNIT == "TRY").ID,
+                                                    CurrID = SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == "TL").ID,
                                                     StockQuant = item.StockAmount,
                                                     Profit = "-20",
                                                     TaxID = Convert.ToInt16(item.OutgoingKdvRatio) == 0 ? 0 : Convert.ToInt16(item.OutgoingKdvRatio) == 1 ? 1 : Convert.ToInt16(item.OutgoingKdvRatio) == 8 ? 2 : 3,
-                                                    StockPrice = item.CostUnit == "EUR" ? (Convert.ToDouble(item.Cost, numberFormat) * euroRate).ToString() : item.CostUnit == "USD" ? (Convert.ToDouble(item.Cost, numberFormat) * usdRate).ToString() : item.CostUnit == "XAU" ? (Convert.ToDouble(item.Cost, numberFormat) * Convert.ToDouble(GarleNia.Common.GarvoMex.ExchangeRatesClass.GLDGR.satis)).ToString() : item.CostUnit == "TL" ? Convert.ToDouble(item.Cost, numberFormat).ToString() : ""
+                                                    StockPrice = item.CostUnit == "EUR" ? (Convert.ToDouble(item.Cost, numberFormat) * euroRate).ToString() : item.CostUnit == "USD" ? (Convert.ToDouble(item.Cost, numberFormat) * usdRate).ToString() : item.CostUnit == "XAU" ? (Convert.ToDouble(item.Cost, numberFormat) * Convert.ToDouble(GarleNia.Common.HakKur.ExchangeRatesClass.GLDGR.satis)).ToString() : item.CostUnit == "TL" ? Convert.ToDouble(item.Cost, numberFormat).ToString() : ""
                                                 },
 
                                             }
@@ -402,13 +401,13 @@ namespace RalreMex.Forms.Options
                         readyToDB.MAINSTOCK1.CODE = item.Barcode;
                         readyToDB.MAINSTOCK1.INPrice = Convert.ToDouble(item.Cost, numberFormat);
                         // The cost unit must match a known currency, or reading .ID throws.
-                        readyToDB.MAINSTOCK1.PriceUnit = (int)SingleSharedComplex.currency.FirstOrDefault(x => x.UNIT == item.CostUnit).ID;
+                        readyToDB.MAINSTOCK1.PriceUnit = (int)SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == item.CostUnit).ID;
                         readyToDB.MAINSTOCK1.QUANTITY = 0;
-                        // The tax rows are matched by description text. For example, an income
-                        // ratio of "18" looks for "18 KDVLİ ALIŞ", and no match leaves the ID
+                        // The tax rows are matched by rate. For example, an income
+                        // ratio of "18" looks for TAXPER 18, and no match leaves the ID
                         // null.
-                        readyToDB.MAINSTOCK1.TAXINID = SingleSharedComplex.taxs.FirstOrDefault(x => x.TAXDESCRIPTION == item.IncomeKdvRatio + " KDVLİ ALIŞ")?.ID;
-                        readyToDB.MAINSTOCK1.TAXOUTID = SingleSharedComplex.taxs.FirstOrDefault(x => x.TAXDESCRIPTION == item.OutgoingKdvRatio + " KDVLİ SATIŞ")?.ID;
+                        readyToDB.MAINSTOCK1.TAXINID = SingleSharedComplex.taxs.FirstOrDefault(x => x.TAXPER == Convert.ToDouble(item.IncomeKdvRatio))?.ID;
+                        readyToDB.MAINSTOCK1.TAXOUTID = SingleSharedComplex.taxs.FirstOrDefault(x => x.TAXPER == Convert.ToDouble(item.OutgoingKdvRatio))?.ID;
                         // A blank weight leaves both the weight and the unit null. With a weight
                         // set, the weight unit must exist in the unit list, or reading .ID throws.
                         readyToDB.MAINSTOCK1.netAgirlik = string.IsNullOrWhiteSpace(item.Weight) ? (double?)null : Convert.ToDouble(item.Weight);

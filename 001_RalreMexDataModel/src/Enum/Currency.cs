@@ -9,6 +9,7 @@ namespace RalreMex.Data.Model.Enum
         USD = 2,
         EUR = 3,
         XAU = 4,
+        GA = XAU,
         Sterlin = 14
     }
 }

@@ -6,6 +6,8 @@ namespace RalreMex.Data.Model.Enum
     public enum MarginType : byte
     {
         Value = 1,
-        Percent = 2
+        Percent = 2,
+        numeric = Value,
+        Percentage = Percent
     }
 }

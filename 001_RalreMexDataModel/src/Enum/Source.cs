@@ -7,6 +7,9 @@ namespace RalreMex.Data.Model.Enum
     {
         TCMB = 1,
         BelvaroKur = 2,
-        Manual = 3
+        Manual = 3,
+        Truncgil = 4,
+        Paraborsa = 5,
+        GarleniaSistemleri = Manual
     }
 }
