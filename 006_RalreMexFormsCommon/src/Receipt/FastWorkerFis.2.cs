@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.Model.Model;
 using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json;

@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraWaitForm;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;

@@ -17,6 +17,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using CustomClass = RalreMex.Data.Model.Model.CustomClass;
 
 namespace RalreMex.Forms.Common.Receipt
 {
@@ -339,6 +340,8 @@ namespace RalreMex.Forms.Common.Receipt
         /// trcode. trcode must be set before this runs, or the lookup searches for transaction code
         /// 0.
         /// </summary>
+        private void Invoice_Load(object sender, EventArgs e) => caption();
+
         private void caption()
         {
             // FirstOrDefault returns null when no entry matches trcode, and reading EX1 then

@@ -4,7 +4,7 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.eDOCUMENT;
 using RalreMex.Data.eDOCUMENT.EFATURA;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Common.Finance;

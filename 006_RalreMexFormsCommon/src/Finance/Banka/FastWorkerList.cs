@@ -1,4 +1,3 @@
-using Bussines;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -9,8 +8,8 @@ using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 using RalreMex.Common;
 using RalreMex.Common.Ado;
-using RalreMex.Common.Functions;
 using RalreMex.Common.Shared;
+using ExtraCodes = RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Data.Model.Model.CustomClass.For_SPs;

@@ -1,0 +1,155 @@
+using DevExpress.XtraEditors;
+using RalreMex.Common;
+using RalreMex.Common.Shared;
+using RalreMex.Data.Local;
+using RalreMex.Data.Model.Model;
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace RalreMex.Forms.Common.Receipt
+{
+    /// <summary>
+    /// The despatch and invoice list of one trcode (20/21 despatches, 30/31 invoices) over a date
+    /// range, or the documents of an imported file. Invoices open in Invoice.
+    /// </summary>
+    public partial class Vouchers : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+        public int trcode;
+        public event EventHandler B2BSiparisClicked;
+        public event EventHandler Element4Clicked;
+        public event EventHandler Element5Clicked;
+        public event EventHandler Element15Clicked;
+        public event EventHandler Element42Clicked;
+        readonly ImportedFiles importedFile;
+        logOperator logop = new logOperator();
+        IList list;
+
+        bool IsInvoice => trcode.ToString().StartsWith("3");
+
+        public Vouchers()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>Shows the documents an import wrote to the file, as the opener lists them.</summary>
+        public Vouchers(ImportedFiles file, Form opener) : this()
+        {
+            importedFile = file;
+            Owner = opener;
+        }
+
+        private void Vouchers_Load(object sender, EventArgs e)
+        {
+            Text = SingleSharedComplex.trcodes?.FirstOrDefault(x => x.TRCODE == trcode)?.EX1 ?? Text;
+            date1.EditValue = DateTime.Now.Date.AddDays(-30);
+            date2.EditValue = DateTime.Now.Date;
+            btnYenile_ItemClick(null, null);
+        }
+
+        public void btnYenile_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (backgroundWorkerLoad.IsBusy) return;
+            gridView1.ShowLoadingPanel();
+            backgroundWorkerLoad.RunWorkerAsync();
+        }
+
+        private void backgroundWorkerLoad_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                if (importedFile != null)
+                {
+                    string json = File.ReadAllText(importedFile.Path);
+                    e.Result = IsInvoice ? (IList)JsonConvert.DeserializeObject<List<INVOICE>>(json) : JsonConvert.DeserializeObject<List<VOUCHER>>(json);
+                    return;
+                }
+                DateTime dt1 = Convert.ToDateTime(date1.EditValue), dt2 = Convert.ToDateTime(date2.EditValue);
+                using (garleniaRepository rp = new garleniaRepository())
+                {
+                    if (IsInvoice)
+                        e.Result = rp.GetINVOICE(trcode, dt1, dt2, -1, -1, SingleSharedComplex.usrr?.BRANCHID, 0);
+                    else
+                        e.Result = rp.GetVOUCHER(trcode, dt1, dt2, -1, -1, SingleSharedComplex.usrr?.BRANCHID, 0, -1);
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerLoad_DoWork", "object", Name);
+            }
+        }
+
+        private void backgroundWorkerLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            list = e.Result as IList;
+            gridControl1.DataSource = list;
+            bsiRecordsCount.Caption = (list?.Count ?? 0).ToString();
+            gridView1.HideLoadingPanel();
+        }
+
+        object Focused => gridView1.FocusedRowHandle < 0 ? null : gridView1.GetFocusedRow();
+
+        /// <summary>Opens the document form; a null document starts a new one.</summary>
+        void Open(object document, bool look)
+        {
+            if (!IsInvoice) return;
+            var form = new Invoice { trcode = trcode, main = document as INVOICE, update = document != null, look = look, crdn = (document as INVOICE)?.CARDS };
+            form.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+            form.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
+            form.uNITSBindingSource.DataSource = SingleSharedComplex.units;
+            form.tAXESBindingSource.DataSource = SingleSharedComplex.taxs;
+            if (form.ShowDialog() == DialogResult.OK) btnYenile_ItemClick(null, null);
+        }
+
+        private void btnNew_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => Open(null, false);
+
+        private void btnEdit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (Focused != null) Open(Focused, false);
+        }
+
+        private void btnGor_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (Focused != null) Open(Focused, true);
+        }
+
+        private void btnDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            object row = Focused;
+            if (row == null || importedFile != null) return;
+            if (DialogResult.Yes != MessageBox.Show(" Silme işlemini onaylıyor musunuz?", "Silme Uyarısı", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1))
+                return;
+            try
+            {
+                using (garleniaRepository rp = new garleniaRepository())
+                {
+                    bool ok = row is INVOICE inv ? rp.deleteINVOICE(inv) : rp.deleteVOUCHER((VOUCHER)row);
+                    if (!ok) XtraMessageBox.Show("Hata Silinemedi !");
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnDelete_ItemClick", "object", Name);
+                XtraMessageBox.Show("Hata Silinemedi !");
+            }
+            btnYenile_ItemClick(null, null);
+        }
+
+        private void btnReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            gridView1.ShowRibbonPrintPreview();
+        }
+
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            btnGor_ItemClick(null, null);
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using RalreMex.Common;
+using RalreMex.Common.Shared;
+using RalreMex.Data.Model.Model;
+using RalreMex.Forms.Common.Finance;
+using RalreMex.Forms.Common.Receipt;
+using Xunit;
+using static RalreMex.Tests.Reports.ScreenRunner;
+
+namespace RalreMex.Tests.Forms.Finance
+{
+    /// <summary>The finance and documents screens of part 006, created as their openers create them.</summary>
+    [Collection("Database")]
+    public class FinanceScreensTests : IDisposable
+    {
+        readonly CARDS card;
+        readonly SAFES safe;
+
+        public FinanceScreensTests()
+        {
+            SingleSharedPrimal.ISAPIUSER = false;
+            using (var db = new garleniaEntity())
+            {
+                if (!db.CURRENCIES.Any(x => x.CURRENCYNAME == "TL")) db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" });
+                card = db.CARDS.Add(new CARDS { CODE = "F-C001", NAME = "Ege Gıda" });
+                safe = db.SAFES.Add(new SAFES { CODE = "F-K01", SAFENAME = "Merkez Kasa", CURRENCYID = 1, BRANCHID = 1 });
+                db.SaveChanges();
+                SingleSharedComplex.currency = db.CURRENCIES.ToList();
+            }
+            SingleSharedPrimal.subeID = 1;
+            SingleSharedComplex.config = new SYSTEMCONFIG();
+            SingleSharedComplex.usrr = new USERS { ID = 1, USERNAME = "test", USERTYPE = 1, BRANCHID = 1 };
+            SingleSharedComplex.trcodes = new List<TRCODES> { new TRCODES { TRCODE = 30, EX1 = "Alım Faturası", TYPE = 3 } };
+        }
+
+        /// <summary>The tests share one database: what a test adds is removed again.</summary>
+        public void Dispose()
+        {
+            using (var db = new garleniaEntity())
+            {
+                db.SAFELINES.RemoveRange(db.SAFELINES.Where(x => x.CARDID == card.ID));
+                db.SAFEFICHIES.RemoveRange(db.SAFEFICHIES.Where(x => x.SAFEID == safe.ID));
+                db.CARDS.RemoveRange(db.CARDS.Where(x => x.ID == card.ID));
+                db.SAFES.RemoveRange(db.SAFES.Where(x => x.ID == safe.ID));
+                db.SaveChanges();
+            }
+        }
+
+        [Fact]
+        public void DocumentAndPaymentScreens_Open()
+        {
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    // The main window opens the invoice list as an MDI child with its trcode set.
+                    var list = new Vouchers { trcode = 30, MdiParent = main };
+                    list.Show();
+                    PumpUntil(() => Find<GridControl>(list, "gridControl1").DataSource != null, "Vouchers lists the invoices of its trcode");
+                    Assert.Equal("Alım Faturası", list.Text);
+                    list.Close();
+
+                    // Vouchers opens Invoice with its trcode and the shared lists.
+                    using (var invoice = new Invoice { trcode = 30 })
+                    {
+                        invoice.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+                        invoice.Show();
+                        Application.DoEvents();
+                        Assert.Equal("Alım Faturası", invoice.Text);
+                    }
+                }
+
+                // A document's collection: Tahsilat picks the kind, FastWorker takes the entry.
+                using (var tahsilat = new Tahsilat { main = new VOUCHER { TRCODE = 21, SERI = "A", DOCUMENTNUMBER = "000001", TAXEXAMOUNT = 118 }, crdn = card })
+                {
+                    tahsilat.Show();
+                    Application.DoEvents();
+                    Assert.True(tahsilat.Visible);
+                }
+            });
+        }
+
+        [Fact]
+        public void FastWorker_SavesACashCollectionOfTheAccount()
+        {
+            FastWorker worker = null;
+            Run(() =>
+            {
+                // As Tahsilat's cash button prepares it for a despatch of 118.
+                worker = new FastWorker();
+                worker.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+                worker.crdn = card;
+                worker.trCodeFast = 0;
+                worker.radioGroup1.EditValue = 6;
+                worker.txtFisno.Text = "A000001";
+                worker.txtMiktar.EditValue = 118.0;
+                worker.Show();
+                var safes = Find<LookUpEdit>(worker, "lookSafeBank");
+                PumpUntil(() => safes.Properties.DataSource != null && Find<LookUpEdit>(worker, "LookAgreements").Properties.DataSource != null, "FastWorker loads the cash boxes and the account's agreements");
+                safes.EditValue = safe.ID;
+                Find<SimpleButton>(worker, "btnKaydet").PerformClick();
+                Application.DoEvents();
+            });
+
+            Assert.Equal(DialogResult.OK, worker.DialogResult);
+            // A collection credits the account.
+            Assert.Equal(-118.0, worker.cHareket.Alacak);
+            using (var db = new garleniaEntity())
+            {
+                var fiche = db.SAFEFICHIES.Include("SAFELINES").Single(x => x.SAFEID == safe.ID);
+                Assert.Equal(60, fiche.TRCODE);
+                var line = fiche.SAFELINES.Single();
+                Assert.Equal(0, line.IO);
+                Assert.Equal(card.ID, line.CARDID);
+                Assert.Equal(safe.ID, line.SAFEID);
+                Assert.Equal(118.0, line.AMOUNT);
+            }
+        }
+    }
+}
