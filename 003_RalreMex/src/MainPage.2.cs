@@ -382,10 +382,9 @@ namespace RalreMex
 
         private RalreMex.Forms.Common.Receipt.Fiches prodplan;
 
-        private Forms.Options.ExchangeRates exRatesPage;
-
         private void accordionControlExRate_Click(object sender, EventArgs e)
         {
+            Forms.Options.ExchangeRates exRatesPage = null;
             try
             {
                 // Users without the currency permission get no message.

@@ -962,7 +962,6 @@ namespace RalreMex
             this.accordionControlElement50.Name = "accordionControlElement50";
             this.accordionControlElement50.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             resources.ApplyResources(this.accordionControlElement50, "accordionControlElement50");
-            this.accordionControlElement50.Click += new System.EventHandler(this.accordionControlElement50_Click);
             // 
             // accordionControlSeparator13
             // 
@@ -1106,7 +1105,6 @@ namespace RalreMex
             this.accordionControlElement8.Name = "accordionControlElement8";
             this.accordionControlElement8.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             resources.ApplyResources(this.accordionControlElement8, "accordionControlElement8");
-            this.accordionControlElement8.Click += new System.EventHandler(this.accordionControlElement8_Click);
             // 
             // accordionControlElement11
             // 
@@ -1134,7 +1132,6 @@ namespace RalreMex
             this.accordionControlElement63.Name = "accordionControlElement63";
             this.accordionControlElement63.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             resources.ApplyResources(this.accordionControlElement63, "accordionControlElement63");
-            this.accordionControlElement63.Click += new System.EventHandler(this.accordionControlElement63_Click);
             // 
             // accordionDiscount
             // 

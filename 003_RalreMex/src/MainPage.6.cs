@@ -73,7 +73,7 @@ namespace RalreMex
         /// </summary>
         private void RepeatingUpdate()
         {
-            ggToken = new CancellationTokenSource();
+            ggToken = new();
             var token = ggToken.Token;
             ActionBlock<DateTimeOffset> block = null;
             block = new ActionBlock<DateTimeOffset>(async now =>
@@ -107,7 +107,8 @@ namespace RalreMex
         private void MainPage_FormClosing(object sender, FormClosingEventArgs e)
         {
             ggToken?.Cancel();
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void ribbonControl1_Click(object sender, EventArgs e)
@@ -208,7 +209,7 @@ namespace RalreMex
             }
             else
             {
-                ithalimpors = new ITHALURETIM();
+                ithalimpors = new();
                 ithalimpors.MdiParent = this;
                 ithalimpors.Show();
             }
@@ -222,7 +223,7 @@ namespace RalreMex
             }
             else
             {
-                wp2 = new TKPPortal();
+                wp2 = new();
                 wp2.MdiParent = this;
                 wp2.Show();
             }
@@ -236,7 +237,7 @@ namespace RalreMex
             }
             else
             {
-                wp3 = new OBSPortal();
+                wp3 = new();
                 wp3.MdiParent = this;
                 wp3.Show();
             }
@@ -250,7 +251,7 @@ namespace RalreMex
             }
             else
             {
-                port = new InvPortal();
+                port = new();
                 port.MdiParent = this;
                 port.Show();
             }
@@ -268,7 +269,7 @@ namespace RalreMex
             }
             else
             {
-                kantarMenu = new KantarMenu();
+                kantarMenu = new();
                 kantarMenu.MdiParent = this;
                 kantarMenu.Show();
             }
@@ -282,7 +283,7 @@ namespace RalreMex
             }
             else
             {
-                kantarRapor = new KantarRaporu();
+                kantarRapor = new();
                 kantarRapor.MdiParent = this;
                 kantarRapor.Show();
             }
@@ -300,7 +301,7 @@ namespace RalreMex
             }
             else
             {
-                b2bORders = new B2BSiparisler();
+                b2bORders = new();
                 b2bORders.Element4Click += accordionControlElement4_Click;
                 b2bORders.MdiParent = this;
                 b2bORders.Show();
@@ -320,7 +321,7 @@ namespace RalreMex
             }
             else
             {
-                sposlar = new SanalPoslar();
+                sposlar = new();
                 sposlar.MdiParent = this;
                 sposlar.Show();
             }
@@ -334,7 +335,7 @@ namespace RalreMex
             }
             else
             {
-                bCariler = new B2BCariler();
+                bCariler = new();
                 bCariler.MdiParent = this;
                 bCariler.Show();
             }
@@ -348,7 +349,7 @@ namespace RalreMex
             }
             else
             {
-                posTayar = new PosTaksitAyar();
+                posTayar = new();
                 posTayar.MdiParent = this;
                 posTayar.Show();
             }
@@ -362,7 +363,7 @@ namespace RalreMex
             }
             else
             {
-                sAyarlari = new SanalPosAyar();
+                sAyarlari = new();
                 sAyarlari.MdiParent = this;
                 sAyarlari.Show();
             }
@@ -376,7 +377,7 @@ namespace RalreMex
             }
             else
             {
-                eRate = new ExRates();
+                eRate = new();
                 eRate.MdiParent = this;
                 eRate.Show();
             }
@@ -399,7 +400,7 @@ namespace RalreMex
             }
             else
             {
-                kslar = new Kasalar();
+                kslar = new();
                 kslar.MdiParent = this;
                 kslar.Show();
             }
@@ -413,7 +414,7 @@ namespace RalreMex
             }
             else
             {
-                kasaFis = new KasaFisleri();
+                kasaFis = new();
                 kasaFis.MdiParent = this;
                 kasaFis.Show();
             }
@@ -427,7 +428,7 @@ namespace RalreMex
             }
             else
             {
-                banklar = new Bankalar();
+                banklar = new();
                 banklar.MdiParent = this;
                 banklar.Show();
             }
@@ -441,7 +442,7 @@ namespace RalreMex
             }
             else
             {
-                bHesaplar = new BankaHesaplar();
+                bHesaplar = new();
                 bHesaplar.MdiParent = this;
                 bHesaplar.Show();
             }
@@ -455,7 +456,7 @@ namespace RalreMex
             }
             else
             {
-                bfisler = new RalreMex.Forms.Common.Finance.Banka.BankaFisleri();
+                bfisler = new();
                 bfisler.MdiParent = this;
                 bfisler.Show();
             }
@@ -469,7 +470,7 @@ namespace RalreMex
             }
             else
             {
-                kbank = new OnlineBank();
+                kbank = new();
                 kbank.MdiParent = this;
                 kbank.Show();
             }
@@ -483,7 +484,7 @@ namespace RalreMex
             }
             else
             {
-                CListesi = new CekListesi();
+                CListesi = new();
                 CListesi.MdiParent = this;
                 CListesi.Show();
             }
@@ -497,7 +498,7 @@ namespace RalreMex
             }
             else
             {
-                CekKasalar = new CekKasalar();
+                CekKasalar = new();
                 CekKasalar.MdiParent = this;
                 CekKasalar.Show();
             }
@@ -511,7 +512,7 @@ namespace RalreMex
             }
             else
             {
-                CFisleri = new CekFisleri();
+                CFisleri = new();
                 CFisleri.MdiParent = this;
                 CFisleri.Show();
             }
@@ -525,7 +526,7 @@ namespace RalreMex
             }
             else
             {
-                oPlan = new PayPlans();
+                oPlan = new();
                 oPlan.MdiParent = this;
                 oPlan.Show();
             }
@@ -543,7 +544,7 @@ namespace RalreMex
             }
             else
             {
-                fOrder = new Orders();
+                fOrder = new();
                 fOrder.trcode = 18;
                 fOrder.MdiParent = this;
                 fOrder.Show();
@@ -558,7 +559,7 @@ namespace RalreMex
             }
             else
             {
-                bOrder = new Orders();
+                bOrder = new();
                 bOrder.trcode = 19;
                 bOrder.MdiParent = this;
                 bOrder.Show();
@@ -574,7 +575,7 @@ namespace RalreMex
             }
             else
             {
-                b2bOrdersSevkiyat = new RalreMex.Forms.Common.B2B.SevkiyatYap();
+                b2bOrdersSevkiyat = new();
                 b2bOrdersSevkiyat.B2BSiparisClicked += accordionB2BSiparis_Click;
                 b2bOrdersSevkiyat.Element4Clicked += accordionControlElement4_Click;
                 b2bOrdersSevkiyat.Element5Clicked += accordionControlElement5_Click;
@@ -597,7 +598,7 @@ namespace RalreMex
             }
             else
             {
-                fListe = new StandartListe();
+                fListe = new();
                 fListe.MdiParent = this;
                 fListe.Show();
             }
@@ -611,7 +612,7 @@ namespace RalreMex
             }
             else
             {
-                bler = new Baglantilar();
+                bler = new();
                 bler.MdiParent = this;
                 bler.Show();
             }
@@ -625,7 +626,7 @@ namespace RalreMex
             }
             else
             {
-                bfiyt = new BaglantiliFiyatlar();
+                bfiyt = new();
                 bfiyt.MdiParent = this;
                 bfiyt.Show();
             }
@@ -639,7 +640,7 @@ namespace RalreMex
             }
             else
             {
-                bfiytsz = new BaglantisizFiyatlar();
+                bfiytsz = new();
                 bfiytsz.MdiParent = this;
                 bfiytsz.Show();
             }
@@ -653,7 +654,7 @@ namespace RalreMex
             }
             else
             {
-                dFiyat = new Forms.Common.Price.DirekFiyatlar();
+                dFiyat = new();
                 dFiyat.MdiParent = this;
                 dFiyat.Show();
             }
@@ -671,7 +672,7 @@ namespace RalreMex
             }
             else
             {
-                aKayit = new AnaStokKayitlar();
+                aKayit = new();
                 aKayit.MdiParent = this;
                 aKayit.Show();
             }
@@ -685,7 +686,7 @@ namespace RalreMex
             }
             else
             {
-                cfisler = new CariHareketFisleri();
+                cfisler = new();
                 cfisler.MdiParent = this;
                 cfisler.Show();
             }
@@ -699,7 +700,7 @@ namespace RalreMex
             }
             else
             {
-                tlcari = new CariBakiyelerRaporu();
+                tlcari = new();
                 tlcari.MdiParent = this;
                 tlcari.Show();
             }
@@ -713,7 +714,7 @@ namespace RalreMex
             }
             else
             {
-                dline = new DebitLines();
+                dline = new();
                 dline.MdiParent = this;
                 dline.Show();
             }
@@ -731,7 +732,7 @@ namespace RalreMex
             }
             else
             {
-                kBeyan = new Forms.Common.Muhasebe.KDVBeyan();
+                kBeyan = new();
                 kBeyan.MdiParent = this;
                 kBeyan.Show();
             }
@@ -745,7 +746,7 @@ namespace RalreMex
             }
             else
             {
-                baForm = new BABS();
+                baForm = new();
                 baForm.MdiParent = this;
                 baForm.Show();
             }
@@ -759,7 +760,7 @@ namespace RalreMex
             }
             else
             {
-                bsForm = new BABS();
+                bsForm = new();
                 bsForm.MdiParent = this;
                 bsForm.Show();
             }
@@ -777,7 +778,7 @@ namespace RalreMex
             }
             else
             {
-                productionM = new ProductionModel();
+                productionM = new();
                 productionM.MdiParent = this;
                 productionM.Show();
             }
@@ -796,7 +797,7 @@ namespace RalreMex
             }
             else
             {
-                prodR = new ProductionReport();
+                prodR = new();
                 prodR.MdiParent = this;
                 prodR.Show();
             }
@@ -814,7 +815,7 @@ namespace RalreMex
             }
             else
             {
-                oBirim = new OlcuBirimleri();
+                oBirim = new();
                 oBirim.MdiParent = this;
                 oBirim.Show();
             }
@@ -828,7 +829,7 @@ namespace RalreMex
             }
             else
             {
-                urtstd = new UretimSTD();
+                urtstd = new();
                 urtstd.MdiParent = this;
                 urtstd.Show();
             }
@@ -842,7 +843,7 @@ namespace RalreMex
             }
             else
             {
-                gtanim = new GazTanimlari();
+                gtanim = new();
                 gtanim.MdiParent = this;
                 gtanim.Show();
             }
@@ -856,7 +857,7 @@ namespace RalreMex
             }
             else
             {
-                ttanim = new TehlikeliTanimlari();
+                ttanim = new();
                 ttanim.MdiParent = this;
                 ttanim.Show();
             }
@@ -870,7 +871,7 @@ namespace RalreMex
             }
             else
             {
-                cet = new OlcuCetveliAyar();
+                cet = new();
                 cet.MdiParent = this;
                 cet.Show();
             }
@@ -894,7 +895,7 @@ namespace RalreMex
             }
             else
             {
-                aRapor = new FaturaRaporu();
+                aRapor = new();
                 aRapor.MdiParent = this;
                 aRapor.Show();
             }
@@ -908,7 +909,7 @@ namespace RalreMex
             }
             else
             {
-                sRapor = new IrsaliyeRaporu();
+                sRapor = new();
                 sRapor.MdiParent = this;
                 sRapor.Show();
             }
@@ -922,7 +923,7 @@ namespace RalreMex
             }
             else
             {
-                ghareket = new GenelHareket();
+                ghareket = new();
                 ghareket.MdiParent = this;
                 ghareket.Show();
             }
@@ -936,7 +937,7 @@ namespace RalreMex
             }
             else
             {
-                dRapor = new RalreMex.Forms.Reports.DolumRaporu();
+                dRapor = new();
                 dRapor.MdiParent = this;
                 dRapor.Show();
             }
@@ -950,7 +951,7 @@ namespace RalreMex
             }
             else
             {
-                karRapor = new KarZararRaporu();
+                karRapor = new();
                 karRapor.MdiParent = this;
                 karRapor.Show();
             }
@@ -964,7 +965,7 @@ namespace RalreMex
             }
             else
             {
-                dpdurum = new DepoDurum();
+                dpdurum = new();
                 dpdurum.MdiParent = this;
                 dpdurum.Show();
             }
@@ -978,7 +979,7 @@ namespace RalreMex
             }
             else
             {
-                stkHareket = new StokHareket();
+                stkHareket = new();
                 stkHareket.MdiParent = this;
                 stkHareket.Show();
             }
@@ -992,7 +993,7 @@ namespace RalreMex
             }
             else
             {
-                envRapor = new EnvanterRaporu();
+                envRapor = new();
                 envRapor.MdiParent = this;
                 envRapor.Show();
             }
@@ -1006,7 +1007,7 @@ namespace RalreMex
             }
             else
             {
-                fRapor = new RalreMex.Forms.Reports.FisRaporu();
+                fRapor = new();
                 fRapor.MdiParent = this;
                 fRapor.Show();
             }
@@ -1020,7 +1021,7 @@ namespace RalreMex
             }
             else
             {
-                cListe = new CariHareket();
+                cListe = new();
                 cListe.MdiParent = this;
                 cListe.Show();
             }
@@ -1034,7 +1035,7 @@ namespace RalreMex
             }
             else
             {
-                smsR = new SMSRapor();
+                smsR = new();
                 smsR.MdiParent = this;
                 smsR.Show();
             }
@@ -1052,7 +1053,7 @@ namespace RalreMex
             }
             else
             {
-                depoAyar = new depoAyar();
+                depoAyar = new();
                 depoAyar.MdiParent = this;
                 depoAyar.Show();
             }
@@ -1066,7 +1067,7 @@ namespace RalreMex
             }
             else
             {
-                pSettings = new ProductionAreaSettings();
+                pSettings = new();
                 pSettings.MdiParent = this;
                 pSettings.Show();
             }
@@ -1080,7 +1081,7 @@ namespace RalreMex
             }
             else
             {
-                kMenu = new KullaniciMenu();
+                kMenu = new();
                 kMenu.MdiParent = this;
                 kMenu.Show();
             }
@@ -1094,7 +1095,7 @@ namespace RalreMex
             }
             else
             {
-                ayer = new Forms.Common.Options.Ayarlar();
+                ayer = new();
                 ayer.MdiParent = this;
                 ayer.Show();
             }
@@ -1108,7 +1109,7 @@ namespace RalreMex
             }
             else
             {
-                bazarMenu = new PazaryeriMenu();
+                bazarMenu = new();
                 bazarMenu.MdiParent = this;
                 bazarMenu.Show();
             }
@@ -1127,7 +1128,7 @@ namespace RalreMex
             }
             else
             {
-                veriAktar = new ExcelTransfer();
+                veriAktar = new();
                 veriAktar.MdiParent = this;
                 veriAktar.Show();
             }
@@ -1141,7 +1142,7 @@ namespace RalreMex
             }
             else
             {
-                xmlt = new ExternalTransfer();
+                xmlt = new();
                 xmlt.MdiParent = this;
                 xmlt.Show();
             }
@@ -1155,7 +1156,7 @@ namespace RalreMex
             }
             else
             {
-                rTasarim = new raporTasarim();
+                rTasarim = new();
                 rTasarim.MdiParent = this;
                 rTasarim.Show();
             }
@@ -1179,7 +1180,7 @@ namespace RalreMex
                 }
                 else
                 {
-                    sturkuvaz = new shortcut10();
+                    sturkuvaz = new();
                     sturkuvaz.MdiParent = this;
                     sturkuvaz.Show();
                 }
@@ -1192,7 +1193,7 @@ namespace RalreMex
                 }
                 else
                 {
-                    short13 = new shortcut13();
+                    short13 = new();
                     short13.MdiParent = this;
                     short13.Show();
                 }
@@ -1203,7 +1204,7 @@ namespace RalreMex
             }
             else
             {
-                shorTeam = new shortcutsTeam();
+                shorTeam = new();
                 shorTeam.B2BSiparisClicked += accordionB2BSiparis_Click;
                 shorTeam.Element1Clicked += accordionControlElement1_Click;
                 shorTeam.Element4Click += accordionControlElement4_Click;
