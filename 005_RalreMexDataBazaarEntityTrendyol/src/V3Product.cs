@@ -29,6 +29,7 @@ namespace RalreMex.Data.Bazaar.Entity.Trendyol
 
         public class Content
         {
+            public int contentId { get; set; }
             public Productattribute[] productAttributes { get; set; }
             public string barcode { get; set; }
             public int brandId { get; set; }

@@ -327,7 +327,8 @@ CREATE TABLE "BARCODESTOCK" (
     "MODEL" nvarchar(150),
     "SPECIALCODE" nvarchar(150),
     "GRAM" float,
-    "GRUP" nvarchar(150)
+    "GRUP" nvarchar(150),
+    "ETARIH" datetime
 );
 CREATE TABLE "BARCODESTOCK_Extras" (
     "ID" INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -83,6 +83,7 @@ namespace RalreMex.Data.Model.Model
         public Nullable<double> GRAM { get; set; }
         [StringLength(150)]
         public string GRUP { get; set; }
+        public Nullable<System.DateTime> ETARIH { get; set; }
         /// <summary>
         /// The marketplace quantities are not mapped. They are empty on every entity loaded from
         /// the database and are lost on save unless set again by other code.

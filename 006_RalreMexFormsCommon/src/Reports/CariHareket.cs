@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraWaitForm;
-using HY.Common;
 using RalreMex.Common;
 using RalreMex.Common.Ado;
 using RalreMex.Common.Shared;

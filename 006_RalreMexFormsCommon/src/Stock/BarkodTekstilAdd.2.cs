@@ -9,7 +9,6 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.CustomModels.Bazaar;
 using RalreMex.Data.Model.Model;
-using RalreMex.Forms.Common.DBModels;
 
 namespace RalreMex.Forms.Common.Stock;
 

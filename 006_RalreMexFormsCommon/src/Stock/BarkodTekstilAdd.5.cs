@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using RalreMex.Common.Shared.Models;
 using RalreMex.Data.Model;
 using System;
 using System.CodeDom;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using HY.Common.Entity;
 using RalreMex.Common;
 using RalreMex.Common.Ado;
 using RalreMex.Common.Shared;

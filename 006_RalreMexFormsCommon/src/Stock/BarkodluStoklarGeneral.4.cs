@@ -3,30 +3,21 @@ using DevExpress.XtraGrid.Columns;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Bazaar.Entity;
-using RalreMex.Data.eDOCUMENT.Model;
 using RalreMex.Data.Local;
-using RalreMex.Data.Local.Repository;
 using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Extras.Api;
 using RalreMex.Forms.Extras.Bazaar.BazaarMatch;
-using RalreMex.Forms.Receipt;
 using RalreMex.Forms.Stock;
-using RalreMex.Forms.Stock.Serial;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using Saxon.Api;
 using RalreMex.Data.Model.Model.CustomClass;
-using RalreMex.Data.eDOCUMENT.Repository;
 using DevExpress.XtraReports.UI;
-using RalreMex.Forms.Stock.Label;
 using System.Drawing.Printing;
 using System.Web.UI;
-using RalreMex.Data.Model.Model.eInvoice;
-using RalreMex.Forms.Common.Queries;
 
 namespace RalreMex.Forms.Common.Stock
 {

@@ -51,7 +51,7 @@ namespace RalreMex.Forms.Common.Stock
                 }
                 if (MessageBox.Show($"{barcodeList.Count} adet ürünü RGS'ye gönderme işlemini onaylıyor musunuz?", "Pazaryeri Uyarısı", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1) != DialogResult.Yes)
                     return;
-                var extras = rp.GetExtras(ExtraTypes.Default);
+                var extras = rp.GetExtras(ExtraTypes.RGSDescriptionHTML);
                 if (extras.Count > 0)
                 {
                     // Line breaks are stripped so the template and row can be spliced as

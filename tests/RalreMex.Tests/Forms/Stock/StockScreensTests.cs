@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using RalreMex.Common;
+using RalreMex.Common.Shared;
+using RalreMex.Data.Model.Model;
+using RalreMex.Forms.Common.Stock;
+using Xunit;
+using static RalreMex.Tests.Reports.ScreenRunner;
+
+namespace RalreMex.Tests.Forms.Stock
+{
+    /// <summary>The stock screens of part 006 (issue 11), on the SQLite replacement of SQL Server.</summary>
+    [Collection("Database")]
+    public class StockScreensTests
+    {
+        /// <summary>The product, spec, owner and warehouse a stock card is saved with.</summary>
+        static (MAINSTOCK stock, MAINSTOCK_SPEC spec, CARDS card, WAREHOUSES warehouse) Seed(string code)
+        {
+            using (var db = new garleniaEntity())
+            {
+                var kind = new MAINSTOCK_KIND { KIND = "Tekstil " + code };
+                var spec = new MAINSTOCK_SPEC { SPEC = "M", MAINSTOCK_KIND = kind };
+                var stock = new MAINSTOCK { CODE = code, PRODUCT = "Gömlek " + code, RNAME = "Gömlek " + code, MIX = false, ACTIVE = 1, MAINSTOCK_KIND = kind };
+                var card = new CARDS { CODE = "120." + code, NAME = "Müşteri " + code };
+                var warehouse = new WAREHOUSES { WAREHOUSE = "Merkez " + code };
+                db.MAINSTOCK_SPEC.Add(spec);
+                db.MAINSTOCK.Add(stock);
+                db.CARDS.Add(card);
+                db.WAREHOUSES.Add(warehouse);
+                db.SaveChanges();
+                return (stock, spec, card, warehouse);
+            }
+        }
+
+        /// <summary>
+        /// The stock card, opened as the barcoded stock list opens it for a new record, saves a
+        /// barcoded stock through its own save code: the serial, product, spec, owner and warehouse
+        /// chosen on the card are read back from the repository.
+        /// </summary>
+        [Fact]
+        public void StockCard_SavesNewBarcodedStock()
+        {
+            SingleSharedPrimal.ISAPIUSER = false;
+            var seed = Seed("ST1");
+            SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 2 };
+            SingleSharedComplex.currency = new List<CURRENCIES>();
+            SingleSharedComplex.units = new List<UNITS>();
+            SingleSharedComplex.warehouses = new List<WAREHOUSES> { seed.warehouse };
+            SingleSharedComplex.ourCARD = seed.card;
+            DialogResult result = DialogResult.None;
+            Run(() =>
+            {
+                using (var frm = new BarkodTekstilAdd())
+                {
+                    frm.mAINSTOCKBindingSource.DataSource = new List<MAINSTOCK> { seed.stock };
+                    frm.uNITSBindingSource.DataSource = SingleSharedComplex.units;
+                    frm.mAINSTOCK_SPECBindingSource.DataSource = new List<MAINSTOCK_SPEC> { seed.spec };
+                    frm.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
+                    frm.Show();
+                    PumpUntil(() => !Find<Control>(frm, "progressPanel1").Visible, "stock card loads");
+                    Find<SearchLookUpEdit>(frm, "lookMainStok").EditValue = seed.stock.ID;
+                    Find<TextEdit>(frm, "txtSeriNo").EditValue = "TX000124";
+                    Find<SimpleButton>(frm, "btnKaydet").PerformClick();
+                    PumpUntil(() => frm.DialogResult != DialogResult.None || !frm.Visible, "stock card saves");
+                    result = frm.DialogResult;
+                }
+            });
+            Assert.Equal(DialogResult.OK, result);
+            using (var rp = new garleniaRepository())
+            {
+                var saved = rp.GetBarcodeStock(0).Single(x => x.SERINO == "TX000124");
+                Assert.Equal(seed.stock.ID, saved.MAINSTOCK);
+                Assert.Equal(seed.spec.ID, saved.SPEC);
+                Assert.Equal(seed.card.ID, saved.OWNER);
+                Assert.Equal(seed.warehouse.ID, saved.WAREHOUSE);
+            }
+        }
+    }
+}
