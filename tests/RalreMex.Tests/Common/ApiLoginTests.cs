@@ -12,6 +12,7 @@ using Xunit;
 
 namespace RalreMex.Tests.Common
 {
+    [Collection("Database")]
     public class ApiLoginTests
     {
         [Fact]
