@@ -1609,6 +1609,7 @@ CREATE TABLE "SYSTEMCONFIG" (
     "B2BAdress" nvarchar,
     "CompanyCurrencyID" int,
     "CompanyCurrency2ID" int,
+    "CompanyDefaultCurrency" int,
     "ApproveModel" int,
     "ExternalAppType" int,
     "VoucherSMS" int,

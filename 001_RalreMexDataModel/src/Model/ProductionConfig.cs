@@ -20,6 +20,8 @@ namespace RalreMex.Data.Model.Model
         /// </summary>
         public int BrancID { get; set; }
         public int WareHouseID { get; set; }
+        public bool UseBarcode { get; set; }
+        public bool UseBarcodeForce { get; set; }
 
         public virtual BRANCH BRANCH { get; set; }
 

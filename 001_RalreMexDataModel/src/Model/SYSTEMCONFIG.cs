@@ -102,6 +102,7 @@ namespace RalreMex.Data.Model.Model
         /// </summary>
         public Nullable<int> CompanyCurrencyID { get; set; }
         public Nullable<int> CompanyCurrency2ID { get; set; }
+        public Nullable<int> CompanyDefaultCurrency { get; set; }
         public Nullable<int> ApproveModel { get; set; }
         public Nullable<int> ExternalAppType { get; set; }
         public Nullable<int> VoucherSMS { get; set; }

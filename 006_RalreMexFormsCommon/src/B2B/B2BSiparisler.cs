@@ -13,10 +13,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports.UI;
-using HY.Common.Entity;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using ExtraCodes = RalreMex.Common.Shared.ExtraCodes;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Order;
 using RalreMex.Forms.Bascule;
@@ -122,7 +122,7 @@ public partial class B2BSiparisler : DevExpress.XtraBars.Ribbon.RibbonForm
             oLines = crepo.GetORDERLinesWithAgreement(18, (DateTime)date1.EditValue, (DateTime)date2.EditValue, (int)radioDurum.EditValue, (int)radioBaski.EditValue, SingleSharedComplex.usrr.BRANCHID, SingleSharedComplex.usrr.DEFAULTDEPO);
 
             drvrs = new List<Driver>();
-            var extras = crepo.GetExtras(Data.Model.CustomModels.ExtraTypes.DRIVERS);
+            var extras = crepo.GetExtras(Data.Model.CustomModels.ExtraTypes.Drivers);
             foreach (var item in extras)
             {
                 // Each extra's Data is a JSON object. The record ID is written into it before

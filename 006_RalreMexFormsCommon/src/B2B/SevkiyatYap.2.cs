@@ -1,10 +1,7 @@
 using DevExpress.XtraReports.UI;
 using RalreMex.Data.Local;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.eDOCUMENT.EFATURA;
-using RalreMex.Forms.Common.Event;
-using RalreMex.Forms.Common.Shared;
-using RalreMex.Forms.Order2;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,24 +10,17 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using RalreMex.Data.Pay.Repository;
-using RalreMex.Forms.Designs;
 using RalreMex.Common;
-using HY.Common.Entity;
 using DevExpress.XtraEditors.Controls;
 using Model = RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Common.Shared;
-using RalreMex.Common.Shared.Model;
 using RalreMex.Data.Model;
 using DevExpress.XtraEditors;
-using RalreMex.Forms.Common.EInvoices;
 using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
 using DevExpress.Utils.Menu;
 using RalreMex.Data.Model.Model;
-using RalreMex.Data.Model.Model.Reports;
-using RalreMex.Common.Service;
 using DevExpress.XtraBars;
 using System.Net.Http;
 using DevExpress.Utils;
@@ -40,7 +30,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RalreMex.Data.Model.CustomModels;
-using RalreMex.Data.Model.Models;
 
 
 namespace RalreMex.Forms.Common.B2B
@@ -343,7 +332,7 @@ namespace RalreMex.Forms.Common.B2B
             using(var r=new garleniaRepository())
             {
                 drvrs = new List<Driver>();
-                var extras = r.GetExtras(ExtraTypes.Shipment_Driver);
+                var extras = r.GetExtras(ExtraTypes.Drivers);
                 tConfig = r.GetTransportConfig();
                 foreach (var item in extras)
                 {

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Forms.Crew;
@@ -18,16 +18,12 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using static RalreMex.Data.eDOCUMENT.EFATURA.Document.UBLStruct;
 
 namespace RalreMex.Forms.Common.B2B
 {
     public partial class SevkiyatYap : DevExpress.XtraEditors.XtraForm
     {
-        List<Driver> drvrs;
-        List<ORDERLINES> lines;
 
-        List<orderitems> planList;
 
         private void listboxSevkiyatDetails_SelectedIndexChanged(object sender, EventArgs e)
         {

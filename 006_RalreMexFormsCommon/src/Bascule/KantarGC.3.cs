@@ -3,11 +3,10 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.eDOCUMENT.EFATURA;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;
-using RalreMex.Forms.Crew.Entry;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NReco.PdfGenerator;
@@ -16,7 +15,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Security.Policy;
-using System.Web.UI.WebControls;
 
 namespace RalreMex.Forms.Common.Bascule
 {
@@ -295,7 +293,7 @@ namespace RalreMex.Forms.Common.Bascule
                             // Every crew extra is loaded and parsed so the driver picked on the
                             // form can be matched by ID. The stored record's ID is copied into the
                             // JSON before conversion.
-                            List<Extras> extras = hkYaz.GetExtras(ExtraTypes.Crew);
+                            List<RalreMex.Data.Model.Model.Extras> extras = hkYaz.GetExtras(ExtraTypes.Drivers);
                             foreach (var item in extras)
                             {
                                 JObject j = JObject.Parse(item.Data);

@@ -17,9 +17,8 @@ using DevExpress.XtraFilterEditor;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Newtonsoft.Json.Linq;
 using RalreMex.Data.Model.CustomModels;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Forms.Common.ServerSide;
-using ServiceReference6;
 using RalreMex.Forms.Extras;
 using RalreMex.Forms.Bascule;
 
@@ -366,7 +365,7 @@ namespace RalreMex.Forms.Common.Bascule
                 await Task.Run(() =>
                 {
                     var rp = new garleniaRepository();
-                    List<RalreMex.Data.Model.Model.Extras> drivExtras = rp.GetExtras(ExtraTypes.DRIVERS);
+                    List<RalreMex.Data.Model.Model.Extras> drivExtras = rp.GetExtras(ExtraTypes.Drivers);
                     foreach (var drv in drivExtras)
                     {
                         var drvData = JObject.Parse(drv.Data);

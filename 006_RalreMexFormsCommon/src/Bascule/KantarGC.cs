@@ -2,6 +2,7 @@ using RalreMex.Data.Model;
 using DevExpress.XtraEditors;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using ExtraCodes = RalreMex.Common.Shared.ExtraCodes;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,18 +12,13 @@ using RalreMex.Data.Model.Model;
 using RalreMex.Data.Bazaar;
 using RalreMex.Data.Local;
 using RalreMex.Data.Model.Model.CustomClass;
-using RalreMex.Data.eDOCUMENT.EFATURA.VoucherDocument;
-using RalreMex.Data.eDOCUMENT.TDocument;
-using RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using Newtonsoft.Json;
-using RalreMex.Data.Model.Model.Constants;
 using DevExpress.Data.Helpers;
-using RalreMex.Data.eDOCUMENT.TDocument.ModelResponse;
 using RalreMex.Forms.Common;
-using RalreMex.Data.eDOCUMENT.EFATURA.Invoice;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Invoice;
 using System.IO.Ports;
 using System.Threading;
-using RalreMex.Data.Local.Model.Model;
 using RalreMex.Data.Model.CustomModels;
 
 
@@ -167,7 +163,7 @@ namespace RalreMex.Forms.Common.Bascule
                     Close();
                 }
                 wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
-                tRCODESBindingSource.DataSource = SingleSharedComplex.trcodes.Where(x => x.TYPE == 10);
+                tRCODESBindingSource.DataSource = SingleSharedComplex.trcodes.Where(x => x.TYPE == 10).ToList();
                 mAINSTOCKBindingSource.DataSource = malzemeler;
                 // Inputs and Save stay disabled until the load worker completes, so the user can't
                 // edit or save before the fields are filled in.

@@ -152,7 +152,7 @@ namespace RalreMex.Forms.Common.Order
                     RalreMex.Common.garleniaRepository hr = new();
 
                     System.Collections.Generic.List<Data.Model.Model.Extras> extras =
-                        hr.GetExtras(Data.Model.CustomModels.ExtraTypes.CargoDriver);
+                        hr.GetExtras(Data.Model.CustomModels.ExtraTypes.Drivers);
                     System.ComponentModel.BindingList<Data.eDOCUMENT.EFATURA.Despatch.Driver> drivr =
                         new();
                     foreach (Data.Model.Model.Extras e1 in extras)

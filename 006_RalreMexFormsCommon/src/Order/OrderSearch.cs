@@ -7,17 +7,16 @@ using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using ExtraCodes = RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Forms.Design;
-using RalreMex.Forms.Stock;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using static RalreMex.FormSharped;
 
 namespace RalreMex.Forms.Common.Order
 {
@@ -142,7 +141,7 @@ namespace RalreMex.Forms.Common.Order
                 // view or edit.
                 vch.FormClosed += Vch_FormClosed;
                 vch.trcode = trcode;
-                vch.main = gridView.GetFocusedRow();
+                vch.main = (ORDER)gridView.GetFocusedRow();
                 vch.update = true;
                 vch.Show();
             }
@@ -166,7 +165,7 @@ namespace RalreMex.Forms.Common.Order
                 vch.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
                 vch.FormClosed += Vch_FormClosed;
                 vch.trcode = trcode;
-                vch.main = gridView.GetFocusedRow();
+                vch.main = (ORDER)gridView.GetFocusedRow();
                 vch.update = true;
                 // look marks the form as view-only. This path checks no permission, and a double
                 // click on a row also goes through it.

@@ -2,23 +2,15 @@ using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using RalreMex.Common;
-using RalreMex.Common.Extra;
 using RalreMex.Common.Shared;
-using RalreMex.Common.Shared.Bank;
 using RalreMex.Data.Bazaar;
 using RalreMex.Data.Bazaar.Api;
 using RalreMex.Data.Local;
-using RalreMex.Data.Local.Services;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
-using RalreMex.Forms.Bascule;
-using RalreMex.Forms.B2B;
 using RalreMex.Forms.Common.CurrentAccount;
 using RalreMex.Forms.Common.Stock;
-using RalreMex.Forms.CurrentAccount;
-using RalreMex.Forms.Order;
 using RalreMex.Forms.Price;
-using RalreMex.Forms.Receipt;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -32,10 +24,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.Parameters;
 using RalreMex.Common.Shared.ExtraCodes;
-using RalreMex.Data.Model.Model.Helper;
-using RalreMex.Data.Model.Model.Utilities;
-using System.Windows.Controls;
-using RalreMex.Common.SalesPersons;
 using DevExpress.XtraDialogs;
 using RalreMex.Forms.Common.Receipt;
 
@@ -43,7 +31,7 @@ namespace RalreMex.Forms.Common.Order
 {
     public partial class Orders : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private async void btnFaturaYap_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private async void btnInsertVoucher_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var checkChanged = false;
             if (gridView.GetSelectedRows().Count() != 0) /// Seçim varsa
@@ -111,7 +99,7 @@ namespace RalreMex.Forms.Common.Order
                         {
                             // The order is read again from storage so its status and line state
                             // are current, not the values loaded into the grid.
-                            var checkOrder = await Task.Run(() => dm.GetOrderByID(itemOrder.ID));
+                            var checkOrder = await Task.Run(() => new garleniaRepository().GetORDERSingle(itemOrder.ID));
 
                             #region Sipariş Durum Kontrol
 
@@ -285,7 +273,7 @@ namespace RalreMex.Forms.Common.Order
                                 main.PLK = checkOrder.PLK;
                                 main.EXPRATIONDATE = checkOrder.EXPRATIONDATE;
                                 main.EXPRATIONDAY = checkOrder.EXPRATIONDAY;
-                                var saveResult = await Task.Run(() => SaveVoucherHelper.SaveVoucher(main));
+                                var saveResult = await Task.Run(() => new garleniaRepository().InsertVOUCHER(main) != null);
                                 // Only the result of the last saved note is kept, so the refresh
                                 // or the error message below reflects that note alone.
                                 checkChanged = saveResult;

@@ -13,32 +13,17 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
-using RalreMex.Common.Shared.Bazaar;
+using static RalreMex.Common.Shared.Bazaar;
 using RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.Bazaar.Api;
-using RalreMex.Data.Bazaar.Api.Request;
-using RalreMex.Data.Bazaar.Api.Response.Other;
-using RalreMex.Data.Bazaar.Helper;
 using RalreMex.Data.eDOCUMENT;
 using RalreMex.Data.Local;
 using RalreMex.Data.Model.Model;
-using RalreMex.Forms.Common.Design;
-using RalreMex.Forms.Common.MyPreview;
-using RalreMex.Forms.Definitions.Personels;
-using RalreMex.Forms.Definitions.Product;
-using RalreMex.Forms.Design;
-using RalreMex.Forms.Extras.StockProducts;
-using RalreMex.Forms.Order;
-using RalreMex.Forms.Order.Domain;
+using CustomClass = RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Forms.Price;
-using RalreMex.Forms.Receipt;
-using RalreMex.Forms.Stock.Stocks;
-using RalreMex.Forms.Stock.Stocks.Product;
-using RalreMex.Forms.Stock.Stocks.ServiceCard;
 using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json;
 using NReco.PdfGenerator;
-using querySolutions;
 using Saxon.Api;
 using System;
 using System.Collections.Concurrent;
@@ -57,14 +42,13 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Xml.Serialization;
 using static DevExpress.Utils.Frames.AutoClear;
-using static RalreMex.Data.Bazaar.Api.Request.GetOrderList;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace RalreMex.Forms.Common.Order
 {
     public partial class Orders : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private async void btnFatura_Click(object sender, EventArgs e)
+        private async void btnVoucher_Click(object sender, EventArgs e)
         {
             try
             {
@@ -379,13 +363,13 @@ namespace RalreMex.Forms.Common.Order
                             line2.TAXABLEAMOUNT = Convert.ToDouble(item2.Price) / 1.2;
                         }
 
-                        var stock = this.mainStok.FirstOrDefault(x => x.BarkodNo == item2.sku);
+                        var stock = this.mainStok.FirstOrDefault(x => x.EANCODE == item2.sku);
                         if (stock != null)
                         {
                             line2.MAINSTOKID = stock.ID;
                             line2.TAXPER = stock.TAXES1.TAXPER;
                             line2.TAXID = stock.TAXOUTID;
-                            line2.TaxExemptionCode = this.mainStok.FirstOrDefault(x => x.BarkodNo == item2.sku && x.CariHesapID == stock.CariHesapID)?.TAXES?.TAXEXEMPTIONCODE;
+                            line2.TaxExemptionCode = this.mainStok.FirstOrDefault(x => x.EANCODE == item2.sku)?.TAXES?.TAXEXEMPTIONCODE;
                         }
                         else
                         {
@@ -543,7 +527,7 @@ namespace RalreMex.Forms.Common.Order
                         {
                             if (vv.TaxExemptionCode == "808" || vv.TaxExemptionCode == "805")
                             {
-                                result.AddRange(await Task.Run(() => myServis.GetStockEXEMPTIONCODE(vv.MAINSTOKID.ToString(), "TEV", SingleSharedComplex.firma.REVENUECODE.ToString(), main.CURRENCYID.ToString(), SingleSharedComplex.srm, (int)main.TRCODE, vv.LINEEXTENSIONAMOUNT.ToString(), 1, "0", "0", "Off", 0, false, false, false, "",main.BRANCHID ?? 0)));
+                                result.AddRange(calcLineWithTaxEmpCodes(mainStok.FirstOrDefault(x => x.ID == vv.MAINSTOKID), (double)vv.LINEEXTENSIONAMOUNT, vv.TaxExemptionCode, vv, SingleSharedComplex.bazaars.FirstOrDefault(x => x.Name == fatura.DetailedOrder.MarketPlace)));
                             }
                         }
                         main.VOUCHERLINES = result;

@@ -106,7 +106,7 @@ namespace RalreMex.Forms.Common.Order
             catch (Exception ex)
             {
                 Logger.AddLog(ex);
-                logop.DataErors($"{ex.Message}\n{ex.StackTrace}", nameof(btnCariExtre_Click), "object", this.Name);
+                logop.DataErors($"{ex.Message}\n{ex.StackTrace}", "btnCariExtre_Click", "object", this.Name);
             }
             finally
             {

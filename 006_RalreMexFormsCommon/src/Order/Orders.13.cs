@@ -5,9 +5,6 @@ using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports.UI;
 using RalreMex.Data.Bazaar.Api;
 using RalreMex.Data.Bazaar.Entity;
-using RalreMex.Forms.Common.Configuration;
-using RalreMex.Forms.Common.LogOp;
-using RalreMex.Forms.Common.Services;
 using RalreMex.Forms.Order;
 using System;
 using System.Collections.Generic;
@@ -23,7 +20,7 @@ namespace RalreMex.Forms.Common.Order
         /// Async void click handler: exceptions thrown after an await are only caught by the try
         /// below, so every step must stay inside it.
         /// </summary>
-        private async void btnPreview_Click(object sender,EventArgs e)
+        private async void simpleButton2_Click(object sender,EventArgs e)
         {
             try
             {

@@ -2,23 +2,16 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DiaLib;
 using GarleNia.Common.HakKur;
-using RalreMex.Common.Data.Enum;
 using RalreMex.Common.Data.Local;
-using RalreMex.Common.Data.Model;
 using RalreMex.Data.Model.Model;
 using RalreMex.Common.Shared;
-using RalreMex.Common.Shared.Bazaar;
-using RalreMex.Common.Shared.Dapper;
-using RalreMex.Common.Shared.SqlHelper;
-using RalreMex.Common.SingleSharedComplex;
+using static RalreMex.Common.Shared.Bazaar;
+using static RalreMex.Common.SingleSharedComplex;
 using RalreMex.Data.Bazaar;
 using RalreMex.Data.Bazaar.Api;
 using RalreMex.Forms.Extras;
 using RalreMex.Forms.Extras.Api;
-using RalreMex.Forms.Order;
 using RalreMex.Forms.Price;
-using RalreMex.Forms.Receipt;
-using RalreMex.Forms.Siparis;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -129,7 +122,7 @@ namespace RalreMex.Forms.Common.Order
         /// value is found, or when any step throws, because the catch logs and falls through to the
         /// final return.
         /// </summary>
-        private List<VOUCHERLINES> calcLineWithTaxEmpCodes(MAINSTOCK stok, double toplam, string taxExpCode, VOUCHERLINES v, Bazaars bzr)
+        private List<VOUCHERLINES> calcLineWithTaxEmpCodes(MAINSTOCK stok, double toplam, string taxExpCode, VOUCHERLINES v, RalreMex.Data.Model.Model.Bazaars bzr)
         {
             try
             {
@@ -362,7 +355,7 @@ namespace RalreMex.Forms.Common.Order
                 // just approved.
                 gridViewOrderItemList.LoadingPanelVisible = true;
                 orderItems = null;
-                matchs = new StockMatches();
+                matchs = new RalreMex.Common.Data.Local.StockMatches();
                 checkBazaar((DateTime)date1.EditValue, (DateTime)date2.EditValue);
             }
             catch (Exception ex)

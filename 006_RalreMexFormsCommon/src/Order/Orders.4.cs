@@ -1,10 +1,8 @@
 using System;
 using System.Net.Http;
 using RalreMex.Common.Shared;
-using RalreMex.Common.Shared.Bazaar;
+using static RalreMex.Common.Shared.Bazaar;
 using RalreMex.Data.Bazaar.Api;
-using HY.Common.Entity.Enums;
-using HY.Common.Entity;
 using System.Threading.Tasks;
 using RalreMex.Common;
 using System.Diagnostics;
@@ -16,10 +14,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Xml.Xsl;
 using DevExpress.XtraGrid.Columns;
-using RalreMex.Forms.CurrentAccount;
-using RalreMex.Forms.Receipt;
-using RalreMex.Forms.Order;
-using RalreMex.Forms.Crew;
 using RalreMex.Common.Data.Local;
 using DevExpress.Utils;
 using RalreMex.Data.Model.Model;
@@ -27,13 +21,9 @@ using System.Net.Http.Headers;
 using System.Linq;
 using System.Collections.Generic;
 using RalreMex.Forms.Extras.Api;
-using HY.Common;
-using RalreMex.Data.Bazaar.Entity.Api;
-using Response = RalreMex.Data.Bazaar.Api.Response;
 using RalreMex.Data.Model;
 using RalreMex.Data.Pay;
 using DevExpress.Data;
-using RalreMex.Common.Enums;
 using System.Web;
 using RalreMex.Forms.Common.B2B;
 using System.Web.UI;
@@ -101,7 +91,7 @@ namespace RalreMex.Forms.Common.Order
                                 // Clearing the cached items and stock matches makes checkBazaar
                                 // reload the date range from scratch, so the grid shows the
                                 // marketplace state after the reject.
-                                orderItems = null; matchs = new StockMatches();
+                                orderItems = null; matchs = new RalreMex.Common.Data.Local.StockMatches();
                                 checkBazaar((DateTime)date1.EditValue, (DateTime)date2.EditValue);
                             }
                         }

@@ -4,31 +4,12 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraDialogs;
 using RalreMex.Common.Shared;
-using RalreMex.Components;
-using RalreMex.Components.Forms;
-using RalreMex.Data.Bank.Bank;
 using RalreMex.Data.Bazaar;
 using RalreMex.Data.Bazaar.Api;
 using RalreMex.Data.eDOCUMENT;
-using RalreMex.Data.Entity;
-using RalreMex.Data.Local.LOCAL;
-using RalreMex.Data.Local.Local;
-using RalreMex.Data.Model.DataProvider;
-using RalreMex.Data.Model.enums;
 using RalreMex.Data.Model.Model;
-using RalreMex.Forms.Bank.Bank;
 using RalreMex.Forms.Common.Order;
-using RalreMex.Forms.Decoder;
-using RalreMex.Forms.Definitions.CompanyDefinitions;
-using RalreMex.Forms.Options.User;
-using RalreMex.Forms.Order.eDOCUMENT;
-using RalreMex.Forms.Order.Order;
-using RalreMex.Forms.Production.Receipt;
 using RalreMex.Forms.Reports;
-using RalreMex.Forms.Reports.Reports;
-using RalreMex.Forms.Stock.Stocks;
-using RalreMex.Forms.Stock.Vouchers.Invoice;
-using RalreMex.Forms.Stock.Vouchers.Order;
 using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json;
 using System;
@@ -1705,7 +1686,6 @@ namespace RalreMex.Forms.Common.Order
             btnFatura.Size = new System.Drawing.Size(480, 33);
             btnFatura.TabIndex = 10;
             btnFatura.Text = "Seçilenleri Faturaya Dönüştür";
-            btnFatura.Click += btnFatura_Click_1;
             // 
             // btnRed
             // 

@@ -1,5 +1,5 @@
 using DevExpress.XtraBars.Ribbon;
-using RalreMex.Common.Shared.Bazaar;
+using static RalreMex.Common.Shared.Bazaar;
 using RalreMex.Data.Bazaar;
 using RalreMex.Data.Bazaar.Api;
 using System;
@@ -62,7 +62,7 @@ namespace RalreMex.Forms.Common.Order
                             item.Id = (item.DetailedOrder?.Id).ToString() ?? "";
                             // Status maps the channel's raw status text to a name, looking only at
                             // channel 4 entries; no match leaves it null.
-                            item.Status = orderStatusTypes.ListPayTypes.Where(x => x.bazaarID == 4).FirstOrDefault(x => x.payModelString == item.DetailedOrder?.Status)?.payModelName;
+                            item.Status = orderItemStatusTypes.ListPayTypes.Where(x => x.bazaarID == 4).FirstOrDefault(x => x.ModelString == item.DetailedOrder?.Status)?.ModelName;
                             foreach (var parcel in item.DetailedOrder.ItemList)
                             {
                                 var product = (await baz.HepsiBurada_GetProduct(parcel.ProductSellerCode))?.products?.FirstOrDefault(x => x.sku == parcel.ProductSellerCode);

@@ -1,6 +1,5 @@
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using HY.Common.Entity;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,9 +7,9 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using RalreMex.Common.Shared;
+using ExtraCodes = RalreMex.Common.Shared.ExtraCodes;
 using DevExpress.XtraGrid.Columns;
 using System.Net;
-using System.Web.UI.WebControls;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using Newtonsoft.Json;
@@ -21,14 +20,8 @@ using RalreMex.Data.Model.Model;
 using RalreMex.Data.Local;
 using DevExpress.XtraGrid.Views.Base;
 using RalreMex.Common;
-using RalreMex.Forms.Receipt;
 using RalreMex.Data.Model.Model.CustomClass;
-using RalreMex.Data.Bazaar.Api.N11Entities;
-using static RalreMex.Common.Common;
 using static RalreMex.Forms.Common.Order.Orders;
-using RalreMex.Data.Model.Model.Exchange;
-using static RalreMex.Data.eDOCUMENT.Model.UpdatedOutboundModel;
-using RalreMex.Forms.Receipt.Backup;
 using Newtonsoft.Json.Linq;
 
 namespace RalreMex.Forms.Common.Order
@@ -390,7 +383,7 @@ namespace RalreMex.Forms.Common.Order
                                     // Stock is matched first by barcode, then through the
                                     // seller-barcode match list. After that the user either
                                     // matches it by hand or a new stock item is created.
-                                    var stk = mainStok.FirstOrDefault(x => x.BARKOD == item2.Barcode);
+                                    var stk = mainStok.FirstOrDefault(x => x.EANCODE == item2.Barcode);
                                     if (stk != null)
                                     {
                                         line.MAINSTOKID = stk.ID;

@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using RalreMex.Common;
 using RalreMex.Common.Data.Local;
 using RalreMex.Common.Shared;
-using RalreMex.Common.Shared.Bazaar;
+using static RalreMex.Common.Shared.Bazaar;
 using RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.Bazaar;
 using RalreMex.Data.Bazaar.Api;
@@ -98,31 +98,31 @@ namespace RalreMex.Forms.Common.Order
                                 if (item.PaymentType != null)
                                     item.PaymentType = RalreMex.Data.Bazaar.PaymentTypes.ListPayTypes.FirstOrDefault(x => x.bazaarID == 1 && x.payModelID == Convert.ToInt32(item.PaymentType))?.payModelName;
                                 if (item.Status != null)
-                                    item.Status = RalreMex.Data.Bazaar.orderStatusTypes.ListPayTypes.Where(x => x.bazaarID == 1).FirstOrDefault(x => x.payModelID == Convert.ToInt32(item.Status))?.payModelName;
+                                    item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.Where(x => x.bazaarID == 1).FirstOrDefault(x => x.ModelID == Convert.ToInt32(item.Status))?.ModelName;
                             }
                             else if (item.BazaarID == 4)
                             {
                                 // Marketplace 4 matches its status by string code, not by numeric
                                 // id.
                                 if (item.Status != null)
-                                    item.Status = RalreMex.Data.Bazaar.orderStatusTypes.ListPayTypes.Where(x => x.bazaarID == 4).FirstOrDefault(x => x.payModelString == item.Status)?.payModelName;
+                                    item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.Where(x => x.bazaarID == 4).FirstOrDefault(x => x.ModelString == item.Status)?.ModelName;
                             }
                             else if (item.BazaarID == 6)
                             {
                                 // Convert.ToInt32 throws on a non-numeric status, and the outer
                                 // catch then ends the whole refresh, skipping the binding below.
                                 if (item.Status != null)
-                                    item.Status = RalreMex.Data.Bazaar.orderStatusTypes.ListPayTypes.Where(x => x.bazaarID == 6).FirstOrDefault(x => x.payModelID == Convert.ToInt32(item.Status))?.payModelName;
+                                    item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.Where(x => x.bazaarID == 6).FirstOrDefault(x => x.ModelID == Convert.ToInt32(item.Status))?.ModelName;
                             }
                             else if (item.BazaarID == 10)
                             {
                                 if (item.Status != null)
-                                    item.Status = RalreMex.Data.Bazaar.orderStatusTypes.ListPayTypes.Where(x => x.bazaarID == 10).FirstOrDefault(x => x.payModelID == Convert.ToInt32(item.Status))?.payModelName;
+                                    item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.Where(x => x.bazaarID == 10).FirstOrDefault(x => x.ModelID == Convert.ToInt32(item.Status))?.ModelName;
                             }
                             else if (item.BazaarID == 13)
                             {
                                 if (item.Status != null)
-                                    item.Status = RalreMex.Data.Bazaar.orderStatusTypes.ListPayTypes.Where(x => x.bazaarID == 13).FirstOrDefault(x => x.payModelID == Convert.ToInt32(item.Status))?.payModelName;
+                                    item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.Where(x => x.bazaarID == 13).FirstOrDefault(x => x.ModelID == Convert.ToInt32(item.Status))?.ModelName;
                             }
                         }
 
@@ -295,7 +295,7 @@ namespace RalreMex.Forms.Common.Order
                         // A failed order query is swallowed, leaving vouchers as it was, so the
                         // null-conditional below protects the SelectMany.
                         vouchers = xoring.GetORDER(trcode, (DateTime)date1.EditValue, (DateTime)date2.EditValue, (int)radioDurum.EditValue, (int)radioBaski.EditValue,
-                            institution: SingleSharedComplex.usrr.BRANCHID);
+                            branchid: SingleSharedComplex.usrr.BRANCHID);
                     }
                     catch (Exception)
                     {
@@ -343,7 +343,7 @@ namespace RalreMex.Forms.Common.Order
                     {
                         // A fresh StockMatches is created each time so that no matches are carried
                         // over from an earlier load.
-                        this.matchs = new StockMatches();
+                        this.matchs = new RalreMex.Common.Data.Local.StockMatches();
                         this.checkBazaar((DateTime)this.date1.EditValue, (DateTime)this.date2.EditValue);
                     }
 
@@ -391,7 +391,7 @@ namespace RalreMex.Forms.Common.Order
                     gridViewOrderItemList_SelectionChanged(null, null);
                     if (BelvaroProfileManager.SelectedProfileConfig.otoSiparisPrint)
                     {
-                        otoPrint();
+                        BtnOrderListPrint_Click();
                     }
                 }
                 catch (Exception ex)

@@ -152,7 +152,7 @@ namespace RalreMex.Forms.Common.Production
             {
                 if (SingleSharedComplex.prodConfig?.FirstOrDefault(y => y.BrancID == SingleSharedPrimal.subeID && y.WareHouseID == SingleSharedComplex.usrr.DEFAULTDEPO)?.PersonelSecure == true)
                 {
-                    var kk = new Bascule.kantarKullanici();
+                    var kk = new Forms.Bascule.kantarKullanici();
                     kk.ShowDialog();
                     // k2 stays null when the user check in kantarKullanici was not passed.
                     if (kk.k2 == null)
@@ -214,7 +214,7 @@ namespace RalreMex.Forms.Common.Production
                 }
                 if (SingleSharedComplex.prodConfig?.FirstOrDefault(y => y.BrancID == SingleSharedPrimal.subeID && y.WareHouseID == SingleSharedComplex.usrr.DEFAULTDEPO)?.PersonelSecure == true)
                 {
-                    var kk = new Bascule.kantarKullanici();
+                    var kk = new Forms.Bascule.kantarKullanici();
                     kk.ShowDialog();
                     if (kk.k2 == null)
                     {
@@ -278,7 +278,7 @@ namespace RalreMex.Forms.Common.Production
 
                 if (SingleSharedComplex.prodConfig?.FirstOrDefault(y => y.BrancID == SingleSharedPrimal.subeID && y.WareHouseID == SingleSharedComplex.usrr.DEFAULTDEPO)?.PersonelSecure == true)
                 {
-                    var kk = new Bascule.kantarKullanici();
+                    var kk = new Forms.Bascule.kantarKullanici();
                     kk.ShowDialog();
                     if (kk.k2 == null)
                     {

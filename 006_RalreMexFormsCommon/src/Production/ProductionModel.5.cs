@@ -9,7 +9,7 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Bascule;
-using static RalreMex.Common.Shared.ExtraCodes;
+using RalreMex.Common.Shared.ExtraCodes;
 
 namespace RalreMex.Forms.Common.Production
 {

@@ -4,16 +4,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Resizing;
 using RalreMex.Common;
-using RalreMex.Common.DbInteractions;
-using RalreMex.Common.Dialog;
-using RalreMex.Common.Helpers;
-using RalreMex.Common.Interfaces;
-using RalreMex.Common.Screens;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.Model;
-using RalreMex.Forms.Definitions;
-using RalreMex.Forms.Options.Screens;
-using RalreMex.Forms.Stock.Screens;
 using System.Drawing;
 using System.Windows.Forms;
 

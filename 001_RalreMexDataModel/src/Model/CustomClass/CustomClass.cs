@@ -57,6 +57,7 @@ namespace RalreMex.Data.Model.Model.CustomClass
         public CARDS crdn { get; set; }
 
         public bool status { get; set; }
+        public List<Tuple<string, double, MAINSTOCK>> barkodFiches { get; set; }
     }
 
     public class SQLGuidUtil
