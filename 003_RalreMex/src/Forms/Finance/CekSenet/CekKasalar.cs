@@ -1,0 +1,80 @@
+using DevExpress.XtraEditors;
+using RalreMex.Common;
+using RalreMex.Common.Shared;
+using RalreMex.Data.Model.Model;
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace RalreMex.Forms.Finance.CekSenet
+{
+    /// <summary>The active cheque and note safes of the branch, edited in the grid: new rows are inserted, the rest updated.</summary>
+    public partial class CekKasalar : XtraForm
+    {
+        BindingList<CEKSAFES> list;
+        logOperator logop = new logOperator();
+
+        public CekKasalar()
+        {
+            InitializeComponent();
+        }
+
+        private void CekKasalar_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                using (garleniaRepository rp = new garleniaRepository())
+                    list = new BindingList<CEKSAFES>(rp.GetCEKSAFES(0, SingleSharedPrimal.subeID));
+                repositoryItemLookUpCurrency.DataSource = SingleSharedComplex.currency;
+                list.AddingNew += (s, a) => a.NewObject = new CEKSAFES { BRANCHID = SingleSharedPrimal.subeID, CURRENCYID = 1, AKTIVE = 1 };
+                gridControl1.DataSource = list;
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "CekKasalar_Load", "object", Name);
+            }
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                gridView1.UpdateCurrentRow();
+                using (garleniaRepository rp = new garleniaRepository())
+                    foreach (var row in list.ToList())
+                    {
+                        if (row.ID == 0) list[list.IndexOf(row)] = rp.InsertCEKSAFES(row);
+                        else rp.updateCEKSAFES(row);
+                    }
+                XtraMessageBox.Show("Kaydedildi");
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnSave_Click", "object", Name);
+                XtraMessageBox.Show("Hata ! İşlemi Kaydedilemedi!");
+            }
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (!(gridView1.GetFocusedRow() is CEKSAFES row)) return;
+            if (DialogResult.Yes != MessageBox.Show(" Silme işlemini onaylıyor musunuz?", "Silme Uyarısı", MessageBoxButtons.YesNo, MessageBoxIcon.Warning)) return;
+            try
+            {
+                if (row.ID != 0)
+                    using (garleniaRepository rp = new garleniaRepository())
+                        rp.deleteCEKSAFES(row);
+                list.Remove(row);
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnDelete_Click", "object", Name);
+                XtraMessageBox.Show("Hata Silinemedi !");
+            }
+        }
+    }
+}
