@@ -1566,7 +1566,9 @@ CREATE TABLE "ProductionConfig" (
     "ClearBant" bit NOT NULL,
     "PersonelSecure" bit NOT NULL,
     "BrancID" int NOT NULL,
-    "WareHouseID" int NOT NULL
+    "WareHouseID" int NOT NULL,
+    "UseBarcode" bit NOT NULL DEFAULT 0,
+    "UseBarcodeForce" bit NOT NULL DEFAULT 0
 );
 CREATE TABLE "SYSTEMCONFIG" (
     "ID" INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -1640,6 +1642,8 @@ CREATE TABLE "SYSTEMCONFIG" (
     "ExternalAppBranch" nvarchar,
     "ExternalAppLink" nvarchar,
     "ExternalAppApiKey" nvarchar,
+    "KvPayApiKey" nvarchar,
+    "KvPayApiSecret" nvarchar,
     "ShowRCode" bit,
     "FASTBARCODE" int,
     "BelvaroPayUserName" nvarchar(200),
