@@ -5,7 +5,6 @@ using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Design;
 using RalreMex.Forms.Finance.OdemePlan;
 using RalreMex.Forms.Production;
-using RalreMex.Forms.Receipt;
 using RalreMex.Forms.Stock;
 using System;
 using System.Collections.Generic;

@@ -140,6 +140,9 @@ namespace RalreMex.Data.Model.Model
         public string ExternalAppBranch { get; set; }
         public string ExternalAppLink { get; set; }
         public string ExternalAppApiKey { get; set; }
+        /// <summary>The company's virtual POS account on the payment service (KvPayManager sets them).</summary>
+        public string KvPayApiKey { get; set; }
+        public string KvPayApiSecret { get; set; }
         public Nullable<bool> ShowRCode { get; set; }
         public Nullable<int> FASTBARCODE { get; set; }
         [StringLength(200)]

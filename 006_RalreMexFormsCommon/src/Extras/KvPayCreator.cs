@@ -7,14 +7,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
-using RalreMex.Data.Bazaar.Entity.DTOs;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Data.Pay;
 using RalreMex.Data.Pay.KvPay;
 using RalreMex.Forms.Common.ServerSide;
-using RalreMex.Forms.Crew;
 using RalreMex.Forms.Extras;
 using Newtonsoft.Json;
 
@@ -561,7 +559,7 @@ namespace RalreMex.Forms.Common.Extras
                     break;
                 case Currency.EURO:
                     pnl_Exrate.Visible = true;
-                    txt_ExRate.Text = GetMBCurrency.euroTupleReal?.Item2.ToString("N6");
+                    txt_ExRate.Text = GetMBCurrency.euroTuple?.Item2.ToString("N6");
                     break;
             }
 

@@ -31,7 +31,7 @@ namespace RalreMex.Data.Pay.KvPay
         public int MaturityDays { get; set; }
         public int LineOrder { get; set; }
         public string Extra { get; set; }
-        public bool? ComSet { get; set; }
+        public decimal ComSet { get; set; }
         public string DisplayData { get; set; }
     }
 
