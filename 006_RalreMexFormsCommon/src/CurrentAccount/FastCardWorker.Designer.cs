@@ -17,6 +17,8 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
+using RalreMex.Forms.Design;
+using RalreMex.Forms.Order;
 using RalreMex.Forms.Reports;
 
 namespace RalreMex.Forms.Common.CurrentAccount
