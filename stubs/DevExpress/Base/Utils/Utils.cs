@@ -119,6 +119,11 @@ namespace DevExpress.Utils
     public class LayoutUpgradeEventArgs : EventArgs { }
 
     public delegate void LayoutUpgradeEventHandler(object sender, LayoutUpgradeEventArgs e);
+
+    public static class StringExtensions
+    {
+        public static bool EndsWithInvariantCultureIgnoreCase(this string s, string value) => s.EndsWith(value, StringComparison.InvariantCultureIgnoreCase);
+    }
 }
 
 namespace DevExpress.Utils.Svg

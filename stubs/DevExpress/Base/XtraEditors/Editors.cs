@@ -202,6 +202,7 @@ namespace DevExpress.XtraEditors
         public LookUpEditBase()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
+            DropDown += (s, e) => this.Popup?.Invoke(this, e);
             properties = CreateProperties();
             properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
         }
@@ -216,6 +217,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
+        public event EventHandler Popup;
 
         public object EditValue
         {

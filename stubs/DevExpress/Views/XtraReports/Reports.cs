@@ -86,6 +86,13 @@ namespace DevExpress.XtraReports.UI
     }
 
     public class XRLabel : XRControl { }
+
+    /// <summary>A barcode is rendered like the rest of a report: its image is a blank of the control's size.</summary>
+    public class XRBarCode : XRControl
+    {
+        public object Symbology { get; set; }
+        public DXImage ToImage() => new DXImage(new Bitmap(Math.Max(1, (int)SizeF.Width), Math.Max(1, (int)SizeF.Height)));
+    }
     public class XRPageInfo : XRControl { }
     public class XRCheckBox : XRControl
     {
@@ -169,6 +176,12 @@ namespace DevExpress.XtraReports.UI
         public void ShowRibbonPreviewDialog() { }
         public void ShowRibbonDesignerDialog() { }
         public void Print(string printerName = "") { }
+
+        public void ExportToHtml(Stream stream)
+        {
+            byte[] bytes = Encoding.UTF8.GetBytes("<html><body></body></html>");
+            stream.Write(bytes, 0, bytes.Length);
+        }
 
         public void ExportToPdf(string path)
         {
