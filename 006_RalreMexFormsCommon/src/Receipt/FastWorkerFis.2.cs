@@ -12,7 +12,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using static RalreMex.Common.Shared.SingleSharedPrimal;
-using static RalreMex.Forms.Common.Receipt.Fatura;
 #nullable disable
 namespace RalreMex.Forms.Common.Receipt
 {

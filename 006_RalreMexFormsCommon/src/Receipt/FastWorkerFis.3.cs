@@ -416,7 +416,7 @@ namespace RalreMex.Forms.Common.Receipt
             }
         }
 
-        private void FastBank_KeyDown(object sender, KeyEventArgs e)
+        private void FastWorkerFis_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 Close();

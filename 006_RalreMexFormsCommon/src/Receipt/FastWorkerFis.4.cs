@@ -6,6 +6,7 @@ using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;
+using CustomClass = RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Forms.Extras;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -17,7 +18,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
-using static RalreMex.Data.Model.Model.CustomClass.enums;
 
 namespace RalreMex.Forms.Common.Receipt
 {
@@ -205,7 +205,7 @@ namespace RalreMex.Forms.Common.Receipt
                     await Task.Run(() =>
                     {
                         garleniaRepository garleniaRepository = new garleniaRepository();
-                        var drivers = garleniaRepository.GetExtras(ExtraTypes.Driver);
+                        var drivers = garleniaRepository.GetExtras(ExtraTypes.Drivers);
 
                         foreach (var item in drivers)
                         {
@@ -281,7 +281,7 @@ namespace RalreMex.Forms.Common.Receipt
                 await Task.Run(() =>
                 {
                     garleniaRepository garleniaRepository = new garleniaRepository();
-                    var drivers = garleniaRepository.GetExtras(ExtraTypes.Driver);
+                    var drivers = garleniaRepository.GetExtras(ExtraTypes.Drivers);
 
                     foreach (var item in drivers)
                     {

@@ -21,7 +21,7 @@ namespace RalreMex.Forms.Common.Receipt
         /// logged and the rest of the load is skipped, but the progress panel is still hidden at
         /// the end.
         /// </summary>
-        private async void Voucher_Load(object sender, EventArgs e)
+        private async void FastWorkerFis_Load(object sender, EventArgs e)
         {
             progressPanel1.Visible = true;
             dtNow = DateTime.Now;

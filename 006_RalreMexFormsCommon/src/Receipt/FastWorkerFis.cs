@@ -225,7 +225,7 @@ namespace RalreMex.Forms.Common.Receipt
                 // Producement types are loaded together with the drivers in the same repository
                 // scope.
                 grups = repo.GetProducementTypes();
-                List<RalreMex.Data.Model.Model.Extras> extras = repo.GetExtras(ExtraTypes.Driver);
+                List<RalreMex.Data.Model.Model.Extras> extras = repo.GetExtras(ExtraTypes.Drivers);
                 drvrs = new BindingList<Driver>();
                 foreach (var item in extras)
                 {

@@ -295,7 +295,7 @@ namespace RalreMex.Forms.Common.Receipt
                                     // New vouchers copy the branch onto every line before the
                                     // insert.
                                     vl.ForEach(i => i.BRANCHID = main.BRANCHID);
-                                    e.Result = context.InsertVOUCHER(main, null);
+                                    e.Result = context.InsertVOUCHER(main);
                                     vl.ForEach(i => i.MAINSTOCK = (mAINSTOCKBindingSource.DataSource as List<MAINSTOCK>).FirstOrDefault(y => y.ID == i.MAINSTOKID));
                                 }
                         }

@@ -19,6 +19,8 @@ namespace RalreMex.Forms.Common.Finance.OdemePlan
         public int trcode;
         /// <summary>The despatch the plan belongs to.</summary>
         public VOUCHER v;
+        /// <summary>A plan to edit (its lines are shown and saved over it); after saving, the saved plan.</summary>
+        public PaymentPlan plan;
         logOperator logop = new logOperator();
 
         public PayPlan()
@@ -32,6 +34,11 @@ namespace RalreMex.Forms.Common.Finance.OdemePlan
             txtDate.EditValue = DateTime.Now.Date;
             spinCount.EditValue = 1;
             Text = crdn?.NAME;
+            if (plan != null)
+            {
+                txtTotalAmount.EditValue = plan.TotalAmount;
+                gridLines.DataSource = plan.PaymentPlanLines.ToList();
+            }
         }
 
         /// <summary>Splits the total: 1000 in 3 gives 333.33, 333.33 and 333.34, a month apart.</summary>
@@ -62,14 +69,17 @@ namespace RalreMex.Forms.Common.Finance.OdemePlan
                 double? rate = txtRate.EditValue == null ? (double?)null : Convert.ToDouble(txtRate.EditValue);
                 int model = SingleSharedComplex.trcodes?.FirstOrDefault(x => x.TRCODE == trcode)?.TRCODEMODELS?.FirstOrDefault()?.ID ?? 0;
                 lines.ForEach(x => { x.IO = 0; x.TRCODE = trcode; x.TRCODEMODELID = model; x.CardID = crdn.ID; x.CurrencyID = currency; x.CurrencyRate = rate; x.BranchID = SingleSharedPrimal.subeID; });
-                var plan = new PaymentPlan
-                {
-                    Date = DateTime.Now.Date, Time = DateTime.Now.TimeOfDay, TotalAmount = Convert.ToDouble(txtTotalAmount.EditValue), Amount = lines.Sum(x => x.Amount ?? 0),
-                    DocNo = v == null ? null : v.SERI + v.DOCUMENTNUMBER, TRCODE = trcode, VoucherID = v?.ID, CardID = crdn.ID, CardName = crdn.NAME, CardCode = crdn.CODE,
-                    CLOSED = false, CreateUser = SingleSharedPrimal.userID, BranchID = SingleSharedPrimal.subeID, PaymentPlanLines = lines
-                };
+                bool edit = plan != null && plan.ID != 0;
+                plan = plan ?? new PaymentPlan();
+                plan.PaymentPlanLines = lines;
+                plan.Date = plan.Date ?? DateTime.Now.Date; plan.Time = plan.Time ?? DateTime.Now.TimeOfDay;
+                plan.TotalAmount = Convert.ToDouble(txtTotalAmount.EditValue); plan.Amount = lines.Sum(x => x.Amount ?? 0);
+                plan.DocNo = plan.DocNo ?? (v == null ? null : v.SERI + v.DOCUMENTNUMBER); plan.TRCODE = trcode; plan.VoucherID = plan.VoucherID ?? v?.ID;
+                plan.CardID = crdn.ID; plan.CardName = crdn.NAME; plan.CardCode = crdn.CODE; plan.CLOSED = plan.CLOSED ?? false; plan.BranchID = SingleSharedPrimal.subeID;
+                if (edit) { plan.UpdateDate = DateTime.Now; plan.UpdateUser = SingleSharedPrimal.userID; }
+                else plan.CreateUser = SingleSharedPrimal.userID;
                 using (garleniaRepository rp = new garleniaRepository())
-                    rp.InsertPaymentPlan(plan, false);
+                    plan = edit ? rp.updatePaymentPlan(plan, false) : rp.InsertPaymentPlan(plan, false);
                 DialogResult = DialogResult.OK;
                 Close();
             }

@@ -16,7 +16,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
 {
     public partial class BaglantiEkle : DevExpress.XtraEditors.XtraForm
     {
-        private async void StokKartEkle_Load(object sender, EventArgs e)
+        private async void BaglantiEkle_Load(object sender, EventArgs e)
         {
             logop = new logOperator();
 

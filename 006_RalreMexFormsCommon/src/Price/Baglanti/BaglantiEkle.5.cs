@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static HY.Common.Utility.Helpers.LanguageKeys;
 
 namespace RalreMex.Forms.Common.Price.Baglanti
 {

@@ -13,12 +13,7 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
-using RalreMex.Forms.Account;
-using RalreMex.Forms.Order;
-using RalreMex.Forms.Price.Common;
-using RalreMex.Forms.Receipt;
 using Newtonsoft.Json;
-using NReco.PdfGenerator;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -302,7 +297,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
 
         }
 
-        private void StokKartEkle_KeyDown(object sender, KeyEventArgs e)
+        private void BaglantiEkle_KeyDown(object sender, KeyEventArgs e)
         {
 
             // Escape closes the form directly, without asking about unsaved changes.

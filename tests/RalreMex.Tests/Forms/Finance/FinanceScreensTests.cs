@@ -8,6 +8,7 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Common.Finance;
+using RalreMex.Forms.Common.Price.Baglanti;
 using RalreMex.Forms.Common.Receipt;
 using Xunit;
 using static RalreMex.Tests.Reports.ScreenRunner;
@@ -35,7 +36,10 @@ namespace RalreMex.Tests.Forms.Finance
             SingleSharedPrimal.subeID = 1;
             SingleSharedComplex.config = new SYSTEMCONFIG();
             SingleSharedComplex.usrr = new USERS { ID = 1, USERNAME = "test", USERTYPE = 1, BRANCHID = 1 };
-            SingleSharedComplex.trcodes = new List<TRCODES> { new TRCODES { TRCODE = 30, EX1 = "Alım Faturası", TYPE = 3 } };
+            SingleSharedComplex.trcodes = new List<TRCODES> { new TRCODES { TRCODE = 30, EX1 = "Alım Faturası", TYPE = 3 }, new TRCODES { TRCODE = 60, EX1 = "Nakit Tahsilat", TYPE = 5 } };
+            SingleSharedComplex.userList = new List<USERS> { SingleSharedComplex.usrr };
+            SingleSharedComplex.warehouses = new List<WAREHOUSES>();
+            SingleSharedComplex.taxs = new List<TAXES>();
         }
 
         /// <summary>The tests share one database: what a test adds is removed again.</summary>
@@ -74,6 +78,13 @@ namespace RalreMex.Tests.Forms.Finance
                         Application.DoEvents();
                         Assert.Equal("Alım Faturası", invoice.Text);
                     }
+                }
+
+                // A new price agreement, as the agreement list opens it.
+                using (var agreement = new BaglantiEkle())
+                {
+                    agreement.Show();
+                    PumpUntil(() => Find<TextEdit>(agreement, "txtBaglantiAdi").Text.EndsWith("Tarihli Bağlantı"), "BaglantiEkle starts a new agreement");
                 }
 
                 // A document's collection: Tahsilat picks the kind, FastWorker takes the entry.
