@@ -1,0 +1,91 @@
+namespace RalreMex
+{
+    partial class DebitLines
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.panelButtons = new System.Windows.Forms.FlowLayoutPanel();
+            this.date1 = new DevExpress.XtraEditors.DateEdit();
+            this.date2 = new DevExpress.XtraEditors.DateEdit();
+            this.btnYenile = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSave = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.repositoryItemLookUpCard = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemLookUpStock = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemLookUpCurrency = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.SuspendLayout();
+            this.panelButtons.AutoSize = true;
+            this.panelButtons.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelButtons.Controls.AddRange(new System.Windows.Forms.Control[] { this.date1, this.date2, this.btnYenile, this.btnSave, this.btnDelete });
+            this.date1.Name = "date1";
+            this.date2.Name = "date2";
+            this.btnYenile.Name = "btnYenile";
+            this.btnYenile.Text = "Yenile";
+            this.btnYenile.Click += new System.EventHandler(this.btnYenile_Click);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Text = "Kaydet";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Text = "Sil";
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            this.repositoryItemLookUpCard.DisplayMember = "NAME";
+            this.repositoryItemLookUpCard.ValueMember = "ID";
+            this.repositoryItemLookUpStock.DisplayMember = "PRODUCT";
+            this.repositoryItemLookUpStock.ValueMember = "ID";
+            this.repositoryItemLookUpCurrency.DisplayMember = "CURRENCYNAME";
+            this.repositoryItemLookUpCurrency.ValueMember = "ID";
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpCard, this.repositoryItemLookUpStock, this.repositoryItemLookUpCurrency });
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            Column("Tarih", "Date", null), Column("Cari", "CardID", this.repositoryItemLookUpCard),
+            Column("Giren Stok", "MainstockInID", this.repositoryItemLookUpStock), Column("Giren Döviz", "CurrencyInID", this.repositoryItemLookUpCurrency), Column("Giren Miktar", "InAmount", null),
+            Column("Çıkan Stok", "MainstockOutID", this.repositoryItemLookUpStock), Column("Çıkan Döviz", "CurrencyOutID", this.repositoryItemLookUpCurrency), Column("Çıkan Miktar", "OutAmount", null),
+            Column("Açıklama", "Ex1", null) });
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1000, 500);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.panelButtons);
+            this.Name = "DebitLines";
+            this.Text = "Borç Hareketleri";
+            this.Load += new System.EventHandler(this.DebitLines_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        static DevExpress.XtraGrid.Columns.GridColumn Column(string caption, string field, DevExpress.XtraEditors.Repository.RepositoryItem edit)
+        {
+            return new DevExpress.XtraGrid.Columns.GridColumn { Caption = caption, FieldName = field, Name = "col" + field, ColumnEdit = edit, Visible = true };
+        }
+
+        private System.Windows.Forms.FlowLayoutPanel panelButtons;
+        private DevExpress.XtraEditors.DateEdit date1;
+        private DevExpress.XtraEditors.DateEdit date2;
+        private DevExpress.XtraEditors.SimpleButton btnYenile;
+        private DevExpress.XtraEditors.SimpleButton btnSave;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpCard;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpStock;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpCurrency;
+    }
+}
