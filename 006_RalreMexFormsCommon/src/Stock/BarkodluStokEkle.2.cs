@@ -3,20 +3,15 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using got_tts;
-using got_tts.Class;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Bazaar;
-using RalreMex.Data.eDOCUMENT.Result;
 using RalreMex.Data.Model.Model;
-using RalreMex.Forms.Bascule.Print;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static got_tts.Class.landDepoClass;
 
 namespace RalreMex.Forms.Common.Stock
 {
@@ -39,7 +34,7 @@ namespace RalreMex.Forms.Common.Stock
                 dxErrorProvider1.SetError(lookMainStok, "Seçiniz");
             else if (lookStokSpec.EditValue == null)
                 dxErrorProvider1.SetError(lookStokSpec, "Seçiniz");
-            else if (lookGazTipi.EditValue == null && RalreMex.Common.SingleSharedComplex.config.PROGRAMTYPE == (int)EProgramTypes.KivilcimTup)
+            else if (lookGazTipi.EditValue == null && RalreMex.Common.SingleSharedComplex.config.PROGRAMTYPE == 1)
                 dxErrorProvider1.SetError(lookGazTipi, "Seçiniz");
             else if (crdn == null)
                 dxErrorProvider1.SetError(buttonEdit1, "Seçiniz");

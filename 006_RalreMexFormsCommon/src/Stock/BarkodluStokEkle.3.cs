@@ -17,16 +17,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
-using RalreMex.Forms.Common.BarkodluStokCompo;
 using RalreMex.Forms.Common.ServerSide;
-using RalreMex.Forms.Common.StokCompo;
 using DevExpress.XtraGrid.Columns;
-using RalreMex.Forms.Explorer.LoginCompo;
 using RalreMex.Data.Model.CustomModels.Bazaar;
-using RalreMex.Forms.Common.CariCompo;
 using RalreMex.Forms.Stock;
-using RalreMex.Forms.Common.Stock.Component;
-using RalreMex.Forms.Common.StokCompo.Image;
 using DevExpress.Pdf;
 
 namespace RalreMex.Forms.Common.Stock

@@ -77,5 +77,35 @@ namespace RalreMex.Tests.Forms.Stock
                 Assert.Equal(seed.warehouse.ID, saved.WAREHOUSE);
             }
         }
+
+        /// <summary>
+        /// The gas-cylinder stock card, the twin of BarkodTekstilAdd, opens on a barcoded stock as
+        /// the list opens its twin to edit one, and shows the stock's serial number.
+        /// </summary>
+        [Fact]
+        public void GasCylinderStockCard_OpensOnAStock()
+        {
+            SingleSharedPrimal.ISAPIUSER = false;
+            var seed = Seed("ST3");
+            var stock = new BARCODESTOCK { SERINO = "TX000901", MAINSTOCK = seed.stock.ID, SPEC = seed.spec.ID, OWNER = seed.card.ID, QUANTITY = 1 };
+            using (var db = new garleniaEntity())
+            {
+                db.BARCODESTOCK.Add(stock);
+                db.SaveChanges();
+            }
+            SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 1 };
+            Run(() =>
+            {
+                using (var card = new BarkodluStokEkle())
+                {
+                    card.mAINSTOCKBindingSource.DataSource = new List<MAINSTOCK> { seed.stock };
+                    card.mAINSTOCK_SPECBindingSource.DataSource = new List<MAINSTOCK_SPEC> { seed.spec };
+                    card.wAREHOUSESBindingSource.DataSource = new List<WAREHOUSES> { seed.warehouse };
+                    card.main = stock;
+                    card.Show();
+                    PumpUntil(() => Find<TextEdit>(card, "txtSeriNo").Text == "TX000901", "gas-cylinder stock card loads");
+                }
+            });
+        }
     }
 }
