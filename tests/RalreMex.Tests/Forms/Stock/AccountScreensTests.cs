@@ -74,5 +74,45 @@ namespace RalreMex.Tests.Forms.Stock
                 }
             });
         }
+
+        /// <summary>
+        /// The account card, opened for a new account as the account list opens it, proposes the
+        /// next code under the 120 prefix and saves the account through its own save code, with the
+        /// two currency groups a new card starts with; both are read back from the repository.
+        /// </summary>
+        [Fact]
+        public void AccountCard_SavesNewAccount()
+        {
+            SingleSharedPrimal.ISAPIUSER = false;
+            SingleSharedPrimal.subeID = 1;
+            SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 2 };
+            SingleSharedComplex.usrr = new USERS { BRANCHID = 1 };
+            SingleSharedComplex.taxs = new List<TAXES>();
+            string code = null;
+            DialogResult result = DialogResult.None;
+            Run(() =>
+            {
+                using (var frm = new CariEkle())
+                {
+                    frm.Show();
+                    PumpUntil(() => !Find<Control>(frm, "progressPanel1").Visible, "account card loads");
+                    code = Find<ButtonEdit>(frm, "txtCode").Text;
+                    Find<TextEdit>(frm, "txtName").EditValue = "Yeni Müşteri";
+                    Find<SimpleButton>(frm, "btnKaydet").PerformClick();
+                    PumpUntil(() => frm.DialogResult != DialogResult.None || !frm.Visible, "account card saves");
+                    result = frm.DialogResult;
+                }
+            });
+            Assert.Equal(DialogResult.OK, result);
+            Assert.StartsWith("120.", code);
+            using (var rp = new garleniaRepository())
+            {
+                var saved = rp.GetCardCode(code);
+                Assert.Equal("YENİ MÜŞTERİ", saved.NAME.ToUpper(new System.Globalization.CultureInfo("tr-TR")));
+                Assert.Equal(1, saved.ACTIVE);
+                Assert.Contains(saved.CARDGROUP, x => x.EX1 == "TL GRUBU" && x.CURRENCYID == 1 && x.COD == code);
+                Assert.Contains(saved.CARDGROUP, x => x.EX1 == "USD GRUBU" && x.CURRENCYID == 2 && x.COD == code);
+            }
+        }
     }
 }
