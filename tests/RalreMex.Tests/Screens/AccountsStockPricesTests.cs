@@ -12,6 +12,7 @@ using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Common.CurrentAccount;
 using RalreMex.Forms.Common.Muhasebe;
 using RalreMex.Forms.Common.Price;
+using RalreMex.Forms.Common.Price.Baglanti;
 using RalreMex.Forms.Common.Receipt;
 using RalreMex.Forms.Common.Reports;
 using RalreMex.Forms.Common.Stock;
@@ -126,6 +127,7 @@ namespace RalreMex.Tests.Screens
                     Assert.Contains(Open<MAINSTOCK_KIND>(main, records, "gridControlKind"), x => x.KIND == "Endüstriyel Gaz");
                     Assert.Contains(Rows<MAINSTOCK_SPEC>(records, "gridControlSpec"), x => x.SPEC == "10 LT");
                     Assert.Contains(Open<PRICEMODEL>(main, new StandartListe()), x => x.PRICE == 100);
+                    Assert.Contains(Open<AGREEMENTS>(main, new Baglantilar()), x => x.EXPLANATION == "AG-015" && x.CARDS.CODE == Code);
                     Assert.Contains(Open<PRICEAGREEMENT>(main, new BaglantiliFiyatlar()), x => x.CARDID == card.ID && x.PRICE == 90);
                     // Prices on price products here, prices on main stocks in the direct prices.
                     var withoutAgreement = Open<PRICENOAGREEMENT>(main, new BaglantisizFiyatlar());

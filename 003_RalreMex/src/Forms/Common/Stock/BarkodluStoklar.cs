@@ -34,15 +34,15 @@ namespace RalreMex.Forms.Common.Stock
         {
             try
             {
-                using (garleniaRepository rp = new garleniaRepository())
-                {
-                    specs = rp.GetMainStokSPEC();
-                    mainstok = rp.GetMainStok();
-                    gazs = rp.GetGazTypes();
-                    impurs = rp.GetIMPORTERPRODUCER(-1);
-                    pStd = rp.GetPRODUCESTDS();
-                    tests = rp.GetTESTS();
-                }
+                // Left open, as BarkodluStoklarGeneral leaves its own: the stock card reads the
+                // lists' relations.
+                garleniaRepository rp = new garleniaRepository();
+                specs = rp.GetMainStokSPEC();
+                mainstok = rp.GetMainStok();
+                gazs = rp.GetGazTypes();
+                impurs = rp.GetIMPORTERPRODUCER(-1);
+                pStd = rp.GetPRODUCESTDS();
+                tests = rp.GetTESTS();
             }
             catch (Exception ex)
             {
