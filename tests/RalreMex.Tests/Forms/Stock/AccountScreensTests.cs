@@ -38,14 +38,25 @@ namespace RalreMex.Tests.Forms.Stock
             using (var db = new garleniaEntity())
             {
                 var currency = db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" });
-                card = db.CARDS.Add(new CARDS { CODE = "120.AC1", NAME = "Müşteri AC1" });
+                card = db.CARDS.Add(new CARDS { CODE = "120.AC1", NAME = "Müşteri AC1", SUBEID = 7 });
                 db.SaveChanges();
                 db.INVOICE.Add(new INVOICE { TRCODE = 31, RECEIVERID = card.ID, DATE = DateTime.Now.Date, TIME = new TimeSpan(10, 0, 0), CURRENCYID = currency.ID, CURRENCYRATE = 1, TAXEXAMOUNT = 100, DOCUMENTNUMBER = "FT-AC1", STATUS = 1 });
                 db.SaveChanges();
             }
             SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 2 };
+            SingleSharedPrimal.subeID = 7;
             Run(() =>
             {
+                // The account picker the screens open lists the branch's accounts matching the
+                // search text, and gives back the one chosen.
+                using (var picker = new RalreMex.Forms.Common.ServerSide.carilerServer())
+                {
+                    Find<TextEdit>(picker, "txtFind").Text = "AC1";
+                    picker.Show();
+                    Find<SimpleButton>(picker, "btnSec").PerformClick();
+                    Assert.Equal(DialogResult.OK, picker.DialogResult);
+                    Assert.Equal(card.ID, picker.crd.ID);
+                }
                 using (var main = new Form { IsMdiContainer = true })
                 using (var report = new CariHareket { MdiParent = main })
                 using (var cardReport = new CariHareket { crd = new List<CARDS> { card }, crdn = card })
