@@ -115,6 +115,7 @@ namespace RalreMex.Tests.Screens
                 using (var main = new Form { IsMdiContainer = true })
                 {
                     main.Show();
+                    Assert.Contains(Open<CARDS>(main, new cariler()), x => x.CODE == Code);
                     Assert.Contains(Open<CARDFICHES>(main, new CariHareketFisleri()), x => x.DOCUMENTNO == "CF-015");
                     Assert.Contains(Open<DEBIT_TL>(main, new CariBakiyelerRaporu()), x => x.CODE == Code && x.AMOUNT == 400);
                     Assert.Contains(Open<DebitLine>(main, new RalreMex.DebitLines()), x => x.Ex1 == "DL-015");

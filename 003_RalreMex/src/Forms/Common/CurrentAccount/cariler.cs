@@ -26,8 +26,8 @@ namespace RalreMex.Forms.Common.CurrentAccount
         {
             try
             {
-                // Left open, as the program's lists leave theirs: CariEkle reads the card's relations.
-                gridControl1.DataSource = new garleniaRepository().GetCards();
+                using (garleniaRepository rp = new garleniaRepository())
+                    gridControl1.DataSource = rp.GetCards();
             }
             catch (Exception ex)
             {

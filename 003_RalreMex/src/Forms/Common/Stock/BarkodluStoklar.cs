@@ -11,9 +11,8 @@ namespace RalreMex.Forms.Common.Stock
 {
     /// <summary>
     /// The barcoded stock of the gas cylinder edition (PROGRAMTYPE 1): the list of BARCODESTOCK,
-    /// added and changed in the stock card form with the lookup lists BarkodluStoklarGeneral gives
-    /// it. The edition's own twin of that form, BarkodluStokEkle, is left out of part 006 (README),
-    /// so the twin in the build, BarkodTekstilAdd, with the same members and gas fields, is opened.
+    /// added and changed in the edition's stock card BarkodluStokEkle with the lookup lists
+    /// BarkodluStoklarGeneral gives its twin BarkodTekstilAdd.
     /// </summary>
     public partial class BarkodluStoklar : XtraForm
     {
@@ -69,7 +68,7 @@ namespace RalreMex.Forms.Common.Stock
         /// <summary>Opens the stock card on the row (null for a new one); the list reloads after a save.</summary>
         void Open(BARCODESTOCK main, bool look)
         {
-            using (BarkodTekstilAdd frm = new BarkodTekstilAdd())
+            using (BarkodluStokEkle frm = new BarkodluStokEkle())
             {
                 frm.mAINSTOCKBindingSource.DataSource = mainstok;
                 frm.bindingSourceGazMainStock.DataSource = mainstok.Where(x => x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID);
