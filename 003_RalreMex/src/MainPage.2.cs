@@ -21,7 +21,6 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.Model.DTO;
-using RalreMex.Data.Model.Entity;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.B2B.Control;
 using RalreMex.Forms.Common.Currents;

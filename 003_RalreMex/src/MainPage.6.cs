@@ -163,17 +163,17 @@ namespace RalreMex
 
         private void accordionControlElement48_Click(object sender, EventArgs e)
         {
-            fisAcilis = OpenFiches(fisAcilis, 10);
+            fisAcilis = OpenFiches(fisAcilis, 12);
         }
 
         private void accordionControlElement57_Click(object sender, EventArgs e)
         {
-            fisGirisCikis = OpenFiches(fisGirisCikis, 12);
+            fisGirisCikis = OpenFiches(fisGirisCikis, 10);
         }
 
         private void accordionControlElement53_Click(object sender, EventArgs e)
         {
-            fisTransfer = OpenFiches(fisTransfer, 11);
+            fisTransfer = OpenFiches(fisTransfer, 13);
         }
 
         private void accordionControlElement52_Click(object sender, EventArgs e)
@@ -747,6 +747,7 @@ namespace RalreMex
             else
             {
                 baForm = new();
+                baForm.trcode = 30;
                 baForm.MdiParent = this;
                 baForm.Show();
             }
@@ -761,6 +762,7 @@ namespace RalreMex
             else
             {
                 bsForm = new();
+                bsForm.trcode = 31;
                 bsForm.MdiParent = this;
                 bsForm.Show();
             }
@@ -1227,6 +1229,12 @@ namespace RalreMex
         private void accordionControlElement65_Click(object sender, EventArgs e)
         {
             btnKisaYol_ItemClick(null, null);
+        }
+
+        /// <summary>The SMS window, shown when the company has an SMS integrator.</summary>
+        private void btnSMS_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new Forms.Common.Extras.SendSms().ShowDialog();
         }
 
         private void testButton_ItemClick(object sender, ItemClickEventArgs e)
