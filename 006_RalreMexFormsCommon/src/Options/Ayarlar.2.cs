@@ -10,17 +10,11 @@ using RalreMex.Common.Shared;
 using RalreMex.Data.eDOCUMENT.EFATURA.Design;
 using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;
-using RalreMex.Data.Model.ViewModels;
 using RalreMex.Data.Pay;
 using RalreMex.Forms.Common.ServerSide;
-using RalreMex.Forms.Common.Temp;
-using RalreMex.Forms.Design.Common;
-using RalreMex.Forms.IO;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.Win32;
-using NReco.PdfGenerator;
-using PdfSharp;
 using System;
 using System.Data;
 using System.Drawing;
@@ -93,6 +87,7 @@ namespace RalreMex.Forms.Common.Options
 			// decrypted value, with each part wrapped in single quotes.
 			if (!string.IsNullOrWhiteSpace(KiviProfileManager.SelectedProfileConfig.LOCALDBPASS))
 				SingleSharedPrimal.localCon = "Data Source='" + KiviProfileManager.SelectedProfileConfig.LOCALDBIP + "';Initial Catalog='" + KiviProfileManager.SelectedProfileConfig.LOCALDBCATALOG + "';User ID='" + KiviProfileManager.SelectedProfileConfig.LOCALDBUSER + "';Password='" + Encryption.Decrypt(KiviProfileManager.SelectedProfileConfig.LOCALDBPASS, Encryption.EncType.AES) + "'";
+			KiviProfileManager.Save();
 		}
 
 		private void btnSave_Click(object sender, EventArgs e)
@@ -215,7 +210,7 @@ namespace RalreMex.Forms.Common.Options
 			{
 				using (MemoryStream ms = new MemoryStream())
 				{
-					MagickImage ii = new MagickImage(image as Bitmap);
+					MagickImage ii = new MagickImage(path);
 
 					// Strip drops metadata such as EXIF and profiles, which only adds bytes to the
 					// embedded base64.
@@ -452,7 +447,7 @@ namespace RalreMex.Forms.Common.Options
 			garleniaRepository r = new garleniaRepository();
 			// One record per extra type is kept: the first existing one is updated, otherwise a
 			// new one is added.
-			var exist = r.GetExtras(ExtraTypes.Takep).FirstOrDefault();
+			var exist = r.GetExtras(ExtraTypes.TKPUser).FirstOrDefault();
 			if (exist != null)
 			{
 				exist.Name = txt_TKPuser.Text;
@@ -464,7 +459,7 @@ namespace RalreMex.Forms.Common.Options
 				var extra = new Data.Model.Model.Extras();
 				extra.Name = txt_TKPuser.Text;
 				extra.Data = txt_TKPpass.Text;
-				extra.TypeID = (int)ExtraTypes.Takep;
+				extra.TypeID = (int)ExtraTypes.TKPUser;
 				r.AddExtras(extra);
 			}
 			MessageBox.Show("Takep Bilgileri Kayıt Edildi!");
@@ -497,7 +492,7 @@ namespace RalreMex.Forms.Common.Options
 				return;
 			}
 			garleniaRepository r = new garleniaRepository();
-			var exist = r.GetExtras(ExtraTypes.OBS).FirstOrDefault();
+			var exist = r.GetExtras(ExtraTypes.OBSUser).FirstOrDefault();
 			if (exist != null)
 			{
 				exist.Name = txt_OBS_User.Text;
@@ -509,7 +504,7 @@ namespace RalreMex.Forms.Common.Options
 				var extra = new Data.Model.Model.Extras();
 				extra.Name = txt_OBS_User.Text;
 				extra.Data = txt_OBS_Pass.Text;
-				extra.TypeID = (int)ExtraTypes.OBS;
+				extra.TypeID = (int)ExtraTypes.OBSUser;
 				r.AddExtras(extra);
 			}
 			MessageBox.Show("Turkuvaz OBS Bilgileri Kayıt Edildi!");

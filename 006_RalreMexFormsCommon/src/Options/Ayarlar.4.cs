@@ -14,24 +14,14 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using HY.Common.Cash;
-using HY.Common.Entity;
-using HY.Common.Utility;
-using RalreMex.Classes;
 using RalreMex.Data.Bank;
 using RalreMex.Data.Bazaar;
 using RalreMex.Data.eDOCUMENT;
-using RalreMex.Data.eDOCUMENT.QueryDTO;
 using RalreMex.Data.Local;
-using RalreMex.Data.Local.QueryDTO;
 using RalreMex.Data.Model;
 using RalreMex.Data.Pay;
-using RalreMex.Data.SqlScale;
-using RalreMex.Forms.CurrentAccount;
-using RalreMex.Forms.Definitions;
 using RalreMex.Forms.Design;
 using RalreMex.Forms.Extras;
-using RalreMex.Forms.Finance;
 using RalreMex.Forms.Production;
 using RalreMex.Forms.Stock;
 using Newtonsoft.Json;
@@ -47,6 +37,8 @@ namespace RalreMex.Forms.Common.Options
 {
     public partial class Ayarlar : XtraForm
 {
+    // Handlers of another edition (its settings classes exist nowhere); this form's own copies are in Ayarlar.2.cs and Ayarlar.3.cs.
+#if REPEAT_NOT_BUILT
     /// <summary>
     /// This validates the currencies, and the firm when the first firm has ISLOGO = 1. It then
     /// writes UserConfig, the DefCompanyDB and DefKeys settings and the toolbar editors, and shows
@@ -555,6 +547,7 @@ private void simpleButton1_Click(object sender, EventArgs e)
 {
     OpenPosPrinter();
 }
+#endif
 
 /// <summary>
 /// This lays out the system-currency group, the printer tab and the B2B tab. The status combos list

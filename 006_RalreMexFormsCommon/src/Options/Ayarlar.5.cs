@@ -9,7 +9,6 @@ namespace RalreMex.Forms.Common.Options
     using DevExpress.XtraLayout;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using RalreMex.Common.Shared.Models;
     using RalreMex.Data.eDOCUMENT.EFATURA;
     using System.Drawing.Imaging;
     using DevExpress.Skins;
@@ -18,8 +17,6 @@ namespace RalreMex.Forms.Common.Options
     using DevExpress.XtraEditors.Controls;
     using Process = System.Diagnostics.Process;
     using System.Net.NetworkInformation;
-    using PdfSharp.Pdf.IO;
-    using PdfSharp.Pdf;
 
     public partial class Ayarlar : DevExpress.XtraEditors.XtraForm
     {

@@ -13,6 +13,7 @@ using GarleNia.Common;
 using RalreMex.Common;
 using RalreMex.Common.Data.EDI;
 using RalreMex.Common.Shared;
+using ExtraCodes = RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.eDOCUMENT.EFATURA;
 using RalreMex.Data.eDOCUMENT.EFATURA.Design;
 using RalreMex.Data.Model.CustomModels;
@@ -66,7 +67,7 @@ namespace RalreMex.Forms.Common.Options
                 // The password is stored encrypted and is decrypted only when something is stored.
                 // Otherwise the box keeps its designer value.
                 if (!string.IsNullOrWhiteSpace(KiviProfileManager.SelectedProfileConfig.LOCALDBPASS))
-                    txtPass.EditValue = Encryption.Decrypt(KiviProfileManager.SelectedProfileConfig.LOCALDBPASS, GarleNia.Common.Encryption.EncType.ServerLicence);
+                    txtPass.EditValue = Encryption.Decrypt(KiviProfileManager.SelectedProfileConfig.LOCALDBPASS, GarleNia.Common.Encryption.EncType.AES);
                 checkDebitEnd.Checked = Convert.ToBoolean(SingleSharedComplex.config.DebitAtEnd);
 
                 txtUserName.EditValue = SingleSharedComplex.config.EFATURAUSERNAME;
@@ -178,7 +179,7 @@ namespace RalreMex.Forms.Common.Options
                 if (SingleSharedComplex.config.ProgramKind == 13)
                 {
                     var repo = new garleniaRepository();
-                    var extra = repo.GetExtras(ExtraTypes.TKP).FirstOrDefault();
+                    var extra = repo.GetExtras(ExtraTypes.TKPUser).FirstOrDefault();
                     if (extra != null)
                     {
                         txt_TKPuser.Text = extra.Name;
@@ -191,7 +192,7 @@ namespace RalreMex.Forms.Common.Options
                 if (SingleSharedComplex.config.ProgramKind == 12)
                 {
                     var repo = new garleniaRepository();
-                    var extra = repo.GetExtras(ExtraTypes.OBS).FirstOrDefault();
+                    var extra = repo.GetExtras(ExtraTypes.OBSUser).FirstOrDefault();
                     if (extra != null)
                     {
                         txt_OBS_User.Text = extra.Name;

@@ -7,17 +7,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DevExpress.XtraWaitForm;
-using RalreMex.Data.Bazaar.Context;
 using RalreMex.Data.Bazaar.Entity;
-using RalreMex.Data.Bazaar.Entity.CrmApp;
 using RalreMex.Forms.Bascule;
-using RalreMex.Forms.Beko.CustomForms;
-using RalreMex.Forms.Common.B2B;
-using RalreMex.Forms.Common.BotDashboard;
-using RalreMex.Forms.Common.Data;
-using RalreMex.Forms.Common.Edi;
 using RalreMex.Forms.Common.Finance;
-using RalreMex.Forms.Common.PriceManagement;
 using RalreMex.Forms.Extras;
 using Microsoft.AspNetCore.SignalR.Client;
 using System;
@@ -34,10 +26,6 @@ namespace RalreMex.Forms.Common.Options
 {
     partial class Ayarlar
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using RalreMex.Common.Shared;
 using System.Data;
-using RalreMex.Common.Shared.repositories;
-using RalreMex.Common.Shared.tools;
 using DevExpress.XtraPrinting;
 using RalreMex.Data.Local;
 using DevExpress.XtraReports.UI;
@@ -19,7 +17,6 @@ using System.Runtime.CompilerServices;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Net.Http;
 using Newtonsoft.Json;
-using RalreMex.Common.Shared.entity.model; 
 using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
 using RalreMex.Common;
 using static DiaLib.Connector;
@@ -289,6 +286,8 @@ namespace RalreMex.Forms.Common.Options {
             b2bMessagechangeTrackerTxt.Tick += B2bMessagechangeTrackerTxtOnTick;
         }
 
+        // Repeat of Ayarlar_Load from another edition (it calls members that exist nowhere); the copy built is in Ayarlar.6.cs.
+#if REPEAT_NOT_BUILT
         /// <summary>
         /// Load steps run in a fixed order inside one try block. If a step throws, every later step
         /// is skipped, so tabs filled further down stay empty while the form still opens. The error
@@ -344,5 +343,6 @@ namespace RalreMex.Forms.Common.Options {
                 ToastNotification.Show(this, exx.Message);
             }
         }
+#endif
     }
 }

@@ -2,14 +2,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using RalreMex.Common;
-using RalreMex.Common.gib;
 using RalreMex.Common.Shared;
-using RalreMex.Common.Types;
 using RalreMex.Data.eDOCUMENT.EFATURA.Gazete;
-using RalreMex.Data.eDOCUMENT.EFATURA.Invoice;
+using static RalreMex.Data.eDOCUMENT.EFATURA.Invoice;
 using RalreMex.Data.Local;
 using RalreMex.Data.Model.Model;
-using NReco.PdfGenerator;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -22,13 +19,11 @@ using System.Windows.Forms;
 using System.IO;
 using System.Text;
 using Newtonsoft.Json.Converters;
-using RalreMex.Common.Helpers;
 using RalreMex.Forms.Order;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Font = System.Drawing.Font;
-using RalreMex.Data.Pay.Model.Model;
 
 namespace RalreMex.Forms.Common.Shortcuts
 {

@@ -1,27 +1,21 @@
 using DevExpress.XtraEditors;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
-using RalreMex.Forms.Common.Salaries;
 using RalreMex.Forms.Design;
 using RalreMex.Forms.Options;
 using RalreMex.Forms.Stock;
-using RalreMex.Common.Functions.Common.Shared;
-using RalreMex.Common.Functions.CReports;
 using RalreMex.Data.Bazaar.Entity;
 using RalreMex.Data.eDOCUMENT.EFATURA.Gazete;
 using RalreMex.Data.Local;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Bank;
-using RalreMex.Forms.Common.Bank;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using RalreMex.Forms.Common.Orders;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
-using RalreMex.Data.Bazaar.Integration.Marketplace.Entity;
 
 namespace RalreMex.Forms.Common.Shortcuts
 {

@@ -46,7 +46,7 @@ namespace RalreMex.Forms.Common.Shortcuts
             panelControl2 = new DevExpress.XtraEditors.PanelControl();
             pictureEdit1 = new DevExpress.XtraEditors.PictureEdit();
             labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            importDetailsControl1 = new Extras.ImportDetailsControl();
+            importDetailsControl1 = new RalreMex.Forms.Extras.ImportDetailsControl();
             xtraOpenFileDialog1 = new DevExpress.XtraEditors.XtraOpenFileDialog(components);
             simpleButton2 = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)groupControl1).BeginInit();

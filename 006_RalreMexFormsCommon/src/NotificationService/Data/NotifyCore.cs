@@ -3,7 +3,6 @@ using DiaLib;
 using GarleNia.Common.GarvoMex.SevenZip;
 using RalreMex.Common.Shared;
 using RalreMex.Forms.Order;
-using RalreMex.Forms.Reports.MailSender;
 using Microsoft.AspNetCore.Http.Connections.Client;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Win32;
@@ -31,7 +30,7 @@ namespace RalreMex.Forms.Common.NotificationService.Data
         private string _totpSecret;
         private string _deviceID;
         public int ApID { get { return 3; } }
-        private string link = "https://notify.service.example/";
+        private string link = System.Configuration.ConfigurationManager.AppSettings["NotifyServiceUrl"] ?? "https://notify.service.example/";
         /// <summary>
         /// Loaded on first read and reloaded from the registry while blank. Only RegisterKeyAsync
         /// sends it to the server.
@@ -243,7 +242,7 @@ namespace RalreMex.Forms.Common.NotificationService.Data
                 }
                     client.DefaultRequestHeaders.Authorization= new AuthenticationHeaderValue("Bearer",Token);
                 hubConnection = new HubConnectionBuilder()
-                 .WithUrl("https://notify.service.example/NotificationHub", options =>
+                 .WithUrl(link + "NotificationHub", options =>
                  {
                      // The provider reads Token on each connect, so reconnects use whatever Token
                      // holds at that moment.
