@@ -331,6 +331,7 @@ namespace RalreMex.Forms.Common.B2B
             this.label3.Name = "label3";
             this.label3.Text = "Toplam Palet";
             this.label3.AutoSize = true;
+            this.progressPanel1.Name = "progressPanel1";
             this.progressPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.progressPanel1.Height = 40;
             this.progressPanel1.Visible = false;
@@ -425,6 +426,7 @@ namespace RalreMex.Forms.Common.B2B
             this.btnIrsaliyeGor.Name = "btnIrsaliyeGor";
             this.btnIrsaliyeGor.Text = "İrsaliye Gör";
             this.btnIrsaliyeGor.Size = new System.Drawing.Size(140, 40);
+            this.driverList1.Name = "driverList1";
             this.driverList1.Visible = false;
             this.driverList1.Dock = System.Windows.Forms.DockStyle.Right;
             this.Controls.Add(this.driverList1);

@@ -92,6 +92,7 @@ namespace RalreMex.Forms.Common.Bascule
             this.SuspendLayout();
             this.lookDriver.Properties.PopupView = this.searchLookUpEdit1View;
             this.searchLookUpEdit1View.Name = "searchLookUpEdit1View";
+            this.progressPanel1.Name = "progressPanel1";
             this.progressPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.progressPanel1.Height = 40;
             this.progressPanel1.Visible = false;
@@ -268,6 +269,7 @@ namespace RalreMex.Forms.Common.Bascule
             this.labelControl18.Name = "labelControl18";
             this.labelControl18.Text = "Barkod";
             this.labelControl18.AutoSize = true;
+            this.driverList1.Name = "driverList1";
             this.driverList1.Visible = false;
             this.driverList1.Dock = System.Windows.Forms.DockStyle.Right;
             this.Controls.Add(this.driverList1);

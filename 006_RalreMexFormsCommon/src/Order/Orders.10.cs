@@ -8,7 +8,6 @@ using RalreMex.Data.Bazaar.Api;
 using RalreMex.Data.Local;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
-using RalreMex.Forms.Common.CurrentAccount;
 using RalreMex.Forms.Common.Stock;
 using RalreMex.Forms.Price;
 using Newtonsoft.Json;

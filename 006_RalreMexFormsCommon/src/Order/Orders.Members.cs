@@ -140,6 +140,7 @@ namespace RalreMex.Forms.Common.Order
 
         private void checkOtoPrint_CheckedChanged(object sender, ItemClickEventArgs e)
         {
+            if (KiviProfileManager.SelectedProfileConfig.otoSiparisPrint == checkOtoPrint.Checked) return;
             KiviProfileManager.SelectedProfileConfig.otoSiparisPrint = checkOtoPrint.Checked;
             KiviProfileManager.Save();
         }

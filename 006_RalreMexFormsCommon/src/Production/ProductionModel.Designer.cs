@@ -399,6 +399,7 @@ namespace RalreMex.Forms.Common.Production
             this.label1.Name = "label1";
             this.label1.Text = "Ürün";
             this.label1.AutoSize = true;
+            this.progressPanel1.Name = "progressPanel1";
             this.progressPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.progressPanel1.Height = 40;
             this.progressPanel1.Visible = false;
