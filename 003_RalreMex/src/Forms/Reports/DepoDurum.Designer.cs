@@ -1,0 +1,72 @@
+namespace RalreMex.Forms.Reports
+{
+    partial class DepoDurum
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.panelButtons = new System.Windows.Forms.FlowLayoutPanel();
+            this.lookDepo = new DevExpress.XtraEditors.LookUpEdit();
+            this.btnYenile = new DevExpress.XtraEditors.SimpleButton();
+            this.btnRapor = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.SuspendLayout();
+            this.panelButtons.AutoSize = true;
+            this.panelButtons.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelButtons.Controls.AddRange(new System.Windows.Forms.Control[] {
+            new DevExpress.XtraEditors.LabelControl { Text = "Depo", AutoSize = true }, this.lookDepo, this.btnYenile, this.btnRapor });
+            this.lookDepo.Name = "lookDepo";
+            this.lookDepo.Width = 200;
+            this.lookDepo.Properties.DisplayMember = "WAREHOUSE";
+            this.lookDepo.Properties.ValueMember = "ID";
+            this.btnYenile.Name = "btnYenile";
+            this.btnYenile.Text = "Yenile";
+            this.btnYenile.Click += new System.EventHandler(this.btnYenile_Click);
+            this.btnRapor.Name = "btnRapor";
+            this.btnRapor.Text = "Rapor";
+            this.btnRapor.Click += new System.EventHandler(this.btnRapor_Click);
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            Column("Stok Kodu", "MAINSTOCKS.CODE"), Column("Ürün", "MAINSTOCKS.PRODUCT"), Column("Birim", "MAINSTOCKS.UNITS.UNIT"),
+            Column("Giren", "QUANTITYIN"), Column("Çıkan", "QUANTITYOUT"), Column("Miktar", "QUANTITY") });
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 500);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.panelButtons);
+            this.Name = "DepoDurum";
+            this.Text = "Depo Durumu";
+            this.Load += new System.EventHandler(this.DepoDurum_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        static DevExpress.XtraGrid.Columns.GridColumn Column(string caption, string field)
+        {
+            return new DevExpress.XtraGrid.Columns.GridColumn { Caption = caption, FieldName = field, Name = "col" + field.Replace(".", ""), Visible = true };
+        }
+
+        private System.Windows.Forms.FlowLayoutPanel panelButtons;
+        private DevExpress.XtraEditors.LookUpEdit lookDepo;
+        private DevExpress.XtraEditors.SimpleButton btnYenile;
+        private DevExpress.XtraEditors.SimpleButton btnRapor;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+    }
+}

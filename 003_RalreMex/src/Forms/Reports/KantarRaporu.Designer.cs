@@ -1,0 +1,71 @@
+namespace RalreMex.Forms.Reports
+{
+    partial class KantarRaporu
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.panelButtons = new System.Windows.Forms.FlowLayoutPanel();
+            this.date1 = new DevExpress.XtraEditors.DateEdit();
+            this.date2 = new DevExpress.XtraEditors.DateEdit();
+            this.btnYenile = new DevExpress.XtraEditors.SimpleButton();
+            this.btnRapor = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.SuspendLayout();
+            this.panelButtons.AutoSize = true;
+            this.panelButtons.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelButtons.Controls.AddRange(new System.Windows.Forms.Control[] { this.date1, this.date2, this.btnYenile, this.btnRapor });
+            this.date1.Name = "date1";
+            this.date2.Name = "date2";
+            this.btnYenile.Name = "btnYenile";
+            this.btnYenile.Text = "Yenile";
+            this.btnYenile.Click += new System.EventHandler(this.btnYenile_Click);
+            this.btnRapor.Name = "btnRapor";
+            this.btnRapor.Text = "Rapor";
+            this.btnRapor.Click += new System.EventHandler(this.btnRapor_Click);
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            Column("Giriş Tarihi", "GIRISTARIHI"), Column("Çıkış Tarihi", "CIKISTARIHI"), Column("Plaka", "PLK"), Column("Cari", "CARDNAME"), Column("Malzeme", "MAINSTOCK.PRODUCT"),
+            Column("1. Tartım", "TART1"), Column("2. Tartım", "TART2"), Column("Net", "NET"), Column("Depo", "WAREHOUSES.WAREHOUSE"), Column("Açıklama", "EX1") });
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 500);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.panelButtons);
+            this.Name = "KantarRaporu";
+            this.Text = "Kantar Raporu";
+            this.Load += new System.EventHandler(this.KantarRaporu_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        static DevExpress.XtraGrid.Columns.GridColumn Column(string caption, string field)
+        {
+            return new DevExpress.XtraGrid.Columns.GridColumn { Caption = caption, FieldName = field, Name = "col" + field.Replace(".", ""), Visible = true };
+        }
+
+        private System.Windows.Forms.FlowLayoutPanel panelButtons;
+        private DevExpress.XtraEditors.DateEdit date1;
+        private DevExpress.XtraEditors.DateEdit date2;
+        private DevExpress.XtraEditors.SimpleButton btnYenile;
+        private DevExpress.XtraEditors.SimpleButton btnRapor;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+    }
+}
