@@ -153,8 +153,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SeparatorControl : Control
+    public class SeparatorControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Orientation LineOrientation { get; set; }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -220,6 +222,7 @@ namespace DevExpress.XtraEditors
 
     public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public override int SelectedIndex { get => base.SelectedIndex; set { if (value < Items.Count) base.SelectedIndex = value; } }
         public void BeginInit() { }
         public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();

@@ -116,7 +116,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler Changed;
         int updating;
-        public void AddRange(object[] items) { BeginUpdate(); try { foreach (var i in items) Add(i); } finally { EndUpdate(); } }
+        public void AddRange(object[] items) => AddRange((System.Collections.ICollection)items);
+        public void AddRange(System.Collections.ICollection items) { BeginUpdate(); try { foreach (var i in items) base.Add(i); } finally { EndUpdate(); } }
+        public new int Add(object item) { base.Add(item); return Count - 1; }
         public void BeginUpdate() { updating++; }
         public void EndUpdate() { if (--updating == 0) Changed?.Invoke(this, EventArgs.Empty); }
         void Fire() { if (updating == 0) Changed?.Invoke(this, EventArgs.Empty); }

@@ -439,7 +439,7 @@ namespace DevExpress.XtraEditors
                 else
                 {
                     Value = d;
-                    Format = DateTimePickerFormat.Short;
+                    Format = ValueFormat;
                 }
             }
             finally { syncing = false; }
@@ -450,13 +450,21 @@ namespace DevExpress.XtraEditors
             base.OnValueChanged(e);
             if (syncing) return;
             editValue = Value;
-            if (Format == DateTimePickerFormat.Custom && CustomFormat == " ") Format = DateTimePickerFormat.Short;
+            if (Format == DateTimePickerFormat.Custom && CustomFormat == " ") Format = ValueFormat;
             Properties.RaiseEditValueChanged(this, e);
             EditValueChanged?.Invoke(this, e);
         }
 
+        protected virtual DateTimePickerFormat ValueFormat => DateTimePickerFormat.Short;
+
         public void BeginInit() { }
         public void EndInit() { }
+    }
+
+    public class TimeEdit : DateEdit
+    {
+        protected override DateTimePickerFormat ValueFormat => DateTimePickerFormat.Time;
+        public DateTime Time { get => DateTime; set => EditValue = value; }
     }
 
     public class SpinEdit : NumericUpDown, BaseEdit

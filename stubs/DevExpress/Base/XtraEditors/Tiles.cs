@@ -113,7 +113,7 @@ namespace DevExpress.XtraEditors
                     if (!item.Visible) continue;
                     int size = Math.Max(40, ItemSize);
                     var button = new Button { Text = item.Text, Enabled = item.Enabled, Height = size, Width = item.ItemSize == TileItemSize.Wide || item.ItemSize == TileItemSize.Large ? size * 2 : size };
-                    button.Click += (s, e) => item.PerformItemClick();
+                    button.Click += (s, e) => { item.PerformItemClick(); OnItemClicked(item); };
                     Controls.Add(button);
                     if (first && Controls.Count > 1) SetFlowBreak(Controls[Controls.Count - 2], true);
                     first = false;
@@ -123,6 +123,7 @@ namespace DevExpress.XtraEditors
         }
 
         void OnGroupChanged(object sender, EventArgs e) => Rebuild();
+        protected virtual void OnItemClicked(TileItem item) { }
     }
 
     public class TileItemAppearances

@@ -118,7 +118,7 @@ namespace DevExpress.XtraBars
     }
 
     public class BarButtonItem : BarItem { }
-    public class BarCheckItem : BarItem { }
+    public class BarCheckItem : BarToggleSwitchItem { }
 
     public class BarStaticItem : BarItem
     {
@@ -367,8 +367,10 @@ namespace DevExpress.XtraBars
     }
 
     // A popup menu is a context menu of its item links.
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         ContextMenuStrip menu;
         public PopupMenu() { ItemLinks.Changed += (s, e) => { if (menu != null) { BarItem.Clear(menu.Items); menu.Dispose(); menu = null; } }; }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }

@@ -318,5 +318,7 @@ namespace DevExpress.XtraBars.Navigation
     {
         public AppearanceObject AppearanceText { get; } = new AppearanceObject();
         public TileBarDropDownOptions DropDownOptions { get; } = new TileBarDropDownOptions();
+        public event TileItemClickEventHandler SelectedItemChanged;
+        protected override void OnItemClicked(TileItem item) => SelectedItemChanged?.Invoke(this, new TileItemEventArgs(item));
     }
 }

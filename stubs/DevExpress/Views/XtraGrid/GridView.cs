@@ -44,6 +44,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public Rectangle CustomizationFormBounds { get; set; }
 
         public event RowCellStyleEventHandler RowCellStyle;
+        public event EventHandler AsyncCompleted;
         public event RowStyleEventHandler RowStyle;
         public event RowClickEventHandler RowClick;
         public event RowCellClickEventHandler RowCellClick;

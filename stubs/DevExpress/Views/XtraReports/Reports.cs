@@ -177,6 +177,8 @@ namespace DevExpress.XtraReports.UI
         public void ShowRibbonDesignerDialog() { }
         public void Print(string printerName = "") { }
 
+        public System.Collections.Generic.List<Page> Pages { get; } = new System.Collections.Generic.List<Page>();
+
         public void ExportToHtml(Stream stream)
         {
             byte[] bytes = Encoding.UTF8.GetBytes("<html><body></body></html>");
