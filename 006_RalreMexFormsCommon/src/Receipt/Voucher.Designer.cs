@@ -62,6 +62,9 @@ namespace RalreMex.Forms.Common.Receipt
             this.mAINSTOCKBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.cARDSBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.driverBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.dEBITTYPESBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.tAXESBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.uNITSBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.repositoryItemLookUpStock = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
@@ -198,6 +201,9 @@ namespace RalreMex.Forms.Common.Receipt
             this.tRCODEMODELSBindingSource.DataSource = typeof(RalreMex.Data.Model.Model.TRCODEMODELS);
             this.mAINSTOCKBindingSource.DataSource = typeof(RalreMex.Data.Model.Model.MAINSTOCK);
             this.cARDSBindingSource.DataSource = typeof(RalreMex.Data.Model.Model.CARDS);
+            this.dEBITTYPESBindingSource.DataSource = typeof(RalreMex.Data.Model.Model.DEBITTYPES);
+            this.tAXESBindingSource.DataSource = typeof(RalreMex.Data.Model.Model.TAXES);
+            this.uNITSBindingSource.DataSource = typeof(RalreMex.Data.Model.Model.UNITS);
             this.driverBindingSource.DataSource = typeof(RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver);
             // 
             // gridControl1
@@ -280,13 +286,16 @@ namespace RalreMex.Forms.Common.Receipt
         private DevExpress.XtraEditors.MemoEdit txtEx1;
         private DevExpress.XtraEditors.MemoEdit txtEx2;
         private DevExpress.XtraEditors.SimpleButton btnSave;
-        private System.Windows.Forms.BindingSource cURRENCIESBindingSource;
-        private System.Windows.Forms.BindingSource wAREHOUSESBindingSource;
+        public System.Windows.Forms.BindingSource cURRENCIESBindingSource;
+        public System.Windows.Forms.BindingSource wAREHOUSESBindingSource;
         private System.Windows.Forms.BindingSource uSERSBindingSource;
         private System.Windows.Forms.BindingSource tRCODEMODELSBindingSource;
-        private System.Windows.Forms.BindingSource mAINSTOCKBindingSource;
+        public System.Windows.Forms.BindingSource mAINSTOCKBindingSource;
         private System.Windows.Forms.BindingSource cARDSBindingSource;
         private System.Windows.Forms.BindingSource driverBindingSource;
+        public System.Windows.Forms.BindingSource dEBITTYPESBindingSource;
+        public System.Windows.Forms.BindingSource tAXESBindingSource;
+        public System.Windows.Forms.BindingSource uNITSBindingSource;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpStock;

@@ -7,6 +7,7 @@ using RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Forms.Common.ServerSide;
 using RalreMex.Forms.Design;
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -48,18 +49,21 @@ namespace RalreMex.Forms.Common.Receipt
                 comboPaymentType.Properties.Items.AddRange(statusTypes.GetDataSourcePaymentTypes().Select(x => x.NAME).ToArray());
                 comboVehicleType.Properties.Items.AddRange(statusTypes.GetDataSourceVehicleTypes().Select(x => x.NAME).ToArray());
                 comboStatus.Properties.Items.AddRange(statusTypes.GetDataSourceOrder().Select(x => x.NAME).ToArray());
-                cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
-                wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
+                // The opener hands in the shared lists (as the shortcut tiles do); what it leaves
+                // empty is filled here.
+                if (!(cURRENCIESBindingSource.DataSource is IList)) cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+                if (!(wAREHOUSESBindingSource.DataSource is IList)) wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
+                if (!(tAXESBindingSource.DataSource is IList)) tAXESBindingSource.DataSource = SingleSharedComplex.taxs;
                 uSERSBindingSource.DataSource = SingleSharedComplex.userList;
                 tRCODEMODELSBindingSource.DataSource = SingleSharedComplex.trcodes?.FirstOrDefault(IsCurrentTrcode)?.TRCODEMODELS?.ToList();
-                List<MAINSTOCK> stocks = null;
+                List<MAINSTOCK> stocks = mAINSTOCKBindingSource.DataSource as List<MAINSTOCK>;
                 List<CARDS> cards = null;
                 List<Driver> drivers = new List<Driver>();
                 await Task.Run(() =>
                 {
                     using (garleniaRepository rp = new garleniaRepository())
                     {
-                        stocks = rp.GetMainStok(1);
+                        stocks = stocks ?? rp.GetMainStok(1);
                         cards = rp.GetCards();
                         foreach (var item in rp.GetExtras(ExtraTypes.Drivers))
                         {
@@ -201,7 +205,7 @@ namespace RalreMex.Forms.Common.Receipt
                 var stock = (mAINSTOCKBindingSource.DataSource as List<MAINSTOCK>)?.FirstOrDefault(x => x.ID == line.MAINSTOKID);
                 line.UNIT = stock?.UNIT;
                 line.TAXID = trcode == 20 ? stock?.TAXINID : stock?.TAXOUTID;
-                line.TAXPER = SingleSharedComplex.taxs?.FirstOrDefault(x => x.ID == line.TAXID)?.TAXPER;
+                line.TAXPER = (tAXESBindingSource.DataSource as List<TAXES>)?.FirstOrDefault(x => x.ID == line.TAXID)?.TAXPER;
                 line.WAREHOUSE = (int?)lookWareHouse.EditValue;
             }
             CalcLine(line);

@@ -21,6 +21,7 @@ namespace RalreMex.Forms.Common.Receipt
             this.btnNew = new DevExpress.XtraBars.BarButtonItem();
             this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
+            this.btnFast = new DevExpress.XtraBars.BarButtonItem();
             this.btnReport = new DevExpress.XtraBars.BarButtonItem();
             this.bsiRecordsCount = new DevExpress.XtraBars.BarStaticItem();
             this.date1 = new DevExpress.XtraBars.BarEditItem();
@@ -54,6 +55,7 @@ namespace RalreMex.Forms.Common.Receipt
             this.btnNew,
             this.btnEdit,
             this.btnDelete,
+            this.btnFast,
             this.btnReport,
             this.bsiRecordsCount,
             this.date1,
@@ -80,6 +82,9 @@ namespace RalreMex.Forms.Common.Receipt
             this.btnDelete.Caption = "Sil";
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnDelete_ItemClick);
+            this.btnFast.Caption = "Hızlı İşlem";
+            this.btnFast.Name = "btnFast";
+            this.btnFast.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnFast_ItemClick);
             this.btnReport.Caption = "Rapor";
             this.btnReport.Name = "btnReport";
             this.btnReport.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReport_ItemClick);
@@ -109,6 +114,7 @@ namespace RalreMex.Forms.Common.Receipt
             this.ribbonPageGroup1.ItemLinks.Add(this.btnNew);
             this.ribbonPageGroup1.ItemLinks.Add(this.btnEdit);
             this.ribbonPageGroup1.ItemLinks.Add(this.btnDelete);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnFast);
             this.ribbonPageGroup1.Name = "ribbonPageGroup1";
             this.ribbonPageGroup1.Text = "Tasks";
             this.ribbonPageGroup2.ItemLinks.Add(this.btnReport);
@@ -197,6 +203,7 @@ namespace RalreMex.Forms.Common.Receipt
         private DevExpress.XtraBars.BarButtonItem btnNew;
         private DevExpress.XtraBars.BarButtonItem btnEdit;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
+        private DevExpress.XtraBars.BarButtonItem btnFast;
         private DevExpress.XtraBars.BarButtonItem btnReport;
         private DevExpress.XtraBars.BarStaticItem bsiRecordsCount;
         private DevExpress.XtraBars.BarEditItem date1;

@@ -16,7 +16,8 @@ namespace RalreMex.Forms.Common.Receipt
 {
     /// <summary>
     /// The despatch and invoice list of one trcode (20/21 despatches, 30/31 invoices) over a date
-    /// range, or the documents of an imported file. Invoices open in Invoice.
+    /// range, or the documents of an imported file. Invoices open in Invoice; "Hızlı İşlem" opens
+    /// FastWorkerFis for the same kind and code.
     /// </summary>
     public partial class Vouchers : DevExpress.XtraBars.Ribbon.RibbonForm
     {
@@ -99,12 +100,33 @@ namespace RalreMex.Forms.Common.Receipt
         void Open(object document, bool look)
         {
             if (!IsInvoice) return;
+            List<MAINSTOCK> stocks;
+            using (garleniaRepository rp = new garleniaRepository())
+                stocks = rp.GetMainStok();
+            // The shared lists go in as the shortcut tiles hand them to the document forms.
             var form = new Invoice { trcode = trcode, main = document as INVOICE, update = document != null, look = look, crdn = (document as INVOICE)?.CARDS };
-            form.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
             form.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
-            form.uNITSBindingSource.DataSource = SingleSharedComplex.units;
+            form.dEBITTYPESBindingSource.DataSource = SingleSharedComplex.debittyps;
             form.tAXESBindingSource.DataSource = SingleSharedComplex.taxs;
+            form.uNITSBindingSource.DataSource = SingleSharedComplex.units;
+            form.mAINSTOCKBindingSource.DataSource = stocks;
+            form.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
             if (form.ShowDialog() == DialogResult.OK) btnYenile_ItemClick(null, null);
+        }
+
+        private void btnFast_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            var fws = new FastWorkerFis();
+            // The kind is the code's tens (2 despatch, 3 invoice) and the direction its units, as
+            // FastWorkerFis forms the code back from them.
+            fws.trCodeFast = trcode % 10;
+            fws.radioGroup1.EditValue = trcode / 10;
+            fws.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
+            fws.uNITSBindingSource.DataSource = SingleSharedComplex.units;
+            fws.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+            using (garleniaRepository rp = new garleniaRepository())
+                fws.mainStockList = rp.GetMainStok(1);
+            if (fws.ShowDialog() == DialogResult.OK) btnYenile_ItemClick(null, null);
         }
 
         private void btnNew_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => Open(null, false);

@@ -133,5 +133,36 @@ namespace RalreMex.Tests.Forms.Finance
                 Assert.Equal(118.0, line.AMOUNT);
             }
         }
+
+        [Fact]
+        public void FastWorkerFis_WorksOutTheLineTotalsOfAQuickOrder()
+        {
+            // A product sold with 20% tax.
+            var tax = new TAXES { ID = 1, TAXPER = 20 };
+            var stock = new MAINSTOCK { ID = 7, PRODUCT = "Argon Tüp", TAXOUTID = 1, TAXES1 = tax, TAXINID = 1, TAXES = tax };
+            Run(() =>
+            {
+                // As B2BSiparisler opens it for a new order line.
+                using (var fws = new FastWorkerFis())
+                {
+                    fws.trCodeFast = 8;
+                    fws.radioGroup1.EditValue = 1;
+                    fws.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
+                    fws.uNITSBindingSource.DataSource = SingleSharedComplex.units;
+                    fws.mainStockList = new List<MAINSTOCK> { stock };
+                    fws.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+                    fws.crdn = null;
+                    fws.Show();
+                    PumpUntil(() => Equals(fws.lookupUser.EditValue, SingleSharedComplex.usrr.ID), "FastWorkerFis loads a new order");
+
+                    Find<SearchLookUpEdit>(fws, "lookMainStok").EditValue = 7;
+                    fws.txtBirimFiyat.Text = "5";
+                    fws.txtMiktar.Text = "10";
+                    Assert.Equal(50.0, Convert.ToDouble(fws.txtToplam.EditValue), 5);
+                    Assert.Equal(10.0, Convert.ToDouble(fws.txtKDV.EditValue), 5);
+                    Assert.Equal(60.0, Convert.ToDouble(fws.txtTaxincludedAmount.EditValue), 5);
+                }
+            });
+        }
     }
 }
