@@ -1,0 +1,84 @@
+using DevExpress.XtraEditors;
+using RalreMex.Common;
+using RalreMex.Common.Shared;
+using RalreMex.Data.Model.Model;
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace RalreMex.Forms.Definitions
+{
+    /// <summary>The gas types, each on its stock card with its unit and dangerous goods code, edited in the grid: new rows are inserted, the rest updated.</summary>
+    public partial class GazTanimlari : XtraForm
+    {
+        BindingList<GAZTYPE> list;
+        logOperator logop = new logOperator();
+
+        public GazTanimlari()
+        {
+            InitializeComponent();
+        }
+
+        private void GazTanimlari_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                using (garleniaRepository rp = new garleniaRepository())
+                {
+                    repositoryItemLookUpStock.DataSource = rp.GetMainStok();
+                    repositoryItemLookUpUnit.DataSource = rp.GetUnits();
+                    repositoryItemLookUpDanger.DataSource = rp.GetDANGERCODES();
+                    list = new BindingList<GAZTYPE>(rp.GetGazTypes());
+                }
+                list.AddingNew += (s, a) => a.NewObject = new GAZTYPE { ACTIVE = 1, BRANCHID = SingleSharedPrimal.subeID };
+                gridControl1.DataSource = list;
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "GazTanimlari_Load", "object", Name);
+            }
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                gridView1.UpdateCurrentRow();
+                using (garleniaRepository rp = new garleniaRepository())
+                    foreach (var row in list.ToList())
+                    {
+                        if (row.ID == 0) list[list.IndexOf(row)] = rp.InsertGAZTYPE(row);
+                        else rp.updateGAZTYPE(row);
+                    }
+                XtraMessageBox.Show("Kaydedildi");
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnSave_Click", "object", Name);
+                XtraMessageBox.Show("Hata ! İşlemi Kaydedilemedi!");
+            }
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (!(gridView1.GetFocusedRow() is GAZTYPE row)) return;
+            if (DialogResult.Yes != MessageBox.Show(" Silme işlemini onaylıyor musunuz?", "Silme Uyarısı", MessageBoxButtons.YesNo, MessageBoxIcon.Warning)) return;
+            try
+            {
+                if (row.ID != 0)
+                    using (garleniaRepository rp = new garleniaRepository())
+                        rp.deleteGAZTYPE(row);
+                list.Remove(row);
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnDelete_Click", "object", Name);
+                XtraMessageBox.Show("Hata Silinemedi !");
+            }
+        }
+    }
+}

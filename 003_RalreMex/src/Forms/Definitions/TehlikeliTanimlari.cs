@@ -1,0 +1,79 @@
+using DevExpress.XtraEditors;
+using RalreMex.Common;
+using RalreMex.Common.Shared;
+using RalreMex.Data.Model.Model;
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace RalreMex.Forms.Definitions
+{
+    /// <summary>The dangerous goods codes the gas types carry, edited in the grid: new rows are inserted, the rest updated.</summary>
+    public partial class TehlikeliTanimlari : XtraForm
+    {
+        BindingList<DANGERCODES> list;
+        logOperator logop = new logOperator();
+
+        public TehlikeliTanimlari()
+        {
+            InitializeComponent();
+        }
+
+        private void TehlikeliTanimlari_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                using (garleniaRepository rp = new garleniaRepository())
+                    list = new BindingList<DANGERCODES>(rp.GetDANGERCODES());
+                list.AddingNew += (s, a) => a.NewObject = new DANGERCODES { BRANCHID = SingleSharedPrimal.subeID };
+                gridControl1.DataSource = list;
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "TehlikeliTanimlari_Load", "object", Name);
+            }
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                gridView1.UpdateCurrentRow();
+                using (garleniaRepository rp = new garleniaRepository())
+                    foreach (var row in list.ToList())
+                    {
+                        if (row.ID == 0) list[list.IndexOf(row)] = rp.InsertDANGERCODES(row);
+                        else rp.updateDANGERCODES(row);
+                    }
+                XtraMessageBox.Show("Kaydedildi");
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnSave_Click", "object", Name);
+                XtraMessageBox.Show("Hata ! İşlemi Kaydedilemedi!");
+            }
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (!(gridView1.GetFocusedRow() is DANGERCODES row)) return;
+            if (DialogResult.Yes != MessageBox.Show(" Silme işlemini onaylıyor musunuz?", "Silme Uyarısı", MessageBoxButtons.YesNo, MessageBoxIcon.Warning)) return;
+            try
+            {
+                if (row.ID != 0)
+                    using (garleniaRepository rp = new garleniaRepository())
+                        rp.deleteDANGERCODES(row);
+                list.Remove(row);
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnDelete_Click", "object", Name);
+                XtraMessageBox.Show("Hata Silinemedi !");
+            }
+        }
+    }
+}
