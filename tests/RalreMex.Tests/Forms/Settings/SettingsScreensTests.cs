@@ -8,7 +8,10 @@ using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Common;
 using RalreMex.Forms.Common.Extras;
+using RalreMex.Forms.Common.Options;
+using RalreMex.Forms.Common.Shortcuts;
 using RalreMex.Forms.Design;
+using RalreMex.Data.eDOCUMENT.EFATURA.Gazete;
 using Xunit;
 using static RalreMex.Tests.Reports.ScreenRunner;
 
@@ -93,6 +96,80 @@ namespace RalreMex.Tests.Forms.Settings
             });
             Assert.Equal(125m, decimal.Parse(total, new System.Globalization.CultureInfo("tr-TR")));
             Assert.Equal(60m, decimal.Parse(commission, new System.Globalization.CultureInfo("tr-TR")));
+        }
+        /// <summary>Closes the message boxes a screen shows while the test drives it, as a user would.</summary>
+        static Timer CloseMessageBoxes()
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name.Contains("MessageBox")) { f.Close(); break; }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void ImportAndMarketplaceScreens_Open()
+        {
+            Session();
+            Run(() =>
+            {
+                using (CloseMessageBoxes())
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    // MainPage opens the distributor import screen as an MDI child.
+                    var import = new shortcut10 { MdiParent = main };
+                    import.Show();
+                    PumpUntil(() => import.Enabled && Find<GridControl>(import, "grid_fatura").DataSource != null, "shortcut10 lists the imported files");
+                    import.Close();
+                }
+                // The marketplace accounts list opens a new account's details.
+                using (var bazaar = new PazaryeriEkle())
+                {
+                    bazaar.Show();
+                    Application.DoEvents();
+                    Assert.NotEmpty(Find<ComboBoxEdit>(bazaar, "comboBazaar").Properties.Items);
+                }
+            });
+        }
+
+        /// <summary>
+        /// A sales row group of the distributor's file becomes one invoice line: whole net copies
+        /// summed, the price read with a comma, the taxable amount summed from the rows, the sent and
+        /// returned copies noted, and the despatch references joined into the invoice's despatch number.
+        /// </summary>
+        [Fact]
+        public void Import_TurnsDistributorRowsIntoAnInvoiceLine()
+        {
+            Session();
+            INVOICELINES line = null;
+            INVOICE main = null;
+            Run(() =>
+            {
+                using (CloseMessageBoxes())
+                using (var import = new shortcut10())
+                {
+                    main = new INVOICE { invoiceETTN = System.Guid.NewGuid().ToString(), DATE = new System.DateTime(2024, 3, 1, 9, 30, 0), CARDS = new CARDS { ID = 1 } };
+                    var rows = new List<GztItem>
+                    {
+                        new GztItem { MALZEME_KODU = "G1", MALZEME_TURU = "GAZETE", MALZEME_ADI = "Sabah", SEVK = "10", IADE = "2", NET = "8", FATURA_FIYATI = ",5", NET_MATRAH = "4", IRSALIYE_REF_NO = "A1" },
+                        new GztItem { MALZEME_KODU = "G1", MALZEME_TURU = "GAZETE", MALZEME_ADI = "Sabah", SEVK = "5", IADE = "0", NET = "5", FATURA_FIYATI = ",5", NET_MATRAH = ",5" }
+                    };
+                    line = import.getInvoiceLineFromGZT(rows, ref main, new List<UNITS> { new UNITS { ID = 1, UNIT = "ADET" } }, new CURRENCIES { ID = 1 });
+                }
+            });
+            Assert.Equal(13, line.QUANTITY);
+            Assert.Equal(0.5, line.PRICE);
+            Assert.Equal(4.5, line.TAXABLEAMOUNT);
+            Assert.Equal(6.5, line.LINEEXTENSIONAMOUNT);
+            Assert.Equal("GAZETE Sabah", line.MAINSTOCK.PRODUCT);
+            Assert.Equal("Sevk: 15 İade: 2", line.Ex1);
+            Assert.Equal("335", line.TaxExemptionCode);
+            Assert.StartsWith("ITSAJSONBOI!", main.DISPATCHNO);
+            Assert.Contains("A1", main.DISPATCHNO);
         }
     }
 }
