@@ -16,8 +16,8 @@ namespace RalreMex.Forms.Common.Receipt
 {
     /// <summary>
     /// The despatch and invoice list of one trcode (20/21 despatches, 30/31 invoices) over a date
-    /// range, or the documents of an imported file. Invoices open in Invoice; "Hızlı İşlem" opens
-    /// FastWorkerFis for the same kind and code.
+    /// range, or the documents of an imported file. Despatches open in Voucher, invoices in
+    /// Invoice; "Hızlı İşlem" opens FastWorkerFis for the same kind and code.
     /// </summary>
     public partial class Vouchers : DevExpress.XtraBars.Ribbon.RibbonForm
     {
@@ -99,19 +99,32 @@ namespace RalreMex.Forms.Common.Receipt
         /// <summary>Opens the document form; a null document starts a new one.</summary>
         void Open(object document, bool look)
         {
-            if (!IsInvoice) return;
             List<MAINSTOCK> stocks;
             using (garleniaRepository rp = new garleniaRepository())
                 stocks = rp.GetMainStok();
             // The shared lists go in as the shortcut tiles hand them to the document forms.
-            var form = new Invoice { trcode = trcode, main = document as INVOICE, update = document != null, look = look, crdn = (document as INVOICE)?.CARDS };
-            form.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
-            form.dEBITTYPESBindingSource.DataSource = SingleSharedComplex.debittyps;
-            form.tAXESBindingSource.DataSource = SingleSharedComplex.taxs;
-            form.uNITSBindingSource.DataSource = SingleSharedComplex.units;
-            form.mAINSTOCKBindingSource.DataSource = stocks;
-            form.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
-            if (form.ShowDialog() == DialogResult.OK) btnYenile_ItemClick(null, null);
+            if (IsInvoice)
+            {
+                var form = new Invoice { trcode = trcode, main = document as INVOICE, update = document != null, look = look, crdn = (document as INVOICE)?.CARDS };
+                form.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
+                form.dEBITTYPESBindingSource.DataSource = SingleSharedComplex.debittyps;
+                form.tAXESBindingSource.DataSource = SingleSharedComplex.taxs;
+                form.uNITSBindingSource.DataSource = SingleSharedComplex.units;
+                form.mAINSTOCKBindingSource.DataSource = stocks;
+                form.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+                if (form.ShowDialog() == DialogResult.OK) btnYenile_ItemClick(null, null);
+            }
+            else
+            {
+                var form = new Voucher { trcode = trcode, main = document as VOUCHER, update = document != null, crdn = (document as VOUCHER)?.CARDS };
+                form.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
+                form.dEBITTYPESBindingSource.DataSource = SingleSharedComplex.debittyps;
+                form.tAXESBindingSource.DataSource = SingleSharedComplex.taxs;
+                form.uNITSBindingSource.DataSource = SingleSharedComplex.units;
+                form.mAINSTOCKBindingSource.DataSource = stocks;
+                form.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+                if (form.ShowDialog() == DialogResult.OK) btnYenile_ItemClick(null, null);
+            }
         }
 
         private void btnFast_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

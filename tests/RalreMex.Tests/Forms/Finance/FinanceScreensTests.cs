@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -8,6 +10,7 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Common.Finance;
+using RalreMex.Forms.Common.Finance.Banka;
 using RalreMex.Forms.Common.Price.Baglanti;
 using RalreMex.Forms.Common.Receipt;
 using Xunit;
@@ -69,6 +72,13 @@ namespace RalreMex.Tests.Forms.Finance
                     PumpUntil(() => Find<GridControl>(list, "gridControl1").DataSource != null, "Vouchers lists the invoices of its trcode");
                     Assert.Equal("Alım Faturası", list.Text);
                     list.Close();
+
+                    // The cash and bank movements ("İşlemler"): its load adds the cash and bank codes to the type filter.
+                    var moves = new FastWorkerList { MdiParent = main };
+                    moves.Show();
+                    var types = (DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)typeof(FastWorkerList).GetField("repositoryItemRadioGroup1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(moves);
+                    PumpUntil(() => types.Items.Count == 2, "FastWorkerList loads and offers the cash collection code");
+                    moves.Close();
 
                     // Vouchers opens Invoice with its trcode and the shared lists.
                     using (var invoice = new Invoice { trcode = 30 })
@@ -161,6 +171,41 @@ namespace RalreMex.Tests.Forms.Finance
                     Assert.Equal(50.0, Convert.ToDouble(fws.txtToplam.EditValue), 5);
                     Assert.Equal(10.0, Convert.ToDouble(fws.txtKDV.EditValue), 5);
                     Assert.Equal(60.0, Convert.ToDouble(fws.txtTaxincludedAmount.EditValue), 5);
+                }
+            });
+        }
+
+        [Fact]
+        public void Voucher_WorksOutItsLineTotals()
+        {
+            var tax = new TAXES { ID = 1, TAXPER = 20 };
+            var stock = new MAINSTOCK { ID = 7, PRODUCT = "Argon Tüp", TAXOUTID = 1 };
+            Run(() =>
+            {
+                // As the list opens a sales waybill for editing, with the shared lists the shortcut tiles hand in.
+                using (var voucher = new Voucher { main = new VOUCHER { TRCODE = 21, VOUCHERLINES = new List<VOUCHERLINES> { new VOUCHERLINES() } }, update = true })
+                {
+                    voucher.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
+                    voucher.tAXESBindingSource.DataSource = new List<TAXES> { tax };
+                    voucher.mAINSTOCKBindingSource.DataSource = new List<MAINSTOCK> { stock };
+                    voucher.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+                    voucher.trcode = 21;
+                    voucher.Show();
+                    var grid = Find<GridControl>(voucher, "gridControl1");
+                    PumpUntil(() => grid.DataSource is BindingList<VOUCHERLINES>, "Voucher loads the waybill");
+
+                    // 6 × 5 = 30, a 10% discount 3, taxable 27, 20% tax 5.4, 32.4 in all.
+                    var lines = (BindingList<VOUCHERLINES>)grid.DataSource;
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+                    view.SetRowCellValue(0, "MAINSTOKID", 7);
+                    view.SetRowCellValue(0, "QUANTITY", 6.0);
+                    view.SetRowCellValue(0, "PRICE", 5.0);
+                    view.SetRowCellValue(0, "DISCOUNTPER", 10.0);
+                    var line = lines[0];
+                    Assert.Equal(20.0, line.TAXPER);
+                    Assert.Equal(27.0, line.TAXABLEAMOUNT.Value, 5);
+                    Assert.Equal(5.4, line.TAXAMOUNT.Value, 5);
+                    Assert.Equal(32.4, line.TAXINCLUDEDAMOUNT.Value, 5);
                 }
             });
         }
