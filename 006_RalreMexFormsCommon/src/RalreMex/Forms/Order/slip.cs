@@ -9,6 +9,7 @@ namespace RalreMex.Forms.Order
     public class slip : XtraReport
     {
         public XRPictureBox xrPictureBox1;
+        public XRBarCode lblFisBarkod = new XRBarCode();
 
         public slip()
         {
