@@ -173,5 +173,42 @@ namespace RalreMex.Tests.Screens
                 Assert.False(saved.HasPermission("Order.Edit"));
             }
         }
+
+        [Fact]
+        public void OlcuCetveliAyar_SavesAChangedGaugeRowWithItsDetails()
+        {
+            Session();
+            int id;
+            using (var db = new garleniaEntity())
+            {
+                var stock = db.MAINSTOCK.First(x => x.CODE == "AZT");
+                var gauge = db.SCALES.Add(new SCALES { MAINSTOCKIN = stock.ID, VOLUMEFILL = 40, BARFILL = 200, AMOUNTFILL = 8, BRANCHID = 1,
+                    SCALEDETAILS = new List<SCALEDETAILS> { new SCALEDETAILS { MAINSTOCKID = stock.ID, CALC = 0.2 } } });
+                db.SaveChanges();
+                id = gauge.ID;
+            }
+            Run(() =>
+            {
+                using (var screen = new OlcuCetveliAyar())
+                {
+                    screen.Show();
+                    var grid = Find<GridControl>(screen, "gridControl1");
+                    PumpUntil(() => grid.DataSource != null, "OlcuCetveliAyar lists the gauge");
+                    ((BindingList<SCALES>)grid.DataSource).Single(x => x.ID == id).AMOUNTFILL = 9;
+                    using (var closer = new Timer { Interval = 100 })
+                    {
+                        closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != screen).ToList().ForEach(f => f.Close());
+                        closer.Start();
+                        Find<SimpleButton>(screen, "btnSave").PerformClick();
+                    }
+                }
+            });
+            using (var db = new garleniaEntity())
+            {
+                var saved = db.SCALES.Include(nameof(SCALES.SCALEDETAILS)).Single(x => x.ID == id);
+                Assert.Equal(9, saved.AMOUNTFILL);
+                Assert.Equal(0.2, Assert.Single(saved.SCALEDETAILS).CALC);
+            }
+        }
     }
 }

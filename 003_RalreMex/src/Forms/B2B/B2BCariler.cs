@@ -30,6 +30,8 @@ namespace RalreMex.Forms.B2B
                 {
                     repositoryItemLookUpCard.DataSource = cards = rp.GetCards();
                     list = new BindingList<B2BUSERS>(rp.GetB2BUSERS(1));
+                    // updateB2BUSERS copies a user's commissions, so they are read while the repository is open.
+                    foreach (var row in list) row.UserCommission?.ToList();
                 }
                 list.AddingNew += (s, a) => a.NewObject = new B2BUSERS { STATUS = 1 };
                 gridControl1.DataSource = list;

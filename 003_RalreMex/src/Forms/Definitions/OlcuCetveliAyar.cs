@@ -29,6 +29,8 @@ namespace RalreMex.Forms.Definitions
                 {
                     repositoryItemLookUpStock.DataSource = rp.GetMainStok();
                     list = new BindingList<SCALES>(rp.GetSCALES());
+                    // updateSCALES copies a row's details, so they are read while the repository is open.
+                    foreach (var row in list) row.SCALEDETAILS.ToList();
                 }
                 list.AddingNew += (s, a) => a.NewObject = new SCALES { SCALEDETAILS = new List<SCALEDETAILS>() };
                 gridControl1.DataSource = list;
