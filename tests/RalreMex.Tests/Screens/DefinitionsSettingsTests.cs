@@ -16,6 +16,7 @@ using RalreMex.Forms.Definitions;
 using RalreMex.Forms.Extras.ExternalAppForms;
 using RalreMex.Forms.Options.DataMigration;
 using RalreMex.Forms.Options.settings;
+using RalreMex.Forms.Options.Vendors;
 using Xunit;
 using static RalreMex.Tests.Reports.ScreenRunner;
 
@@ -54,6 +55,7 @@ namespace RalreMex.Tests.Screens
                     db.PRODUCTION_AREA.Add(new PRODUCTION_AREA { AREANAME = "Bant 1", AREACODE = "B1", WareHouseID = depo.ID });
                     db.USERS.Add(new USERS { USERNAME = "depocu", NAME = "Ali Depo", PASSWORD = "1", BRANCHID = 1, USERTYPE = 1, STATUS = 1 });
                     db.B2BUSERS.Add(new B2BUSERS { USERNAME = "bayi", PASSWORD = "1", CARIID = card.ID, CARIKOD = card.CODE, CARIADI = card.NAME, STATUS = 1 });
+                    db.Bazaars.Add(new Bazaars { Name = "Trendyol", ShortCode = "TY16", BranchID = 1, TypeID = 1, cardID = card.ID });
                     db.ExRate.Add(new ExRate { Rate = 32.5, Date = today, Auto = false, UserID = 1 });
                     db.INVOICE.Add(new INVOICE { TRCODE = 31, DATE = Day, DOCUMENTNUMBER = "F-16", PUBLISHED = 0, BRANCHID = 1, RECEIVERID = card.ID, AMOUNT = 118 });
                     db.VOUCHER.Add(new VOUCHER { TRCODE = 21, DATE = Day, DOCUMENTNUMBER = "I-16", RECEIVERNAME = card.NAME, PUBLISHED = 0, BRANCHID = 1, RECEIVERID = card.ID, AMOUNT = 59 });
@@ -115,6 +117,7 @@ namespace RalreMex.Tests.Screens
                     Assert.Contains(Open<PRODUCTION_AREA>(main, new ProductionAreaSettings()), x => x.AREACODE == "B1");
                     Assert.Contains(Open<USERS>(main, new KullaniciMenu()), x => x.USERNAME == "depocu");
                     Assert.Contains(Open<B2BUSERS>(main, new B2BCariler()), x => x.USERNAME == "bayi");
+                    Assert.Contains(Open<Bazaars>(main, new PazaryeriMenu()), x => x.ShortCode == "TY16");
                     Assert.Contains(Open<ExRate>(main, new ExRates()), x => x.Rate == 32.5);
                     // The unsent sales invoices of the dates, the first kind the portal lists.
                     Assert.Contains(OpenOn<INVOICE>(main, new InvPortal()), x => x.DOCUMENTNUMBER == "F-16");
