@@ -129,7 +129,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (sourceChanged) g.DataSource = null;
             BuildColumns();
             ApplyViewOptions(g);
-            if (sourceChanged) g.DataSource = GridControl.ListSource;
+            if (sourceChanged) { g.DataSource = GridControl.ListSource; ApplyViewOptions(g); }
             CheckFocusedRow();
         }
 
@@ -159,6 +159,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellMouseClick += OnCellMouseClick; g.MouseClick += OnMouseClick; g.MouseDoubleClick += OnMouseDoubleClick;
             g.UserAddedRow += OnUserAddedRow; g.RowValidating += OnRowValidating; g.CellBeginEdit += OnCellBeginEdit;
             g.EditingControlShowing += OnEditingControlShowing; g.SelectionChanged += OnGridSelectionChanged;
+            g.Enter += (s, e) => ApplyViewOptions(g); g.Leave += (s, e) => ApplyViewOptions(g);
             g.DataError += OnDataError; g.ColumnWidthChanged += OnColumnWidthChanged; g.CellContentClick += OnCellContentClick;
         }
 
@@ -166,7 +167,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             g.ReadOnly = !Editable;
             g.MultiSelect = MultiSelect;
-            g.AllowUserToAddRows = Editable && AllowAddRows;
+            // Mono's DataGridView fails when an item is added by code to an empty bound list while its
+            // new row is current, so an empty list shows the new row only while the grid has focus.
+            g.AllowUserToAddRows = Editable && AllowAddRows && (g.ContainsFocus || (Manager?.Count ?? 0) > 0);
         }
 
         void PopulateColumns()
@@ -319,7 +322,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 BuildColumns();
             }
             if (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.Reset)
+            {
+                var g = Table;
+                if (g != null && g.IsHandleCreated) g.BeginInvoke(new Action(() => ApplyViewOptions(g)));
                 RowCountChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         void CheckFocusedRow()
