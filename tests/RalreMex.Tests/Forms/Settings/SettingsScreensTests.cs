@@ -111,6 +111,32 @@ namespace RalreMex.Tests.Forms.Settings
         }
 
         [Fact]
+        public void SettingsScreens_Open()
+        {
+            Session();
+            SingleSharedComplex.userList = new List<USERS> { SingleSharedComplex.usrr };
+            Run(() =>
+            {
+                using (CloseMessageBoxes())
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    // MainPage opens the settings, and the B2B settings (setingsType 1), as MDI children.
+                    foreach (var type in new[] { 0, 1 })
+                    {
+                        var settings = new Ayarlar { setingsType = type, MdiParent = main };
+                        settings.Show();
+                        if (type == 1)
+                            PumpUntil(() => !settings.xtraTabControl1.TabPages.ContainsKey("xtraTabPage1"), "the B2B settings show only their own tab");
+                        else
+                            PumpUntil(() => !Find<Control>(settings, "groupControlNebim").Enabled, "Ayarlar loads to its end (the Nebim settings wait for accounting type 11)");
+                        settings.Close();
+                    }
+                }
+            });
+        }
+
+        [Fact]
         public void ImportAndMarketplaceScreens_Open()
         {
             Session();
@@ -134,6 +160,52 @@ namespace RalreMex.Tests.Forms.Settings
                     Assert.NotEmpty(Find<ComboBoxEdit>(bazaar, "comboBazaar").Properties.Items);
                 }
             });
+        }
+
+        /// <summary>
+        /// The settings keep the local database of the profile: the password is stored encrypted in
+        /// the profile's file, and the settings opened again show it.
+        /// </summary>
+        [Fact]
+        public void Settings_KeepTheLocalDatabaseOfTheProfile()
+        {
+            Session();
+            SingleSharedComplex.userList = new List<USERS> { SingleSharedComplex.usrr };
+            KiviProfileManager.Select("ralremex-tests-settings");
+            string shown = null;
+            try
+            {
+                Run(() =>
+                {
+                    using (CloseMessageBoxes())
+                    {
+                        var settings = new Ayarlar();
+                        settings.Show();
+                        PumpUntil(() => !Find<Control>(settings, "groupControlNebim").Enabled, "Ayarlar loads");
+                        Find<TextEdit>(settings, "txtServer").Text = "db.local";
+                        Find<TextEdit>(settings, "txtPass").Text = "gizli";
+                        settings.xtraTabControl1.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Find<Control>(settings, "xtraTabPage4");
+                        Find<SimpleButton>(settings, "btnArayuzKaydet").PerformClick();
+                        PumpUntil(() => settings.IsDisposed, "Ayarlar saves and closes");
+                    }
+                    KiviProfileManager.Select("ralremex-tests-settings");
+                    using (CloseMessageBoxes())
+                    using (var again = new Ayarlar())
+                    {
+                        again.Show();
+                        PumpUntil(() => !Find<Control>(again, "groupControlNebim").Enabled, "Ayarlar loads again");
+                        shown = Find<TextEdit>(again, "txtPass").Text;
+                    }
+                });
+                Assert.Equal("db.local", KiviProfileManager.SelectedProfileConfig.LOCALDBIP);
+                Assert.NotEqual("gizli", KiviProfileManager.SelectedProfileConfig.LOCALDBPASS);
+                Assert.Equal("gizli", shown);
+            }
+            finally
+            {
+                System.IO.File.Delete(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "RalreMex", "Profiles", "ralremex-tests-settings.json"));
+                KiviProfileManager.Select("RalreMex");
+            }
         }
 
         /// <summary>
