@@ -10,6 +10,7 @@ using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Common.CurrentAccount;
 using RalreMex.Forms.Common.Documents;
 using RalreMex.Forms.Common.Finance;
+using RalreMex.Forms.Common.Finance.OdemePlan;
 using RalreMex.Forms.Common.Order;
 using RalreMex.Forms.Common.Receipt;
 using RalreMex.Forms.Common.Reports;
@@ -746,7 +747,7 @@ namespace RalreMex.Forms.Common.Shortcuts
         }
 
         /// <summary>
-        /// OdemePlani opens as a non-modal sibling under this form's MdiParent. Show returns at
+        /// The payment plans list opens as a non-modal sibling under this form's MdiParent. Show returns at
         /// once, so the tiles are disabled only briefly. If this form has no MdiParent, the new
         /// form opens top-level.
         /// </summary>
@@ -758,7 +759,7 @@ namespace RalreMex.Forms.Common.Shortcuts
                 marqueeProgressBarControl1.Visible = true;
                 marqueeProgressBarControl1.Properties.Stopped = false;
 
-                OdemePlani op = new OdemePlani();
+                PayPlans op = new PayPlans();
                 op.MdiParent = MdiParent;
                 op.Show();
 
