@@ -107,5 +107,39 @@ namespace RalreMex.Tests.Forms.Stock
                 }
             });
         }
+
+        /// <summary>
+        /// The barcoded stock list, opened as the main window opens it (PROGRAMTYPE not 1), loads
+        /// the barcoded stocks into its grid and shows its ribbon once loaded.
+        /// </summary>
+        [Fact]
+        public void BarcodedStockList_OpensAndListsTheStocks()
+        {
+            SingleSharedPrimal.ISAPIUSER = false;
+            var seed = Seed("ST2");
+            using (var db = new garleniaEntity())
+            {
+                db.BARCODESTOCK.Add(new BARCODESTOCK { SERINO = "TX000900", MAINSTOCK = seed.stock.ID, SPEC = seed.spec.ID, OWNER = seed.card.ID, QUANTITY = 3 });
+                db.SaveChanges();
+            }
+            SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 2 };
+            SingleSharedComplex.usrr = new USERS();
+            SingleSharedComplex.bazaars = new List<Bazaars>();
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                using (var list = new BarkodluStoklarGeneral())
+                {
+                    list.Element14Click += (o, e) => { };
+                    list.MdiParent = main;
+                    main.Show();
+                    list.Show();
+                    var ribbon = Find<Control>(list, "ribbonControl");
+                    PumpUntil(() => ribbon.Visible && Find<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource is BindingSource b && b.DataSource is List<BARCODESTOCK>, "barcoded stock list loads");
+                    var rows = (List<BARCODESTOCK>)((BindingSource)Find<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource).DataSource;
+                    Assert.Contains(rows, x => x.SERINO == "TX000900" && x.QUANTITY == 3);
+                }
+            });
+        }
     }
 }
