@@ -10,6 +10,7 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.B2B;
+using RalreMex.Forms.Common.Finance.Banka;
 using RalreMex.Forms.Common.Finance.BankingModel;
 using RalreMex.Forms.Common.Finance.CekSenet;
 using RalreMex.Forms.Common.Finance.Kasa;
@@ -96,6 +97,14 @@ namespace RalreMex.Tests.Screens
                     Assert.Contains(Open<POSPAYMENTS>(main, new SanalPoslar()), x => x.POSORDERNO == "P-1");
                     Assert.Contains(Open<POSTAKSIT>(main, new PosTaksitAyar()), x => x.TAKSITNAME == "3 Taksit");
                     Assert.Contains(Open<POSACCOUNTS>(main, new SanalPosAyar()), x => x.BANKNAME == "GARANTI");
+                    // Banka Fişleri is the first commit's cash and bank slip list; its movements come
+                    // from SQL Server's own query, which the data replacement does not answer, so
+                    // here it only has to open and finish its load.
+                    var bankaFisleri = new BankaFisleri { MdiParent = main };
+                    bankaFisleri.Show();
+                    var lines = (ColumnView)Find<GridControl>(bankaFisleri, "gridControlDetail").MainView;
+                    PumpUntil(() => !lines.LoadingPanelVisible, "BankaFisleri finishes its load");
+                    Assert.Equal("İşlemler", bankaFisleri.Text);
                     // The banks the online bank service serves, before signing in.
                     Assert.Equal(17, Open<object>(main, new OnlineBank()).Count);
                 }
