@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraGrid;
@@ -13,6 +12,7 @@ using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Options;
 using RalreMex.Forms.Options.DATALOAD;
 using Xunit;
+using static RalreMex.Tests.Reports.ScreenRunner;
 
 namespace RalreMex.Tests.Options
 {
@@ -33,56 +33,6 @@ namespace RalreMex.Tests.Options
             SingleSharedComplex.bazaars = new List<Bazaars>();
             SingleSharedComplex.usrr = new USERS { ID = 1, BRANCHID = 1, DEFAULTDEPO = 1 };
             SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 1 };
-        }
-
-        /// <summary>
-        /// Posts the screens' await continuations back to the test's thread. Mono's own
-        /// WindowsFormsSynchronizationContext posts to one control made on the first thread that
-        /// ever made a control, which is an earlier test's thread, gone by now.
-        /// </summary>
-        sealed class ThreadContext : SynchronizationContext
-        {
-            readonly Control anchor;
-            public ThreadContext(Control anchor) { this.anchor = anchor; }
-            public override void Post(SendOrPostCallback d, object state) => anchor.BeginInvoke(d, state);
-            public override void Send(SendOrPostCallback d, object state) => anchor.Invoke(d, state);
-        }
-
-        /// <summary>Runs a screen test as the program runs its windows: on an STA thread, in the program's culture (tr).</summary>
-        static void Run(Action test)
-        {
-            Exception failure = null;
-            var thread = new Thread(() =>
-            {
-                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("tr-TR");
-                WindowsFormsSynchronizationContext.AutoInstall = false;
-                try
-                {
-                    using (var anchor = new Control())
-                    {
-                        anchor.CreateControl();
-                        SynchronizationContext.SetSynchronizationContext(new ThreadContext(anchor));
-                        test();
-                    }
-                }
-                catch (Exception ex) { failure = ex; }
-                finally { WindowsFormsSynchronizationContext.AutoInstall = true; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (failure != null) throw new Exception(failure.Message, failure);
-        }
-
-        static void PumpUntil(Func<bool> condition, string what)
-        {
-            var watch = System.Diagnostics.Stopwatch.StartNew();
-            while (!condition())
-            {
-                if (watch.ElapsedMilliseconds > 20000) throw new TimeoutException(what);
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
         }
 
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
