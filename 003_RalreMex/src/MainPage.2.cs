@@ -22,8 +22,6 @@ using RalreMex.Common.Shared;
 using RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.Model.DTO;
 using RalreMex.Data.Model.Model;
-using RalreMex.Forms.B2B.Control;
-using RalreMex.Forms.Common.Currents;
 using RalreMex.Forms.Common.Extras;
 using RalreMex.Forms.Common.Options;
 using RalreMex.Forms.Common.Receipt;
@@ -31,8 +29,6 @@ using RalreMex.Forms.Extras;
 using RalreMex.Forms.Extras.ExternalAppForms;
 using RalreMex.Forms.Options;
 using RalreMex.Forms.Reports;
-using RalreMex.Forms.Stock.Classes;
-using RalreMex.Forms.Stock.Stock;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -122,6 +118,7 @@ namespace RalreMex
             }
         }
 
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
         private Forms.Reports.SatisRapor srapor;
 
         private void accordionControlElement75_Click(object sender, EventArgs e)
@@ -137,6 +134,7 @@ namespace RalreMex
                 srapor.Show();
             }
         }
+#endif
 
         private Forms.Options.ExcelAktarim eaktar;
 
@@ -154,6 +152,7 @@ namespace RalreMex
             }
         }
 
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
         private Forms.Reports.FaturaRaporDetayli fdrapor;
 
         private void accordionControlElement77_Click(object sender, EventArgs e)
@@ -169,6 +168,7 @@ namespace RalreMex
                 fdrapor.Show();
             }
         }
+#endif
 
         private void btnKKPAY_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -180,8 +180,10 @@ namespace RalreMex
             }
             else
             {
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
                 PayCreator pc = new PayCreator();
                 pc.ShowDialog();
+#endif
             }
         }
 

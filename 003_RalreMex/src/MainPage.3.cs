@@ -962,6 +962,9 @@ namespace RalreMex
             this.accordionControlElement50.Name = "accordionControlElement50";
             this.accordionControlElement50.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             resources.ApplyResources(this.accordionControlElement50, "accordionControlElement50");
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
+            this.accordionControlElement50.Click += new System.EventHandler(this.accordionControlElement50_Click);
+#endif
             // 
             // accordionControlSeparator13
             // 
@@ -1105,6 +1108,9 @@ namespace RalreMex
             this.accordionControlElement8.Name = "accordionControlElement8";
             this.accordionControlElement8.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             resources.ApplyResources(this.accordionControlElement8, "accordionControlElement8");
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
+            this.accordionControlElement8.Click += new System.EventHandler(this.accordionControlElement8_Click);
+#endif
             // 
             // accordionControlElement11
             // 
@@ -1132,6 +1138,9 @@ namespace RalreMex
             this.accordionControlElement63.Name = "accordionControlElement63";
             this.accordionControlElement63.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             resources.ApplyResources(this.accordionControlElement63, "accordionControlElement63");
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
+            this.accordionControlElement63.Click += new System.EventHandler(this.accordionControlElement63_Click);
+#endif
             // 
             // accordionDiscount
             // 
@@ -1177,7 +1186,9 @@ namespace RalreMex
             this.accordionControlElement75.Name = "accordionControlElement75";
             this.accordionControlElement75.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             resources.ApplyResources(this.accordionControlElement75, "accordionControlElement75");
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
             this.accordionControlElement75.Click += new System.EventHandler(this.accordionControlElement75_Click);
+#endif
             // 
             // accordionControlElement45
             // 
@@ -1212,7 +1223,9 @@ namespace RalreMex
             this.accordionControlElement77.Name = "accordionControlElement77";
             this.accordionControlElement77.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             resources.ApplyResources(this.accordionControlElement77, "accordionControlElement77");
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
             this.accordionControlElement77.Click += new System.EventHandler(this.accordionControlElement77_Click);
+#endif
             // 
             // accordionControlElement43
             // 
@@ -1268,7 +1281,9 @@ namespace RalreMex
             this.accordionSMS.Name = "accordionSMS";
             this.accordionSMS.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             resources.ApplyResources(this.accordionSMS, "accordionSMS");
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
             this.accordionSMS.Click += new System.EventHandler(this.accordionSMS_Click);
+#endif
             // 
             // btnRaporRalvaro
             // 

@@ -1029,20 +1029,6 @@ namespace RalreMex
             }
         }
 
-        private void accordionSMS_Click(object sender, EventArgs e)
-        {
-            if (smsR != null && smsR.Created)
-            {
-                smsR.BringToFront();
-            }
-            else
-            {
-                smsR = new();
-                smsR.MdiParent = this;
-                smsR.Show();
-            }
-        }
-
         #endregion
 
         #region Settings
@@ -1169,8 +1155,8 @@ namespace RalreMex
         #region Shortcuts and the status bar
 
         /// <summary>
-        /// The shortcuts screen of the edition: the accounting edition's (kind 12) import screen,
-        /// kind 13's own, or the tiles of the others, whose tiles open the menu's screens.
+        /// The shortcuts screen of the edition: the accounting edition's (kind 12) import screen, or
+        /// the tiles of the others, whose tiles open the menu's screens.
         /// </summary>
         private void btnKisaYol_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -1185,19 +1171,6 @@ namespace RalreMex
                     sturkuvaz = new();
                     sturkuvaz.MdiParent = this;
                     sturkuvaz.Show();
-                }
-            }
-            else if (SingleSharedComplex.config.ProgramKind == 13)
-            {
-                if (short13 != null && short13.Created)
-                {
-                    short13.BringToFront();
-                }
-                else
-                {
-                    short13 = new();
-                    short13.MdiParent = this;
-                    short13.Show();
                 }
             }
             else if (shorTeam != null && shorTeam.Created)

@@ -20,8 +20,6 @@ using RalreMex.Forms.Common;
 using RalreMex.Forms.Common.B2B;
 using RalreMex.Forms.Common.Bascule;
 using RalreMex.Forms.Common.CurrentAccount;
-using RalreMex.Forms.Common.Definitions;
-using RalreMex.Forms.Common.Definitions.Model;
 using RalreMex.Forms.Common.Extras;
 using RalreMex.Forms.Common.Finance.Banka;
 using RalreMex.Forms.Common.Finance.BankingModel;
@@ -29,7 +27,6 @@ using RalreMex.Forms.Common.Finance.CekSenet;
 using RalreMex.Forms.Common.Finance.Kasa;
 using RalreMex.Forms.Common.Finance.OdemePlan;
 using RalreMex.Forms.Common.Muhasebe;
-using RalreMex.Forms.Common.Muhasebe.MudurlukBeyanname;
 using RalreMex.Forms.Common.Options;
 using RalreMex.Forms.Common.Order;
 using RalreMex.Forms.Common.Portals;
@@ -40,10 +37,8 @@ using RalreMex.Forms.Common.Receipt;
 using RalreMex.Forms.Common.Reports;
 using RalreMex.Forms.Common.Shortcuts;
 using RalreMex.Forms.Common.Stock;
-using RalreMex.Forms.CurrentAccount;
 using RalreMex.Forms.Definitions;
 using RalreMex.Forms.Extras.ExternalAppForms;
-using RalreMex.Forms.Extras.Web;
 using RalreMex.Forms.Finance.Banka;
 using RalreMex.Forms.Finance.CekSenet;
 using RalreMex.Forms.Finance.Kasa;
@@ -57,7 +52,6 @@ using RalreMex.Forms.Price.Baglanti;
 using RalreMex.Forms.Production;
 using RalreMex.Forms.Reports;
 using RalreMex.Forms.Stock;
-using RalreMex.Forms.VendorPages;
 using Newtonsoft.Json.Linq;
 using NReco.PdfGenerator;
 using System;
@@ -73,7 +67,6 @@ using System.Threading.Tasks.Dataflow;
 using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Interop;
-using RalreMex.Forms.Stock.StockValues;
 using CefSharp.Wpf;
 
 namespace RalreMex
@@ -91,7 +84,9 @@ namespace RalreMex
         ExRates eRate;
         DateTime lastClick;
         InvPortal port;
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
         SMSRapor smsR;
+#endif
         ProductionAreaSettings pSettings;
         ProductionReport prodR;
         ProductionModel productionM;
@@ -364,7 +359,9 @@ namespace RalreMex
         DepoDurum dpdurum { get; set; }
         RalreMex.Forms.Reports.DolumRaporu dRapor { get; set; }
         KarZararRaporu karRapor { get; set; }
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
         uretimRaporu fRaport { get; set; }
+#endif
         Fiches fisAcilis { get; set; }
         Fiches fisdolum { get; set; }
         Fiches fisGirisCikis { get; set; }
@@ -390,10 +387,14 @@ namespace RalreMex
         Forms.Common.Muhasebe.KDVBeyan kBeyan { get; set; }
         Kasalar kslar { get; set; }
         OlcuBirimleri oBirim { get; set; }
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
         shortcuts s { get; set; }
+#endif
         shortcut10 sturkuvaz { get; set; }
         shortcutsTeam shorTeam { get; set; }
+#if SCREEN_NOT_WRITTEN // its screen is left out (README)
         shortcut13 short13 { get; set; }
+#endif
         StokKartlari sKart { get; set; }
         GenelHareket ghareket { get; set; }
         IrsaliyeRaporu sRapor { get; set; }
@@ -404,7 +405,7 @@ namespace RalreMex
         List<BRANCH> bracnhes { get; set; }
         Fiches uretimFisi { get; set; }
         UretimSTD urtstd { get; set; }
-        ExcelTransfer veriAktar { get; set; }
+        ExcelAktarim veriAktar { get; set; }
         Voucher vr { get; set; }
         Vouchers vrs { get; set; }
         Vouchers vrsSatis { get; set; }

@@ -302,6 +302,15 @@ namespace RalreMex.Common
             return RepoEnt.GetAllCards(branchId);
         }
 
+        /// <summary>Writes back the phone and e-mail the Turkuvaz card merge changed (as GetAllCards reads them).</summary>
+        public void updateCardsForTurkuvaz(SimpleCardDto card)
+        {
+            CARDS cards = GetCard(card.Id);
+            cards.CEP = card.Telephone;
+            cards.MAIL = card.MailAddress;
+            updateCARDS(cards);
+        }
+
         public List<CARDS> GetCards(int type, int status, int? branchid)
         {
             // branchid is dropped on the API path; only type and status filter the result.
