@@ -97,7 +97,7 @@ namespace RalreMex.Common
                 Country = s.COUNTRY != null ? s.COUNTRY.Country1.Trim() : "",
                 Id = s.ID,
                 CompName = s.NAME,
-                Identifier = !string.IsNullOrWhiteSpace(s.VGN) ? s.VGN.Trim() : s.TCN.Trim(),
+                Identifier = !string.IsNullOrEmpty(s.VGN.Trim()) ? s.VGN.Trim() : s.TCN.Trim(),
                 MailAddress = s.MAIL.Trim(),
                 TaxBuilding = s.VD.Trim(),
                 Telephone = s.CEP.Trim()                
