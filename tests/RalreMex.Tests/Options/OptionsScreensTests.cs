@@ -127,8 +127,8 @@ namespace RalreMex.Tests.Options
                     {
                         form.Show();
                         var info = Field<Control>(form, "lblInfo");
-                        Assert.Equal("Bağlantı Kuruluyor", info.Text);
                         Assert.Equal("efatura-user", Field<Control>(form, "txtUserName").Text);
+                        // The integrator here refuses at once, so the connecting text may already be gone.
                         PumpUntil(() => info.Text != "Bağlantı Kuruluyor", form.Name + " asks the integrator");
                         Assert.Equal("HATA! E Fatura", info.Text);
                         form.Close();
