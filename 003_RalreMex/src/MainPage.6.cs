@@ -303,9 +303,29 @@ namespace RalreMex
             {
                 b2bORders = new();
                 b2bORders.Element4Click += accordionControlElement4_Click;
+                b2bORders.TartClick += b2bORders_TartClick;
                 b2bORders.MdiParent = this;
                 b2bORders.Show();
             }
+        }
+
+        /// <summary>
+        /// The weighing of a B2B order line: KantarGC's entry in the line's warehouse, with the
+        /// line's ID in its order barcode, as the weighbridge menu opens it.
+        /// </summary>
+        private void b2bORders_TartClick(object sender, (int ID, int? WareHouse) line)
+        {
+            var depo = SingleSharedComplex.warehouses?.FirstOrDefault(x => x.ID == line.WareHouse);
+            if (depo == null) return;
+            using (var rp = new garleniaRepository())
+            using (var frm = new RalreMex.Forms.Common.Bascule.KantarGC { giris = true, depo = depo, k = SingleSharedComplex.usrr, malzemeler = rp.GetMainStok() })
+            {
+                frm.driverGC = rp.GetExtras(RalreMex.Data.Model.CustomModels.ExtraTypes.Drivers).Select(x => { var data = Newtonsoft.Json.Linq.JObject.Parse(x.Data); data["ID"] = x.ID; return RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver.FromJson(data); }).ToList();
+                frm.kantarlarBindingSource.DataSource = rp.GetBASCULE(depo.ID);
+                frm.txtBarkod.EditValue = line.ID;
+                frm.ShowDialog();
+            }
+            b2bORders.btnYenile_ItemClick(null, null);
         }
 
         private void btnB2B_ItemClick(object sender, ItemClickEventArgs e)

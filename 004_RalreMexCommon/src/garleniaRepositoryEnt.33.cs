@@ -9,8 +9,8 @@ namespace RalreMex.Common
     partial class garleniaRepositoryEnt : IDisposable
     {
         /// <summary>
-        /// Loads every order whose ID appears in orderlist, with its lines and their related data,
-        /// in one query. An empty list gives an empty result. Duplicate IDs still return each order
+        /// Loads every order whose ID appears in orderlist, with its lines and their related data.
+        /// An empty list gives an empty result. Duplicate IDs still return each order
         /// once, and results are not ordered to match orderlist.
         /// </summary>
         public List<ORDER> GetORDERS(List<int> orderlist)
@@ -18,26 +18,43 @@ namespace RalreMex.Common
             // Unlike GetORDERSingle, this query does not load the payment fiches, users, card
             // group, branch or Bazaars. A line's TAXES and its MAINSTOCK.TAXES are separate
             // navigations, so both are included with their exemptions.
-            return contex.ORDER.Include(x=>x.CURRENCIES)
+            // The lines are loaded in a second step (LoadORDERLINES): included here with their own
+            // references and collections, EF6 writes an APPLY join, which SQLite refuses; SQL Server
+            // runs the two steps the same way.
+            var orders = contex.ORDER.Include(x=>x.CURRENCIES)
                     .Include(x=>x.CARDS)
                     .Include(x=>x.WAREHOUSES)
                     .Include(x=>x.TRCODES)
-                    .Include(a => a.ORDERLINES.Select(y=>y.UNITS))
-                    .Include(a => a.ORDERLINES.Select(y=>y.MAINSTOCK))
-                    .Include(a => a.ORDERLINES.Select(y=>y.UNITS))
-                    .Include(a => a.ORDERLINES.Select(y => y.WAREHOUSES))
-                    .Include(a => a.ORDERLINES.Select(y => y.WAREHOUSES1))
-                    .Include(a => a.ORDERLINES.Select(y => y.DEBITTYPES))
-                    .Include(a => a.ORDERLINES.Select(y => y.MAINSTOCK.MAINSTOCK_KIND))
-                    .Include(a => a.ORDERLINES.Select(y => y.TAXES.TAXExemptions))
-                    .Include(a => a.ORDERLINES.Select(y => y.BRANCH))
-                    .Include(a => a.ORDERLINES.Select(y => y.ORDER))
-                    .Include(a => a.ORDERLINES.Select(y => y.TAXES))
-                    .Include(a => a.ORDERLINES.Select(y => y.BASCULELINES))
-                     .Include(a => a.ORDERLINES.Select(y => y.BASCULELINESDELETED))
-.Include(a => a.ORDERLINES.Select(y => y.MAINSTOCK.TAXES.TAXExemptions))
                     .Where(x => orderlist.Contains(x.ID))
                    .ToList();
+            LoadORDERLINES(orders);
+            return orders;
+        }
+
+        /// <summary>
+        /// Loads the lines of the orders with everything their readers use, and marks each order's
+        /// lines as loaded, so they are read after the repository is disposed.
+        /// </summary>
+        private void LoadORDERLINES(List<ORDER> orders)
+        {
+            var ids = orders.Select(x => (int?)x.ID).ToList();
+            contex.ORDERLINES
+                    .Include(y=>y.UNITS)
+                    .Include(y=>y.MAINSTOCK)
+                    .Include(y => y.WAREHOUSES)
+                    .Include(y => y.WAREHOUSES1)
+                    .Include(y => y.DEBITTYPES)
+                    .Include(y => y.MAINSTOCK.MAINSTOCK_KIND)
+                    .Include(y => y.TAXES.TAXExemptions)
+                    .Include(y => y.BRANCH)
+                    .Include(y => y.TAXES)
+                    .Include(y => y.BASCULELINES)
+                    .Include(y => y.BASCULELINESDELETED)
+                    .Include(y => y.MAINSTOCK.TAXES.TAXExemptions)
+                    .Where(y => ids.Contains(y.ORDERID))
+                    .Load();
+            foreach (var order in orders)
+                contex.Entry(order).Collection(x => x.ORDERLINES).IsLoaded = true;
         }
         /// <summary>
         /// Returns null when no order has this id.
@@ -47,7 +64,7 @@ namespace RalreMex.Common
             // Loads a wider graph than GetORDERS: payment fiches, both user links, the card group
             // with its currency, branch and Bazaars. Each collection include widens the single
             // joined query EF6 builds.
-            return contex.ORDER
+            var order = contex.ORDER
                     .Include(x => x.CURRENCIES)
                     .Include(x => x.CARDS)
                     .Include(x => x.CARDGROUP).Include(a => a.CARDS.CARDGROUP).Include(a => a.CARDGROUP.CURRENCIES)
@@ -61,24 +78,11 @@ namespace RalreMex.Common
                     .Include(x=>x.WAREHOUSES)
                     .Include(x=>x.BRANCH)
                     .Include(x=>x.Bazaars)
-                    .Include(x=>x.ORDERLINES)
-                    .Include(a => a.ORDERLINES.Select(y => y.UNITS))
-                    .Include(a => a.ORDERLINES.Select(y => y.MAINSTOCK))
-                    .Include(a => a.ORDERLINES.Select(y => y.UNITS))
-                    .Include(a => a.ORDERLINES.Select(y => y.WAREHOUSES))
-                    .Include(a => a.ORDERLINES.Select(y => y.WAREHOUSES1))
-                    .Include(a => a.ORDERLINES.Select(y => y.DEBITTYPES))
-                    .Include(a => a.ORDERLINES.Select(y => y.MAINSTOCK.MAINSTOCK_KIND))
-                     .Include(a => a.ORDERLINES.Select(y => y.TAXES.TAXExemptions))
-                    .Include(a => a.ORDERLINES.Select(y => y.BRANCH))
-                    .Include(a => a.ORDERLINES.Select(y => y.ORDER))
-                    .Include(a => a.ORDERLINES.Select(y => y.TAXES))
-
-                    .Include(a => a.ORDERLINES.Select(y => y.BASCULELINES))
-                     .Include(a => a.ORDERLINES.Select(y => y.BASCULELINESDELETED))
-
-.Include(a => a.ORDERLINES.Select(y => y.MAINSTOCK.TAXES.TAXExemptions))
                     .FirstOrDefault(x => x.ID == id);
+            // The lines come in a second step, as in GetORDERS.
+            if (order != null)
+                LoadORDERLINES(new List<ORDER> { order });
+            return order;
         }
     }
 }

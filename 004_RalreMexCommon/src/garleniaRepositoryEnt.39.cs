@@ -337,7 +337,9 @@ namespace RalreMex.Common
         }
         public BANKFICHIES GetBANKFICHIES(int ID)
         {
-            return contex.BANKFICHIES
+            // The lines are loaded in a second step: included here with the collections under their
+            // references, EF6 writes an APPLY join, which SQLite refuses.
+            var fiche = contex.BANKFICHIES
                 .Include(y => y.USERS)
                 .Include(y => y.USERS1)
                 .Include(y => y.WAREHOUSES)
@@ -345,17 +347,21 @@ namespace RalreMex.Common
                 .Include(y => y.TRCODES)
                   .Include(y => y.TRCODES.TRCODEMODELS)
                 .Include(y => y.BRANCH)
-                .Include(y => y.BANKLINES)
-                .Include(z => z.BANKLINES.Select(k => k.CARDS))
-                .Include(z => z.BANKLINES.Select(k => k.CARDS.CARDGROUP))
-                .Include(z => z.BANKLINES.Select(k => k.BANKACCOUNTS))
-                .Include(z => z.BANKLINES.Select(k => k.CURRENCIES))
-                .Include(z => z.BANKLINES.Select(k => k.BANKS))
-                .Include(z => z.BANKLINES.Select(k => k.TRCODEMODELS))
-                .Include(z => z.BANKLINES.Select(k => k.TRCODES.TRCODEMODELS))
-                .Include(z => z.BANKLINES.Select(k => k.TRCODES))
-                .Include(z => z.BANKLINES.Select(k => k.BANKACCOUNTS.BANKS))
                 .Where(y => y.ID == ID).FirstOrDefault();
+            if (fiche == null) return null;
+            contex.BANKLINES
+                .Include(k => k.CARDS)
+                .Include(k => k.CARDS.CARDGROUP)
+                .Include(k => k.BANKACCOUNTS)
+                .Include(k => k.CURRENCIES)
+                .Include(k => k.BANKS)
+                .Include(k => k.TRCODEMODELS)
+                .Include(k => k.TRCODES.TRCODEMODELS)
+                .Include(k => k.TRCODES)
+                .Include(k => k.BANKACCOUNTS.BANKS)
+                .Where(k => k.FICHEID == ID).Load();
+            contex.Entry(fiche).Collection(y => y.BANKLINES).IsLoaded = true;
+            return fiche;
         }
         #endregion
 

@@ -498,6 +498,7 @@ namespace RalreMex.Forms.Common.B2B
             this.Load += this.ProductionModel_Load;
             this.tileBar.Click += this.tileBar_Click;
             this.btnChangeProduct.Click += this.btnChangeProduct_Click;
+            this.btvSave.Click += this.btvSave_Click;
             this.btnClose.ItemClick += this.btnClose_ItemClick;
             this.btnFind.Click += this.btnFind_Click;
             this.timer1.Tick += this.timer1_Tick;

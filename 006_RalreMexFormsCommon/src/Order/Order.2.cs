@@ -129,8 +129,7 @@ namespace RalreMex.Forms.Common.Order
         private void calcLine(ORDERLINES line)
         {
             line.LINEEXTENSIONAMOUNT = (line.QUANTITY ?? 0) * (line.PRICE ?? 0);
-            if (line.DISCOUNTPER != null && line.DISCOUNTPER != 0)
-                line.DISCOUNTAMOUNT = line.LINEEXTENSIONAMOUNT * line.DISCOUNTPER / 100;
+            line.DISCOUNTAMOUNT = Convert.ToDouble(line.QUANTITY * line.PRICE * line.DISCOUNTPER) / 100;
             line.TAXABLEAMOUNT = line.LINEEXTENSIONAMOUNT - (line.DISCOUNTAMOUNT ?? 0);
             line.TAXAMOUNT = line.TAXABLEAMOUNT * (line.TAXPER ?? 0) / 100;
             line.TAXINCLUDEDAMOUNT = line.TAXABLEAMOUNT + line.TAXAMOUNT;

@@ -796,7 +796,6 @@ namespace RalreMex.Forms.Common.Order
             testPenta.Caption = "testPenta";
             testPenta.Id = 31;
             testPenta.Name = "testPenta";
-            testPenta.ItemClick += testPenta_ItemClick;
             // 
             // btn_NewManualOrder
             // 
@@ -810,7 +809,6 @@ namespace RalreMex.Forms.Common.Order
             btn_LoadManuals.Caption = "Manuel Siparişleri Yükle";
             btn_LoadManuals.Id = 34;
             btn_LoadManuals.Name = "btn_LoadManuals";
-            btn_LoadManuals.ItemClick += btn_LoadManuals_ItemClick;
             // 
             // ribbonPage1
             // 
@@ -1648,7 +1646,6 @@ namespace RalreMex.Forms.Common.Order
             btnOrderBarkod.Size = new System.Drawing.Size(192, 23);
             btnOrderBarkod.TabIndex = 26;
             btnOrderBarkod.Text = "Sipariş Barkod";
-            btnOrderBarkod.Click += btnOrderBarkod_Click;
             // 
             // btnAddManual
             // 

@@ -181,24 +181,15 @@ namespace RalreMex.Forms.Common.Order
         {
         }
 
-        private void btnOrderBarkod_Click(object sender, EventArgs e)
-        {
-        }
-
+        /// <summary>A manual order is entered in Order, as the new button opens it.</summary>
         private void btnAddManual_Click(object sender, EventArgs e)
         {
+            btnNew_ItemClick(sender, null);
         }
 
         private void btn_NewManualOrder_ItemClick(object sender, ItemClickEventArgs e)
         {
-        }
-
-        private void btn_LoadManuals_ItemClick(object sender, ItemClickEventArgs e)
-        {
-        }
-
-        private void testPenta_ItemClick(object sender, ItemClickEventArgs e)
-        {
+            btnNew_ItemClick(sender, e);
         }
     }
 }
