@@ -141,8 +141,11 @@ namespace RalreMex.Forms.Common.Bascule
                 main.TAXEXAMOUNT = vline.TAXINCLUDEDAMOUNT;
                 main.DISCOUNT = vline.DISCOUNTAMOUNT;
                 main.DISCOUNTPER = 0;
-                if (new garleniaRepository().InsertVOUCHER(main) != null)
+                using (var repo = new garleniaRepository())
+                if (!repo.GetORDERLINES(line.ID, wareHouseID).CLOSED && repo.InsertVOUCHER(main) != null)
                 {
+                    // The line is closed with its waybill, so it is not approved twice.
+                    repo.CloseORDERLINES(line.ID);
                     DialogResult = DialogResult.OK;
                     Close();
                 }

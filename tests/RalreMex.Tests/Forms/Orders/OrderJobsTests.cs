@@ -59,6 +59,39 @@ namespace RalreMex.Tests.Forms.Orders
             }
         }
 
+        /// <summary>
+        /// A B2B sales order of today in the user's warehouse with one line, its plate and its
+        /// driver (a driver record, as the driver list saves it), under the shipment name given.
+        /// </summary>
+        static ORDERLINES B2BOrder(CARDS card, MAINSTOCK stock, string shipment, double quantity = 10)
+        {
+            using (var db = new garleniaEntity())
+            {
+                var driver = new RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver { Name = "Ali", Surname = "Kaya", TC = "11111111111" };
+                var extra = db.Extras.Add(new RalreMex.Data.Model.Model.Extras { TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.Drivers, Name = "Ali Kaya", Data = Newtonsoft.Json.JsonConvert.SerializeObject(driver) });
+                db.SaveChanges();
+                driver.ID = extra.ID;
+                var line = new ORDERLINES { MAINSTOKID = stock.ID, QUANTITY = quantity, PRICE = 25, LINEEXTENSIONAMOUNT = quantity * 25, DISCOUNTAMOUNT = 0, TAXABLEAMOUNT = quantity * 25, TAXPER = 20, TAXAMOUNT = quantity * 5, TAXINCLUDEDAMOUNT = quantity * 30, DEBTTYPE = 1, UNIT = stock.UNIT, WAREHOUSE = 1, BRANCHID = 1, CARDID = card.ID, DATE = DateTime.Today, TIME = DateTime.Now.TimeOfDay, ORDERTYPE = 18 };
+                db.ORDER.Add(new ORDER
+                {
+                    TRCODE = 18, DATE = DateTime.Today, TIME = DateTime.Now.TimeOfDay, CREATETIME = DateTime.Now, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, RECEIVERNO = card.CODE,
+                    IMPORTANCE = 0, STATUS = 0, PAYSTATUS = 0, LOCK = false, PUBLISHED = 0, BRANCHID = 1, WAREHOUSE = 1, DOCUMENTNUMBER = "B2B-" + shipment, TRACKINGCODE = shipment, PLK = "34 ABC 12", DELIVERYTYPE = 0,
+                    EXPLANATION3 = new RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Shipment { Drivers = new List<RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver> { driver } }.ToJson(),
+                    ORDERLINES = new List<ORDERLINES> { line }
+                });
+                db.SaveChanges();
+                return line;
+            }
+        }
+
+        /// <summary>The first row of the grid whose entity matches, -1 if none.</summary>
+        internal static int RowOf<T>(GridView view, Func<T, bool> match)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (view.GetRow(i) is T row && match(row)) return i;
+            return -1;
+        }
+
         /// <summary>A click on a ribbon or bar item.</summary>
         internal static void Click(BarItem item) =>
             typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
@@ -131,14 +164,14 @@ namespace RalreMex.Tests.Forms.Orders
                     Assert.Empty(messages);
 
                     // The list reloads with the saved order; its waybill is printed.
-                    PumpUntil(() => !list.LoadingPanelVisible && list.RowCount == 1, "Orders reloads with the new order");
-                    list.FocusedRowHandle = 0;
+                    PumpUntil(() => !list.LoadingPanelVisible && RowOf<ORDER>(list, x => x.RECEIVERID == card.ID) >= 0, "Orders reloads with the new order");
+                    list.FocusedRowHandle = RowOf<ORDER>(list, x => x.RECEIVERID == card.ID);
                     Click(Field<BarItem>(orders, "btnPrint"));
                     PumpUntil(() => printed != null || messages.Count > 0, "the waybill is printed");
                     Assert.Empty(messages);
                     Assert.Equal(0, Assert.Single(printed).iskonto);
 
-                    list.SelectRow(0);
+                    list.SelectRow(list.FocusedRowHandle);
                     Click(Field<BarItem>(orders, "btnInsertVoucher"));
                     PumpUntil(() => Field<BarItem>(orders, "btnInsertVoucher").Enabled, "the despatch is written");
                     Assert.DoesNotContain("HATA", messages);
@@ -153,6 +186,45 @@ namespace RalreMex.Tests.Forms.Orders
                 Assert.Equal(4, line.QUANTITY);
                 Assert.Equal(0, line.DISCOUNTAMOUNT);
                 Assert.Equal(120, despatch.TAXEXAMOUNT.Value, 6);
+            }
+        }
+        /// <summary>
+        /// The B2B order lines as MainPage opens them: Onayla approves the line in siparisOnay,
+        /// which writes its despatch and closes the line; approving it again is refused.
+        /// </summary>
+        [Fact]
+        public void B2BApproval_WritesOneDespatchAndClosesTheLine()
+        {
+            var (card, stock) = CardAndStock("B2B-1");
+            var orderLine = B2BOrder(card, stock, "SEVK-ONAY");
+            var messages = new List<string>();
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                using (Answer(messages, f => { if (f is RalreMex.Forms.Common.Bascule.siparisOnay onay) Field<DevExpress.XtraEditors.SimpleButton>(onay, "btnOnay").PerformClick(); }))
+                {
+                    main.Show();
+                    var b2b = new RalreMex.Forms.Common.B2B.B2BSiparisler { MdiParent = main };
+                    b2b.Show();
+                    var lines = (GridView)Find<GridControl>(b2b, "gridControl").MainView;
+                    PumpUntil(() => Find<Control>(b2b, "ribbonControl").Enabled && RowOf<ORDERLINES>(lines, x => x.ID == orderLine.ID) >= 0, "B2BSiparisler loads its lines");
+                    lines.FocusedRowHandle = RowOf<ORDERLINES>(lines, x => x.ID == orderLine.ID);
+                    Click(Field<BarItem>(b2b, "btnOnayla"));
+                    PumpUntil(() => Find<Control>(b2b, "ribbonControl").Enabled && RowOf<ORDERLINES>(lines, x => x.ID == orderLine.ID) >= 0 && ((ORDERLINES)lines.GetRow(RowOf<ORDERLINES>(lines, x => x.ID == orderLine.ID))).CLOSED, "the approved line is shown closed");
+                    Assert.Empty(messages);
+                    lines.FocusedRowHandle = RowOf<ORDERLINES>(lines, x => x.ID == orderLine.ID);
+                    Click(Field<BarItem>(b2b, "btnOnayla"));
+                    Assert.Equal(new[] { "Zaten Onaylı Sipariş" }, messages);
+                    b2b.Close();
+                }
+            });
+            using (var db = new garleniaEntity())
+            {
+                var despatch = db.VOUCHER.Include(x => x.VOUCHERLINES).Single(x => x.RECEIVERID == card.ID);
+                Assert.Equal(10, Assert.Single(despatch.VOUCHERLINES).QUANTITY);
+                var line = db.ORDERLINES.Find(orderLine.ID);
+                Assert.True(line.CLOSED);
+                Assert.Equal(10, line.CLOSEDPARCEL);
             }
         }
     }
