@@ -1,7 +1,10 @@
 // The replacement of SQL Server for runs and tests here: SQLite's EF6 provider services, with the
 // store types SQLite's provider lacks: "time" and "datetimeoffset" for the model's TimeSpan and
-// DateTimeOffset properties (written as text, read back into those types), and the "date" and
-// "datetime2" that the model's [Column(TypeName)] names.
+// DateTimeOffset properties (written as text, read back into those types, also from a column of
+// no declared type such as a UNION's), and the "date" (written as the date alone, as SQL Server
+// keeps it) and "datetime2" that the model's [Column(TypeName)] names. Every connection opens
+// as SQL Server behaves: Guids as text, as the model's queries give them, and foreign keys
+// enforced.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -31,16 +34,31 @@ namespace RalreMex.Data.Sqlite
                 var args = (SQLiteReadValueEventArgs)e;
                 complete = args.MethodName == "GetValue";
                 if (!complete) return;
-                var text = reader.GetString(index);
-                args.Value.Value = typeName == "time" ? (object)TimeSpan.Parse(text, CultureInfo.InvariantCulture) : DateTimeOffset.Parse(text, CultureInfo.InvariantCulture);
+                // A column of no declared type gives its text as it is, unless it is written as
+                // AsText writes these values.
+                var text = typeName == "" ? reader.GetValue(index) as string : reader.GetString(index);
+                TimeSpan span;
+                DateTimeOffset offset;
+                if (typeName == "time" || typeName == "" && TimeSpan.TryParseExact(text, "c", CultureInfo.InvariantCulture, out span))
+                    args.Value.Value = TimeSpan.Parse(text, CultureInfo.InvariantCulture);
+                else if (typeName == "datetimeoffset" || typeName == "" && DateTimeOffset.TryParseExact(text, "o", CultureInfo.InvariantCulture, DateTimeStyles.None, out offset))
+                    args.Value.Value = DateTimeOffset.Parse(text, CultureInfo.InvariantCulture);
+                else complete = false;
             }, null, null);
             SQLiteConnection.Changed += (sender, e) =>
             {
                 var connection = sender as SQLiteConnection;
-                if (connection == null || e.EventType != SQLiteConnectionEventType.Opened) return;
+                if (connection == null) return;
+                if (e.EventType == SQLiteConnectionEventType.Opening)
+                {
+                    var options = new SQLiteConnectionStringBuilder(connection.ConnectionString) { BinaryGUID = false, ForeignKeys = true };
+                    if (options.ConnectionString != connection.ConnectionString) connection.ConnectionString = options.ConnectionString;
+                }
+                if (e.EventType != SQLiteConnectionEventType.Opened) return;
                 connection.Flags |= SQLiteConnectionFlags.UseConnectionReadValueCallbacks;
                 connection.SetTypeCallbacks("time", time);
                 connection.SetTypeCallbacks("datetimeoffset", time);
+                connection.SetTypeCallbacks("", time);
             };
         }
 
@@ -53,13 +71,15 @@ namespace RalreMex.Data.Sqlite
             return Inner.CreateCommandDefinition(((Manifest)providerManifest).Inner, commandTree);
         }
 
-        /// <summary>TimeSpan and DateTimeOffset values go into their columns as text.</summary>
+        /// <summary>TimeSpan and DateTimeOffset values go into their columns as text, a "date" column's value as its date.</summary>
         private static ReadOnlyCollection<DbModificationClause> AsText(IList<DbModificationClause> clauses)
         {
             return clauses.Select(c =>
             {
                 var set = (DbSetClause)c;
                 var value = (set.Value as DbConstantExpression)?.Value;
+                if (value is DateTime && ((DbPropertyExpression)set.Property).Property.TypeUsage.EdmType.Name == "date")
+                    return DbExpressionBuilder.SetClause(set.Property, DbExpressionBuilder.Constant(((DateTime)value).Date));
                 return value is TimeSpan || value is DateTimeOffset ? DbExpressionBuilder.SetClause(set.Property, DbExpressionBuilder.Constant(AsText(value))) : c;
             }).ToList().AsReadOnly();
         }

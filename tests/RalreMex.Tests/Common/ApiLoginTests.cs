@@ -51,6 +51,8 @@ namespace RalreMex.Tests.Common
                     ctx.Response.Close();
                 }
             });
+            // The service's user stands in no local database: the session's user is given back.
+            int userID = SingleSharedPrimal.userID;
             try
             {
                 var api = new garleniaRepositoryApi($"http://localhost:{port}/");
@@ -68,6 +70,7 @@ namespace RalreMex.Tests.Common
             {
                 listener.Stop();
                 SingleSharedPrimal.token = null;
+                SingleSharedPrimal.userID = userID;
             }
         }
     }

@@ -78,27 +78,36 @@ namespace RalreMex.Tests.Reports
             Assert.NotEmpty(tup.Bands);
         }
 
+        /// <summary>
+        /// A sales despatch saved as the waybill screen saves it (its lines' VOUCHERTYPE the code
+        /// 21) is read by every tab of the report: the voucher tab sums its lines, and the fill
+        /// goes on to the later sources, naming the kind from the new database's TRCODES.
+        /// </summary>
         [Fact]
         public void GenelHareket_SumsTheDaysVoucherLinesPerProduct()
         {
             WAREHOUSES warehouse;
+            CARDS card;
+            MAINSTOCK product;
             using (var db = new garleniaEntity())
             {
                 warehouse = db.WAREHOUSES.Add(new WAREHOUSES { WAREHOUSE = "Depo 1" });
-                var trcode = db.TRCODES.Add(new TRCODES { TRCODE = 21, EX1 = "Satış İrsaliyesi" });
-                var card = db.CARDS.Add(new CARDS { CODE = "R-1", NAME = "Rapor Müşterisi" });
-                var product = db.MAINSTOCK.Add(new MAINSTOCK { PRODUCT = "Un 50 KG" });
+                card = db.CARDS.Add(new CARDS { CODE = "R-1", NAME = "Rapor Müşterisi" });
+                product = db.MAINSTOCK.Add(new MAINSTOCK { PRODUCT = "Un 50 KG" });
                 db.SaveChanges();
-                var voucher = new VOUCHER { DATE = DateTime.Today, RECEIVERID = card.ID };
-                foreach (var (quantity, price) in new[] { (3.0, 10.0), (2.0, 12.0) })
-                    voucher.VOUCHERLINES.Add(new VOUCHERLINES
-                    {
-                        DATE = DateTime.Today, WAREHOUSE = warehouse.ID, CARDID = card.ID, MAINSTOKID = product.ID, VOUCHERTYPE = trcode.ID,
-                        QUANTITY = quantity, PRICE = price, TAXINCLUDEDAMOUNT = quantity * price
-                    });
-                db.VOUCHER.Add(voucher);
-                db.SaveChanges();
-                Session(warehouse, trcode);
+            }
+            SingleSharedPrimal.ISAPIUSER = false;
+            var voucher = new VOUCHER { TRCODE = 21, SERI = "GH", DOCUMENTNUMBER = "000000001", DATE = DateTime.Today, RECEIVERID = card.ID };
+            foreach (var (quantity, price) in new[] { (3.0, 10.0), (2.0, 12.0) })
+                voucher.VOUCHERLINES.Add(new VOUCHERLINES
+                {
+                    DATE = DateTime.Today, WAREHOUSE = warehouse.ID, CARDID = card.ID, MAINSTOKID = product.ID, VOUCHERTYPE = voucher.TRCODE,
+                    QUANTITY = quantity, PRICE = price, TAXINCLUDEDAMOUNT = quantity * price
+                });
+            using (var rp = new garleniaRepository())
+            {
+                rp.InsertVOUCHER(voucher);
+                Session(warehouse, rp.GetTRCODES().ToArray());
             }
 
             Run(() =>
@@ -109,7 +118,7 @@ namespace RalreMex.Tests.Reports
                     Application.DoEvents();
                     Find<Button>(genel, "btnFind").PerformClick();
                     var grid = Find<GridControl>(genel, "gridVoucher");
-                    PumpUntil(() => grid.DataSource != null, "the voucher lines are grouped");
+                    PumpUntil(() => Find<GridControl>(genel, "gridCari").DataSource != null, "every source of the day is read");
                     var view = (GridView)grid.MainView;
                     var row = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetRowCellValue(i, "PRODUCT") == "Un 50 KG");
                     Assert.Equal(5.0, Convert.ToDouble(view.GetRowCellValue(row, "QUANTITY")));

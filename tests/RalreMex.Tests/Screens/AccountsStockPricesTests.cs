@@ -51,7 +51,6 @@ namespace RalreMex.Tests.Screens
                     var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "S015", PRODUCT = "Oksijen Tüpü", MAINSTOCK_KIND = kind, ACTIVE = 1 });
                     db.MAINSTOCK_SPEC.Add(new MAINSTOCK_SPEC { SPEC = "10 LT", MAINSTOCK_KIND = kind });
                     var product = db.PRICEPRODUCTS.Add(new PRICEPRODUCTS { PRODUCT = "Oksijen 10 LT", BRANCHID = 1 });
-                    db.TRCODES.Add(new TRCODES { TRCODE = 30, EX1 = "Alım Faturası" });
                     db.SaveChanges();
                     db.DEBIT_TL.Add(new DEBIT_TL { ID = card.ID, CARDID = card.ID, CODE = Code, NAME = card.NAME, BORC = 400, AMOUNT = 400 });
                     db.CARDFICHES.Add(new CARDFICHES { TRCODE = 40, DATE = today, DOCUMENTNO = "CF-015", BRANCHID = 1 });

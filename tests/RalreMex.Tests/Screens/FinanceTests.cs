@@ -44,7 +44,7 @@ namespace RalreMex.Tests.Screens
                     db.CEKFISCHIES.Add(new CEKFISCHIES { TRCODE = 70, DATE = now.Date, DOCUMENTNO = "C-1", BRANCHID = 1, CEKFICHELINES = new List<CEKFICHELINES> { new CEKFICHELINES { DATE = now.Date, TRCODE = 70, CEKSENET = 0, CARDS = card, CURRENCYID = 1, AMOUNT = 250, STATUS = 1 } } });
                     db.SaveChanges();
                     db.PaymentPlan.Add(new PaymentPlan { TRCODE = 80, Date = now.Date, CardID = card.ID, CardName = card.NAME, TotalAmount = 300, Amount = 300, BranchID = 1,
-                        PaymentPlanLines = new List<PaymentPlanLines> { new PaymentPlanLines { CreateDate = now, PayDate = now.Date.AddMonths(1), Amount = 300, TRCODE = 80 } } });
+                        PaymentPlanLines = new List<PaymentPlanLines> { new PaymentPlanLines { CreateDate = now, PayDate = now.Date.AddMonths(1), Amount = 300, TRCODE = 80, TRCODEMODELID = db.TRCODEMODELS.First(x => x.TRCODE == 80).ID } } });
                     db.POSACCOUNTS.Add(new POSACCOUNTS { BANKNAME = "GARANTI" });
                     db.POSTAKSIT.Add(new POSTAKSIT { BANK_NAME = "GARANTI", TAKSIT = 3, TAKSITNAME = "3 Taksit", AKTIF = true });
                     db.POSPAYMENTS.Add(new POSPAYMENTS { CREATEDDATE = now, AMOUNT = 120, STATUS = 1, POSORDERNO = "P-1" });

@@ -38,13 +38,15 @@ namespace RalreMex.Tests.Forms.Stock
             using (var db = new garleniaEntity())
             {
                 var currency = db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" });
-                card = db.CARDS.Add(new CARDS { CODE = "120.AC1", NAME = "Müşteri AC1", SUBEID = 7 });
+                var branch = db.BRANCH.Add(new BRANCH { SUBENAME = "Şube AC1" });
+                db.SaveChanges();
+                card = db.CARDS.Add(new CARDS { CODE = "120.AC1", NAME = "Müşteri AC1", SUBEID = branch.ID });
                 db.SaveChanges();
                 db.INVOICE.Add(new INVOICE { TRCODE = 31, RECEIVERID = card.ID, DATE = DateTime.Now.Date, TIME = new TimeSpan(10, 0, 0), CURRENCYID = currency.ID, CURRENCYRATE = 1, TAXEXAMOUNT = 100, DOCUMENTNUMBER = "FT-AC1", STATUS = 1 });
                 db.SaveChanges();
             }
             SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 2 };
-            SingleSharedPrimal.subeID = 7;
+            SingleSharedPrimal.subeID = card.SUBEID.Value;
             Run(() =>
             {
                 // The account picker the screens open lists the branch's accounts matching the
