@@ -51,6 +51,8 @@ namespace RalreMex.Tests.Common
                     ctx.Response.Close();
                 }
             });
+            // The tests' config sends the central service's client to its replacement; this test's own server answers here.
+            TestOption.TestKiviApi = false;
             try
             {
                 var api = new garleniaRepositoryApi($"http://localhost:{port}/");
@@ -68,6 +70,7 @@ namespace RalreMex.Tests.Common
             {
                 listener.Stop();
                 SingleSharedPrimal.token = null;
+                TestOption.TestKiviApi = true;
             }
         }
     }

@@ -48,7 +48,7 @@ namespace RalreMex.Data.Model.Model.CustomClass
                 }
 
                 XmlDocument doc = new XmlDocument();
-                doc.Load("https://www.tcmb.gov.tr/kurlar/today.xml");
+                doc.Load(System.Configuration.ConfigurationManager.AppSettings["CentralBankRatesUrl"] ?? "https://www.tcmb.gov.tr/kurlar/today.xml");
 
                 // A missing node gives null, and Convert.ToDecimal turns that into 0. The text is
                 // parsed with the current culture.

@@ -20,7 +20,7 @@ namespace RalreMex.Common.Data.EDI
             {
                 userGLN = GLN;
                 connection = new HubConnectionBuilder()
-        .WithUrl("https://edi.example/EdiReceiveHub")
+        .WithUrl(EDIReceiver.Link + "EdiReceiveHub")
         .WithAutomaticReconnect(new[] { TimeSpan.Zero, TimeSpan.Zero, TimeSpan.FromSeconds(5) })
         .Build();
                 connection.Reconnected += ConnectionOnReconnected;

@@ -14,6 +14,9 @@ namespace RalreMex.Common.Data.EDI
     }
     public class EDIReceiver
     {
+        /// <summary>The EDI service's address (the EdiServiceUrl setting).</summary>
+        public static readonly string Link = System.Configuration.ConfigurationManager.AppSettings["EdiServiceUrl"] ?? "https://edi.example/";
+
         public EDIReceiver()
         {
 
@@ -56,7 +59,7 @@ namespace RalreMex.Common.Data.EDI
             var serializedItem = JsonConvert.SerializeObject(request, sett);
             using(var client = new HttpClient())
             {
-                var response = await client.PostAsync("https://edi.example/api/Orders",
+                var response = await client.PostAsync(Link + "api/Orders",
                 new StringContent(serializedItem, Encoding.UTF8, "application/json"));
                 if(!response.IsSuccessStatusCode) throw new Exception(await response.Content.ReadAsStringAsync());
                 var str = await response.Content.ReadAsStringAsync();
@@ -75,7 +78,7 @@ namespace RalreMex.Common.Data.EDI
             var serializedItem = JsonConvert.SerializeObject(request, sett);
             using (var client = new HttpClient())
             {
-                var response = await client.PostAsync("https://edi.example/api/Orders/GetOrder",
+                var response = await client.PostAsync(Link + "api/Orders/GetOrder",
                 new StringContent(serializedItem, Encoding.UTF8, "application/json"));
                 if (!response.IsSuccessStatusCode) throw new Exception(await response.Content.ReadAsStringAsync());
                 var str = await response.Content.ReadAsStringAsync();
@@ -97,7 +100,7 @@ namespace RalreMex.Common.Data.EDI
             var serializedItem = JsonConvert.SerializeObject(request, sett);
             using (var client = new HttpClient())
             {
-                var response = await client.PostAsync("https://edi.example/api/Migros",
+                var response = await client.PostAsync(Link + "api/Migros",
                 new StringContent(serializedItem, Encoding.UTF8, "application/json"));
                 if (!response.IsSuccessStatusCode) throw new Exception(await response.Content.ReadAsStringAsync());
                 var str = await response.Content.ReadAsStringAsync();
@@ -116,7 +119,7 @@ namespace RalreMex.Common.Data.EDI
             var serializedItem = JsonConvert.SerializeObject(request, sett);
             using (var client = new HttpClient())
             {
-                var response = await client.PostAsync("https://edi.example/api/User/GetExUsers",
+                var response = await client.PostAsync(Link + "api/User/GetExUsers",
                 new StringContent(serializedItem, Encoding.UTF8, "application/json"));
                 if (!response.IsSuccessStatusCode) throw new Exception(await response.Content.ReadAsStringAsync());
                 var str = await response.Content.ReadAsStringAsync();
@@ -135,7 +138,7 @@ namespace RalreMex.Common.Data.EDI
             var serializedItem = JsonConvert.SerializeObject(request, sett);
             using (var client = new HttpClient())
             {
-                var response = await client.PostAsync("https://edi.example/api/User/ChangePassword",
+                var response = await client.PostAsync(Link + "api/User/ChangePassword",
                 new StringContent(serializedItem, Encoding.UTF8, "application/json"));
                 if (!response.IsSuccessStatusCode) throw new Exception(await response.Content.ReadAsStringAsync());
                 var str = await response.Content.ReadAsStringAsync();
