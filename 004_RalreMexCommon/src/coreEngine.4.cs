@@ -227,6 +227,7 @@ namespace RalreMex.Common
                 fatura.FORWARDEXCHANGERATE = Convert.ToDecimal(fakat.FORWARDEXCHANGERATE);
                 fatura.BANKEXCHANGERATE = Convert.ToDecimal(fakat.BANKEXCHANGERATE);
             }
+            fatura.UBL = MapperEngine.CovertKvInvoiceToUbl(fatura, r, satici);
 
             // The form content is built once, outside the retry loop, and the same instance is
             // posted on every attempt.
