@@ -9,7 +9,9 @@
 // e-invoice users, 0 for e-archive); each send takes one credit of its kind. An invoice or
 // despatch to a listed e-invoice user is "GÖNDERİLDİ", any other invoice "EARŞİV" (cancellable),
 // any other document "ONAYLANDI"; a tester may change a status in the file. Lists, statuses,
-// credits, series, details and the checks answer from what the section holds. No GİB behind it.
+// credits, series, details and the checks answer from what the section holds; a listed document's
+// content is the UBL-TR document it carries (its UBL value), else the document as it came. No GİB
+// behind it.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -213,8 +215,14 @@ namespace RalreMex.Services
                 ["INVUUID"] = Text(x, "UUID"), ["INVID"] = Text(x, "ID"), ["DIRECTION"] = Text(x, "Direction"), ["PROVIDERID"] = Text(account, "Provider"),
                 ["STATUS"] = Text(x, "STATUS"), ["STATUS_DESCRIPTION"] = Text(x, "STATUS_DESCRIPTION"), ["ISSUEDATE"] = Text(x, "Date"), ["RECEIVER"] = Text(x, "Receiver"),
             }.ToJsonString()).ToArray();
-            var contents = Text(request, "downloadcontent") == "true" ? documents.Select(x => (JsonNode)JsonSerializer.Serialize(Text(x, "Content"))).ToArray() : new JsonNode[0];
+            var contents = Text(request, "downloadcontent") == "true" ? documents.Select(x => (JsonNode)JsonSerializer.Serialize(Ubl(Text(x, "Content")) ?? Text(x, "Content"))).ToArray() : new JsonNode[0];
             return new JsonObject { ["heads"] = new JsonArray(heads), ["contents"] = new JsonArray(contents) };
+        }
+
+        /// <summary>The UBL-TR document a sent document carries (its UBL value), which the lists' contents give.</summary>
+        static string Ubl(string content)
+        {
+            try { return Text(JsonNode.Parse(content), "UBL"); } catch (JsonException) { return null; }
         }
 
         /// <summary>A taxpayer of GİB's list (the section's "taxpayers", beside the account's list) by tax or identity number.</summary>
