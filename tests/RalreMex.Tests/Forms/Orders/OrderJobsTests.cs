@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
 using System.Data.Entity;
 using System.Linq;
 using System.Reflection;
@@ -11,6 +13,7 @@ using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Common.Order;
+using RalreMex.Tests.Data;
 using Xunit;
 using static RalreMex.Tests.Reports.ScreenRunner;
 
@@ -21,39 +24,49 @@ namespace RalreMex.Tests.Forms.Orders
     /// dialogs a user answers are answered as a user would (Yes, or the given button).
     /// </summary>
     [Collection("Database")]
-    public class OrderJobsTests
+    public class OrderJobsTests : IDisposable
     {
-        readonly WAREHOUSES depo = new WAREHOUSES { ID = 1, WAREHOUSE = "Merkez", SERI = "A", EI = "KNT" };
+        readonly WAREHOUSES depo;
+        readonly TAXES tax;
+        readonly UNITS unit;
+        readonly string profile = "test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string b2bdb = SingleSharedPrimal.B2BDB;
 
-        public OrderJobsTests()
+        /// <summary>
+        /// What the definition screens save before any order (a warehouse, the user's default, the
+        /// sales tax, a unit and the kind of debt a new order line takes, 1), then the sign-in of
+        /// the database's first user through the login's own code.
+        /// </summary>
+        public OrderJobsTests(DatabaseFixture database)
         {
-            var user = new USERS { ID = 1, USERNAME = "depo", NAME = "Depo", USERTYPE = 1, BRANCHID = 1, DEFAULTDEPO = 1, Permissions = new List<Permissions> { new Permissions { Permission = "*" } } };
-            SingleSharedPrimal.ISAPIUSER = false;
-            SingleSharedPrimal.subeID = 1;
-            SingleSharedComplex.config = new SYSTEMCONFIG();
-            SingleSharedComplex.usrr = user;
-            SingleSharedComplex.ourCARD = new CARDS { ID = 1, NAME = "Firma" };
-            SingleSharedComplex.warehouses = new List<WAREHOUSES> { depo };
-            SingleSharedComplex.trcodes = new List<TRCODES>();
-            SingleSharedComplex.userList = new List<USERS> { user };
-            SingleSharedComplex.taxs = new List<TAXES> { new TAXES { ID = 1, TAXPER = 20 } };
-            SingleSharedComplex.units = new List<UNITS>();
-            SingleSharedComplex.currency = new List<CURRENCIES>();
-            SingleSharedComplex.debittyps = new List<DEBITTYPES>();
-            SingleSharedComplex.bazaars = new List<Bazaars>();
+            using (var db = new garleniaEntity())
+            {
+                depo = db.WAREHOUSES.Add(new WAREHOUSES { WAREHOUSE = "Merkez", SERI = "A", EI = "KNT", BRANCHID = 1 });
+                tax = db.TAXES.Add(new TAXES { TAXCODE = "0015", TAXPER = 20 });
+                unit = db.UNITS.Add(new UNITS { UNIT = "ADET" });
+                if (!db.DEBITTYPES.Any()) db.DEBITTYPES.Add(new DEBITTYPES { DEBITTYPE = "Satış" });
+                db.SaveChanges();
+                db.USERS.Find(1).DEFAULTDEPO = depo.ID;
+                db.SaveChanges();
+            }
+            KiviSignIn.SaveConnection(profile, database.Path, "", "", "");
+            KiviSignIn.SelectProfile(profile);
+            Assert.True(Task.Run(() => KiviSignIn.SignIn("yonetici", "parola")).Result);
+        }
+
+        public void Dispose()
+        {
+            SingleSharedPrimal.B2BDB = b2bdb;
+            File.Delete(RalreMex.Tests.Program.SignInTests.ProfileFile(profile));
         }
 
         /// <summary>An account and a stock card with its unit and sales tax, as their screens save them.</summary>
-        static (CARDS card, MAINSTOCK stock) CardAndStock(string code)
+        (CARDS card, MAINSTOCK stock) CardAndStock(string code)
         {
             using (var db = new garleniaEntity())
             {
                 var card = db.CARDS.Add(new CARDS { CODE = "120." + code, NAME = "Alıcı " + code, VGN = "1234567890", ACTIVE = 1, SUBEID = 1 });
-                var unit = db.UNITS.Add(new UNITS { UNIT = "ADET" });
-                // The line's kind of debt (1, the default of a new line).
-                if (!db.DEBITTYPES.Any()) db.DEBITTYPES.Add(new DEBITTYPES { DEBITTYPE = "Satış" });
-                db.SaveChanges();
-                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = code, RCODE = code, PRODUCT = "Ürün " + code, RNAME = "Ürün " + code, UNIT = unit.ID, TAXOUTID = 1, ACTIVE = 1 });
+                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = code, RCODE = code, PRODUCT = "Ürün " + code, RNAME = "Ürün " + code, UNIT = unit.ID, TAXOUTID = tax.ID, ACTIVE = 1 });
                 db.SaveChanges();
                 return (card, stock);
             }
@@ -63,7 +76,7 @@ namespace RalreMex.Tests.Forms.Orders
         /// A B2B sales order of today in the user's warehouse with one line, its plate and its
         /// driver (a driver record, as the driver list saves it), under the shipment name given.
         /// </summary>
-        static ORDERLINES B2BOrder(CARDS card, MAINSTOCK stock, string shipment, double quantity = 10)
+        ORDERLINES B2BOrder(CARDS card, MAINSTOCK stock, string shipment, double quantity = 10)
         {
             using (var db = new garleniaEntity())
             {
@@ -71,11 +84,11 @@ namespace RalreMex.Tests.Forms.Orders
                 var extra = db.Extras.Add(new RalreMex.Data.Model.Model.Extras { TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.Drivers, Name = "Ali Kaya", Data = Newtonsoft.Json.JsonConvert.SerializeObject(driver) });
                 db.SaveChanges();
                 driver.ID = extra.ID;
-                var line = new ORDERLINES { MAINSTOKID = stock.ID, QUANTITY = quantity, PRICE = 25, LINEEXTENSIONAMOUNT = quantity * 25, DISCOUNTAMOUNT = 0, TAXABLEAMOUNT = quantity * 25, TAXPER = 20, TAXAMOUNT = quantity * 5, TAXINCLUDEDAMOUNT = quantity * 30, DEBTTYPE = 1, UNIT = stock.UNIT, WAREHOUSE = 1, BRANCHID = 1, CARDID = card.ID, DATE = DateTime.Today, TIME = DateTime.Now.TimeOfDay, ORDERTYPE = 18 };
+                var line = new ORDERLINES { MAINSTOKID = stock.ID, QUANTITY = quantity, PRICE = 25, LINEEXTENSIONAMOUNT = quantity * 25, DISCOUNTAMOUNT = 0, TAXABLEAMOUNT = quantity * 25, TAXPER = 20, TAXAMOUNT = quantity * 5, TAXINCLUDEDAMOUNT = quantity * 30, DEBTTYPE = 1, UNIT = stock.UNIT, TAXID = tax.ID, WAREHOUSE = depo.ID, BRANCHID = 1, CARDID = card.ID, DATE = DateTime.Today, TIME = DateTime.Now.TimeOfDay, ORDERTYPE = 18 };
                 db.ORDER.Add(new ORDER
                 {
                     TRCODE = 18, DATE = DateTime.Today, TIME = DateTime.Now.TimeOfDay, CREATETIME = DateTime.Now, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, RECEIVERNO = card.CODE,
-                    IMPORTANCE = 0, STATUS = 0, PAYSTATUS = 0, LOCK = false, PUBLISHED = 0, BRANCHID = 1, WAREHOUSE = 1, DOCUMENTNUMBER = "B2B-" + shipment, TRACKINGCODE = shipment, PLK = "34 ABC 12", DELIVERYTYPE = 0,
+                    IMPORTANCE = 0, STATUS = 0, PAYSTATUS = 0, LOCK = false, PUBLISHED = 0, BRANCHID = 1, WAREHOUSE = depo.ID, DOCUMENTNUMBER = "B2B-" + shipment, TRACKINGCODE = shipment, PLK = "34 ABC 12", DELIVERYTYPE = 0,
                     EXPLANATION3 = new RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Shipment { Drivers = new List<RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver> { driver } }.ToJson(),
                     ORDERLINES = new List<ORDERLINES> { line }
                 });
