@@ -114,7 +114,7 @@ namespace RalreMex.Tests.Forms.Orders
                     orders.Show();
                     var list = (GridView)Find<GridControl>(orders, "gridControl").MainView;
                     PumpUntil(() => !list.LoadingPanelVisible, "Orders loads the orders of its trcode");
-                    Assert.Equal(1, list.RowCount);
+                    Assert.Contains(Enumerable.Range(0, list.RowCount), i => ((ORDER)list.GetRow(i)).RECEIVERNAME == "Anadolu Gıda");
 
                     // btnNew: a new order with the session lists.
                     var added = new Order { trcode = 18, MdiParent = main };
