@@ -281,6 +281,9 @@ namespace RalreMex.Common
                             // Appending string.Empty turns a missing ETTN key into an empty string
                             // instead of null.
                             ETTN = ss.GetValue("ETTN")?.ToString() + string.Empty;
+                            // The document's number goes back beside its ETTN, where SendInvoice
+                            // reads it (as the integrator's other answers give UUID and ID).
+                            jsonDataResult = ss.GetValue("ID")?.ToString();
                         }
                         else if (problem.StartsWith("http"))
                         {

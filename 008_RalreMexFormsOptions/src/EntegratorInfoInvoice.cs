@@ -942,7 +942,7 @@ namespace RalreMex.Forms.Options
                                 // Item2 tells whether the provider accepted the invoice. Item1
                                 // "hata" with Item2 true means it was accepted but could not be
                                 // recorded locally, so it does not count as completed.
-                                var res = await co.SendEInvoiceToEntegrator(fatura, reiverEDM, sellerEDM, baskiTip);
+                                var res = await co.SendInvoice(fatura, reiverEDM, sellerEDM, baskiTip);
 
                                 if (res != null)
                                 {

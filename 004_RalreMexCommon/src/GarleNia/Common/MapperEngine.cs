@@ -86,7 +86,8 @@ namespace GarleNia.Common
             }.FaturaMain();
             string design = SingleSharedComplex.EfUser?.UserDesign?.InvDesign;
             InvoiceType document = InvoiceMaker.FromJson(ubl, string.IsNullOrEmpty(design) ? "" : Encoding.UTF8.GetString(Convert.FromBase64String(design))).MakeInvoice();
-            document.UUID.Value = fatura.ETTN ?? document.UUID.Value;
+            // The invoice keeps its own ETTN; one without takes the document's new UUID.
+            document.UUID.Value = fatura.ETTN ??= document.UUID.Value;
             using (var xml = new StringWriter())
             {
                 new XmlSerializer(typeof(InvoiceType)).Serialize(xml, document);

@@ -18,10 +18,14 @@ namespace RalreMex.Forms.Common.Portals
     public partial class InvPortal : XtraForm
     {
         logOperator logop = new logOperator();
+        // The listed documents keep their repository, so the sender reads their lines, stocks,
+        // taxes and accounts as it maps them.
+        garleniaRepository rp;
 
         public InvPortal()
         {
             InitializeComponent();
+            FormClosed += (s, e) => rp?.Dispose();
         }
 
         private void InvPortal_Load(object sender, EventArgs e)
@@ -36,13 +40,12 @@ namespace RalreMex.Forms.Common.Portals
             try
             {
                 // Unpublished (PUBLISHED 0) documents of every status of the branch.
-                using (garleniaRepository rp = new garleniaRepository())
-                {
-                    if (comboType.SelectedIndex == 0)
-                        gridControl1.DataSource = rp.GetINVOICE(31, date1.DateTime.Date, date2.DateTime.Date, -1, 0, SingleSharedPrimal.subeID, 0);
-                    else
-                        gridControl1.DataSource = rp.GetVOUCHER(comboType.SelectedIndex == 1 ? 21 : 20, date1.DateTime.Date, date2.DateTime.Date, -1, 0, SingleSharedPrimal.subeID, 0, -1);
-                }
+                rp?.Dispose();
+                rp = new garleniaRepository();
+                if (comboType.SelectedIndex == 0)
+                    gridControl1.DataSource = rp.GetINVOICE(31, date1.DateTime.Date, date2.DateTime.Date, -1, 0, SingleSharedPrimal.subeID, 0);
+                else
+                    gridControl1.DataSource = rp.GetVOUCHER(comboType.SelectedIndex == 1 ? 21 : 20, date1.DateTime.Date, date2.DateTime.Date, -1, 0, SingleSharedPrimal.subeID, 0, -1);
             }
             catch (Exception ex)
             {
