@@ -22,7 +22,7 @@ namespace RalreMex.Tests.Common
             var book = new TAXES { EXPLANATION = "0015", TAXPER = 0, TAXEXEMPTIONCODE = "335", TAXExemptions = new TAXExemptions { Code = "335", Reason = "Basılı kitap" } };
             var invoice = new INVOICE
             {
-                invoiceSerial = "ABC000000123", invoiceETTN = ettn, DATE = new DateTime(2024, 3, 5), TIME = new TimeSpan(14, 30, 0),
+                invoiceSerial = "ABC2024000000123", invoiceETTN = ettn, DATE = new DateTime(2024, 3, 5), TIME = new TimeSpan(14, 30, 0),
                 sentType = 1, earsivSentType = 0, invoiceType = 0, CURRENCIES = new CURRENCIES { CURRENCYNAME = "TL" }, CURRENCYRATE = 1,
                 AMOUNT = 250, TOTALTAX = 36, EXPLANATION = "Teşekkürler", CARGO = "Aras"
             };
@@ -34,7 +34,7 @@ namespace RalreMex.Tests.Common
 
             KvInvoice kv = MapperEngine.CovertINVOICEtoKvInvoice(invoice, seller);
 
-            Assert.Equal(("ABC", "000000123", ettn), (kv.PREFIX, kv.SERIALNO, kv.ETTN));
+            Assert.Equal(("ABC", "2024000000123", ettn), (kv.PREFIX, kv.SERIALNO, kv.ETTN));
             Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), kv.ISSUEDATE);
             Assert.Equal(("TRY", "SATIS", "E_ARCHIEVE", "ELEKTRONIC"), (kv.CURRENCYCODE, kv.TYPECODE, kv.SENTTYPE, kv.EARSIVSENTTYPE));
             Assert.Equal(new[] { "Teşekkürler", "Kargo Şirketi:Aras" }, kv.NOTES);

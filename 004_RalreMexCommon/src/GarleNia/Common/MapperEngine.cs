@@ -40,7 +40,7 @@ namespace GarleNia.Common
             KvInvoice kv = Document(fatura, fatura.INVOICELINES);
             string serial = fatura.invoiceSerial ?? "";
             kv.ETTN = fatura.invoiceETTN;
-            // The series is the first three characters, e.g. "ABC000000123" is "ABC" and "000000123".
+            // The series is the first three characters, e.g. "ABC2024000000123" is "ABC" and "2024000000123".
             kv.PREFIX = serial.Substring(0, Math.Min(3, serial.Length));
             kv.SERIALNO = serial.Substring(kv.PREFIX.Length);
             kv.TYPECODE = TypeCodes.ElementAtOrDefault(fatura.invoiceType ?? 0);
@@ -75,7 +75,9 @@ namespace GarleNia.Common
                 invoiceScenario = fatura.PROFILEID ?? (fatura.SENTTYPE == coreEngine.SentType.E_ARCHIEVE.ToString() ? Profiles.EARSIVFATURA : Profiles.TEMELFATURA).ToString(),
                 invoiceDate = (fatura.ISSUEDATE ?? DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss"),
                 Prefix = fatura.PREFIX,
-                SerialNo = fatura.SERIALNO,
+                // InvoiceMaker puts the year between the series and the sequence itself: a number
+                // that holds its year (GİB's 3 + 4 + 9 characters) gives it only the sequence.
+                SerialNo = fatura.SERIALNO?.Length == 13 ? fatura.SERIALNO.Substring(4) : fatura.SERIALNO,
                 currencyUnit = fatura.CURRENCYCODE,
                 Notes = fatura.NOTES,
                 lineExtensionAmount = (double)fatura.LINEEXTENSIONAMOUNT,

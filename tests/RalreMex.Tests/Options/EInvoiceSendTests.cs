@@ -1,0 +1,152 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using hm.common.Ubltr.Invoice21;
+using RalreMex.Common;
+using RalreMex.Common.Shared;
+using RalreMex.Data.Model.Model;
+using RalreMex.Forms.Common.Portals;
+using RalreMex.Forms.Options;
+using RalreMex.Tests.Data;
+using RalreMex.Tests.Program;
+using RalreMex.Tests.Services;
+using Xunit;
+using static RalreMex.Tests.Reports.ScreenRunner;
+
+namespace RalreMex.Tests.Options
+{
+    /// <summary>
+    /// A sales invoice sent as an e-invoice from the main window's e-document portal, through
+    /// EntegratorInfoInvoice, to the integrator's replacement; then its status and document read
+    /// back.
+    /// </summary>
+    [Collection("Database")]
+    public class EInvoiceSendTests : IClassFixture<ServicesFixture>
+    {
+        readonly DatabaseFixture database;
+
+        public EInvoiceSendTests(DatabaseFixture database)
+        {
+            this.database = database;
+        }
+
+        static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        [Fact]
+        public async Task Portal_SendsTheInvoice_WhichIsStoredAsPublishedWithItsEttnAndNumber()
+        {
+            var day = DateTime.Today;
+            var (user, tl) = SignInTests.WriteUser();
+            int invoiceId, cardId;
+            using (var db = new garleniaEntity())
+            {
+                var config = db.SYSTEMCONFIG.First();
+                // The user's branch, tied to the company's settings.
+                var branch = db.BRANCH.Add(new BRANCH { SUBENAME = "E-Fatura Şubesi", SYSTEMCONFIG = config });
+                config.EFATURAENTEGRATOR = 1;
+                config.EFATURAUSERNAME = "efatura-user";
+                config.EFATURAPASS = "efatura-pass";
+                config.EFATURASERI = "RLF";
+                config.EARSIVSERI = "RLA";
+                db.SaveChanges();
+                db.USERS.Single(x => x.USERNAME == user).BRANCHID = branch.ID;
+                var kg = db.UNITS.Add(new UNITS { UNIT = "KG" });
+                var vat = db.TAXES.Add(new TAXES { TAXCODE = "KDV", EXPLANATION = "0015", TAXPER = 20 });
+                // An e-invoice user of GİB's list (the replacement's data file).
+                var card = db.CARDS.Add(new CARDS { CODE = "C-EF", NAME = "Deniz Ticaret Ltd. Şti.", VGN = "9876543210", VD = "Kordon", FADRES = "Liman Cd. 1",
+                    COUNTRY = new COUNTRY { Country1 = "Türkiye" }, IL_TABLE = new IL_TABLE { IL = "İzmir" }, MAIL = "muhasebe@deniz.example", SUBEID = branch.ID });
+                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "UN-25", RNAME = "Un", UNITS = kg });
+                db.SaveChanges();
+                var invoice = new INVOICE { TRCODE = 31, DATE = day, TIME = new TimeSpan(9, 30, 0), BRANCHID = branch.ID, PUBLISHED = 0, CARDS = card, RECEIVERID = card.ID,
+                    CURRENCYID = tl, CURRENCYRATE = 1, SERI = "RLF", sentType = 0, earsivSentType = 0, invoiceType = 0, invoiceScenario = 0,
+                    AMOUNT = 100, TOTALTAX = 20, TAXEXAMOUNT = 120, EXPLANATION = "Şubat teslimatı" };
+                invoice.INVOICELINES.Add(new INVOICELINES { LINEINFO = 1, MAINSTOCK = stock, UNITS = kg, QUANTITY = 2.5, PRICE = 40, LINEEXTENSIONAMOUNT = 100,
+                    TAXABLEAMOUNT = 100, TAXPER = 20, TAXAMOUNT = 20, TAXINCLUDEDAMOUNT = 120, TAXES = vat });
+                db.INVOICE.Add(invoice);
+                db.SaveChanges();
+                invoiceId = invoice.ID;
+                cardId = card.ID;
+            }
+            string profile = "efatura-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string b2bdb = SingleSharedPrimal.B2BDB;
+            try
+            {
+                KiviSignIn.SaveConnection(profile, database.Path, "", "", "");
+                KiviSignIn.SelectProfile(profile);
+                // The profile lets an invoice go before older unsent ones (the other tests' invoices).
+                KiviProfileManager.SelectedProfileConfig.PASTINVOICECANCEL = true;
+                Assert.True(await KiviSignIn.SignIn(user, "gizli"));
+                Run(() =>
+                {
+                    // Messages are answered as a user would; the sender sends once its checks pass.
+                    var user_ = new Timer { Interval = 50 };
+                    user_.Tick += (o, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                            if (f.GetType().Name.Contains("MessageBox")) f.Close();
+                            else if (f is EntegratorInfoInvoice sender && Field<SimpleButton>(sender, "btnPrint").Enabled) Field<SimpleButton>(sender, "btnPrint").PerformClick();
+                    };
+                    user_.Start();
+                    var main = new MainPage { userName = user, psx = "gizli" };
+                    main.Show();
+                    var btnYenile = Field<BarButtonItem>(main, "btnYenile");
+                    PumpUntil(() => btnYenile.Caption == "OK" || btnYenile.Caption == "Hata!", "MainPage loads");
+                    // The e-document portal of the ribbon's header.
+                    var barEfatura = Field<BarItem>(main, "barEfatura");
+                    var headerItems = main.Controls.Find("ribbonControl1", true).SelectMany(c => c.Controls.OfType<ToolStrip>()).SelectMany(s => s.Items.Cast<ToolStripItem>());
+                    headerItems.First(x => x.Tag == barEfatura).PerformClick();
+                    var portal = main.MdiChildren.OfType<InvPortal>().Single();
+                    Field<DateEdit>(portal, "date1").EditValue = day;
+                    Field<DateEdit>(portal, "date2").EditValue = day;
+                    Find<SimpleButton>(portal, "btnYenile").PerformClick();
+                    var grid = Find<GridControl>(portal, "gridControl1");
+                    Assert.Contains(((IList)grid.DataSource).Cast<INVOICE>(), x => x.ID == invoiceId);
+                    ((GridView)grid.MainView).SelectAll();
+                    Find<SimpleButton>(portal, "btnGonder").PerformClick();
+                    // Sent, the invoice is no longer among the unsent ones.
+                    Assert.DoesNotContain(((IList)grid.DataSource).Cast<INVOICE>(), x => x.ID == invoiceId);
+                    user_.Dispose();
+                    foreach (var child in main.MdiChildren) child.Close();
+                    typeof(MainPage).GetMethod("MainPage_FormClosing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, new FormClosingEventArgs(CloseReason.ApplicationExitCall, false) });
+                    main.Dispose();
+                });
+            }
+            finally
+            {
+                SingleSharedPrimal.B2BDB = b2bdb;
+                File.Delete(SignInTests.ProfileFile(profile));
+            }
+
+            INVOICE sent;
+            using (var db = new garleniaEntity())
+            {
+                sent = db.INVOICE.Find(invoiceId);
+                // The number of the e-invoice series (RLF, the year, nine digits) and its parts.
+                Assert.Equal(1, sent.PUBLISHED);
+                Assert.Matches("^RLF" + DateTime.Now.Year + "\\d{9}$", sent.invoiceSerial);
+                Assert.Equal(("RLF", sent.invoiceSerial.Substring(3)), (sent.SERI, sent.DOCUMENTNUMBER));
+                Assert.True(db.CARDS.Find(cardId).EFATURA);
+            }
+            var engine = new coreEngine();
+            Assert.Equal("GÖNDERİLDİ  |  Belge alıcının posta kutusuna iletildi.", await engine.GetInvoiceStatus(sent.invoiceETTN));
+            // The document the integrator holds, as the program reads it back: its number, parties, line and tax.
+            InvoiceType ubl = InvoiceType.DeserializeF(await engine.GetInvoice(sent.invoiceETTN, coreEngine.downloadtype.XML, coreEngine.direction.OUT));
+            Assert.Equal((sent.invoiceSerial, sent.invoiceETTN), (ubl.ID.Value, ubl.UUID.Value));
+            Assert.Equal("Deniz Ticaret Ltd. Şti.", ubl.AccountingCustomerParty.Party.PartyName.Name.Value);
+            Assert.Equal("1234567890", ubl.AccountingSupplierParty.Party.PartyIdentification.Single().ID.Value);
+            var line = ubl.InvoiceLine.Single();
+            Assert.Equal(("Un", 2.5m, "KGM", 40m), (line.Item.Name.Value, line.InvoicedQuantity.Value, line.InvoicedQuantity.unitCode, line.Price.PriceAmount.Value));
+            Assert.Equal((20m, 20m), (line.TaxTotal.TaxSubtotal.Single().Percent.Value, ubl.TaxTotal.Single().TaxAmount.Value));
+            Assert.Equal(120m, ubl.LegalMonetaryTotal.PayableAmount.Value);
+        }
+    }
+}
