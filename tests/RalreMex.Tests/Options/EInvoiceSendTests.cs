@@ -62,7 +62,7 @@ namespace RalreMex.Tests.Options
                 var kg = db.UNITS.Add(new UNITS { UNIT = "KG" });
                 var vat = db.TAXES.Add(new TAXES { TAXCODE = "KDV", EXPLANATION = "0015", TAXPER = 20 });
                 // An e-invoice user of GİB's list (the replacement's data file).
-                var card = db.CARDS.Add(new CARDS { CODE = "C-EF", NAME = "Deniz Ticaret Ltd. Şti.", VGN = "9876543210", VD = "Kordon", FADRES = "Liman Cd. 1",
+                var card = db.CARDS.Add(new CARDS { CODE = "C-EF", NAME = "Deniz Liman Ltd. Şti.", VGN = "9876543210", VD = "Kordon", FADRES = "Liman Cd. 1",
                     COUNTRY = new COUNTRY { Country1 = "Türkiye" }, IL_TABLE = new IL_TABLE { IL = "İzmir" }, MAIL = "muhasebe@deniz.example", SUBEID = branch.ID });
                 var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "UN-25", RNAME = "Un", UNITS = kg });
                 db.SaveChanges();
@@ -141,7 +141,7 @@ namespace RalreMex.Tests.Options
             // The document the integrator holds, as the program reads it back: its number, parties, line and tax.
             InvoiceType ubl = InvoiceType.DeserializeF(await engine.GetInvoice(sent.invoiceETTN, coreEngine.downloadtype.XML, coreEngine.direction.OUT));
             Assert.Equal((sent.invoiceSerial, sent.invoiceETTN), (ubl.ID.Value, ubl.UUID.Value));
-            Assert.Equal("Deniz Ticaret Ltd. Şti.", ubl.AccountingCustomerParty.Party.PartyName.Name.Value);
+            Assert.Equal("Deniz Liman Ltd. Şti.", ubl.AccountingCustomerParty.Party.PartyName.Name.Value);
             Assert.Equal("1234567890", ubl.AccountingSupplierParty.Party.PartyIdentification.Single().ID.Value);
             var line = ubl.InvoiceLine.Single();
             Assert.Equal(("Un", 2.5m, "KGM", 40m), (line.Item.Name.Value, line.InvoicedQuantity.Value, line.InvoicedQuantity.unitCode, line.Price.PriceAmount.Value));
