@@ -19,7 +19,7 @@ namespace RalreMex.Forms.Common.Receipt
     {
         /// <summary>
         /// Runs on the save background worker and fills the one document held in main (VOUCHER,
-        /// ORDER or FICHES) from the form's controls, then inserts or updates it. e.Result carries
+        /// ORDER, FICHES or INVOICE) from the form's controls, then inserts or updates it. e.Result carries
         /// the repository's insert or update return value. It is the string "update" when the
         /// update lookup below finds a record. It stays unset if main is null or an exception is
         /// caught.
@@ -36,7 +36,7 @@ namespace RalreMex.Forms.Common.Receipt
                 // The tax-included total is the net amount plus tax, e.g. 100 + 18 = 118. It is
                 // stored as the header TAXEXAMOUNT and the line TAXINCLUDEDAMOUNT.
                 var taxamount = amount + totaltax;
-                // The three type checks are separate ifs rather than else-ifs. Only the branch
+                // The type checks are separate ifs rather than else-ifs. Only the branch
                 // matching main's runtime type runs.
                 if (main is VOUCHER)
                 {
@@ -562,6 +562,9 @@ namespace RalreMex.Forms.Common.Receipt
                         e.Result = context.InsertFICHES((FICHES)main);
                     }
                 }
+
+                if (main is INVOICE)
+                    e.Result = SaveInvoice(context, amount, totaltax, taxamount);
 
                 // The optional payment entry is saved on its own after the document and does not
                 // change e.Result. If the document branch threw, this block never runs.

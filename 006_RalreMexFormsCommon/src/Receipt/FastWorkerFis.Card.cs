@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace RalreMex.Forms.Common.Receipt
 {
-    /// <summary>The account choice, its agreements and the line totals, which the first commit calls but lacks.</summary>
+    /// <summary>The account choice, its agreements, the line's price and totals, which the first commit calls but lacks.</summary>
     public partial class FastWorkerFis
     {
         private async void buttonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -51,6 +51,22 @@ namespace RalreMex.Forms.Common.Receipt
                 listAgremment = rp.GetCARDAGREEMENTS(cardID, 0, 2);
         }
 
+        private void txtBirimFiyat_EditValueChanged(object sender, EventArgs e) => calc("b");
+
+        /// <summary>
+        /// A chosen product or agreement brings the product's price for the account (the
+        /// agreement's, else the direct or standard price), as the price screens set them.
+        /// </summary>
+        private void lookMainStok_EditValueChanged(object sender, EventArgs e)
+        {
+            if (crdn != null && lookMainStok.GetSelectedDataRow() is MAINSTOCK stock)
+            {
+                double found = Voucher.FindPrice(crdn.ID, stock, (int?)lookBaglantilar.EditValue);
+                if (found != 0) txtBirimFiyat.EditValue = found;
+            }
+            calc("b");
+        }
+
         /// <summary>
         /// The line totals from the quantity and unit price ("b"): total = quantity × price, tax at
         /// the product's rate for the document's direction (none on a G document), and the sum.
@@ -62,7 +78,7 @@ namespace RalreMex.Forms.Common.Receipt
             double.TryParse(txtMiktar.Text, out quantity);
             double.TryParse(txtBirimFiyat.Text, out price);
             var stock = lookMainStok.GetSelectedDataRow() as MAINSTOCK;
-            double taxper = comboRG.SelectedIndex > 0 ? 0 : ((trcode == 20 ? stock?.TAXES?.TAXPER : stock?.TAXES1?.TAXPER) ?? 0);
+            double taxper = comboRG.SelectedIndex > 0 ? 0 : ((trcode == 20 || trcode == 30 ? stock?.TAXES?.TAXPER : stock?.TAXES1?.TAXPER) ?? 0);
             double total = quantity * price;
             double tax = total * taxper / 100;
             txtToplam.EditValue = total;

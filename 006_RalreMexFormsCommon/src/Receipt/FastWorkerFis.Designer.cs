@@ -297,6 +297,9 @@ namespace RalreMex.Forms.Common.Receipt
             this.comboGirisCikis.Properties.Items.AddRange(new object[] { "Giriş", "Çıkış" });
             this.comboGirisCikis.Visible = false;
             this.txtMiktar.EditValueChanged += new System.EventHandler(this.txtMiktar_EditValueChanged);
+            this.txtBirimFiyat.EditValueChanged += new System.EventHandler(this.txtBirimFiyat_EditValueChanged);
+            this.lookMainStok.EditValueChanged += new System.EventHandler(this.lookMainStok_EditValueChanged);
+            this.lookBaglantilar.EditValueChanged += new System.EventHandler(this.lookMainStok_EditValueChanged);
             this.txtExpireDay.EditValueChanged += new System.EventHandler(this.txtExpireDay_EditValueChanged);
             this.buttonEdit1.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             this.buttonEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.buttonEdit1_ButtonClick);

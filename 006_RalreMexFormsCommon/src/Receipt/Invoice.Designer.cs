@@ -315,6 +315,19 @@ namespace RalreMex.Forms.Common.Receipt
             this.colWAREHOUSE.Visible = true;
             this.colCONNECTEDPRICEID.Visible = true;
             this.gridView1.Name = "gridView1";
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemSearchLookUpEdit1, this.repositoryItemLookAgreemnts });
+            this.colMAINSTOKID.ColumnEdit = this.repositoryItemSearchLookUpEdit1;
+            this.repositoryItemSearchLookUpEdit1.DataSource = this.mAINSTOCKBindingSource;
+            this.repositoryItemSearchLookUpEdit1.DisplayMember = "PRODUCT";
+            this.repositoryItemSearchLookUpEdit1.ValueMember = "ID";
+            this.colCONNECTEDPRICEID.ColumnEdit = this.repositoryItemLookAgreemnts;
+            this.repositoryItemLookAgreemnts.DataSource = this.aGREEMENTSBindingSource;
+            this.repositoryItemLookAgreemnts.DisplayMember = "EXPLANATION";
+            this.repositoryItemLookAgreemnts.ValueMember = "ID";
+            this.aGREEMENTSBindingSource.DataSource = typeof(RalreMex.Data.Model.Model.AGREEMENTS);
             // 
             // repositoryItemSearchLookUpEdit1View
             // 
@@ -504,6 +517,10 @@ namespace RalreMex.Forms.Common.Receipt
             this.lookWareHouse.Name = "lookWareHouse";
             this.btnLock.Name = "btnLock";
             this.btnSave.Name = "btnSave";
+            this.btnSave.Text = "Kaydet";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.backgroundWorkerSave.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerSave_DoWork);
+            this.backgroundWorkerSave.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerSave_RunWorkerCompleted);
             this.comboDeliveryType.Name = "comboDeliveryType";
             this.labelControl29.Name = "labelControl29";
             this.labelControl30.Name = "labelControl30";
@@ -529,11 +546,15 @@ namespace RalreMex.Forms.Common.Receipt
             this.lookTaxException.Name = "lookTaxException";
             this.labelControl3.Name = "labelControl3";
             this.comboRG.Name = "comboRG";
+            this.comboRG.Properties.Items.AddRange(new object[] { "R", "G" });
             this.checkIrsaliyeli.Name = "checkIrsaliyeli";
             this.lookCardG.Name = "lookCardG";
             this.comboPaymentType.Name = "comboPaymentType";
             this.cmbSeri.Name = "cmbSeri";
             this.buttonEdit1.Name = "buttonEdit1";
+            this.buttonEdit1.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
+            this.buttonEdit1.Properties.NullText = "Cari Seçiniz";
+            this.buttonEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.buttonEdit1_ButtonClick);
             this.labelControl45.Name = "labelControl45";
             this.labelControl44.Name = "labelControl44";
             this.txtKurMain.Name = "txtKurMain";
@@ -545,6 +566,7 @@ namespace RalreMex.Forms.Common.Receipt
             this.lookModel.Name = "lookModel";
             this.btnHareket.Name = "btnHareket";
             this.comboPublish.Name = "comboPublish";
+            this.comboPublish.Properties.Items.AddRange(new object[] { "Basılmadı", "Basılı" });
             this.txtEx2.Name = "txtEx2";
             this.labelControl1.Name = "labelControl1";
             this.lookSalesPerson.Name = "lookSalesPerson";
@@ -574,6 +596,8 @@ namespace RalreMex.Forms.Common.Receipt
             this.txtMiktar.Name = "txtMiktar";
             this.lblMiktarFast.Name = "lblMiktarFast";
             this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Text = "Ekle";
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             this.txtFiyat.Name = "txtFiyat";
             this.btnFastStock.Name = "btnFastStock";
             this.txtUpdateUser.Name = "txtUpdateUser";

@@ -340,8 +340,6 @@ namespace RalreMex.Forms.Common.Receipt
         /// trcode. trcode must be set before this runs, or the lookup searches for transaction code
         /// 0.
         /// </summary>
-        private void Invoice_Load(object sender, EventArgs e) => caption();
-
         private void caption()
         {
             // FirstOrDefault returns null when no entry matches trcode, and reading EX1 then

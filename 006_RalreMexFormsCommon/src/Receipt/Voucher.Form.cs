@@ -196,17 +196,33 @@ namespace RalreMex.Forms.Common.Receipt
             }
         }
 
+        /// <summary>
+        /// A product's price for the account as the repository finds it: the agreement's price,
+        /// else the account's direct price, else the standard (retail) list less the account's
+        /// discounts; 0 when none is found.
+        /// </summary>
+        internal static double FindPrice(int cardID, MAINSTOCK stock, int? agreementID)
+        {
+            using (garleniaRepository rp = new garleniaRepository())
+                return rp.GetFINDPRICE(stock.PRICEGROUP ?? 0, agreementID ?? 0, cardID, 0, stock.ID);
+        }
+
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             if (!(gridView1.GetRow(e.RowHandle) is VOUCHERLINES line)) return;
             if (e.Column.FieldName == "MAINSTOKID")
             {
-                // A new product brings its unit and the tax of the voucher's direction.
+                // A new product brings its unit, the tax of the voucher's direction and its price for the account.
                 var stock = (mAINSTOCKBindingSource.DataSource as List<MAINSTOCK>)?.FirstOrDefault(x => x.ID == line.MAINSTOKID);
                 line.UNIT = stock?.UNIT;
                 line.TAXID = trcode == 20 ? stock?.TAXINID : stock?.TAXOUTID;
                 line.TAXPER = (tAXESBindingSource.DataSource as List<TAXES>)?.FirstOrDefault(x => x.ID == line.TAXID)?.TAXPER;
                 line.WAREHOUSE = (int?)lookWareHouse.EditValue;
+                if (stock != null && crdn != null)
+                {
+                    double price = FindPrice(crdn.ID, stock, line.CONNECTEDPRICEID);
+                    if (price != 0) line.PRICE = price;
+                }
             }
             CalcLine(line);
             gridView1.RefreshData();

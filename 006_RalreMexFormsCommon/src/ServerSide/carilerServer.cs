@@ -32,10 +32,9 @@ namespace RalreMex.Forms.Common.ServerSide
         {
             try
             {
-                using (garleniaRepository rp = new garleniaRepository())
-                {
-                    cARDSBindingSource.DataSource = rp.GetCardsFiltered(SingleSharedPrimal.subeID, 0, txtFind.Text, 100);
-                }
+                // Left open, as the program's lists leave theirs: the callers read the chosen
+                // account's relations (its salespeople, groups, agreements).
+                cARDSBindingSource.DataSource = new garleniaRepository().GetCardsFiltered(SingleSharedPrimal.subeID, 0, txtFind.Text, 100);
             }
             catch (Exception ex)
             {

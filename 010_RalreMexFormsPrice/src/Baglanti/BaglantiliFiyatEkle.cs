@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace RalreMex.Forms.Price.Baglanti
@@ -190,16 +191,24 @@ namespace RalreMex.Forms.Price.Baglanti
 			try
 			{
 				garleniaRepository garleniaRepository = new garleniaRepository();
-				List<PRICEAGREEMENT> list = new List<PRICEAGREEMENT>();
+				// The repository replaces every line of the account and agreement, so the stored
+				// lines go back as they are (stock, quantity, VAT), copied off the context that
+				// read them; a row with a difference sets its line's price, or adds a line.
+				List<PRICEAGREEMENT> list = (agrementList ?? new List<PRICEAGREEMENT>()).Select(x => new PRICEAGREEMENT
+				{
+					CARDID = x.CARDID, AGREEMENTID = x.AGREEMENTID, PRODUCTID = x.PRODUCTID, PRICE = x.PRICE, ACTIVE = x.ACTIVE, CURRENCYID = x.CURRENCYID,
+					BRANCHID = x.BRANCHID, Quantity = x.Quantity, TAXID = x.TAXID, TAXPER = x.TAXPER, APROVEDAMOUNT = x.APROVEDAMOUNT, APROVEDSTOCK = x.APROVEDSTOCK,
+					DELIVERYCOST = x.DELIVERYCOST, MAINSTOCKID = x.MAINSTOCKID, EX = x.EX, TxGUID = x.TxGUID, RefGUID = x.RefGUID
+				}).ToList();
 				if (dtMalzeme != null)
 				{
 					foreach (DataRow row in dtMalzeme.Rows)
 					{
-						// Only rows whose difference (ozelFiyat) is nonzero are saved. A row the
-						// user reset to 0 produces no PRICEAGREEMENT at all.
+						// Only rows whose difference (ozelFiyat) is nonzero change a price.
 						if (Convert.ToDouble(row["ozelFiyat"]) != 0.0)
 						{
-							PRICEAGREEMENT pRICEAGREEMENT = new PRICEAGREEMENT();
+							PRICEAGREEMENT pRICEAGREEMENT = list.FirstOrDefault(x => x.PRODUCTID == Convert.ToInt32(row["id"]));
+							if (pRICEAGREEMENT == null) list.Add(pRICEAGREEMENT = new PRICEAGREEMENT());
 							pRICEAGREEMENT.CARDID = (int)lookCards.EditValue;
 							pRICEAGREEMENT.ACTIVE = 1;
 							pRICEAGREEMENT.AGREEMENTID = (int)lookBaglantilar.EditValue;
@@ -207,7 +216,6 @@ namespace RalreMex.Forms.Price.Baglanti
 							pRICEAGREEMENT.PRICE = Convert.ToDouble(row["yeniBirim"]);
 							pRICEAGREEMENT.CURRENCYID = (int)lookCurrency.EditValue;
 							pRICEAGREEMENT.BRANCHID = SingleSharedPrimal.subeID;
-							list.Add(pRICEAGREEMENT);
 						}
 					}
 				}

@@ -144,6 +144,9 @@ public partial class BaglantiEkle : XtraForm
 					pAgrement.APROVEDAMOUNT = 0.0;
 					pAgrement.APROVEDSTOCK = 0.0;
 					pAgrement.TAXPER = SingleSharedComplex.taxs.FirstOrDefault((Model.TAXES x) => x.ID == pAgrement.TAXID).TAXPER;
+					// The list's product came from another context: the line keeps its PRODUCTID,
+					// so the insert does not add the product again.
+					pAgrement.PRICEPRODUCTS = null;
 				}
 				main.PRICEAGREEMENT = pAgrements;
 				main.STOCKAMOUNT = Convert.ToDouble(txtTonaj.EditValue);

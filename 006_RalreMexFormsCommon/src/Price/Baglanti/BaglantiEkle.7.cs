@@ -14,15 +14,14 @@ namespace RalreMex.Forms.Common.Price.Baglanti
         /// </summary>
         public async Task<List<PRICEAGREEMENT>> GetPriceAgreement1(int? SFID, int? PRICEGROUP)
         {
-            // The repository is disposed before the loop, so PRICEPRODUCTS and MAINSTOCK are read
-            // after disposal.
+            // The repository stays open through the loop, which reads each model's PRICEPRODUCTS
+            // and MAINSTOCK.
             using (garleniaRepository db = new garleniaRepository())
             {
                 // PRICEGROUP is only read when SFID is given; a null PRICEGROUP turns into 0
                 // through Convert.ToInt32.
                 if (SFID != null) pmodels = db.GetPRICEMODEL(Convert.ToInt32(SFID), Convert.ToInt32(PRICEGROUP));
                 else pmodels = db.GetPRICEMODELLast(0);
-            }
             List<PRICEAGREEMENT> priceAgreementList = new List<PRICEAGREEMENT>();
             if (pmodels != null)
             {
@@ -52,6 +51,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                     }
                 }
                 return priceAgreementList;
+            }
             }
             // Returns null, not an empty list, when no models were loaded; callers must check for
             // null before using the result.

@@ -1,0 +1,441 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using RalreMex.Common;
+using RalreMex.Common.Shared;
+using RalreMex.Data.Model.Model;
+using RalreMex.Forms.Common;
+using RalreMex.Forms.Common.Price.Baglanti;
+using RalreMex.Forms.Common.Receipt;
+using RalreMex.Forms.Common.ServerSide;
+using RalreMex.Forms.Design;
+using RalreMex.Forms.Price.Baglanti;
+using Xunit;
+using static RalreMex.Tests.Reports.ScreenRunner;
+
+namespace RalreMex.Tests.Forms.Invoices
+{
+    /// <summary>
+    /// Invoices and the prices on their lines (issue 25): the invoice editor and the quick slip as
+    /// the invoice lists open them, the agreement and direct prices on a line, and the price
+    /// agreement screens.
+    /// </summary>
+    [Collection("Database")]
+    public class InvoiceTests
+    {
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly CARDS card;
+        readonly MAINSTOCK stock;
+        readonly PRICEPRODUCTS product;
+        readonly AGREEMENTS agreement;
+
+        public InvoiceTests()
+        {
+            SingleSharedPrimal.ISAPIUSER = false;
+            SingleSharedPrimal.subeID = 1;
+            SingleSharedPrimal.userID = 1;
+            using (var db = new garleniaEntity())
+            {
+                if (!db.CURRENCIES.Any()) db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" });
+                var tax = db.TAXES.Add(new TAXES { TAXPER = 20 });
+                product = db.PRICEPRODUCTS.Add(new PRICEPRODUCTS { PRODUCT = "Azot " + tag, BRANCHID = 1 });
+                card = db.CARDS.Add(new CARDS { CODE = "I" + tag, NAME = "Trakya Gaz", VGN = tag, SUBEID = 1, ACTIVE = 1 });
+                db.SaveChanges();
+                stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "AZ" + tag, PRODUCT = "Azot Tüpü " + tag, TAXINID = tax.ID, TAXOUTID = tax.ID, PRICEGROUP = product.ID, ACTIVE = 1 });
+                // The account's approved agreement prices the product at 90.
+                agreement = db.AGREEMENTS.Add(new AGREEMENTS { CARDID = card.ID, STATUS = 2, AGREEMENTTYPE = 0, EXPLANATION = "AG-" + tag, BRANCHID = 1, DATE = DateTime.Today });
+                db.SaveChanges();
+                db.PRICEAGREEMENT.Add(new PRICEAGREEMENT { AGREEMENTID = agreement.ID, CARDID = card.ID, PRODUCTID = product.ID, MAINSTOCKID = stock.ID, PRICE = 90, Quantity = 100, TAXID = tax.ID, TAXPER = 20 });
+                db.SaveChanges();
+                SingleSharedComplex.currency = db.CURRENCIES.ToList();
+                SingleSharedComplex.taxs = db.TAXES.ToList();
+            }
+            var user = new USERS { ID = 1, USERNAME = "test", USERTYPE = 1, BRANCHID = 1 };
+            user.Permissions.Add(new Permissions { Permission = "*" });
+            SingleSharedComplex.usrr = user;
+            SingleSharedComplex.userList = new List<USERS> { user };
+            SingleSharedComplex.config = new SYSTEMCONFIG();
+            SingleSharedComplex.units = new List<UNITS>();
+            SingleSharedComplex.warehouses = new List<WAREHOUSES>();
+            SingleSharedComplex.debittyps = new List<DEBITTYPES>();
+            SingleSharedComplex.trcodes = new List<TRCODES> { new TRCODES { TRCODE = 30, EX1 = "Alım Faturası", TYPE = 3 }, new TRCODES { TRCODE = 31, EX1 = "Satış Faturası", TYPE = 3 } };
+        }
+
+        /// <summary>
+        /// Answers the windows the screens open, in the order given, as a user would: each action
+        /// runs once its window shows, within that window's message loop.
+        /// </summary>
+        sealed class Windows : IDisposable
+        {
+            readonly Timer timer = new Timer { Interval = 50 };
+            readonly Queue<(Func<Form, bool> match, Action<Form> act)> expected = new Queue<(Func<Form, bool>, Action<Form>)>();
+            Exception failure;
+
+            public Windows()
+            {
+                timer.Tick += (o, e) =>
+                {
+                    var form = expected.Count == 0 ? null : Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && expected.Peek().match(f));
+                    if (form == null)
+                    {
+                        // A message nobody expects (an error) fails the test rather than waiting.
+                        var message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBox"));
+                        if (message != null)
+                        {
+                            failure = failure ?? new Exception("Unexpected message: " + string.Join(" ", message.Controls.Cast<Control>().Select(c => c.Text)));
+                            message.Close();
+                        }
+                        return;
+                    }
+                    var act = expected.Dequeue().act;
+                    // Run from the message queue, not inside the tick: Mono fires no tick while
+                    // one runs, and the action may open the next window modally.
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        try { act(form); }
+                        catch (Exception ex) { failure = failure ?? ex; form.Close(); }
+                    }));
+                };
+                timer.Start();
+            }
+
+            public Windows Then<T>(Action<T> act) where T : Form
+            {
+                expected.Enqueue((f => f is T, f => act((T)f)));
+                return this;
+            }
+
+            public Windows Answer(DialogResult answer)
+            {
+                expected.Enqueue((f => f.GetType().Name.Contains("MessageBox"), f =>
+                {
+                    var button = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == answer);
+                    if (button != null) button.PerformClick(); else f.DialogResult = answer;
+                }));
+                return this;
+            }
+
+            /// <summary>The account picker: searches the tax number as typed, then chooses the account.</summary>
+            public Windows Pick(CARDS account) => Then<carilerServer>(picker =>
+            {
+                Find<TextEdit>(picker, "txtFind").Text = account.VGN;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<TextEdit>(picker, "txtFind"), new object[] { new KeyEventArgs(Keys.Return) });
+                var view = (GridView)Find<GridControl>(picker, "gridControl1").MainView;
+                PumpUntil(() => view.RowCount == 1 && ((CARDS)view.GetRow(0)).ID == account.ID, "the picker finds the account");
+                view.FocusedRowHandle = 0;
+                Find<SimpleButton>(picker, "btnSec").PerformClick();
+            });
+
+            public void Dispose()
+            {
+                timer.Dispose();
+                if (failure != null) throw new Exception(failure.Message, failure);
+                Assert.Empty(expected);
+            }
+        }
+
+        static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        static void Click(BarItem item) =>
+            ((ItemClickEventHandler)typeof(BarItem).GetField("ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item))(item, null);
+
+        static void ChooseAccount(ButtonEdit edit, CARDS account)
+        {
+            edit.PerformClick(edit.Properties.Buttons[0]);
+            PumpUntil(() => edit.Text == account.NAME, "the account is chosen");
+        }
+
+        /// <summary>The list of one trcode, as MainPage's menu opens it, showing the rows of today.</summary>
+        static Vouchers OpenList(Form main, int trcode)
+        {
+            var list = new Vouchers { trcode = trcode, MdiParent = main };
+            list.Show();
+            PumpUntil(() => Find<GridControl>(list, "gridControl1").DataSource != null, "Vouchers lists its documents");
+            return list;
+        }
+
+        static INVOICE Listed(Vouchers list, Func<INVOICE, bool> match)
+        {
+            var view = (GridView)Find<GridControl>(list, "gridControl1").MainView;
+            INVOICE found = null;
+            PumpUntil(() => (found = Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<INVOICE>().FirstOrDefault(match)) != null, "the list shows the invoice");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetRow(i) == found);
+            return found;
+        }
+
+        [Fact]
+        public void Invoice_MadeAndSavedFromTheList_ReopensWithItsLinesAndTotals()
+        {
+            List<faturaClass> printed = null;
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    var list = OpenList(main, 31);
+                    using (new Windows()
+                        .Then<Invoice>(invoice =>
+                        {
+                            PumpUntil(() => Find<GridControl>(invoice, "gridControl1").DataSource is BindingList<INVOICELINES>, "Invoice starts a new invoice");
+                            Assert.Equal("Satış Faturası", invoice.Text);
+                            ChooseAccount(Find<ButtonEdit>(invoice, "buttonEdit1"), card);
+                            Find<TextEdit>(invoice, "txtSeri").Text = "SF";
+                            Find<TextEdit>(invoice, "txtSira").Text = tag;
+                            // The quick line: 10 × 5, 20% VAT.
+                            invoice.lookStok.EditValue = stock.ID;
+                            Find<TextEdit>(invoice, "txtMiktar").Text = "10";
+                            invoice.txtFiyat.Text = "5";
+                            Find<SimpleButton>(invoice, "btnAdd").PerformClick();
+                            Assert.Equal(60.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
+                            Find<SimpleButton>(invoice, "btnSave").PerformClick();
+                            PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
+                            Assert.Equal(DialogResult.OK, invoice.DialogResult);
+                        })
+                        .Pick(card)
+                        .Answer(DialogResult.Yes)
+                        .Then<raporTasarim>(print =>
+                        {
+                            printed = ((faturaTasarim)print.rapor).objectDataSource1.DataSource as List<faturaClass>;
+                            print.Close();
+                        }))
+                        Click(Field<BarButtonItem>(list, "btnNew"));
+
+                    // The list shows it again; opened for editing, it brings back its lines and totals.
+                    var saved = Listed(list, x => x.DOCUMENTNUMBER == tag);
+                    Assert.Equal(50.0, saved.AMOUNT);
+                    Assert.Equal(10.0, saved.TOTALTAX);
+                    Assert.Equal(60.0, saved.TAXEXAMOUNT);
+                    Assert.Equal(card.ID, saved.RECEIVERID);
+                    using (new Windows().Then<Invoice>(invoice =>
+                    {
+                        var grid = Find<GridControl>(invoice, "gridControl1");
+                        PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 1, "Invoice opens the saved invoice");
+                        var line = ((BindingList<INVOICELINES>)grid.DataSource)[0];
+                        Assert.Equal(stock.ID, line.MAINSTOKID);
+                        Assert.Equal(10.0, line.QUANTITY);
+                        Assert.Equal(5.0, line.PRICE);
+                        Assert.Equal(20.0, line.TAXPER);
+                        Assert.Equal(10.0, line.TAXAMOUNT);
+                        Assert.Equal(1, line.IO);
+                        Assert.Equal(10.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTaxAmount").EditValue), 5);
+                        Assert.Equal(60.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
+                        Assert.Equal("Trakya Gaz", Find<ButtonEdit>(invoice, "buttonEdit1").Text);
+                        invoice.Close();
+                    }))
+                        Click(Field<BarButtonItem>(list, "btnEdit"));
+                }
+            });
+            // The printed invoice: the account and the line with its VAT.
+            var printedLine = Assert.Single(printed);
+            Assert.Equal("Trakya Gaz", printedLine.rUnvan);
+            Assert.Equal(10.0, printedLine.miktar);
+            Assert.Equal(10.0, printedLine.kdvTutar);
+        }
+
+        [Fact]
+        public void QuickInvoice_PriceTypedAfterTheQuantity_IsSavedAsAnInvoice()
+        {
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    var list = OpenList(main, 31);
+                    using (new Windows()
+                        .Then<FastWorkerFis>(quick =>
+                        {
+                            PumpUntil(() => quick.Text == "Hızlı Fatura" && Find<TextEdit>(quick, "txtSira").Text != "", "the quick invoice numbers itself");
+                            ChooseAccount(Find<ButtonEdit>(quick, "buttonEdit1"), card);
+                            Find<SearchLookUpEdit>(quick, "lookMainStok").EditValue = stock.ID;
+                            quick.txtMiktar.Text = "4";
+                            quick.txtBirimFiyat.Text = "25";
+                            Assert.Equal(100.0, Convert.ToDouble(quick.txtToplam.EditValue), 5);
+                            Assert.Equal(120.0, Convert.ToDouble(quick.txtTaxincludedAmount.EditValue), 5);
+                            Find<SimpleButton>(quick, "btnSave").PerformClick();
+                            PumpUntil(() => !quick.Visible, "the quick invoice saves and closes");
+                        })
+                        .Pick(card)
+                        .Answer(DialogResult.Yes))
+                        Click(Field<BarButtonItem>(list, "btnFast"));
+                    var saved = Listed(list, x => x.RECEIVERID == card.ID);
+                    Assert.Equal(100.0, saved.AMOUNT);
+                    Assert.Equal(120.0, saved.TAXEXAMOUNT);
+                }
+            });
+            using (var db = new garleniaEntity())
+            {
+                var line = db.INVOICELINES.Single(x => x.CARDID == card.ID);
+                Assert.Equal(31, line.TRCODE);
+                Assert.Equal(4.0, line.QUANTITY);
+                Assert.Equal(25.0, line.PRICE);
+                Assert.Equal(20.0, line.TAXPER);
+            }
+        }
+
+        [Fact]
+        public void Lines_ArePricedFromTheAccountsAgreementAndDirectPrice()
+        {
+            using (var db = new garleniaEntity())
+            {
+                db.PRICENOAGREEMENT.Add(new PRICENOAGREEMENT { CARDID = card.ID, MainStockID = stock.ID, PRICE = 80 });
+                db.SaveChanges();
+            }
+            stock.TAXES1 = new TAXES { TAXPER = 20 };
+            Run(() =>
+            {
+                // The quick slip opened from the account: its agreement is offered and chosen.
+                using (var quick = new FastWorkerFis { crdn = card, trCodeFast = 1, mainStockList = new List<MAINSTOCK> { stock } })
+                {
+                    quick.radioGroup1.EditValue = 3;
+                    quick.Show();
+                    PumpUntil(() => quick.lookBaglantilar.Properties.DataSource is BindingSource s && s.Count == 1, "the account's agreement is offered");
+                    Find<SearchLookUpEdit>(quick, "lookMainStok").EditValue = stock.ID;
+                    quick.lookBaglantilar.EditValue = agreement.ID;
+                    Assert.Equal(90.0, Convert.ToDouble(quick.txtBirimFiyat.EditValue));
+                    quick.txtMiktar.Text = "2";
+                    Assert.Equal(216.0, Convert.ToDouble(quick.txtTaxincludedAmount.EditValue), 5);
+                }
+                // A waybill line of the account, without an agreement, takes the direct price.
+                using (var voucher = new Voucher { trcode = 21, update = true, crdn = card, main = new VOUCHER { TRCODE = 21, VOUCHERLINES = new List<VOUCHERLINES> { new VOUCHERLINES() } } })
+                {
+                    voucher.mAINSTOCKBindingSource.DataSource = new List<MAINSTOCK> { stock };
+                    voucher.tAXESBindingSource.DataSource = SingleSharedComplex.taxs;
+                    voucher.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+                    voucher.Show();
+                    var grid = Find<GridControl>(voucher, "gridControl1");
+                    PumpUntil(() => grid.DataSource is BindingList<VOUCHERLINES>, "Voucher loads the waybill");
+                    ((GridView)grid.MainView).SetRowCellValue(0, "MAINSTOKID", stock.ID);
+                    Assert.Equal(80.0, ((BindingList<VOUCHERLINES>)grid.DataSource)[0].PRICE);
+                }
+            });
+        }
+
+        /// <summary>
+        /// A standard list of two products at the newest list number, which the agreement screens
+        /// read, and the agreement's price of the second; the list is removed again after.
+        /// </summary>
+        void WithStandardList(Action test)
+        {
+            List<PRICEMODEL> rows;
+            using (var db = new garleniaEntity())
+            {
+                int sfid = (db.PRICEMODEL.Max(x => x.SFID) ?? 0) + 1;
+                int tax = SingleSharedComplex.taxs.Last().ID;
+                var other = db.PRICEPRODUCTS.Add(new PRICEPRODUCTS { PRODUCT = "Argon " + tag, BRANCHID = 1 });
+                db.SaveChanges();
+                db.MAINSTOCK.Add(new MAINSTOCK { CODE = "AR" + tag, PRODUCT = "Argon Tüpü " + tag, PRICEGROUP = other.ID, ACTIVE = 1 });
+                rows = new List<PRICEMODEL>
+                {
+                    new PRICEMODEL { SFID = sfid, PRICEGROUP = 0, PRODUCTNAME = product.ID, PRICE = 100, ACTIVE = 1, TAXID = tax },
+                    new PRICEMODEL { SFID = sfid, PRICEGROUP = 0, PRODUCTNAME = other.ID, PRICE = 50, ACTIVE = 1, TAXID = tax }
+                };
+                db.PRICEMODEL.AddRange(rows);
+                db.PRICEAGREEMENT.Add(new PRICEAGREEMENT { AGREEMENTID = agreement.ID, CARDID = card.ID, PRODUCTID = other.ID, PRICE = 50, Quantity = 10 });
+                db.SaveChanges();
+            }
+            try { test(); }
+            finally
+            {
+                using (var db = new garleniaEntity())
+                {
+                    var ids = rows.Select(x => x.ID).ToList();
+                    db.PRICEMODEL.RemoveRange(db.PRICEMODEL.Where(x => ids.Contains(x.ID)));
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        [Fact]
+        public void NewAgreement_FromTheStandardList_IsSavedWithItsStocks() => WithStandardList(() =>
+        {
+            int products;
+            using (var db = new garleniaEntity())
+                products = db.PRICEPRODUCTS.Count();
+            Run(() =>
+            {
+                // As the agreement list opens it for a new agreement.
+                using (var agreementForm = new BaglantiEkle())
+                using (new Windows().Pick(card))
+                {
+                    agreementForm.Show();
+                    PumpUntil(() => Find<TextEdit>(agreementForm, "txtBaglantiAdi").Text.EndsWith("Tarihli Bağlantı"), "BaglantiEkle starts a new agreement");
+                    ChooseAccount(Find<ButtonEdit>(agreementForm, "buttonEdit1"), card);
+                    PumpUntil(() => Field<SimpleButton>(agreementForm, "btnKaydet").Enabled, "the account's balances are loaded");
+                    // The lines' page, where "Getir" brings the standard list.
+                    Field<DevExpress.XtraBars.Navigation.TabPane>(agreementForm, "tabPane1").SelectedPage = Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(agreementForm, "tabNavigationPage1");
+                    Find<SimpleButton>(agreementForm, "btnListeGetir").PerformClick();
+                    var lines = Field<BindingSource>(agreementForm, "pRICEAGREEMENTBindingSource");
+                    PumpUntil(() => lines.DataSource is List<PRICEAGREEMENT> l && l.Count == 2, "the standard list's products become agreement lines");
+                    var line = ((List<PRICEAGREEMENT>)lines.DataSource).Single(x => x.PRODUCTID == product.ID);
+                    Assert.Equal(100.0, line.PRICE);
+                    Assert.Equal(stock.ID, line.MAINSTOCKID);
+                    Assert.Equal(card.ID, line.CARDID);
+                    // The agreement's warehouse, delivery, amount and currency, then Kaydet.
+                    Field<LookUpEdit>(agreementForm, "lookWareHouse").EditValue = 1;
+                    Field<ComboBoxEdit>(agreementForm, "comboDeliveryType").SelectedIndex = 0;
+                    Field<TextEdit>(agreementForm, "txtPrice").Text = "1000";
+                    Field<LookUpEdit>(agreementForm, "lookCurrency").EditValue = 1;
+                    Field<SimpleButton>(agreementForm, "btnKaydet").PerformClick();
+                    PumpUntil(() => { using (var db = new garleniaEntity()) return db.AGREEMENTS.Count(x => x.CARDID == card.ID) == 2; }, "the agreement is saved");
+                }
+            });
+            using (var db = new garleniaEntity())
+            {
+                var saved = db.AGREEMENTS.Include("PRICEAGREEMENT").Single(x => x.CARDID == card.ID && x.ID != agreement.ID);
+                Assert.Equal(2, saved.PRICEAGREEMENT.Count);
+                Assert.Equal(stock.ID, saved.PRICEAGREEMENT.Single(x => x.PRODUCTID == product.ID).MAINSTOCKID);
+                // The lines name the list's products; none is added again.
+                Assert.Equal(products, db.PRICEPRODUCTS.Count());
+            }
+        });
+
+        [Fact]
+        public void AgreementPrices_SavingAChangedPrice_KeepsTheAgreementsLines() => WithStandardList(() =>
+        {
+            Run(() =>
+            {
+                // As the agreement price list opens it for new prices.
+                using (var prices = new BaglantiliFiyatEkle())
+                {
+                    using (var rp = new garleniaRepository())
+                        prices.cARDSBindingSource.DataSource = rp.GetCards();
+                    prices.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
+                    prices.Show();
+                    Application.DoEvents();
+                    prices.lookCards.EditValue = card.ID;
+                    Field<LookUpEdit>(prices, "lookCurrency").EditValue = 1;
+                    prices.lookBaglantilar.EditValue = agreement.ID;
+                    var grid = Find<GridControl>(prices, "grid_ayarlar");
+                    var rows = (DataTable)grid.DataSource;
+                    // The agreement's 90 against the list's 100 shows as -10; the user makes it -20.
+                    int row = rows.Rows.IndexOf(rows.Select("id = '" + product.ID + "'")[0]);
+                    Assert.Equal(-10.0, Convert.ToDouble(rows.Rows[row]["ozelFiyat"]));
+                    ((GridView)grid.MainView).SetRowCellValue(row, "ozelFiyat", "-20");
+                    Find<SimpleButton>(prices, "btnKaydet").PerformClick();
+                    PumpUntil(() => prices.DialogResult == DialogResult.OK, "the prices are saved");
+                }
+            });
+            using (var db = new garleniaEntity())
+            {
+                // The changed line keeps its stock, quantity and VAT; the unchanged one stays.
+                var lines = db.PRICEAGREEMENT.Where(x => x.AGREEMENTID == agreement.ID).ToList();
+                Assert.Equal(2, lines.Count);
+                var changed = lines.Single(x => x.PRODUCTID == product.ID);
+                Assert.Equal(80.0, changed.PRICE);
+                Assert.Equal(100.0, changed.Quantity);
+                Assert.Equal(stock.ID, changed.MAINSTOCKID);
+                Assert.Equal(20.0, changed.TAXPER);
+                Assert.Equal(50.0, lines.Single(x => x.PRODUCTID != product.ID).PRICE);
+            }
+        });
+    }
+}
