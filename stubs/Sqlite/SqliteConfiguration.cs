@@ -21,6 +21,7 @@ namespace RalreMex.Data.Sqlite
             SetProviderFactory("System.Data.SQLite.EF6", SQLiteProviderFactory.Instance);
             SetProviderServices("System.Data.SQLite.EF6", new SqliteProviderServices());
             SetProviderFactoryResolver(new FactoryResolver());
+            AddInterceptor(new SqlServerCommands());
         }
 
         /// <summary>Names the EF6 provider's factory for a SQLite connection, EF's own for the rest.</summary>

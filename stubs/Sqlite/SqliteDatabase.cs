@@ -17,6 +17,7 @@ namespace RalreMex.Data.Sqlite
             string script;
             using (var reader = new StreamReader(typeof(SqliteDatabase).Assembly.GetManifestResourceStream("garleniaEntity.sql")))
                 script = reader.ReadToEnd();
+            using (var reader = new StreamReader(typeof(SqliteDatabase).Assembly.GetManifestResourceStream("garleniaViews.sql"))) script += reader.ReadToEnd();
             using (var connection = new SQLiteConnection(connectionString))
             {
                 connection.Open();

@@ -97,9 +97,8 @@ namespace RalreMex.Tests.Screens
                     Assert.Contains(Open<POSPAYMENTS>(main, new SanalPoslar()), x => x.POSORDERNO == "P-1");
                     Assert.Contains(Open<POSTAKSIT>(main, new PosTaksitAyar()), x => x.TAKSITNAME == "3 Taksit");
                     Assert.Contains(Open<POSACCOUNTS>(main, new SanalPosAyar()), x => x.BANKNAME == "GARANTI");
-                    // Banka Fişleri is the first commit's cash and bank slip list; its movements come
-                    // from SQL Server's own query, which the data replacement does not answer, so
-                    // here it only has to open and finish its load.
+                    // Banka Fişleri is the first commit's cash and bank slip list (its movements:
+                    // DatabaseComputedTests).
                     var bankaFisleri = new BankaFisleri { MdiParent = main };
                     bankaFisleri.Show();
                     var lines = (ColumnView)Find<GridControl>(bankaFisleri, "gridControlDetail").MainView;

@@ -8,6 +8,8 @@ using DevExpress.XtraGrid.Views.Base;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
+using RalreMex.Data.Model.Model.CustomClass;
+using RalreMex.Data.Model.Model.CustomClass.For_SPs;
 using RalreMex.Forms.Reports;
 using Xunit;
 using static RalreMex.Tests.Reports.ScreenRunner;
@@ -38,7 +40,6 @@ namespace RalreMex.Tests.Screens
                     var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "R-OKS", PRODUCT = "Medikal Oksijen 10 LT", ACTIVE = 1 });
                     db.SaveChanges();
                     db.BASCULELINES.Add(new BASCULELINES { PLK = "35 R 016", CARDNAME = card.NAME, MAINSTOCKID = stock.ID, TART1 = 14000, TART2 = 9000, NET = 5000, SCALED = 1, WAREHOUSEID = depo.ID, BRANCHID = 1, DATE = Yesterday, GIRISTARIHI = Yesterday });
-                    db.BrachStokList.Add(new BrachStokList { ID = 16016, WAREHOUSE = depo.ID, BRANCHID = 1, MAINSTOKID = stock.ID, QUANTITYIN = 10, QUANTITYOUT = 3, QUANTITY = 7 });
                     // A filling slip: two cylinders filled (IO 0, the older one inspected twice) and one given out (IO 1).
                     foreach (var serino in new[] { "RT-1", "RT-2", "RT-3" })
                         db.BARCODESTOCK.Add(new BARCODESTOCK { SERINO = serino, MAINSTOCK = stock.ID, OWNER = card.ID, QUANTITY = 1 });
@@ -52,6 +53,15 @@ namespace RalreMex.Tests.Screens
                     var uretim = db.FICHES.Add(new FICHES { TRCODE = 14, DATE = Yesterday, BRANCHID = 1, DOCUMENTNUMBER = "URT-016" });
                     uretim.FICHELINES.Add(new FICHELINES { TRCODE = 14, DATE = Yesterday, BRANCHID = 1, IO = 0, SERINO = "RU-1", MAINSTOKID = stock.ID, QUANTITY = 40, WAREHOUSESOURCE = depo.ID });
                     db.SaveChanges();
+                    // The despatches and the invoice as the program saves them: 10 received, 3 sent
+                    // and invoiced for 500 before tax.
+                    using (var rp = new garleniaRepository())
+                    {
+                        rp.InsertVOUCHER(Despatch(20, "R16-A", card.ID, stock.ID, depo.ID, 10));
+                        var sent = rp.InsertVOUCHER(Despatch(21, "R16-S", card.ID, stock.ID, depo.ID, 3));
+                        rp.InsertINVOICE(new INVOICE { TRCODE = 31, SERI = "R16", DOCUMENTNUMBER = "000000001", DATE = Yesterday, RECEIVERID = card.ID, BRANCHID = 1, CURRENCYID = 1, AMOUNT = 500, TAXEXAMOUNT = 600,
+                            INVOICELINES = new List<INVOICELINES> { new INVOICELINES { TRCODE = 31, DATE = Yesterday, VOUCHERID = sent.ID, MAINSTOKID = stock.ID, QUANTITY = 3, WAREHOUSE = depo.ID, CARDID = card.ID } } });
+                    }
                 }
             }
             SingleSharedComplex.usrr = new USERS { ID = 1, USERNAME = "test", USERTYPE = 1, BRANCHID = 1, DEFAULTDEPO = depo.ID };
@@ -59,6 +69,10 @@ namespace RalreMex.Tests.Screens
             SingleSharedComplex.trcodes = new List<TRCODES> { new TRCODES { TRCODE = 15, EX1 = "Dolum Fişi" }, new TRCODES { TRCODE = 14, EX1 = "Üretim Fişi" } };
             return depo;
         }
+
+        static VOUCHER Despatch(int trcode, string no, int card, int stock, int depo, double quantity) =>
+            new VOUCHER { TRCODE = trcode, SERI = "R16", DOCUMENTNUMBER = no, DATE = Yesterday, RECEIVERID = card, WAREHOUSE = depo, BRANCHID = 1, CURRENCYID = 1,
+                VOUCHERLINES = new List<VOUCHERLINES> { new VOUCHERLINES { DATE = Yesterday, IO = trcode == 20 ? 0 : 1, CARDID = card, MAINSTOKID = stock, QUANTITY = quantity, WAREHOUSE = depo, DEBTTYPE = 1 } } };
 
         static Form Show(Form main, Form screen)
         {
@@ -85,14 +99,6 @@ namespace RalreMex.Tests.Screens
             return Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<T>().ToList();
         }
 
-        /// <summary>The screen's load ran its procedure, which the SQLite replacement does not hold: the grid stays empty and the error is logged under the screen's name.</summary>
-        static void FailsAsLogged(Form screen)
-        {
-            Assert.Null(Find<GridControl>(screen, "gridControl1").DataSource);
-            using (var db = new garleniaEntity())
-                Assert.Contains(db.GENERALLOG.Select(x => x.EX).ToList(), x => x.Contains(screen.Name + ".btnYenile_Click"));
-        }
-
         [Fact]
         public void ReportScreens_OpenFromTheMenuAndListTheirRows()
         {
@@ -106,16 +112,26 @@ namespace RalreMex.Tests.Screens
                     Assert.Contains(kantar, x => x.PLK == "35 R 016" && x.NET == 5000);
                     Assert.All(kantar, x => Assert.Equal(1, x.SCALED));
                     Assert.Contains(Rows<FICHES>(FromYesterday(Show(main, new DolumRaporu()))), x => x.DOCUMENTNUMBER == "DLM-016");
-                    Assert.Contains(Rows<BrachStokList>(Show(main, new DepoDurum())), x => x.MAINSTOCKS.CODE == "R-OKS" && x.QUANTITY == 7);
+                    // The warehouse's stock of the product: 41 from the slips (two cylinders filled,
+                    // one given out, 40 produced), 10 received, 3 sent.
+                    Assert.Contains(Rows<BrachStokList>(Show(main, new DepoDurum())), x => x.MAINSTOCKS.CODE == "R-OKS" && x.QUANTITYIN == 52 && x.QUANTITYOUT == 4 && x.QUANTITY == 48);
                     var fisler = Rows<FICHELINES>(FromYesterday(Show(main, new FisRaporu())));
                     Assert.Contains(fisler, x => x.SERINO == "RT-1" && x.FICHES.DOCUMENTNUMBER == "DLM-016");
                     Assert.Contains(fisler, x => x.SERINO == "RU-1");
                     var uretim = Rows<FICHELINES>(FromYesterday(Show(main, new ProductionReport())));
                     Assert.Contains(uretim, x => x.SERINO == "RU-1" && x.QUANTITY == 40);
                     Assert.All(uretim, x => Assert.Equal(14, x.TRCODE));
-                    FailsAsLogged(Show(main, new KarZararRaporu()));
-                    FailsAsLogged(Show(main, new StokHareket()));
-                    FailsAsLogged(Show(main, new EnvanterRaporu()));
+                    // The procedure screens: the sales and purchase totals of the range, the despatch
+                    // lines with the stock after each, the quantity on hand today.
+                    var totals = Rows<SELLBUYTOTAL>(FromYesterday(Show(main, new KarZararRaporu())));
+                    using (var db = new garleniaEntity())
+                        Assert.Equal(db.INVOICE.Where(x => x.TRCODE == 31 && x.DATE >= Yesterday).Sum(x => x.AMOUNT), totals.Single(x => x.EX == "Satış").TOTAL);
+                    Assert.Equal(totals.Single(x => x.EX == "Satış").TOTAL - totals.Single(x => x.EX == "Alış").TOTAL, totals.Single(x => x.EX == "Kâr / Zarar").TOTAL);
+                    var hareket = Rows<STOCKMOVEMENT>(FromYesterday(Show(main, new StokHareket()))).Where(x => x.DOCUMENTNO.StartsWith("R16")).ToList();
+                    Assert.Equal(new[] { "R16-A", "R16-S" }, hareket.Select(x => x.DOCUMENTNO));
+                    Assert.Equal(new double?[] { 51, 48 }, hareket.Select(x => x.STOCKQUANTITY));
+                    Assert.Equal("Rapor Deposu", hareket[1].WAREHOUSESOURCE);
+                    Assert.Contains(Rows<MAINSTOCK>(Show(main, new EnvanterRaporu())), x => x.CODE == "R-OKS" && x.QUANTITY == 48);
                 }
             });
         }
