@@ -25,36 +25,75 @@ namespace RalreMex.Tests.Screens
     /// program's writers store (issue 21), read as the screens read them.
     /// </summary>
     [Collection("Database")]
-    public class DatabaseComputedTests
+    public class DatabaseComputedTests : IClassFixture<DatabaseComputedTests.Collections>
     {
         const string Code = "C021";
-        static readonly DateTime Yesterday = DateTime.Today.AddDays(-1);
+        readonly CARDS card;
 
-        /// <summary>The account's collections as FastWorker saves them: 300 in cash yesterday, 200 to the bank account today.</summary>
-        static CARDS Session()
+        /// <summary>
+        /// The account's collections as FastWorker saves them: 300 in cash yesterday, 200 to the
+        /// bank account today. The tests share one database: what they add is removed again.
+        /// </summary>
+        public class Collections : IDisposable
+        {
+            public readonly CARDS Card;
+            readonly SAFES safe;
+            readonly BANKACCOUNTS account;
+
+            public Collections()
+            {
+                Session();
+                using (var db = new garleniaEntity())
+                {
+                    if (!db.CURRENCIES.Any()) { db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" }); db.SaveChanges(); }
+                    SingleSharedComplex.currency = db.CURRENCIES.ToList();
+                    Card = db.CARDS.Add(new CARDS { CODE = Code, NAME = "Trakya Gaz" });
+                    safe = db.SAFES.Add(new SAFES { CODE = "K21", SAFENAME = "Kasa 21", CURRENCYID = 1, BRANCHID = 1 });
+                    account = db.BANKACCOUNTS.Add(new BANKACCOUNTS { CODE = "B21", ACCOUNTNAME = "Hesap 21", CURRENCYID = 1, BRANCHID = 1 });
+                    db.SaveChanges();
+                }
+                Run(() =>
+                {
+                    Collect(Card, 6, safe.ID, 300, DateTime.Today.AddDays(-1));
+                    Collect(Card, 5, account.ID, 200, DateTime.Now);
+                });
+            }
+
+            public void Dispose()
+            {
+                using (var db = new garleniaEntity())
+                {
+                    db.SAFELINES.RemoveRange(db.SAFELINES.Where(x => x.SAFEID == safe.ID));
+                    db.SAFEFICHIES.RemoveRange(db.SAFEFICHIES.Where(x => x.SAFEID == safe.ID));
+                    var bank = db.BANKLINES.Where(x => x.BANKACCOUNTID == account.ID).ToList();
+                    var fiches = bank.Select(x => x.FICHEID).ToList();
+                    db.BANKLINES.RemoveRange(bank);
+                    db.BANKFICHIES.RemoveRange(db.BANKFICHIES.Where(x => fiches.Contains(x.ID)));
+                    db.INVOICELINES.RemoveRange(db.INVOICELINES.Where(x => x.CARDID == Card.ID));
+                    db.INVOICE.RemoveRange(db.INVOICE.Where(x => x.RECEIVERID == Card.ID));
+                    db.BASCULELINES.RemoveRange(db.BASCULELINES.Where(x => x.SERI == "K21"));
+                    db.SaveChanges();
+                    db.SAFES.Remove(db.SAFES.Find(safe.ID));
+                    db.BANKACCOUNTS.Remove(db.BANKACCOUNTS.Find(account.ID));
+                    db.CARDS.Remove(db.CARDS.Find(Card.ID));
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        public DatabaseComputedTests(Collections collections)
+        {
+            card = collections.Card;
+            Session();
+        }
+
+        static void Session()
         {
             SingleSharedPrimal.ISAPIUSER = false;
             SingleSharedPrimal.subeID = 1;
             SingleSharedComplex.config = new SYSTEMCONFIG();
             SingleSharedComplex.usrr = new USERS { ID = 1, USERNAME = "test", USERTYPE = 1, BRANCHID = 1 };
             SingleSharedComplex.trcodes = new List<TRCODES> { new TRCODES { TRCODE = 50, EX1 = "Banka Tahsilat", TYPE = 5 } };
-            using (var db = new garleniaEntity())
-            {
-                if (!db.CURRENCIES.Any()) { db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" }); db.SaveChanges(); }
-                SingleSharedComplex.currency = db.CURRENCIES.ToList();
-                var card = db.CARDS.FirstOrDefault(x => x.CODE == Code);
-                if (card != null) return card;
-                card = db.CARDS.Add(new CARDS { CODE = Code, NAME = "Trakya Gaz" });
-                var safe = db.SAFES.Add(new SAFES { CODE = "K21", SAFENAME = "Kasa 21", CURRENCYID = 1, BRANCHID = 1 });
-                var account = db.BANKACCOUNTS.Add(new BANKACCOUNTS { CODE = "B21", ACCOUNTNAME = "Hesap 21", CURRENCYID = 1, BRANCHID = 1 });
-                db.SaveChanges();
-                Run(() =>
-                {
-                    Collect(card, 6, safe.ID, 300, Yesterday);
-                    Collect(card, 5, account.ID, 200, DateTime.Now);
-                });
-                return card;
-            }
         }
 
         /// <summary>A collection of the account, as the slip list's cash (6) or bank (5) deposit opens FastWorker.</summary>
@@ -89,7 +128,6 @@ namespace RalreMex.Tests.Screens
         [Fact]
         public void BankaFisleri_ListsTheSlipsOfTheDayAndTheCashCarriedOver()
         {
-            var card = Session();
             double cashBefore;
             using (var db = new garleniaEntity())
                 cashBefore = db.SAFELINES.Where(x => x.DATE < DateTime.Today && x.SAFES.CURRENCYID == 1).ToList().Sum(x => x.IO == 0 ? x.AMOUNT.Value : -x.AMOUNT.Value);
@@ -115,7 +153,6 @@ namespace RalreMex.Tests.Screens
         [Fact]
         public void FastWorker_ShowsTheAccountsBalanceAfterItsCollections()
         {
-            var card = Session();
             Run(() =>
             {
                 using (var worker = new FastWorker { crdn = card, trCodeFast = 0 })
@@ -132,7 +169,6 @@ namespace RalreMex.Tests.Screens
         [Fact]
         public void CariBakiyelerRaporu_ListsTheAccountsDebitCreditAndBalance()
         {
-            Session();
             Run(() =>
             {
                 using (var screen = new CariBakiyelerRaporu())
@@ -147,7 +183,6 @@ namespace RalreMex.Tests.Screens
         [Fact]
         public void KantarGC_NumbersEachWeighingOnFromTheLastOfItsSeries()
         {
-            Session();
             using (var rp = new garleniaRepository())
             {
                 Assert.Equal("1", rp.InsertBASCULELINES(new BASCULELINES { SERI = "K21", TRCODE = 101, DATE = DateTime.Today, BRANCHID = 1 }).DOCUMENTNO);
@@ -158,19 +193,17 @@ namespace RalreMex.Tests.Screens
         [Fact]
         public void MainPage_VatFiguresNetTheInvoicesTaxOfTheMonthAndYear()
         {
-            var card = Session();
+            // Each read as MainPage's loader makes it, with a repository of its own.
+            double Month() { using (var rp = new garleniaRepository()) return rp.GetTaxTotalMonth().Where(x => x.TAXPER == 1 && x.BRANCHID == 1).Sum(x => x.ToltalTax ?? 0); }
+            double Year() { using (var rp = new garleniaRepository()) return rp.GetTaxTotalYear().Where(x => x.TAXPER == 1 && x.BRANCHID == 1).Sum(x => x.ToltalTax ?? 0); }
+            double month = Month(), year = Year();
+            // A sale taxed 10 and a purchase taxed 4 at 1%: 6 to pay.
             using (var rp = new garleniaRepository())
-            {
-                double Month() => rp.GetTaxTotalMonth().Where(x => x.TAXPER == 1 && x.BRANCHID == 1).Sum(x => x.ToltalTax ?? 0);
-                double Year() => rp.GetTaxTotalYear().Where(x => x.TAXPER == 1 && x.BRANCHID == 1).Sum(x => x.ToltalTax ?? 0);
-                double month = Month(), year = Year();
-                // A sale taxed 10 and a purchase taxed 4 at 1%: 6 to pay.
                 foreach (var (trcode, tax) in new[] { (31, 10.0), (30, 4.0) })
                     rp.InsertINVOICE(new INVOICE { TRCODE = trcode, SERI = "V21", DOCUMENTNUMBER = trcode.ToString(), DATE = DateTime.Today, RECEIVERID = card.ID, BRANCHID = 1, CURRENCYID = 1,
                         INVOICELINES = new List<INVOICELINES> { new INVOICELINES { TRCODE = trcode, DATE = DateTime.Today, TAXPER = 1, TAXABLEAMOUNT = tax * 100, TAXAMOUNT = tax, CARDID = card.ID } } });
-                Assert.Equal(month + 6, Month(), 6);
-                Assert.Equal(year + 6, Year(), 6);
-            }
+            Assert.Equal(month + 6, Month(), 6);
+            Assert.Equal(year + 6, Year(), 6);
         }
     }
 }
