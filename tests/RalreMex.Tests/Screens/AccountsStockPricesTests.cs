@@ -53,8 +53,8 @@ namespace RalreMex.Tests.Screens
                     var product = db.PRICEPRODUCTS.Add(new PRICEPRODUCTS { PRODUCT = "Oksijen 10 LT", BRANCHID = 1 });
                     db.TRCODES.Add(new TRCODES { TRCODE = 30, EX1 = "Alım Faturası" });
                     db.SaveChanges();
-                    // A cash payment of 400 to the account: its TL balance.
-                    db.SAFELINES.Add(new SAFELINES { CARDID = card.ID, IO = 1, TRCODE = 61, AMOUNT = 400, CURRENCYID = 1, DATE = today });
+                    // Yesterday's cash payment of 400 to the account: its TL balance.
+                    db.SAFELINES.Add(new SAFELINES { CARDID = card.ID, IO = 1, TRCODE = 61, AMOUNT = 400, CURRENCYID = 1, DATE = Yesterday });
                     db.CARDFICHES.Add(new CARDFICHES { TRCODE = 40, DATE = today, DOCUMENTNO = "CF-015", BRANCHID = 1 });
                     db.DebitLines.Add(new DebitLine { Date = today, BranchID = 1, CardID = card.ID, MainstockInID = stock.ID, InAmount = 3, Ex1 = "DL-015" });
                     db.PRICEMODEL.Add(new PRICEMODEL { SFID = 1, PRICEGROUP = 0, PRODUCTNAME = product.ID, PRICE = 100, ACTIVE = 1 });
