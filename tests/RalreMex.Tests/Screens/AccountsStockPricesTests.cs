@@ -51,7 +51,6 @@ namespace RalreMex.Tests.Screens
                     var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "S015", PRODUCT = "Oksijen Tüpü", MAINSTOCK_KIND = kind, ACTIVE = 1 });
                     db.MAINSTOCK_SPEC.Add(new MAINSTOCK_SPEC { SPEC = "10 LT", MAINSTOCK_KIND = kind });
                     var product = db.PRICEPRODUCTS.Add(new PRICEPRODUCTS { PRODUCT = "Oksijen 10 LT", BRANCHID = 1 });
-                    db.TRCODES.Add(new TRCODES { TRCODE = 30, EX1 = "Alım Faturası" });
                     db.SaveChanges();
                     // Yesterday's cash payment of 400 to the account: its TL balance.
                     db.SAFELINES.Add(new SAFELINES { CARDID = card.ID, IO = 1, TRCODE = 61, AMOUNT = 400, CURRENCYID = 1, DATE = Yesterday });
