@@ -38,6 +38,8 @@ namespace RalreMex.Tests.Screens
                     depo = db.WAREHOUSES.Add(new WAREHOUSES { CODE = "R16", WAREHOUSE = "Rapor Deposu", BRANCHID = 1 });
                     var card = db.CARDS.Add(new CARDS { CODE = "R016", NAME = "Ege Medikal" });
                     var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "R-OKS", PRODUCT = "Medikal Oksijen 10 LT", ACTIVE = 1 });
+                    // The kind of debt the despatch lines below name (1).
+                    if (!db.DEBITTYPES.Any()) db.DEBITTYPES.Add(new DEBITTYPES { DEBITTYPE = "Satış" });
                     db.SaveChanges();
                     db.BASCULELINES.Add(new BASCULELINES { PLK = "35 R 016", CARDNAME = card.NAME, MAINSTOCKID = stock.ID, TART1 = 14000, TART2 = 9000, NET = 5000, SCALED = 1, WAREHOUSEID = depo.ID, BRANCHID = 1, DATE = Yesterday, GIRISTARIHI = Yesterday });
                     // A filling slip: two cylinders filled (IO 0, the older one inspected twice) and one given out (IO 1).
