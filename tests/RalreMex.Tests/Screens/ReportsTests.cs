@@ -72,7 +72,7 @@ namespace RalreMex.Tests.Screens
 
         static VOUCHER Despatch(int trcode, string no, int card, int stock, int depo, double quantity) =>
             new VOUCHER { TRCODE = trcode, SERI = "R16", DOCUMENTNUMBER = no, DATE = Yesterday, RECEIVERID = card, WAREHOUSE = depo, BRANCHID = 1, CURRENCYID = 1,
-                VOUCHERLINES = new List<VOUCHERLINES> { new VOUCHERLINES { DATE = Yesterday, IO = trcode == 20 ? 0 : 1, CARDID = card, MAINSTOKID = stock, QUANTITY = quantity, WAREHOUSE = depo, DEBTTYPE = 1 } } };
+                VOUCHERLINES = new List<VOUCHERLINES> { new VOUCHERLINES { DATE = Yesterday, IO = trcode == 20 ? 0 : 1, CARDID = card, MAINSTOKID = stock, QUANTITY = quantity, WAREHOUSE = depo } } };
 
         static Form Show(Form main, Form screen)
         {
