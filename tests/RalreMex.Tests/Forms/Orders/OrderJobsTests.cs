@@ -186,7 +186,7 @@ namespace RalreMex.Tests.Forms.Orders
 
                     list.SelectRow(list.FocusedRowHandle);
                     Click(Field<BarItem>(orders, "btnInsertVoucher"));
-                    PumpUntil(() => Field<BarItem>(orders, "btnInsertVoucher").Enabled, "the despatch is written");
+                    PumpUntil(() => Field<BarItem>(orders, "btnInsertVoucher").Enabled && !list.LoadingPanelVisible, "the despatch is written and the list reloaded");
                     Assert.DoesNotContain("HATA", messages);
                     orders.Close();
                 }
