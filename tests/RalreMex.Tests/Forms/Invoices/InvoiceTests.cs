@@ -36,6 +36,7 @@ namespace RalreMex.Tests.Forms.Invoices
         readonly MAINSTOCK stock;
         readonly PRICEPRODUCTS product;
         readonly AGREEMENTS agreement;
+        readonly WAREHOUSES depo;
 
         public InvoiceTests()
         {
@@ -45,6 +46,9 @@ namespace RalreMex.Tests.Forms.Invoices
             using (var db = new garleniaEntity())
             {
                 if (!db.CURRENCIES.Any()) db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" });
+                // A line's debit type 1, the plain sale or purchase the screens write.
+                if (!db.DEBITTYPES.Any(x => x.ID == 1)) db.DEBITTYPES.Add(new DEBITTYPES { DEBITTYPE = "Satış", ACTIVE = 1 });
+                depo = db.WAREHOUSES.Add(new WAREHOUSES { CODE = "D" + tag, WAREHOUSE = "Merkez Depo", BRANCHID = 1 });
                 var tax = db.TAXES.Add(new TAXES { TAXPER = 20 });
                 product = db.PRICEPRODUCTS.Add(new PRICEPRODUCTS { PRODUCT = "Azot " + tag, BRANCHID = 1 });
                 card = db.CARDS.Add(new CARDS { CODE = "I" + tag, NAME = "Trakya Gaz", VGN = tag, SUBEID = 1, ACTIVE = 1 });
@@ -64,7 +68,7 @@ namespace RalreMex.Tests.Forms.Invoices
             SingleSharedComplex.userList = new List<USERS> { user };
             SingleSharedComplex.config = new SYSTEMCONFIG();
             SingleSharedComplex.units = new List<UNITS>();
-            SingleSharedComplex.warehouses = new List<WAREHOUSES>();
+            SingleSharedComplex.warehouses = new List<WAREHOUSES> { depo };
             SingleSharedComplex.debittyps = new List<DEBITTYPES>();
             SingleSharedComplex.trcodes = new List<TRCODES> { new TRCODES { TRCODE = 30, EX1 = "Alım Faturası", TYPE = 3 }, new TRCODES { TRCODE = 31, EX1 = "Satış Faturası", TYPE = 3 } };
         }
@@ -255,6 +259,7 @@ namespace RalreMex.Tests.Forms.Invoices
                         {
                             PumpUntil(() => quick.Text == "Hızlı Fatura" && Find<TextEdit>(quick, "txtSira").Text != "", "the quick invoice numbers itself");
                             ChooseAccount(Find<ButtonEdit>(quick, "buttonEdit1"), card);
+                            quick.lookWareHouse.EditValue = depo.ID;
                             Find<SearchLookUpEdit>(quick, "lookMainStok").EditValue = stock.ID;
                             quick.txtMiktar.Text = "4";
                             quick.txtBirimFiyat.Text = "25";
@@ -380,7 +385,7 @@ namespace RalreMex.Tests.Forms.Invoices
                     Assert.Equal(stock.ID, line.MAINSTOCKID);
                     Assert.Equal(card.ID, line.CARDID);
                     // The agreement's warehouse, delivery, amount and currency, then Kaydet.
-                    Field<LookUpEdit>(agreementForm, "lookWareHouse").EditValue = 1;
+                    Field<LookUpEdit>(agreementForm, "lookWareHouse").EditValue = depo.ID;
                     Field<ComboBoxEdit>(agreementForm, "comboDeliveryType").SelectedIndex = 0;
                     Field<TextEdit>(agreementForm, "txtPrice").Text = "1000";
                     Field<LookUpEdit>(agreementForm, "lookCurrency").EditValue = 1;
