@@ -37,6 +37,8 @@ namespace RalreMex.Data.Sqlite
                     Execute(connection, "INSERT INTO \"TRCODES\" (rowid, \"TRCODE\", \"EX1\", \"TYPE\") VALUES (@code, @code, @name, @type)", ("@code", (int)code), ("@name", name), ("@type", (int)code / 10));
                     Execute(connection, "INSERT INTO \"TRCODEMODELS\" (\"TRCODE\", \"MODEL\", \"ModelNo\") VALUES (@code, @name, 1)", ("@code", (int)code), ("@name", name));
                 }
+                // The debit type every writer gives its lines (DEBTTYPE 1); no screen makes one.
+                Execute(connection, "INSERT INTO \"DEBITTYPES\" (\"ID\", \"DEBITTYPE\", \"ACTIVE\") VALUES (1, @name, 1)", ("@name", "Satış"));
                 // The local currency, the company row and its branch.
                 long tl = Execute(connection, "INSERT INTO \"CURRENCIES\" (\"CURRENCYNAME\") VALUES (@name)", ("@name", "TL"));
                 long config = Execute(connection, "INSERT INTO \"SYSTEMCONFIG\" (\"B2BMobileUserID\", \"CompanyCurrencyID\") VALUES (0, @tl)", ("@tl", tl));
