@@ -57,6 +57,7 @@ namespace RalreMex.Common
                 .Include(y => y.UNITS)
                 .Include(y => y.GAZTYPE)
                 .Include(a => a.GAZTYPE.Select(y => y.GAZMAINSTOCK.Select(z => z.MAINSTOCK1)))
+                .Include(y => y.MAINSTOCK_RELATIONS)
                 .Include(y => y.SCALEDETAILS)
                 .Include(y => y.PRICEPRODUCTS)
                 .Include(x => x.TAXES.TAXExemptions)

@@ -103,6 +103,7 @@ namespace RalreMex.Common
                                        .Include(x => x.MAINSTOCK.MAINSTOCK_KIND)
                                        .Include(x => x.WAREHOUSES)
                                        .Include(x => x.WAREHOUSES1)
+                                       .Include(x => x.CARDS)
                                       .Where(x => x.SCALED == SCALED && x.WAREHOUSEID == warehouseID).ToList();
                 }
                 else

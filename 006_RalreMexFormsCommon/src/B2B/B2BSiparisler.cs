@@ -1174,7 +1174,7 @@ public partial class B2BSiparisler : DevExpress.XtraBars.Ribbon.RibbonForm
                          dtr.DOCUMENTNO.ToString(),
                          dtr.CIKISTARIHI.Value.ToShortDateString(),
                          dtr.CIKISTARIHI.Value.ToShortTimeString(),
-                         dtr.WAREHOUSES1.WAREHOUSE,
+                         dtr.WAREHOUSES.WAREHOUSE,
                          dtr.PLK, productde,
                          ((double)dtr.NET.Value).ToString("N3"),
                          dtr.TORBAADEDI.ToString() ?? "",

@@ -154,7 +154,7 @@ namespace RalreMex.Forms.Common.Bascule
                                     dtr.DOCUMENTNO.ToString(),
                                     dtr.CIKISTARIHI.Value.ToShortDateString(),
                                     dtr.CIKISTARIHI.Value.ToShortTimeString(),
-                                    dtr.WAREHOUSES1.WAREHOUSE,
+                                    dtr.WAREHOUSES.WAREHOUSE,
                                     dtr.PLK,
                                     urun,
                                     dtr.NET.Value.ToString("N3"),

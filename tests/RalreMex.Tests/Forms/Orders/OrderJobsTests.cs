@@ -47,6 +47,14 @@ namespace RalreMex.Tests.Forms.Orders
                 if (!db.DEBITTYPES.Any()) db.DEBITTYPES.Add(new DEBITTYPES { DEBITTYPE = "Satış" });
                 db.SaveChanges();
                 db.USERS.Find(1).DEFAULTDEPO = depo.ID;
+                // The company's own account, which the settings screen names (Firma Ana Kartı).
+                var config = db.SYSTEMCONFIG.First();
+                if (config.COMPANYCARDID == null)
+                {
+                    var company = db.CARDS.Add(new CARDS { CODE = "FIRMA", NAME = "Örnek Gıda A.Ş.", ACTIVE = 1, SUBEID = 1 });
+                    db.SaveChanges();
+                    config.COMPANYCARDID = company.ID;
+                }
                 db.SaveChanges();
             }
             KiviSignIn.SaveConnection(profile, database.Path, "", "", "");
@@ -105,6 +113,44 @@ namespace RalreMex.Tests.Forms.Orders
             return -1;
         }
 
+        /// <summary>The IDs of the log's rows (GENERALLOG), to tell what a job logged.</summary>
+        internal static long LastLog()
+        {
+            using (var db = new garleniaEntity())
+                return db.GENERALLOG.Select(x => (long?)x.ID).Max() ?? 0;
+        }
+
+        internal static List<string> LogsSince(long id)
+        {
+            using (var db = new garleniaEntity())
+                return db.GENERALLOG.Where(x => x.ID > id).Select(x => x.EX).ToList();
+        }
+
+        /// <summary>A key a user presses in the control.</summary>
+        internal static void Press(Control control, Keys key) =>
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+
+        /// <summary>The main window after the sign-in, loaded, as the login opens it.</summary>
+        internal static MainPage OpenMainPage()
+        {
+            var main = new MainPage { userName = "yonetici", psx = "parola" };
+            main.Show();
+            PumpUntil(() => Field<BarItem>(main, "btnYenile").Caption == "OK" || Field<BarItem>(main, "btnYenile").Caption == "Hata!", "MainPage loads");
+            return main;
+        }
+
+        /// <summary>A click on a menu element of the main window.</summary>
+        internal static void Click(DevExpress.XtraBars.Navigation.AccordionControlElement element) =>
+            ((EventHandler)typeof(DevExpress.XtraBars.Navigation.AccordionControlElement).GetField("Click", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(element))(element, EventArgs.Empty);
+
+        /// <summary>Closes the main window as the program's exit does (its closing ends the program).</summary>
+        internal static void Close(MainPage main)
+        {
+            foreach (var child in main.MdiChildren) child.Close();
+            typeof(MainPage).GetMethod("MainPage_FormClosing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, new FormClosingEventArgs(CloseReason.ApplicationExitCall, false) });
+            main.Dispose();
+        }
+
         /// <summary>A click on a ribbon or bar item.</summary>
         internal static void Click(BarItem item) =>
             typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
@@ -114,7 +160,8 @@ namespace RalreMex.Tests.Forms.Orders
 
         /// <summary>
         /// Answers the message boxes as they open (Yes where asked, else OK), keeping their texts,
-        /// and hands every other new modal window to <paramref name="dialog"/>.
+        /// and hands every other open modal window to <paramref name="dialog"/> at each tick, where
+        /// the test does what a user does in it once it is ready.
         /// </summary>
         internal static Timer Answer(List<string> messages, Action<Form> dialog = null)
         {
@@ -124,14 +171,15 @@ namespace RalreMex.Tests.Forms.Orders
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!f.Visible || !f.Modal || !seen.Add(f)) continue;
+                    if (!f.Visible || !f.Modal) continue;
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
+                        if (!seen.Add(f)) continue;
                         messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
                         var buttons = (Button[])f.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
                         (buttons.FirstOrDefault(b => b?.DialogResult == DialogResult.Yes) ?? buttons.First(b => b != null)).PerformClick();
                     }
-                    else dialog?.Invoke(f);
+                    else if (f.Enabled) dialog?.Invoke(f);
                 }
             };
             timer.Start();
@@ -238,6 +286,70 @@ namespace RalreMex.Tests.Forms.Orders
                 var line = db.ORDERLINES.Find(orderLine.ID);
                 Assert.True(line.CLOSED);
                 Assert.Equal(10, line.CLOSEDPARCEL);
+            }
+        }
+        /// <summary>
+        /// The weighing of a B2B order line: Tart in the B2B lines (opened from the main window)
+        /// opens the weighbridge with the line as its order barcode; the truck weighs in, then
+        /// weighs out from the weighbridge menu, and its slip is printed, with nothing logged.
+        /// </summary>
+        [Fact]
+        public void Weighbridge_OrderLineWeighsInAndOutAndPrintsItsSlip()
+        {
+            var (card, stock) = CardAndStock("KNT-1");
+            var orderLine = B2BOrder(card, stock, "SEVK-KANTAR");
+            using (var db = new garleniaEntity())
+            {
+                db.BASCULE.Add(new BASCULE { BASCULENAME = "Kantar 1", WAREHOUSEID = depo.ID });
+                db.SaveChanges();
+            }
+            var messages = new List<string>();
+            long log = 0;
+            Run(() =>
+            {
+                var found = new HashSet<Form>();
+                var saved = new HashSet<Form>();
+                using (Answer(messages, f =>
+                {
+                    if (!(f is RalreMex.Forms.Common.Bascule.KantarGC kantar) || !Find<DevExpress.XtraEditors.SimpleButton>(kantar, "btnSave").Enabled) return;
+                    // Entry: Enter in the order barcode finds the order; exit: the weighing's order is found on opening.
+                    if (kantar.order == null || !(Find<DevExpress.XtraEditors.LookUpEdit>(kantar, "lookMalzemeler").EditValue is int))
+                    {
+                        if (kantar.giris && found.Add(kantar)) Press(kantar.txtBarkod, Keys.Return);
+                        return;
+                    }
+                    if (!saved.Add(kantar)) return;
+                    Find<DevExpress.XtraEditors.TextEdit>(kantar, kantar.giris ? "txtTartim1" : "txtTartim2").EditValue = kantar.giris ? 14000.0 : 9000.0;
+                    Find<DevExpress.XtraEditors.SimpleButton>(kantar, "btnSave").PerformClick();
+                }))
+                {
+                    var main = OpenMainPage();
+                    log = LastLog();
+                    Click(Field<DevExpress.XtraBars.Navigation.AccordionControlElement>(main, "accordionB2BSiparis"));
+                    var b2b = main.MdiChildren.OfType<RalreMex.Forms.Common.B2B.B2BSiparisler>().Single();
+                    var lines = (GridView)Find<GridControl>(b2b, "gridControl").MainView;
+                    PumpUntil(() => Find<Control>(b2b, "ribbonControl").Enabled && RowOf<ORDERLINES>(lines, x => x.ID == orderLine.ID) >= 0, "B2BSiparisler loads its lines");
+                    lines.FocusedRowHandle = RowOf<ORDERLINES>(lines, x => x.ID == orderLine.ID);
+                    Click(Field<BarItem>(b2b, "btnTart"));
+                    Assert.Empty(messages);
+
+                    Click(Field<DevExpress.XtraBars.Navigation.AccordionControlElement>(main, "accordionControlElement68"));
+                    var menu = main.MdiChildren.OfType<RalreMex.Forms.Common.Bascule.KantarMenu>().Single();
+                    var waiting = (GridView)Find<GridControl>(menu, "gridControl1").MainView;
+                    PumpUntil(() => RowOf<BASCULELINES>(waiting, x => x.ORDERLINEID == orderLine.ID) >= 0, "the weighbridge menu lists the weighed-in truck");
+                    waiting.FocusedRowHandle = RowOf<BASCULELINES>(waiting, x => x.ORDERLINEID == orderLine.ID);
+                    Find<DevExpress.XtraEditors.SimpleButton>(menu, "btnCikis").PerformClick();
+                    Close(main);
+                }
+            });
+            Assert.Equal(new[] { "Fiş Basılsın mı ?", "Malzeme Adı Detaylı yazılsınmı?" }, messages);
+            Assert.Empty(LogsSince(log));
+            using (var db = new garleniaEntity())
+            {
+                var weighing = db.BASCULELINES.Single(x => x.ORDERLINEID == orderLine.ID);
+                Assert.Equal(1, weighing.SCALED);
+                Assert.Equal(5000, weighing.NET);
+                Assert.Equal(card.ID, weighing.CARDID);
             }
         }
     }

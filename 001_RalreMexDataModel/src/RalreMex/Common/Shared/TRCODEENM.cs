@@ -49,6 +49,8 @@ namespace RalreMex.Common.Shared
         [Description("Çek Tahsil - İade")] CEK_KAPANIS = 72,
         [Description("Ödeme Planı")] ODEME_PLANI = 80,
         [Description("Borç Hareketi")] BORC_HAREKETI = 90,
+        /// <summary>The weighing of an order line (KantarGC takes it when the order barcode is found).</summary>
+        [Description("Sipariş Tartımı")] KANTAR_SIPARIS = 100,
         [Description("Ambar Giriş")] KANTAR_AMBAR_GIRIS = 101,
         [Description("Ambar Çıkış")] KANTAR_AMBAR_CIKIS = 102,
         [Description("Sanayi Giriş")] KANTAR_SANAYI_GIRIS = 103
