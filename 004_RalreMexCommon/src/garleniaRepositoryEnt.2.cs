@@ -112,7 +112,7 @@ namespace RalreMex.Common
         {
             // Matches either the box barcode or the EAN code and returns the first hit with its
             // related data loaded.
-            return contex.MAINSTOCK.Include(y => y.MAINSTOCK_SPEC).Include(y => y.MAINSTOCK_KIND).Include(y => y.GAZTYPE.Select(z=>z.GAZMAINSTOCK)).Include( y=>y.MAINSTOCK_PICTURE).Where(y => y.BOXBARCODE == barkod || y.EANCODE== barkod).FirstOrDefault();
+            return contex.MAINSTOCK.Include(y => y.MAINSTOCK_SPEC).Include(y => y.MAINSTOCK_KIND).Include(y => y.GAZTYPE.Select(z=>z.GAZMAINSTOCK.Select(w => w.MAINSTOCK1))).Include( y=>y.MAINSTOCK_PICTURE).Where(y => y.BOXBARCODE == barkod || y.EANCODE== barkod).FirstOrDefault();
         }
 
         public List<MAINSTOCK> GetMainstockWithBarcodestock()

@@ -58,6 +58,11 @@ namespace RalreMex.Tests.Forms.Orders
                 db.SaveChanges();
             }
             KiviSignIn.SaveConnection(profile, database.Path, "", "", "");
+            SignIn();
+        }
+
+        void SignIn()
+        {
             KiviSignIn.SelectProfile(profile);
             Assert.True(Task.Run(() => KiviSignIn.SignIn("yonetici", "parola")).Result);
         }
@@ -350,6 +355,94 @@ namespace RalreMex.Tests.Forms.Orders
                 Assert.Equal(1, weighing.SCALED);
                 Assert.Equal(5000, weighing.NET);
                 Assert.Equal(card.ID, weighing.CARDID);
+            }
+        }
+        /// <summary>
+        /// A production plan written in the plan slips (a band, a shift, a product), then the
+        /// product made on that band by its barcode: the production slip carries the recipe's
+        /// material (consumed, at its cost) and the product, and its label the slip's TxGUID.
+        /// </summary>
+        [Fact]
+        public void ProductionPlan_ThenProductionByBarcode_SavesTheSlipAndLabelsIt()
+        {
+            int band;
+            MAINSTOCK product, material;
+            using (var db = new garleniaEntity())
+            {
+                var area = db.PRODUCTION_AREA.Add(new PRODUCTION_AREA { AREANAME = "Bant 1", WareHouseID = depo.ID });
+                db.JobRotation.Add(new JobRotation { EX1 = "Gündüz", StartTime = TimeSpan.Zero, EndTime = new TimeSpan(23, 59, 59), WareHouseID = depo.ID, BracnhID = 1 });
+                db.ProductionConfig.Add(new ProductionConfig { BrancID = 1, WareHouseID = depo.ID, UseBarcode = true, UseBarcodeForce = true });
+                material = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "HAM-1", PRODUCT = "Hammadde", RNAME = "Hammadde", UNIT = unit.ID, DYNAMICCOST = 8, ACTIVE = 1 });
+                product = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "URN-1", PRODUCT = "Mamul", RNAME = "Mamul", EANCODE = "8690000000011", UNIT = unit.ID, ACTIVE = 1 });
+                db.SaveChanges();
+                db.GAZTYPE.Add(new GAZTYPE { MAINSTOKID = product.ID, NAME = "Mamul Reçetesi", ACTIVE = 1, GAZMAINSTOCK = new List<GAZMAINSTOCK> { new GAZMAINSTOCK { MAINSTOCK = material.ID, PERCENTAGE = 0.5 } } });
+                // The band's staff: the signed-in user.
+                db.USERS.Find(1).PAREAID = area.ID;
+                db.SaveChanges();
+                band = area.ID;
+            }
+            SignIn();
+            var messages = new List<string>();
+            RalreMex.Forms.Production.ProductionBarkod label = null;
+            Run(() =>
+            {
+                var planned = new HashSet<Form>();
+                using (var main = new Form { IsMdiContainer = true })
+                using (Answer(messages, f =>
+                {
+                    if (f is RalreMex.Forms.Common.Receipt.Fiche fiche && planned.Add(fiche))
+                    {
+                        Find<DevExpress.XtraEditors.LookUpEdit>(fiche, "lookBand").EditValue = band;
+                        Find<DevExpress.XtraEditors.LookUpEdit>(fiche, "lookShift").EditValue = SingleSharedComplex.vardiyalar.Single().ID;
+                        var planLines = (GridView)Find<GridControl>(fiche, "gridControl1").MainView;
+                        planLines.AddNewRow();
+                        planLines.SetRowCellValue(planLines.FocusedRowHandle, "MAINSTOKID", product.ID);
+                        planLines.SetRowCellValue(planLines.FocusedRowHandle, "QUANTITY", 100.0);
+                        Find<DevExpress.XtraEditors.SimpleButton>(fiche, "btnKaydet").PerformClick();
+                    }
+                    if (f is RalreMex.Forms.Common.raporTasarim design)
+                    {
+                        label = (RalreMex.Forms.Production.ProductionBarkod)design.rapor;
+                        design.Close();
+                    }
+                }))
+                {
+                    main.Show();
+                    var plans = new RalreMex.Forms.Common.Receipt.Fiches { trcode = 9, MdiParent = main };
+                    plans.Show();
+                    Find<DevExpress.XtraEditors.SimpleButton>(plans, "btnYeni").PerformClick();
+                    var list = (GridView)Find<GridControl>(plans, "gridControl1").MainView;
+                    Assert.Contains(Enumerable.Range(0, list.RowCount), i => ((FICHES)list.GetRow(i)).PAREAID == band);
+
+                    using (var production = new RalreMex.Forms.Common.Production.ProductionModel())
+                    {
+                        production.Show();
+                        var save = Find<DevExpress.XtraEditors.SimpleButton>(production, "btvSave");
+                        PumpUntil(() => save.Text == "Barkod Hazır" && save.Enabled, "ProductionModel loads");
+                        Find<DevExpress.XtraEditors.LookUpEdit>(production, "lookBant").EditValue = band;
+                        PumpUntil(() => save.Text == "Barkod Hazır" && save.Enabled, "ProductionModel loads the band's plan");
+                        var barcode = Find<DevExpress.XtraEditors.ButtonEdit>(production, "btnProductBarcode");
+                        barcode.Text = product.EANCODE;
+                        Press(barcode, Keys.Enter);
+                        PumpUntil(() => Find<Label>(production, "lblProduct").Text.Trim() == "Mamul", "the scanned product is chosen");
+                        save.PerformClick();
+                        PumpUntil(() => label != null || messages.Count > 0, "the production label is printed");
+                    }
+                }
+            });
+            Assert.Empty(messages);
+            using (var db = new garleniaEntity())
+            {
+                var slip = db.FICHES.Include(x => x.FICHELINES).Single(x => x.TRCODE == 14 && x.PAREAID == band);
+                var consumed = slip.FICHELINES.Single(x => x.IO == 1);
+                Assert.Equal(material.ID, consumed.MAINSTOKID);
+                Assert.Equal(0.5, consumed.QUANTITY);
+                Assert.Equal(8, consumed.PRICE);
+                Assert.Equal(product.ID, slip.FICHELINES.Single(x => x.IO == 0).MAINSTOKID);
+                // The label's barcode shows its line's slip TxGUID.
+                var code = label.Bands.SelectMany(b => b.Controls.OfType<DevExpress.XtraReports.UI.XRBarCode>()).Single().ExpressionBindings.Single().Expression;
+                Assert.Equal("[FICHES.TxGUID]", code);
+                Assert.Equal(slip.TxGUID, ((List<FICHELINES>)label.fICHELINESBindingSource.DataSource).Single().FICHES.TxGUID);
             }
         }
     }

@@ -63,7 +63,11 @@ namespace RalreMex.Forms.Common.Receipt
                     frm.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
                     frm.uNITSBindingSource.DataSource = SingleSharedComplex.units;
                     using (garleniaRepository rp = new garleniaRepository())
+                    {
                         frm.mAINSTOCKBindingSource.DataSource = rp.GetMainStok().Where(y => y.ACTIVE == 1).ToList();
+                        // The bands of the user's warehouse, which a production plan names.
+                        frm.pRODUCTION_AREABindingSource.DataSource = rp.GetPRODUCTION_AREA(SingleSharedComplex.usrr?.DEFAULTDEPO ?? -1);
+                    }
                     frm.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
                     if (frm.ShowDialog() == DialogResult.OK) btnYenile_Click(null, null);
                 }

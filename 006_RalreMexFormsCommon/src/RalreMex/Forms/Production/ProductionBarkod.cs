@@ -5,7 +5,8 @@ namespace RalreMex.Forms.Production
 {
     /// <summary>
     /// The production label of a slip's product line (FICHELINES): product picture, product, code,
-    /// quantity, serial number and date. A saved layout (LoadLayout) can replace it.
+    /// quantity, serial number and date, and the barcode of the slip's TxGUID, which the shipment
+    /// scan (SevkiyatYap) looks up. A saved layout (LoadLayout) can replace it.
     /// </summary>
     public class ProductionBarkod : XtraReport
     {
@@ -24,6 +25,9 @@ namespace RalreMex.Forms.Production
                 label.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", "[" + field + "]"));
                 detail.Controls.Add(label);
             }
+            var barcode = new XRBarCode { Name = "xrBarCode1" };
+            barcode.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", "[FICHES.TxGUID]"));
+            detail.Controls.Add(barcode);
             Bands.Add(detail);
             DataSource = fICHELINESBindingSource;
         }
