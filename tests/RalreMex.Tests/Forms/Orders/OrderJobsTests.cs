@@ -131,6 +131,13 @@ namespace RalreMex.Tests.Forms.Orders
                 return db.GENERALLOG.Where(x => x.ID > id).Select(x => x.EX).ToList();
         }
 
+        /// <summary>A click on a row of the grid.</summary>
+        internal static void RowClick(GridView view, int row)
+        {
+            view.FocusedRowHandle = row;
+            typeof(GridView).GetMethod("OnRowClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), row, null });
+        }
+
         /// <summary>A key a user presses in the control.</summary>
         internal static void Press(Control control, Keys key) =>
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
@@ -443,6 +450,64 @@ namespace RalreMex.Tests.Forms.Orders
                 var code = label.Bands.SelectMany(b => b.Controls.OfType<DevExpress.XtraReports.UI.XRBarCode>()).Single().ExpressionBindings.Single().Expression;
                 Assert.Equal("[FICHES.TxGUID]", code);
                 Assert.Equal(slip.TxGUID, ((List<FICHELINES>)label.fICHELINESBindingSource.DataSource).Single().FICHES.TxGUID);
+            }
+        }
+        /// <summary>
+        /// The loading screen as MainPage opens it for a shipment user: the shipment is picked, its
+        /// line confirmed, and Kaydet writes the despatch with the plate and the driver.
+        /// </summary>
+        [Fact]
+        public void Shipment_PickedConfirmedAndSaved_WritesTheDespatch()
+        {
+            var (card, stock) = CardAndStock("SVK-1");
+            using (var db = new garleniaEntity())
+            {
+                // A shipped stock's box and pallet sizes, which the loading screen counts.
+                var boxed = db.MAINSTOCK.Find(stock.ID);
+                boxed.koliAdet = 10;
+                boxed.PaletAdet = 5;
+                db.SaveChanges();
+            }
+            B2BOrder(card, stock, "SEVK-YUKLE");
+            var messages = new List<string>();
+            Run(() =>
+            {
+                var picked = new HashSet<Form>();
+                using (Answer(messages, f =>
+                {
+                    if (!(f is RalreMex.Forms.Common.B2B.SevkiyatSec pick)) return;
+                    var shipments = Field<DevExpress.XtraEditors.ListBoxControl>(pick, "listSevkiyat");
+                    // The shipment is picked once; the screen asks again after saving, and that is closed.
+                    if (picked.Count > 0) { pick.Close(); return; }
+                    if (!((shipments.DataSource as List<string>)?.Contains("SEVK-YUKLE") ?? false)) return;
+                    picked.Add(pick);
+                    shipments.SelectedItem = "SEVK-YUKLE";
+                    Field<DevExpress.XtraEditors.SimpleButton>(pick, "btnChoose").PerformClick();
+                }))
+                using (var loading = new RalreMex.Forms.Common.B2B.SevkiyatYap())
+                {
+                    loading.Show();
+                    PumpUntil(() => Find<DevExpress.XtraEditors.ComboBoxEdit>(loading, "comboDeliveryType").Properties.Items.Count > 0, "SevkiyatYap loads the drivers");
+                    Find<DevExpress.XtraEditors.SimpleButton>(loading, "btnChangeProduct").PerformClick();
+                    var products = (GridView)Find<GridControl>(loading, "gridControlProduct").MainView;
+                    PumpUntil(() => products.RowCount == 1, "the shipment's products are listed");
+                    RowClick(products, 0);
+                    loading.lookupUser.EditValue = 1;
+                    Assert.Equal("34 ABC 12", Find<DevExpress.XtraEditors.TextEdit>(loading, "txtPlaka").Text);
+                    Find<DevExpress.XtraEditors.SimpleButton>(loading, "btvSave").PerformClick();
+                    PumpUntil(() => picked.Count > 0 && Find<DevExpress.XtraEditors.SimpleButton>(loading, "btvSave").Enabled && !Application.OpenForms.OfType<RalreMex.Forms.Common.B2B.SevkiyatSec>().Any(), "the despatch is saved");
+                }
+            });
+            // Asked: the change of shipment, the product's loading, the save; nothing else.
+            Assert.Equal(3, messages.Count);
+            Assert.Equal("Kaydetme işlemini onaylıyor musunuz?", messages.Last());
+            using (var db = new garleniaEntity())
+            {
+                var despatch = db.VOUCHER.Include(x => x.VOUCHERLINES).Single(x => x.RECEIVERID == card.ID);
+                Assert.Equal(21, despatch.TRCODE);
+                Assert.Equal("34 ABC 12", despatch.PLK);
+                Assert.Equal(10, Assert.Single(despatch.VOUCHERLINES).QUANTITY);
+                Assert.Equal("Ali", RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Shipment.FromJson(despatch.EXPLANATION3).Drivers.Single().Name);
             }
         }
     }
