@@ -100,6 +100,7 @@ namespace RalreMex.Tests.Options
                     main.Show();
                     var btnYenile = Field<BarButtonItem>(main, "btnYenile");
                     PumpUntil(() => btnYenile.Caption == "OK" || btnYenile.Caption == "Hata!", "MainPage loads");
+                    Assert.Equal("OK", btnYenile.Caption);
                     // The e-document portal of the ribbon's header.
                     var barEfatura = Field<BarItem>(main, "barEfatura");
                     var headerItems = main.Controls.Find("ribbonControl1", true).SelectMany(c => c.Controls.OfType<ToolStrip>()).SelectMany(s => s.Items.Cast<ToolStripItem>());
@@ -119,34 +120,43 @@ namespace RalreMex.Tests.Options
                     typeof(MainPage).GetMethod("MainPage_FormClosing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, new FormClosingEventArgs(CloseReason.ApplicationExitCall, false) });
                     main.Dispose();
                 });
+                INVOICE sent;
+                using (var db = new garleniaEntity())
+                {
+                    sent = db.INVOICE.Find(invoiceId);
+                    // The number of the e-invoice series (RLF, the year, nine digits) and its parts.
+                    Assert.Equal(1, sent.PUBLISHED);
+                    Assert.Matches("^RLF" + DateTime.Now.Year + "\\d{9}$", sent.invoiceSerial);
+                    Assert.Equal(("RLF", sent.invoiceSerial.Substring(3)), (sent.SERI, sent.DOCUMENTNUMBER));
+                    Assert.True(db.CARDS.Find(cardId).EFATURA);
+                }
+                var engine = new coreEngine();
+                Assert.Equal("GÖNDERİLDİ  |  Belge alıcının posta kutusuna iletildi.", await engine.GetInvoiceStatus(sent.invoiceETTN));
+                // The document the integrator holds, as the program reads it back: its number, parties, line and tax.
+                InvoiceType ubl = InvoiceType.DeserializeF(await engine.GetInvoice(sent.invoiceETTN, coreEngine.downloadtype.XML, coreEngine.direction.OUT));
+                Assert.Equal((sent.invoiceSerial, sent.invoiceETTN), (ubl.ID.Value, ubl.UUID.Value));
+                Assert.Equal("Deniz Liman Ltd. Şti.", ubl.AccountingCustomerParty.Party.PartyName.Name.Value);
+                Assert.Equal("1234567890", ubl.AccountingSupplierParty.Party.PartyIdentification.Single().ID.Value);
+                var line = ubl.InvoiceLine.Single();
+                Assert.Equal(("Un", 2.5m, "KGM", 40m), (line.Item.Name.Value, line.InvoicedQuantity.Value, line.InvoicedQuantity.unitCode, line.Price.PriceAmount.Value));
+                Assert.Equal((20m, 20m), (line.TaxTotal.TaxSubtotal.Single().Percent.Value, ubl.TaxTotal.Single().TaxAmount.Value));
+                Assert.Equal(120m, ubl.LegalMonetaryTotal.PayableAmount.Value);
             }
             finally
             {
                 SingleSharedPrimal.B2BDB = b2bdb;
                 File.Delete(SignInTests.ProfileFile(profile));
+                // The other tests find the company's settings and the unsent invoices as they were.
+                using (var db = new garleniaEntity())
+                {
+                    var config = db.SYSTEMCONFIG.First();
+                    config.EFATURAENTEGRATOR = null;
+                    config.EFATURAUSERNAME = config.EFATURAPASS = config.EFATURASERI = config.EARSIVSERI = null;
+                    db.INVOICELINES.RemoveRange(db.INVOICELINES.Where(x => x.INVOICEID == invoiceId));
+                    db.INVOICE.Remove(db.INVOICE.Find(invoiceId));
+                    db.SaveChanges();
+                }
             }
-
-            INVOICE sent;
-            using (var db = new garleniaEntity())
-            {
-                sent = db.INVOICE.Find(invoiceId);
-                // The number of the e-invoice series (RLF, the year, nine digits) and its parts.
-                Assert.Equal(1, sent.PUBLISHED);
-                Assert.Matches("^RLF" + DateTime.Now.Year + "\\d{9}$", sent.invoiceSerial);
-                Assert.Equal(("RLF", sent.invoiceSerial.Substring(3)), (sent.SERI, sent.DOCUMENTNUMBER));
-                Assert.True(db.CARDS.Find(cardId).EFATURA);
-            }
-            var engine = new coreEngine();
-            Assert.Equal("GÖNDERİLDİ  |  Belge alıcının posta kutusuna iletildi.", await engine.GetInvoiceStatus(sent.invoiceETTN));
-            // The document the integrator holds, as the program reads it back: its number, parties, line and tax.
-            InvoiceType ubl = InvoiceType.DeserializeF(await engine.GetInvoice(sent.invoiceETTN, coreEngine.downloadtype.XML, coreEngine.direction.OUT));
-            Assert.Equal((sent.invoiceSerial, sent.invoiceETTN), (ubl.ID.Value, ubl.UUID.Value));
-            Assert.Equal("Deniz Liman Ltd. Şti.", ubl.AccountingCustomerParty.Party.PartyName.Name.Value);
-            Assert.Equal("1234567890", ubl.AccountingSupplierParty.Party.PartyIdentification.Single().ID.Value);
-            var line = ubl.InvoiceLine.Single();
-            Assert.Equal(("Un", 2.5m, "KGM", 40m), (line.Item.Name.Value, line.InvoicedQuantity.Value, line.InvoicedQuantity.unitCode, line.Price.PriceAmount.Value));
-            Assert.Equal((20m, 20m), (line.TaxTotal.TaxSubtotal.Single().Percent.Value, ubl.TaxTotal.Single().TaxAmount.Value));
-            Assert.Equal(120m, ubl.LegalMonetaryTotal.PayableAmount.Value);
         }
     }
 }
