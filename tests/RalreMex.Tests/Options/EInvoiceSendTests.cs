@@ -13,6 +13,7 @@ using hm.common.Ubltr.Invoice21;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
+using RalreMex.Data.eDOCUMENT.EFATURA;
 using RalreMex.Forms.Common.Portals;
 using RalreMex.Forms.Options;
 using RalreMex.Tests.Data;
@@ -24,9 +25,9 @@ using static RalreMex.Tests.Reports.ScreenRunner;
 namespace RalreMex.Tests.Options
 {
     /// <summary>
-    /// A sales invoice sent as an e-invoice from the main window's e-document portal, through
-    /// EntegratorInfoInvoice, to the integrator's replacement; then its status and document read
-    /// back.
+    /// The e-document portal's sends to the integrator's replacement: a sales invoice from the main
+    /// window through EntegratorInfoInvoice, its status and document read back; a despatch and a
+    /// producer receipt through EntegratorInfoDespatch and EntegratorInfoMM.
     /// </summary>
     [Collection("Database")]
     public class EInvoiceSendTests : IClassFixture<ServicesFixture>
@@ -154,6 +155,88 @@ namespace RalreMex.Tests.Options
                     config.EFATURAUSERNAME = config.EFATURAPASS = config.EFATURASERI = config.EARSIVSERI = null;
                     db.INVOICELINES.RemoveRange(db.INVOICELINES.Where(x => x.INVOICEID == invoiceId));
                     db.INVOICE.Remove(db.INVOICE.Find(invoiceId));
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        /// <summary>
+        /// A sales despatch (kind 1) and a producer receipt (kind 2, a purchase voucher) sent from
+        /// the portal through EntegratorInfoDespatch and EntegratorInfoMM: each stored as published
+        /// with the number of its series, and its status read back.
+        /// </summary>
+        [Theory]
+        [InlineData(1, 21, "RLI")]
+        [InlineData(2, 20, "RLM")]
+        public async Task Portal_SendsTheVoucher_WhichIsStoredAsPublishedWithItsNumber(int kind, int trcode, string series)
+        {
+            int id;
+            Guid ettn = Guid.NewGuid();
+            using (var db = new garleniaEntity())
+            {
+                var kg = db.UNITS.Add(new UNITS { UNIT = "KG" });
+                var card = db.CARDS.Add(new CARDS { CODE = "C-V" + kind, NAME = "Ali Veli Can", TCN = "12345678901", VD = "Çankaya", FADRES = "Atatürk Cd. 1", ULKE = 1,
+                    COUNTRY = new COUNTRY { Country1 = "Türkiye" }, IL_TABLE = new IL_TABLE { IL = "Ankara" }, ILCE_TABLE = new ILCE_TABLE { ILCE = "Çankaya" }, SUBEID = 1 });
+                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "UN-V" + kind, RNAME = "Un", UNITS = kg });
+                db.SaveChanges();
+                // The carrier and driver the despatch screens keep in EXPLANATION3.
+                var shipment = new Despatch.Shipment { Carrier = new Receiver { Name = "Aras Kargo", TaxNumber = "1111111111" }, Plaka = "06 ABC 25", DespType = "SEVK",
+                    Drivers = new System.Collections.Generic.List<Despatch.Driver> { new Despatch.Driver { Name = "Veli", Surname = "Yol", TC = "12345678901" } } };
+                var voucher = new VOUCHER { TRCODE = trcode, DATE = DateTime.Today, TIME = new TimeSpan(10, 0, 0), BRANCHID = 1, PUBLISHED = 0, CARDS = card, RECEIVERID = card.ID,
+                    CURRENCYID = db.CURRENCIES.First().ID, CURRENCYRATE = 1, SERI = series, TxGUID = ettn, EXPLANATION3 = shipment.ToJson(), AMOUNT = 100, TOTALTAX = 2 };
+                // A producer receipt's line holds its withholding taxes in Extras, as SendCreditNoteEDM reads them.
+                voucher.VOUCHERLINES.Add(new VOUCHERLINES { LINEINFO = 1, MAINSTOCK = stock, UNITS = kg, QUANTITY = 2.5, PRICE = 40, LINEEXTENSIONAMOUNT = 100, TAXABLEAMOUNT = 100,
+                    TAXAMOUNT = 2, DEBTTYPE = 1, Extras = "[{\"CalculationSequence\":1,\"TaxableAmount\":100,\"TaxAmount\":2,\"TaxPercentage\":2,\"TaxCode\":\"0003\"}]" });
+                db.VOUCHER.Add(voucher);
+                db.SaveChanges();
+                id = voucher.ID;
+            }
+            SingleSharedPrimal.ISAPIUSER = false;
+            SingleSharedPrimal.subeID = 1;
+            SingleSharedComplex.usrr = new USERS { ID = 1, BRANCHID = 1, USERNAME = "yonetici" };
+            SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 1, EFATURAENTEGRATOR = 1, EFATURAUSERNAME = "efatura-user", EFATURAPASS = "efatura-pass" };
+            try
+            {
+                Run(() =>
+                {
+                    using (var user_ = new Timer { Interval = 50 })
+                    using (var main = new Form { IsMdiContainer = true })
+                    {
+                        bool sent = false;
+                        user_.Tick += (o, e) =>
+                        {
+                            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                                if (f.GetType().Name.Contains("MessageBox")) f.Close();
+                                else if ((f is EntegratorInfoDespatch || f is EntegratorInfoMM) && !sent && Field<SimpleButton>(f, "btnPrint").Enabled) { sent = true; Field<SimpleButton>(f, "btnPrint").PerformClick(); }
+                        };
+                        user_.Start();
+                        main.Show();
+                        var portal = new InvPortal { MdiParent = main };
+                        portal.Show();
+                        Field<ComboBoxEdit>(portal, "comboType").SelectedIndex = kind;
+                        Find<SimpleButton>(portal, "btnYenile").PerformClick();
+                        var grid = Find<GridControl>(portal, "gridControl1");
+                        Assert.Contains(((IList)grid.DataSource).Cast<VOUCHER>(), x => x.ID == id);
+                        ((GridView)grid.MainView).SelectAll();
+                        Find<SimpleButton>(portal, "btnGonder").PerformClick();
+                        Assert.DoesNotContain(((IList)grid.DataSource).Cast<VOUCHER>(), x => x.ID == id);
+                    }
+                });
+                using (var db = new garleniaEntity())
+                {
+                    var voucher = db.VOUCHER.Find(id);
+                    Assert.Equal((1, series, ettn), (voucher.PUBLISHED, voucher.SERI, voucher.TxGUID));
+                    Assert.Matches("^" + DateTime.Now.Year + "\\d{9}$", voucher.DOCUMENTNUMBER);
+                }
+                var engine = new coreEngine();
+                Assert.StartsWith("ONAYLANDI  |", kind == 1 ? await engine.GetVoucherStatus(ettn.ToString()) : await engine.GetCreditNoteStatus(ettn.ToString()));
+            }
+            finally
+            {
+                using (var db = new garleniaEntity())
+                {
+                    db.VOUCHERLINES.RemoveRange(db.VOUCHERLINES.Where(x => x.VOUCHERID == id));
+                    db.VOUCHER.Remove(db.VOUCHER.Find(id));
                     db.SaveChanges();
                 }
             }
