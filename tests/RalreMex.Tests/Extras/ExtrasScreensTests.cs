@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
@@ -29,56 +26,34 @@ namespace RalreMex.Tests.Extras
                 db.Extras.Add(new RalreMex.Data.Model.Model.Extras { TypeID = 2, Name = "tkp-user", Data = "tkp-pass" });
                 db.SaveChanges();
             }
-            // The marketplace service is a local one (TestOption.TestBazaarApi) answering an empty list.
-            TestOption.TestBazaarApi = true;
-
-            using (var service = new HttpListener())
+            // No marketplace service answers this test (its replacement runs only for the tests that use it):
+            // the matcher still opens, with no product to match.
+            Run(() =>
             {
-                service.Prefixes.Add("http://localhost:5002/");
-                service.Start();
-                new Thread(() =>
+                // The marketplace account: one marketplace and a token from an earlier login.
+                SingleSharedComplex.usrr = new USERS { IsBazaar = 1 };
+                SingleSharedComplex.bazaars = new List<Bazaars> { new Bazaars { TypeID = 2, Name = "Trendyol" } };
+                SingleSharedPrimal.tokeBazaar = "token";
+                using (var host = new Form())
+                using (var tkp = new TKPControl())
+                using (var obs = new OBSController())
+                using (var captcha = new ReCaptcha("Silme işlemini onaylıyor musunuz?"))
+                using (var chooser = new TRCODECHOOSER())
+                using (var matcher = new BazaarMatcher())
                 {
-                    while (service.IsListening)
-                    {
-                        try
-                        {
-                            var context = service.GetContext();
-                            var body = Encoding.UTF8.GetBytes("[]");
-                            context.Response.OutputStream.Write(body, 0, body.Length);
-                            context.Response.Close();
-                        }
-                        catch (System.Exception) { }
-                    }
-                }) { IsBackground = true }.Start();
-
-                Run(() =>
-                {
-                    // The marketplace account: one marketplace and a token from an earlier login.
-                    SingleSharedComplex.usrr = new USERS { IsBazaar = 1 };
-                    SingleSharedComplex.bazaars = new List<Bazaars> { new Bazaars { TypeID = 2, Name = "Trendyol" } };
-                    SingleSharedPrimal.tokeBazaar = "token";
-                    using (var host = new Form())
-                    using (var tkp = new TKPControl())
-                    using (var obs = new OBSController())
-                    using (var captcha = new ReCaptcha("Silme işlemini onaylıyor musunuz?"))
-                    using (var chooser = new TRCODECHOOSER())
-                    using (var matcher = new BazaarMatcher())
-                    {
-                        host.Controls.Add(tkp);
-                        host.Controls.Add(obs);
-                        host.Show();
-                        captcha.Show();
-                        chooser.Show();
-                        matcher.Show();
-                        PumpUntil(() => matcher.Enabled, "BazaarMatcher loads");
-                        Assert.True(obs.Enabled && tkp.Visible && captcha.Visible && chooser.Visible);
-                        // A column per marketplace, then the barcode and model columns.
-                        var table = (System.Data.DataTable)Find<DevExpress.XtraGrid.GridControl>(matcher, "grdControl_Matcher").DataSource;
-                        Assert.Equal(new[] { "Trendyol", "BarcodeID", "ModelID" }, table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
-                    }
-                });
-            }
-            TestOption.TestBazaarApi = false;
+                    host.Controls.Add(tkp);
+                    host.Controls.Add(obs);
+                    host.Show();
+                    captcha.Show();
+                    chooser.Show();
+                    matcher.Show();
+                    PumpUntil(() => matcher.Enabled, "BazaarMatcher loads");
+                    Assert.True(obs.Enabled && tkp.Visible && captcha.Visible && chooser.Visible);
+                    // A column per marketplace, then the barcode and model columns.
+                    var table = (System.Data.DataTable)Find<DevExpress.XtraGrid.GridControl>(matcher, "grdControl_Matcher").DataSource;
+                    Assert.Equal(new[] { "Trendyol", "BarcodeID", "ModelID" }, table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+                }
+            });
         }
 
         [Fact]

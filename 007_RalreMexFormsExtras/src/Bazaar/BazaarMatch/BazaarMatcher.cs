@@ -209,7 +209,16 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
             progressPanel1.Caption = "Pazaryeri Stok Listesi Alınıyor...";
             // `idList` is filled last, and the form stays disabled until HideLoading, so
             // ShownEditor and auto-match only run once it is loaded.
-            idList = await baz.GetBazaarProductIds();
+            try
+            {
+                idList = await baz.GetBazaarProductIds();
+            }
+            catch (Exception ex)
+            {
+                // A service that fails leaves no product to suggest or match, not a disabled screen.
+                Logger.AddLog(ex);
+                idList = new List<ProductIdentification>();
+            }
             progressPanel1.Caption = "Pazaryeri Stok Listesi İşleniyor...";
 
             HideLoading();
