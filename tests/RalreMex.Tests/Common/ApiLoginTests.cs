@@ -51,6 +51,8 @@ namespace RalreMex.Tests.Common
                     ctx.Response.Close();
                 }
             });
+            // The service's user stands in no local database: the session's user is given back.
+            int userID = SingleSharedPrimal.userID;
             // The tests' config sends the central service's client to its replacement; this test's own server answers here.
             TestOption.TestKiviApi = false;
             try
@@ -70,6 +72,7 @@ namespace RalreMex.Tests.Common
             {
                 listener.Stop();
                 SingleSharedPrimal.token = null;
+                SingleSharedPrimal.userID = userID;
                 TestOption.TestKiviApi = true;
             }
         }
