@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using Newtonsoft.Json.Linq;
 
 namespace RalreMex.Tests.Services
@@ -13,7 +14,7 @@ namespace RalreMex.Tests.Services
     public class ServicesFixture : IDisposable
     {
         public readonly string DataFile = Path.Combine(Path.GetTempPath(), "ralremex-services-" + Guid.NewGuid().ToString("N") + ".json");
-        readonly Process server;
+        Process server;
 
         public ServicesFixture()
         {
@@ -25,17 +26,30 @@ namespace RalreMex.Tests.Services
                 certificate = script.StandardOutput.ReadToEnd().Trim();
                 script.WaitForExit();
             }
-            server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(root, "stubs", "Services", "bin", "Debug", "RalreMex.Services.dll")}\" \"{DataFile}\" \"{certificate}\"")
+            // The replacement says when it listens; a port another program holds (another checkout's
+            // tests) stops it at once, and it is tried again while that lasts.
+            var watch = Stopwatch.StartNew();
+            while (true)
             {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            // The replacement says when it listens; a port taken by another program stops it at once.
-            var ready = server.StandardOutput.ReadLineAsync();
-            if (!ready.Wait(TimeSpan.FromSeconds(60)) || ready.Result == null || !ready.Result.Contains("listening"))
-            {
-                Dispose();
-                throw new InvalidOperationException("The outside services' replacement did not start: " + ready.Result);
+                server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(root, "stubs", "Services", "bin", "Debug", "RalreMex.Services.dll")}\" \"{DataFile}\" \"{certificate}\"")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                });
+                string said = "", line = "";
+                var reading = System.Threading.Tasks.Task.Run(() =>
+                {
+                    while ((line = server.StandardOutput.ReadLine()) != null && !line.Contains("listening")) said += line + "\n";
+                });
+                if (reading.Wait(TimeSpan.FromSeconds(60)) && line != null)
+                    break;
+                Stop();
+                if (watch.Elapsed > TimeSpan.FromMinutes(3))
+                {
+                    File.Delete(DataFile);
+                    throw new InvalidOperationException("The outside services' replacement did not start: " + said);
+                }
+                Thread.Sleep(2000);
             }
             server.StandardOutput.ReadToEndAsync();
         }
@@ -51,10 +65,15 @@ namespace RalreMex.Tests.Services
             File.WriteAllText(DataFile, data.ToString());
         }
 
-        public void Dispose()
+        void Stop()
         {
             if (!server.HasExited) server.Kill();
             server.WaitForExit();
+        }
+
+        public void Dispose()
+        {
+            Stop();
             File.Delete(DataFile);
         }
     }
