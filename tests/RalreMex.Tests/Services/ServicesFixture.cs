@@ -67,7 +67,7 @@ namespace RalreMex.Tests.Services
 
         void Stop()
         {
-            if (!server.HasExited) server.Kill();
+            try { server.Kill(); } catch (System.ComponentModel.Win32Exception) { } catch (InvalidOperationException) { }
             server.WaitForExit();
         }
 
