@@ -96,7 +96,8 @@ namespace RalreMex.Tests.Services
                     var orders = new Orders { trcode = 18, MdiParent = main };
                     orders.Show();
                     var fetched = Field<BindingSource>(orders, "bindingSourceApiOrders");
-                    PumpUntil(() => fetched.DataSource is List<OrderListItem> list && list.Count == 1 && list[0].DetailedOrder != null, "Orders fetches the marketplace's orders");
+                    var fetching = Field<DevExpress.XtraGrid.Views.Grid.GridView>(orders, "gridViewOrderItemList");
+                    PumpUntil(() => fetched.DataSource is List<OrderListItem> list && list.Count == 1 && list[0].DetailedOrder != null && !fetching.LoadingPanelVisible, "Orders fetches the marketplace's orders");
                     var order = ((List<OrderListItem>)fetched.DataSource)[0];
                     Assert.Equal("TY-1001", order.OrderNumber);
                     Assert.Equal("TSH-001", order.DetailedOrder.ItemList.Single().ProductSellerCode);
