@@ -196,7 +196,7 @@ namespace RalreMex.Forms.Options
                 {
                     rows.Add(gridViewVoucher.GetRow(item) as InsertVoucherWithExcelModel);
                 }
-                string voucherLastDocumentNumber = repository.GetLastVoucherDocumentNumber().Trim();
+                string voucherLastDocumentNumber = repository.GetLastVoucherDocumentNumber()?.Trim();
                 foreach (var itemNo in rows.GroupBy(x=>x.No).ToList())
                 {
                     // Each group of rows sharing a No becomes one voucher. Its document number is
@@ -317,6 +317,7 @@ namespace RalreMex.Forms.Options
                             mainstock.OUTPrice = 0;
                             mainstock.PriceUnit = currencies.FirstOrDefault(x => x.CURRENCYNAME.ToUpper() == item.PriceUnit).ID;
                             mainstock = repository.InsertMAINSTOCKC(mainstock); 
+                            mainstocks.Add(mainstock);
                         }
                         // The first valid row in a group fixes the receiver for the whole voucher.
                         // Later rows with a different tax number still get their own card looked
@@ -336,7 +337,7 @@ namespace RalreMex.Forms.Options
                             CURRENCYID = 1,
                             WAREHOUSE = SingleSharedComplex.usrr.DEFAULTDEPO,
                             ODOCUMENTNO = "",
-                            CardGroupID = card.CARDGROUP.FirstOrDefault().ID,
+                            CardGroupID = card.CARDGROUP.FirstOrDefault()?.ID,
                             CLOSED = false,
                             IO = 1,
                             LINEINFO = 0,
@@ -427,7 +428,7 @@ namespace RalreMex.Forms.Options
         private string IncreaseCardCode(string cardCode)
         {
             string[] parts = cardCode.Split('.');
-            parts[2] = (Convert.ToInt32(parts[2]) + 1).ToString();
+            parts[2] = (Convert.ToInt32(parts[2]) + 1).ToString().PadLeft(parts[2].Length, '0');
 
             return string.Join(".", parts);
         }

@@ -391,10 +391,6 @@ namespace RalreMex.Forms.Options
                                 card.CODE = lastCustomerCardCode;
                                 lastCustomerCardCode = IncreaseCardCode(lastCustomerCardCode);
                             }
-                            // This overwrites the code assigned just above with the
-                            // already-incremented counter. Changing either assignment changes
-                            // which codes are produced.
-                            card.CODE = toggleCustomer.IsOn ? lastProducerCardCode : lastCustomerCardCode;
                             card.MUSTERI = !toggleCustomer.IsOn;
                             card.URETICI = toggleCustomer.IsOn;
                             // Generated-code cards get two groups, currency ids 1 and 2, both
@@ -471,13 +467,14 @@ namespace RalreMex.Forms.Options
                         }
                     }
                 }
-                // The fiche's line list exists only if at least one balance line was made. If no
-                // qualifying rows remained, CARDFICHELINES is still null when this runs.
-                if (cardFisch.CARDFICHELINES.Count > 0)
+                // The fiche's line list exists only if at least one balance line was made. The
+                // fiche brings its lines' accounts; the accounts without an opening balance are
+                // inserted on their own.
+                if (cardFisch.CARDFICHELINES?.Count > 0)
                 {
                     repository.InsertCARDFICHES(cardFisch);
+                    cardsWillInsert.RemoveAll(x => cardFisch.CARDFICHELINES.Any(y => y.CARDS == x));
                 }
-                else
                 {
                     while (cardsWillInsert.Count > 0)
                     {

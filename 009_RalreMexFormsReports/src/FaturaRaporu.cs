@@ -59,7 +59,7 @@ namespace RalreMex.Forms.Reports
                 // Lines of one invoice each point to their INVOICE, so the projection repeats a
                 // header once per line. Distinct keeps one entry per header so the header grid
                 // shows each invoice once.
-                bindingSourceInvoice.DataSource = invoices.Select(y => y.INVOICE).Distinct();
+                bindingSourceInvoice.DataSource = invoices.Select(y => y.INVOICE).Distinct().ToList();
 				gridViewHeader.LoadingPanelVisible = false;
 
 				if (!firststart) firststart = true;
@@ -157,7 +157,7 @@ namespace RalreMex.Forms.Reports
 
                 // Distinct is needed here for the same reason as on load: one header row per
                 // invoice, not per line.
-                bindingSourceInvoice.DataSource = invoices.Select(y => y.INVOICE).Distinct();
+                bindingSourceInvoice.DataSource = invoices.Select(y => y.INVOICE).Distinct().ToList();
                 gridViewHeader.LoadingPanelVisible = false;
             }
             catch (Exception exception)

@@ -334,6 +334,8 @@ namespace RalreMex.Forms.Common.Stock
 
                 txtKDV.EditValue = stk.OUTKDV;
                 txtCODE.EditValue = stk.CODE;
+                // A new card's marketplace page starts from the chosen stock.
+                if (main == null) MainStock = stk;
                 // An EAN code of "1" is treated like an empty one and does not replace the serial.
                 if(!string.IsNullOrWhiteSpace(stk.EANCODE) && stk.EANCODE!= "1") txtSeriNo.EditValue = stk.EANCODE;
 

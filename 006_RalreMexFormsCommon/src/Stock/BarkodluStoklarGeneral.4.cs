@@ -147,7 +147,9 @@ namespace RalreMex.Forms.Common.Stock
         private void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             BazaarMatcher pm = new BazaarMatcher();
-            pm.Show();
+            // Without a marketplace account the matcher closes itself as it is made.
+            if (!pm.IsDisposed)
+                pm.Show();
 
         }
 

@@ -103,7 +103,7 @@ namespace RalreMex.Tests.Services
                     Assert.Equal("TSH-001", order.DetailedOrder.ItemList.Single().ProductSellerCode);
                     orders.Close();
 
-                    var stock = new BARCODESTOCK { SERINO = "8690000000011", QUANTITY = 7, OUTPRICE = 189.9 };
+                    var stock = new BARCODESTOCK { SERINO = "8690000000011", QUANTITY = 7, BOSAGIRLIK = 189.9 };
                     using (var update = new BazaarPriceUpdateModal(new BazaarClient(), new List<BARCODESTOCK> { stock }))
                     {
                         update.Show();

@@ -20,24 +20,20 @@ using static RalreMex.Tests.Reports.ScreenRunner;
 namespace RalreMex.Tests.Forms.Orders
 {
     /// <summary>
-    /// The order and logistics jobs from the screen MainPage opens to the rows they write: the
-    /// dialogs a user answers are answered as a user would (Yes, or the given button).
+    /// The session of the jobs' tests: what the definition screens save before any document (a
+    /// warehouse, the user's default, the sales tax, a unit, the kind of debt a new line takes, 1,
+    /// and the company's account), then the sign-in of the database's first user through the
+    /// login's own code. The dialogs a user answers are answered as a user would.
     /// </summary>
-    [Collection("Database")]
-    public class OrderJobsTests : IDisposable
+    public abstract class SignedInJobs : IDisposable
     {
-        readonly WAREHOUSES depo;
-        readonly TAXES tax;
-        readonly UNITS unit;
+        protected readonly WAREHOUSES depo;
+        protected readonly TAXES tax;
+        protected readonly UNITS unit;
         readonly string profile = "test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly string b2bdb = SingleSharedPrimal.B2BDB;
 
-        /// <summary>
-        /// What the definition screens save before any order (a warehouse, the user's default, the
-        /// sales tax, a unit and the kind of debt a new order line takes, 1), then the sign-in of
-        /// the database's first user through the login's own code.
-        /// </summary>
-        public OrderJobsTests(DatabaseFixture database)
+        protected SignedInJobs(DatabaseFixture database)
         {
             using (var db = new garleniaEntity())
             {
@@ -61,7 +57,7 @@ namespace RalreMex.Tests.Forms.Orders
             SignIn();
         }
 
-        void SignIn()
+        protected void SignIn()
         {
             KiviSignIn.SelectProfile(profile);
             Assert.True(Task.Run(() => KiviSignIn.SignIn("yonetici", "parola")).Result);
@@ -74,7 +70,7 @@ namespace RalreMex.Tests.Forms.Orders
         }
 
         /// <summary>An account and a stock card with its unit and sales tax, as their screens save them.</summary>
-        (CARDS card, MAINSTOCK stock) CardAndStock(string code)
+        protected (CARDS card, MAINSTOCK stock) CardAndStock(string code)
         {
             using (var db = new garleniaEntity())
             {
@@ -83,39 +79,6 @@ namespace RalreMex.Tests.Forms.Orders
                 db.SaveChanges();
                 return (card, stock);
             }
-        }
-
-        /// <summary>
-        /// A B2B sales order of today in the user's warehouse with one line, its plate and its
-        /// driver (a driver record, as the driver list saves it), under the shipment name given.
-        /// </summary>
-        ORDERLINES B2BOrder(CARDS card, MAINSTOCK stock, string shipment, double quantity = 10)
-        {
-            using (var db = new garleniaEntity())
-            {
-                var driver = new RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver { Name = "Ali", Surname = "Kaya", TC = "11111111111" };
-                var extra = db.Extras.Add(new RalreMex.Data.Model.Model.Extras { TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.Drivers, Name = "Ali Kaya", Data = Newtonsoft.Json.JsonConvert.SerializeObject(driver) });
-                db.SaveChanges();
-                driver.ID = extra.ID;
-                var line = new ORDERLINES { MAINSTOKID = stock.ID, QUANTITY = quantity, PRICE = 25, LINEEXTENSIONAMOUNT = quantity * 25, DISCOUNTAMOUNT = 0, TAXABLEAMOUNT = quantity * 25, TAXPER = 20, TAXAMOUNT = quantity * 5, TAXINCLUDEDAMOUNT = quantity * 30, DEBTTYPE = 1, UNIT = stock.UNIT, TAXID = tax.ID, WAREHOUSE = depo.ID, BRANCHID = 1, CARDID = card.ID, DATE = DateTime.Today, TIME = DateTime.Now.TimeOfDay, ORDERTYPE = 18 };
-                db.ORDER.Add(new ORDER
-                {
-                    TRCODE = 18, DATE = DateTime.Today, TIME = DateTime.Now.TimeOfDay, CREATETIME = DateTime.Now, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, RECEIVERNO = card.CODE,
-                    IMPORTANCE = 0, STATUS = 0, PAYSTATUS = 0, LOCK = false, PUBLISHED = 0, BRANCHID = 1, WAREHOUSE = depo.ID, DOCUMENTNUMBER = "B2B-" + shipment, TRACKINGCODE = shipment, PLK = "34 ABC 12", DELIVERYTYPE = 0,
-                    EXPLANATION3 = new RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Shipment { Drivers = new List<RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver> { driver } }.ToJson(),
-                    ORDERLINES = new List<ORDERLINES> { line }
-                });
-                db.SaveChanges();
-                return line;
-            }
-        }
-
-        /// <summary>The first row of the grid whose entity matches, -1 if none.</summary>
-        internal static int RowOf<T>(GridView view, Func<T, bool> match)
-        {
-            for (int i = 0; i < view.RowCount; i++)
-                if (view.GetRow(i) is T row && match(row)) return i;
-            return -1;
         }
 
         /// <summary>The IDs of the log's rows (GENERALLOG), to tell what a job logged.</summary>
@@ -129,6 +92,14 @@ namespace RalreMex.Tests.Forms.Orders
         {
             using (var db = new garleniaEntity())
                 return db.GENERALLOG.Where(x => x.ID > id).Select(x => x.EX).ToList();
+        }
+
+        /// <summary>The first row of the grid whose entity matches, -1 if none.</summary>
+        internal static int RowOf<T>(GridView view, Func<T, bool> match)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (view.GetRow(i) is T row && match(row)) return i;
+            return -1;
         }
 
         /// <summary>A click on a row of the grid.</summary>
@@ -203,6 +174,40 @@ namespace RalreMex.Tests.Forms.Orders
         /// button opens it, its waybill printed from the list, then turned into a despatch by
         /// İrsaliye Yap: the despatch carries the line with no discount.
         /// </summary>
+    }
+
+    /// <summary>The order and logistics jobs from the screen MainPage opens to the rows they write.</summary>
+    [Collection("Database")]
+    public class OrderJobsTests : SignedInJobs
+    {
+        public OrderJobsTests(DatabaseFixture database) : base(database) { }
+
+        /// <summary>
+        /// A B2B sales order of today in the user's warehouse with one line, its plate and its
+        /// driver (a driver record, as the driver list saves it), under the shipment name given.
+        /// </summary>
+        ORDERLINES B2BOrder(CARDS card, MAINSTOCK stock, string shipment, double quantity = 10)
+        {
+            using (var db = new garleniaEntity())
+            {
+                var driver = new RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver { Name = "Ali", Surname = "Kaya", TC = "11111111111" };
+                var extra = db.Extras.Add(new RalreMex.Data.Model.Model.Extras { TypeID = (int)RalreMex.Data.Model.CustomModels.ExtraTypes.Drivers, Name = "Ali Kaya", Data = Newtonsoft.Json.JsonConvert.SerializeObject(driver) });
+                db.SaveChanges();
+                driver.ID = extra.ID;
+                var line = new ORDERLINES { MAINSTOKID = stock.ID, QUANTITY = quantity, PRICE = 25, LINEEXTENSIONAMOUNT = quantity * 25, DISCOUNTAMOUNT = 0, TAXABLEAMOUNT = quantity * 25, TAXPER = 20, TAXAMOUNT = quantity * 5, TAXINCLUDEDAMOUNT = quantity * 30, DEBTTYPE = 1, UNIT = stock.UNIT, TAXID = tax.ID, WAREHOUSE = depo.ID, BRANCHID = 1, CARDID = card.ID, DATE = DateTime.Today, TIME = DateTime.Now.TimeOfDay, ORDERTYPE = 18 };
+                db.ORDER.Add(new ORDER
+                {
+                    TRCODE = 18, DATE = DateTime.Today, TIME = DateTime.Now.TimeOfDay, CREATETIME = DateTime.Now, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, RECEIVERNO = card.CODE,
+                    IMPORTANCE = 0, STATUS = 0, PAYSTATUS = 0, LOCK = false, PUBLISHED = 0, BRANCHID = 1, WAREHOUSE = depo.ID, DOCUMENTNUMBER = "B2B-" + shipment, TRACKINGCODE = shipment, PLK = "34 ABC 12", DELIVERYTYPE = 0,
+                    EXPLANATION3 = new RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Shipment { Drivers = new List<RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver> { driver } }.ToJson(),
+                    ORDERLINES = new List<ORDERLINES> { line }
+                });
+                db.SaveChanges();
+                return line;
+            }
+        }
+
+
         [Fact]
         public void Order_TypedWithoutDiscount_PrintsItsWaybillAndBecomesADespatch()
         {
@@ -351,6 +356,7 @@ namespace RalreMex.Tests.Forms.Orders
                     PumpUntil(() => RowOf<BASCULELINES>(waiting, x => x.ORDERLINEID == orderLine.ID) >= 0, "the weighbridge menu lists the weighed-in truck");
                     waiting.FocusedRowHandle = RowOf<BASCULELINES>(waiting, x => x.ORDERLINEID == orderLine.ID);
                     Find<DevExpress.XtraEditors.SimpleButton>(menu, "btnCikis").PerformClick();
+                    PumpUntil(() => Find<Control>(b2b, "ribbonControl").Enabled, "the B2B lines reload");
                     Close(main);
                 }
             });
@@ -433,7 +439,7 @@ namespace RalreMex.Tests.Forms.Orders
                         Press(barcode, Keys.Enter);
                         PumpUntil(() => Find<Label>(production, "lblProduct").Text.Trim() == "Mamul", "the scanned product is chosen");
                         save.PerformClick();
-                        PumpUntil(() => label != null || messages.Count > 0, "the production label is printed");
+                        PumpUntil(() => label != null && barcode.Text == "" || messages.Count > 0, "the production label is printed and the screen is ready again");
                     }
                 }
             });
@@ -478,8 +484,9 @@ namespace RalreMex.Tests.Forms.Orders
                     if (!(f is RalreMex.Forms.Common.B2B.SevkiyatSec pick)) return;
                     var shipments = Field<DevExpress.XtraEditors.ListBoxControl>(pick, "listSevkiyat");
                     // The shipment is picked once; the screen asks again after saving, and that is closed.
+                    if (shipments.DataSource == null) return;
                     if (picked.Count > 0) { pick.Close(); return; }
-                    if (!((shipments.DataSource as List<string>)?.Contains("SEVK-YUKLE") ?? false)) return;
+                    if (!((List<string>)shipments.DataSource).Contains("SEVK-YUKLE")) return;
                     picked.Add(pick);
                     shipments.SelectedItem = "SEVK-YUKLE";
                     Field<DevExpress.XtraEditors.SimpleButton>(pick, "btnChoose").PerformClick();

@@ -71,12 +71,12 @@ namespace RalreMex.Forms.Common.Stock
             using (BarkodluStokEkle frm = new BarkodluStokEkle())
             {
                 frm.mAINSTOCKBindingSource.DataSource = mainstok;
-                frm.bindingSourceGazMainStock.DataSource = mainstok.Where(x => x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID);
+                frm.bindingSourceGazMainStock.DataSource = mainstok.Where(x => x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID).ToList();
                 frm.uNITSBindingSource.DataSource = SingleSharedComplex.units;
                 frm.mAINSTOCK_SPECBindingSource.DataSource = specs;
                 frm.gAZTYPEBindingSource.DataSource = gazs;
-                frm.iMPORTERBindingSource.DataSource = impurs.Where(x => x.TYPE == 0);
-                frm.bindingSourceProducer.DataSource = impurs.Where(x => x.TYPE == 1);
+                frm.iMPORTERBindingSource.DataSource = impurs.Where(x => x.TYPE == 0).ToList();
+                frm.bindingSourceProducer.DataSource = impurs.Where(x => x.TYPE == 1).ToList();
                 frm.pRODUCESTDSBindingSource.DataSource = pStd;
                 frm.tESTSBindingSource.DataSource = tests;
                 frm.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;

@@ -52,6 +52,7 @@ namespace RalreMex.Forms.Common.Stock
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             Column("Kod", "CODE", null), Column("Ürün", "PRODUCT", null), Column("Tür", "KIND", this.repositoryItemLookUpKind), Column("Birim", "UNIT", this.repositoryItemLookUpUnit), Column("Miktar", "QUANTITY", null),
             Column("Alış Fiyatı", "INPrice", null), Column("Satış Fiyatı", "OUTPrice", null), Column("Özel Kod", "SPECIALCODE", null), Column("Aktif", "ACTIVE", null) });

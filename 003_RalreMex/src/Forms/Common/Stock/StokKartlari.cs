@@ -11,8 +11,8 @@ using System.Windows.Forms;
 namespace RalreMex.Forms.Common.Stock
 {
     /// <summary>
-    /// The stock cards (MAINSTOCK), edited in the grid: new rows are inserted, changed rows
-    /// updated. "Barkodlu Stoklar" asks the main window for the barcode stock list.
+    /// The stock cards (MAINSTOCK), edited in the grid: new rows are inserted, rows with an
+    /// edited cell updated. "Barkodlu Stoklar" asks the main window for the barcode stock list.
     /// </summary>
     public partial class StokKartlari : XtraForm
     {
@@ -36,14 +36,13 @@ namespace RalreMex.Forms.Common.Stock
         {
             try
             {
-                using (garleniaRepository rp = new garleniaRepository())
-                {
-                    repositoryItemLookUpKind.DataSource = rp.GetMainStokKind();
-                    list = new BindingList<MAINSTOCK>(rp.GetMainStok());
-                }
+                // Left open, as BarkodluStoklarGeneral leaves its own: saving a row reads its
+                // pictures and relations.
+                garleniaRepository rp = new garleniaRepository();
+                repositoryItemLookUpKind.DataSource = rp.GetMainStokKind();
+                list = new BindingList<MAINSTOCK>(rp.GetMainStok());
                 changed.Clear();
                 list.AddingNew += (s, a) => a.NewObject = new MAINSTOCK { ACTIVE = 1, QUANTITY = 0, SUBEID = SingleSharedPrimal.subeID, BRANCHID = SingleSharedPrimal.subeID };
-                list.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.ItemChanged) changed.Add(list[a.NewIndex]); };
                 gridControl1.DataSource = list;
             }
             catch (Exception ex)
@@ -51,6 +50,12 @@ namespace RalreMex.Forms.Common.Stock
                 Logger.AddLog(ex);
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnYenile_Click", "object", Name);
             }
+        }
+
+        /// <summary>An edited row is saved with the others (MAINSTOCK raises no change of its own).</summary>
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (gridView1.GetRow(e.RowHandle) is MAINSTOCK row) changed.Add(row);
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -15,8 +15,9 @@ namespace RalreMex.Forms.Stock
 {
     /// <summary>
     /// Price and stock update of the selected barcoded stocks on Trendyol: the grid lists them with
-    /// their sale price (OUTPRICE, editable) and quantity; Güncelle sends each one, keyed by its
-    /// serial number, and writes the answer beside it.
+    /// their sale price (BOSAGIRLIK, editable: the price the stock card writes and the list's own
+    /// push sends) and quantity; Güncelle sends each one, keyed by its serial number, and writes
+    /// the answer beside it.
     /// </summary>
     public class BazaarPriceUpdateModal : XtraForm
     {
@@ -27,7 +28,7 @@ namespace RalreMex.Forms.Stock
         private GridView gridView1;
         private GridColumn colSERINO;
         private GridColumn colQUANTITY;
-        private GridColumn colOUTPRICE;
+        private GridColumn colBOSAGIRLIK;
         private GridColumn colResult;
         private SimpleButton btnGuncelle;
 
@@ -45,7 +46,7 @@ namespace RalreMex.Forms.Stock
             gridView1 = new GridView();
             colSERINO = new GridColumn();
             colQUANTITY = new GridColumn();
-            colOUTPRICE = new GridColumn();
+            colBOSAGIRLIK = new GridColumn();
             colResult = new GridColumn();
             btnGuncelle = new SimpleButton();
             ((System.ComponentModel.ISupportInitialize)gridControl1).BeginInit();
@@ -55,7 +56,7 @@ namespace RalreMex.Forms.Stock
             gridControl1.MainView = gridView1;
             gridControl1.Name = "gridControl1";
             gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridView1 });
-            gridView1.Columns.AddRange(new GridColumn[] { colSERINO, colQUANTITY, colOUTPRICE, colResult });
+            gridView1.Columns.AddRange(new GridColumn[] { colSERINO, colQUANTITY, colBOSAGIRLIK, colResult });
             gridView1.GridControl = gridControl1;
             gridView1.Name = "gridView1";
             gridView1.CustomUnboundColumnData += gridView1_CustomUnboundColumnData;
@@ -71,11 +72,11 @@ namespace RalreMex.Forms.Stock
             colQUANTITY.OptionsColumn.AllowEdit = false;
             colQUANTITY.Visible = true;
             colQUANTITY.VisibleIndex = 1;
-            colOUTPRICE.Caption = "Satış Fiyatı";
-            colOUTPRICE.FieldName = "OUTPRICE";
-            colOUTPRICE.Name = "colOUTPRICE";
-            colOUTPRICE.Visible = true;
-            colOUTPRICE.VisibleIndex = 2;
+            colBOSAGIRLIK.Caption = "Satış Fiyatı";
+            colBOSAGIRLIK.FieldName = "BOSAGIRLIK";
+            colBOSAGIRLIK.Name = "colBOSAGIRLIK";
+            colBOSAGIRLIK.Visible = true;
+            colBOSAGIRLIK.VisibleIndex = 2;
             colResult.Caption = "Sonuç";
             colResult.FieldName = "Result";
             colResult.Name = "colResult";
@@ -121,8 +122,8 @@ namespace RalreMex.Forms.Stock
                     {
                         Barcode = stock.SERINO,
                         Quantity = Math.Max(stock.QUANTITY ?? 0, 0),
-                        SalePrice = stock.OUTPRICE,
-                        ListPrice = stock.OUTPRICE
+                        SalePrice = stock.BOSAGIRLIK,
+                        ListPrice = stock.BOSAGIRLIK
                     });
                     results[stock] = "OK " + resp?.BatchRequestId;
                 }

@@ -1,0 +1,142 @@
+using System;
+using System.Data.Entity;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using RalreMex.Common.Shared;
+using RalreMex.Data.Model.Model;
+using RalreMex.Data.Sqlite;
+using RalreMex.Forms.Options;
+using Xunit;
+using static RalreMex.Tests.Reports.ScreenRunner;
+
+namespace RalreMex.Tests.Options
+{
+    /// <summary>
+    /// The Excel transfer (ExcelAktarim, MainPage's Veri Aktarımı) of a new company: a database
+    /// made as the start makes it, with what its definition screens save (a unit, the sales tax,
+    /// a warehouse, the country), after the first user's sign-in.
+    /// </summary>
+    [Collection("Database")]
+    public class ExcelImportJobsTests : IDisposable
+    {
+        readonly string path = Path.Combine(Path.GetTempPath(), "ralremex-excel-" + Guid.NewGuid().ToString("N") + ".db");
+        readonly string profile = "test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string b2bdb = SingleSharedPrimal.B2BDB;
+        readonly string workbook = Path.Combine(Path.GetTempPath(), "ralremex-excel-" + Guid.NewGuid().ToString("N") + ".xlsx");
+
+        public ExcelImportJobsTests()
+        {
+            SqliteDatabase.Create(path, "yonetici", "parola");
+            using (var db = new garleniaEntity())
+            {
+                db.UNITS.Add(new UNITS { UNIT = "GRAM" });
+                db.TAXES.Add(new TAXES { TAXCODE = "0015", TAXPER = 20 });
+                db.DEBITTYPES.Add(new DEBITTYPES { DEBITTYPE = "Satış" });
+                db.COUNTRY.Add(new COUNTRY { Country1 = "Türkiye", CountryCode = "TR" });
+                // The currencies after TL (2 USD, as the transfer's account groups name them, 3 EUR).
+                db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "USD" });
+                db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "EUR" });
+                var depo = db.WAREHOUSES.Add(new WAREHOUSES { WAREHOUSE = "Merkez", BRANCHID = 1 });
+                db.SaveChanges();
+                // The document model the transfer's waybills name (ModelID 40, of the purchase waybill).
+                db.Database.ExecuteSqlCommand("INSERT INTO \"TRCODEMODELS\" (\"ID\", \"TRCODE\", \"MODEL\", \"ModelNo\") VALUES (@p0, @p1, @p2, 2)", 40, 20, "Alış İrsaliyesi");
+                db.USERS.Find(1).DEFAULTDEPO = depo.ID;
+                db.SaveChanges();
+            }
+            RalreMex.KiviSignIn.SaveConnection(profile, path, "", "", "");
+            RalreMex.KiviSignIn.SelectProfile(profile);
+            Assert.True(Task.Run(() => RalreMex.KiviSignIn.SignIn("yonetici", "parola")).Result);
+        }
+
+        public void Dispose()
+        {
+            SingleSharedPrimal.B2BDB = b2bdb;
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            File.Delete(path);
+            File.Delete(workbook);
+            File.Delete(RalreMex.Tests.Program.SignInTests.ProfileFile(profile));
+        }
+
+        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        void Sheet(params object[][] rows)
+        {
+            using (var wb = new XLWorkbook())
+            {
+                var ws = wb.Worksheets.Add("Sayfa1");
+                for (int r = 0; r < rows.Length; r++)
+                    for (int c = 0; c < rows[r].Length; c++)
+                        ws.Cell(r + 1, c + 1).Value = rows[r][c]?.ToString();
+                wb.SaveAs(workbook);
+            }
+        }
+
+        /// <summary>ExcelAktarim as MainPage opens it, the sheet read as its file dialog reads it, then the page's İçeri Aktar.</summary>
+        void Import(string read, string page, string button)
+        {
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    var aktar = new ExcelAktarim { MdiParent = main };
+                    aktar.Show();
+                    var import = Field<DevExpress.XtraEditors.SimpleButton>(aktar, button);
+                    PumpUntil(() => import.Enabled && Field<object>(aktar, "countries") != null, "ExcelAktarim loads its lists");
+                    aktar.GetType().GetMethod(read, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(aktar, new object[] { workbook });
+                    Field<DevExpress.XtraBars.Navigation.TabPane>(aktar, "tabPane1").SelectedPage = Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(aktar, page);
+                    import.PerformClick();
+                    PumpUntil(() => import.Enabled, "the import ends");
+                    aktar.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Two waybills of one new customer and one new stock: the first is numbered from none, the
+        /// customer and the stock are made once.
+        /// </summary>
+        [Fact]
+        public void Waybills_OfANewCustomerAndStock_AreNumberedAndMadeOnce()
+        {
+            Sheet(new object[] { "No", "Ad Soyad", "VKN/TCKN", "Tutar", "Birim", "KDV", "İl", "İlçe", "Adres", "Stok", "Birim Fiyat", "Kur", "Muafiyet" },
+                new object[] { "1", "Deniz Yılmaz", "12345678901", "100", "TL", "20", "", "", "Kadıköy", "Çay", "10", "1", "" },
+                new object[] { "2", "Deniz Yılmaz", "12345678901", "50", "TL", "20", "", "", "Kadıköy", "Çay", "10", "1", "" });
+            Import("ReadVoucherExcel", "tabNavigationPage3", "btnImportVoucher");
+            using (var db = new garleniaEntity())
+            {
+                var vouchers = db.VOUCHER.Include(x => x.VOUCHERLINES).OrderBy(x => x.DOCUMENTNUMBER).ToList();
+                Assert.Equal(new[] { "000000000001", "000000000002" }, vouchers.Select(x => x.DOCUMENTNUMBER));
+                Assert.Equal(new[] { 10.0, 5.0 }, vouchers.Select(x => x.VOUCHERLINES.Single().QUANTITY.Value));
+                Assert.Single(db.CARDS.Where(x => x.TCN == "12345678901"));
+                Assert.Single(db.MAINSTOCK.Where(x => x.PRODUCT == "ÇAY"));
+            }
+        }
+
+        /// <summary>
+        /// Three new accounts, one with an opening balance: all three are made, with consecutive
+        /// padded codes, and the balance is on its account.
+        /// </summary>
+        [Fact]
+        public void Accounts_WithAndWithoutAnOpeningBalance_AreAllMadeWithConsecutiveCodes()
+        {
+            var header = Enumerable.Range(1, 23).Select(i => (object)("S" + i)).ToArray();
+            object[] Row(string name, string vkn, string amount) =>
+                new object[] { "", "", name, vkn, "", "", "", "", "", "", "", "", "", "", "", "34710", "", "", "", amount, amount == "" ? "" : "TL", amount == "" ? "" : "1", amount == "" ? "" : "BORÇLU" };
+            Sheet(header, Row("Ada Gıda", "1111111111", ""), Row("Bora Yapı", "2222222222", "500"), Row("Cem Tekstil", "3333333333", ""));
+            Import("ReadCardExcel", "tabNavigationPage2", "btnImportCard");
+            using (var db = new garleniaEntity())
+            {
+                var cards = db.CARDS.Where(x => x.VGN == "1111111111" || x.VGN == "2222222222" || x.VGN == "3333333333").OrderBy(x => x.VGN).ToList();
+                Assert.Equal(new[] { "Ada Gıda", "Bora Yapı", "Cem Tekstil" }, cards.Select(x => x.NAME));
+                Assert.Equal(new[] { "120.001.001", "120.001.002", "120.001.003" }, cards.Select(x => x.CODE));
+                var bora = cards[1].ID;
+                Assert.Equal(500, db.CARDFICHELINES.Single(x => x.CARDID == bora).AMOUNT);
+            }
+        }
+    }
+}
