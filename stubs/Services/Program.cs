@@ -6,7 +6,8 @@
 // what it stands in for. HTTPS uses the certificate scripts/certificate makes for runs here (the
 // marketplace's address is plain HTTP, as its client names it). The state is one data file that a
 // tester can write (DataFile).
-// Usage: dotnet RalreMex.Services.dll DATAFILE CERTIFICATEFOLDER
+// Usage: dotnet RalreMex.Services.dll DATAFILE CERTIFICATEFOLDER [--until-input-ends]
+// (the tests' fixture gives the last, so that the replacement ends with a test run that is killed).
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using Microsoft.AspNetCore.Builder;
@@ -37,6 +38,8 @@ Edi.Map(app, data);
 Bank.Map(app, data);
 CentralBank.Map(app, data);
 app.Start();
+if (args.Length > 2 && args[2] == "--until-input-ends")
+    System.Threading.Tasks.Task.Run(() => { System.Console.In.ReadToEnd(); app.Lifetime.StopApplication(); });
 // The tests' fixture and scripts/start wait for this line.
 System.Console.WriteLine("RalreMex.Services listening");
 app.WaitForShutdown();

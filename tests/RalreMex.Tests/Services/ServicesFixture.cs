@@ -31,10 +31,11 @@ namespace RalreMex.Tests.Services
             var watch = Stopwatch.StartNew();
             while (true)
             {
-                server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(root, "stubs", "Services", "bin", "Debug", "RalreMex.Services.dll")}\" \"{DataFile}\" \"{certificate}\"")
+                server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Path.Combine(root, "stubs", "Services", "bin", "Debug", "RalreMex.Services.dll")}\" \"{DataFile}\" \"{certificate}\" --until-input-ends")
                 {
                     UseShellExecute = false,
                     RedirectStandardOutput = true,
+                    RedirectStandardInput = true,
                 });
                 string said = "", line = "";
                 var reading = System.Threading.Tasks.Task.Run(() =>
