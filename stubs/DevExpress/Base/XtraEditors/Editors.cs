@@ -346,6 +346,13 @@ namespace DevExpress.XtraEditors
             EditValueChanged?.Invoke(this, e);
         }
 
+        // An index past the items selects none.
+        public new int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set => base.SelectedIndex = value >= -1 && value < Items.Count ? value : -1;
+        }
+
         void ShowValue()
         {
             syncing = true;

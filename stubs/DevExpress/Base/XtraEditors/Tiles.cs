@@ -47,6 +47,7 @@ namespace DevExpress.XtraEditors
     {
         bool visible = true, enabled = true;
         internal event EventHandler Changed;
+        public TileItem() { Elements.Changed += (s, e) => Changed?.Invoke(this, e); }
         public string Name { get; set; }
         public int Id { get; set; }
         public object Tag { get; set; }

@@ -174,8 +174,10 @@ namespace DevExpress.XtraBars
     {
         object editValue;
         bool syncing;
+        RepositoryItem edit;
 
-        public RepositoryItem Edit { get; set; }
+        // A view made before Edit is set gets the editor of the new kind.
+        public RepositoryItem Edit { get => edit; set { edit = value; UpdateViews(); } }
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }
         public event EventHandler EditValueChanged;
@@ -200,10 +202,8 @@ namespace DevExpress.XtraBars
 
         protected override ToolStripItem CreateViewCore(BarItemLink link, bool inMenu)
         {
-            Control editor = CreateEditor();
             var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = Padding.Empty, BackColor = Color.Transparent };
             panel.Controls.Add(new Label { AutoSize = true, Anchor = AnchorStyles.Left, TextAlign = ContentAlignment.MiddleLeft });
-            panel.Controls.Add(editor);
             return new ToolStripControlHost(panel) { AutoSize = true };
         }
 
@@ -270,6 +270,12 @@ namespace DevExpress.XtraBars
         {
             base.UpdateView(view);
             var panel = (FlowLayoutPanel)((ToolStripControlHost)view).Control;
+            if (panel.Controls.Count < 2 || panel.Tag != edit)
+            {
+                if (panel.Controls.Count > 1) panel.Controls[1].Dispose();
+                panel.Controls.Add(CreateEditor());
+                panel.Tag = edit;
+            }
             panel.Controls[0].Text = Caption;
             panel.Controls[0].Visible = !string.IsNullOrEmpty(Caption);
             panel.Controls[1].Enabled = Enabled;

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraReports (not the vendor's code): written from this program's calls only.
-// A report only holds its bands, controls and values; there is no renderer, so previews, printing and
-// the designer show nothing, and a PDF export writes a blank one-page document.
+// A report only holds its bands, controls and values; there is no renderer, so a preview is an empty
+// window holding the report (its Tag), printing and the designer show nothing, and a PDF export
+// writes a blank one-page document.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -173,7 +174,8 @@ namespace DevExpress.XtraReports.UI
 
         public void CreateDocument() { }
         public void LoadLayout(string fileName) { }
-        public void ShowRibbonPreviewDialog() { }
+        public void ShowRibbonPreviewDialog() { using (var window = PreviewWindow()) window.ShowDialog(); }
+        internal System.Windows.Forms.Form PreviewWindow() => new System.Windows.Forms.Form { Text = GetType().Name, Tag = this };
         public void ShowRibbonDesignerDialog() { }
         public void Print(string printerName = "") { }
 
@@ -207,7 +209,7 @@ namespace DevExpress.XtraReports.UI
 
     public static class XtraReportPreviewExtensions
     {
-        public static void ShowRibbonPreview(this XtraReport report) { }
+        public static void ShowRibbonPreview(this XtraReport report) => report.PreviewWindow().Show();
     }
 }
 
