@@ -198,7 +198,7 @@ namespace RalreMex.Forms.Common.Finance
             }
             else
             {
-                var line = new SAFELINES { DATE = date.Date, TIME = date.TimeOfDay, IO = io, TRCODE = trcode, SAFEID = account, CARDID = card.ID, CARDNAME = card.NAME, CARDNO = card.CODE, EX1 = txtEx1.Text, AMOUNT = amount, CURRENCYPRICE = price, CURRENCYRATE = rate, CURRENCYID = currency, AGREEMENTID = agreement, LINEINFO = 0, FICHENO = txtFisno.Text, BRANCHID = SingleSharedPrimal.subeID };
+                var line = new SAFELINES { DATE = date.Date, TIME = date.TimeOfDay, IO = io, TRCODE = trcode, SAFEID = account, CARDID = card.ID, VIRMANID = card.ID, CARDNAME = card.NAME, CARDNO = card.CODE, EX1 = txtEx1.Text, AMOUNT = amount, CURRENCYPRICE = price, CURRENCYRATE = rate, CURRENCYID = currency, AGREEMENTID = agreement, LINEINFO = 0, FICHENO = txtFisno.Text, BRANCHID = SingleSharedPrimal.subeID };
                 var fiche = update && main is SAFEFICHIES old ? old : new SAFEFICHIES { CREATETIME = DateTime.Now, USERID = SingleSharedPrimal.userID };
                 fiche.SAFEID = account; fiche.TRCODE = trcode; fiche.DATE = line.DATE; fiche.TIME = line.TIME; fiche.DOCUMENTNO = txtFisno.Text; fiche.EX1 = txtEx1.Text;
                 fiche.AMOUNT = amount; fiche.CURRENCYRATE = rate; fiche.CURRENCYID = currency; fiche.CURRENCYPRICE = price; fiche.IO = io;

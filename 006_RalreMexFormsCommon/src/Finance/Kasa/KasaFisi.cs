@@ -82,7 +82,7 @@ namespace RalreMex.Forms.Common.Finance.Kasa
                     var card = cards?.FirstOrDefault(x => x.ID == l.CARDID);
                     l.DATE = date.Date; l.TIME = date.TimeOfDay; l.IO = io; l.TRCODE = trcode; l.LINEINFO = info++;
                     l.SAFEID = account.ID; l.FICHENO = txtDocumentNo.Text; l.BRANCHID = SingleSharedPrimal.subeID;
-                    l.CARDNAME = card?.NAME; l.CARDNO = card?.CODE;
+                    l.CARDNAME = card?.NAME; l.CARDNO = card?.CODE; l.VIRMANID = l.CARDID;
                     // A TL line keeps its amount; a foreign one is turned into TL at its rate.
                     l.AMOUNT = l.CURRENCYID == 1 ? l.CURRENCYPRICE : l.CURRENCYPRICE * l.CURRENCYRATE;
                 }

@@ -31,6 +31,7 @@ namespace RalreMex.Forms.Common.Finance.OdemePlan
         private void PayPlan_Load(object sender, EventArgs e)
         {
             lookCurrency.Properties.DataSource = SingleSharedComplex.currency;
+            lookCurrency.EditValue = plan?.PaymentPlanLines.FirstOrDefault()?.CurrencyID ?? 1;
             txtDate.EditValue = DateTime.Now.Date;
             spinCount.EditValue = 1;
             Text = crdn?.NAME;
