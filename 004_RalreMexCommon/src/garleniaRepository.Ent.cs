@@ -189,10 +189,10 @@ namespace RalreMex.Common
         {
             dt1 = Convert.ToDateTime(dt1.ToShortDateString());
             dt2 = Convert.ToDateTime(dt2.ToShortDateString());
-            // With no trcode the branch filter is applied as given, so a null branchid matches
-            // only lines with a null BRANCHID, and warehouseID is ignored.
+            // With no trcode a null branchid matches the lines of every branch and a branch matches
+            // BRACNHID, the column the account slips fill; warehouseID is ignored.
             if(!trcode.HasValue)
-                return contex.CARDFICHELINES.Where(x => x.DATE >= dt1 && x.DATE <= dt2 && x.BRANCHID == branchid).ToList();
+                return contex.CARDFICHELINES.Where(x => x.DATE >= dt1 && x.DATE <= dt2 && (branchid.HasValue ? x.BRACNHID : 1) == (branchid ?? 1)).ToList();
             else
              return contex.CARDFICHELINES.Where(x => (trcode.HasValue ? x.TRCODE : 1) == (trcode ?? 1) && x.DATE >= dt1 && x.DATE <= dt2 && (branchid.HasValue ? x.BRANCHID : 1) == (branchid ?? 1) && (warehouseID.HasValue ? x.CARDFICHES.WAREHOUSEID : 1) == (warehouseID ?? 1)).ToList();
         }

@@ -15,7 +15,7 @@ namespace RalreMex.Forms.Reports
 
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
         private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox1;
-        private DevExpress.XtraReports.UI.XRLabel lblRaporTarih;
+        public DevExpress.XtraReports.UI.XRLabel lblRaporTarih;
         private DevExpress.XtraReports.UI.XRLabel lblRaporBas;
         private DevExpress.XtraReports.UI.XRLabel lblRaporBitis;
         private DevExpress.XtraReports.UI.XRLabel xrLabel4;
@@ -65,7 +65,7 @@ namespace RalreMex.Forms.Reports
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell11;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell47;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell53;
-        private System.Windows.Forms.BindingSource aGREEMENTSBindingSource;
+        public System.Windows.Forms.BindingSource aGREEMENTSBindingSource;
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport2;
         private DevExpress.XtraReports.UI.DetailBand Detail3;
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
@@ -86,7 +86,7 @@ namespace RalreMex.Forms.Reports
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow21;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell36;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell66;
-        private System.Windows.Forms.BindingSource bindingDetailLines;
+        public System.Windows.Forms.BindingSource bindingDetailLines;
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport1;
         private DevExpress.XtraReports.UI.DetailBand Detail2;
         private DevExpress.XtraReports.UI.ReportHeaderBand ReportHeader1;
@@ -184,6 +184,6 @@ namespace RalreMex.Forms.Reports
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport7;
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter3;
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter4;
-        private System.Windows.Forms.BindingSource bANKLINESBindingSource;
+        public System.Windows.Forms.BindingSource bANKLINESBindingSource;
     }
 }

@@ -320,7 +320,7 @@ namespace RalreMex.Forms.Reports
         .GroupBy(x => new { x.WAREHOUSESOURCE, x.WAREHOUSES, x.PRICE, x.BRANCH, x.CURRENCYID, x.UNIT, x.MAINSTOKID, x.MAINSTOCK, x.TRCODE, x.UNITS, x.CURRENCIES, x.CARDID, x.CARDS })
                .Select(g => new
                {
-                   CARD = g.Key.CARDS.NAME,
+                   CARD = g.Key.CARDS?.NAME,
                    BRANCHID = g.Key.WAREHOUSESOURCE,
                    BRANCHNAME = g.Key.WAREHOUSES?.WAREHOUSE,
                    VOUCHERTYPE = g.Key.TRCODE,
@@ -341,7 +341,7 @@ namespace RalreMex.Forms.Reports
                         gdHareket.Add(new()
                         {
                             Cari = item.CARD,
-                            Price = (double)item.PRICE,
+                            Price = item.PRICE ?? 0,
                             Aciklama = item.PRODUCT,
                             Döviz = item.CURRENCIES,
                             FisTuru = SingleSharedComplex.trcodes.FirstOrDefault(a => a.ID == item.VOUCHERTYPE).EX1,

@@ -81,7 +81,7 @@ namespace RalreMex.Tests.Common
 
             var inv = XElement.Parse(Maker.InvoiceMaker(new List<INVOICE> { invoice })).Elements("INVOICE").Single();
 
-            Assert.Equal(8d, (double)inv.Element("VAT_RATE"));
+            Assert.Equal(18d, (double)inv.Element("VAT_RATE"));
             Assert.Equal(50, ((string)inv.Element("NOTES1")).Length);
             var tr = inv.Element("TRANSACTIONS").Elements("TRANSACTION").Single();
             Assert.Equal("KGM", (string)tr.Element("UNIT_GLOBAL_CODE"));

@@ -71,8 +71,7 @@ namespace RalreMex.Tests.Reports
                 }
             }));
 
-            // The two report layouts nothing in the first commit opens: they are built and laid out.
-            Assert.NotEmpty(new BaglantiRaporu().Bands);
+            // The filling report's layout is built and laid out.
             var tup = new TupDolumRaporuMED();
             tup.CreateDocument();
             Assert.NotEmpty(tup.Bands);

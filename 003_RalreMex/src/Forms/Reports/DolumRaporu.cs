@@ -35,6 +35,9 @@ namespace RalreMex.Forms.Reports
         {
             try
             {
+                // The cylinders below belong to the chosen slip of the range shown.
+                lines = null;
+                gridControl2.DataSource = null;
                 gridControl1.DataSource = rp.GetFICHES(15, Convert.ToDateTime(date1.EditValue), Convert.ToDateTime(date2.EditValue), -1, SingleSharedPrimal.subeID, null);
             }
             catch (Exception ex)

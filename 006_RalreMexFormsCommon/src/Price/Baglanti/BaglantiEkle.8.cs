@@ -1,9 +1,11 @@
 using DevExpress.XtraEditors;
+using DevExpress.XtraReports.UI;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Forms.Common.Finance.OdemePlan;
+using RalreMex.Forms.Reports;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -103,9 +105,16 @@ namespace RalreMex.Forms.Common.Price.Baglanti
             gridViewPricaAgreement.HideLoadingPanel();
         }
 
+        /// <summary>The agreement report: the agreement, its movements and its bank collections.</summary>
         private void btnRapor_Click(object sender, EventArgs e)
         {
-            gridView1.ShowRibbonPrintPreview();
+            var rapor = new BaglantiRaporu();
+            rapor.aGREEMENTSBindingSource.DataSource = main;
+            rapor.bindingDetailLines.DataSource = vOUCHERLINESBindingSource.DataSource;
+            rapor.bANKLINESBindingSource.DataSource = (bindingSourceCariHareketReport.DataSource as List<Cari_Hareket_Rapor_Class>)?.Select(x => x.result).OfType<BANKLINES>().ToList();
+            rapor.lblRaporTarih.Text = DateTime.Now.ToShortDateString();
+            rapor.CreateDocument();
+            rapor.ShowRibbonPreview();
         }
 
         PaymentPlanLines FocusedPlanLine => gridViewPayPlanLines.FocusedRowHandle < 0 ? null : gridViewPayPlanLines.GetFocusedRow() as PaymentPlanLines;

@@ -49,13 +49,23 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                     t.SOURCECOSTGRP = d.SOURCE_COST_GRP;
                     t.RC_XRATE = 1;
                     // The stock unit is expected as four '|'-separated fields: unit code, global
-                    // code and two integer conversion factors. Here a value in any other shape
-                    // throws, since no fallback exists, unlike the invoice path.
-                    t.UNIT_CODE = e.MAINSTOCK.UNITS.UNIT.Split('|')[0];
+                    // code and two integer conversion factors; any other shape takes the invoice
+                    // path's fallback.
+                    try
+                    {
+                        t.UNIT_CODE = e.MAINSTOCK.UNITS.UNIT.Split('|')[0];
 
-                    t.UNIT_GLOBAL_CODE = e.MAINSTOCK.UNITS.UNIT.Split('|')[1];
-                    t.UNIT_CONV1 = Int32.Parse(e.MAINSTOCK.UNITS.UNIT.Split('|')[2]);
-                    t.UNIT_CONV2 = Int32.Parse(e.MAINSTOCK.UNITS.UNIT.Split('|')[3]);
+                        t.UNIT_GLOBAL_CODE = e.MAINSTOCK.UNITS.UNIT.Split('|')[1];
+                        t.UNIT_CONV1 = Int32.Parse(e.MAINSTOCK.UNITS.UNIT.Split('|')[2]);
+                        t.UNIT_CONV2 = Int32.Parse(e.MAINSTOCK.UNITS.UNIT.Split('|')[3]);
+                    }
+                    catch (Exception)
+                    {
+                        t.UNIT_CODE = e.MAINSTOCK.UNITS.UNIT;
+                        t.UNIT_GLOBAL_CODE = GlobalUnitCode(t.UNIT_CODE);
+                        t.UNIT_CONV1 = 1;
+                        t.UNIT_CONV2 = 1;
+                    }
                     t.EDT_CURR = "160";
                     // Month and year read DATE.Value directly, so a voucher without a date throws
                     // here even though the header date falls back to today.
@@ -205,12 +215,12 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                 invoice.ARP_CODE = c.RECEIVERNO;
                 invoice.POST_FLAGS = 247;
                 invoice.AUXIL_CODE = "AUTO";
-                // Header VAT rate is inferred from the ratio of amount to tax, not read from the
-                // lines: no tax gives 0, a ratio under 15 gives 8, otherwise 18. Example: amount
-                // 1000 with tax 180 gives a ratio of about 5.6, so 8.
-                invoice.VAT_RATE = (c.TOTALTAX == 0 ? 0 : (c.AMOUNT / c.TOTALTAX < 15 ? 8 : 18));
-                // Notes are cut to the first 50 characters. A null EXPLANATION throws here.
-                if (c.EXPLANATION.Length > 50)
+                // Header VAT rate is inferred from the tax as a percentage of the amount, not read
+                // from the lines: no tax gives 0, under 15 % gives 8, otherwise 18. Example: amount
+                // 1000 with tax 180 is 18 %, so 18.
+                invoice.VAT_RATE = (c.TOTALTAX == 0 ? 0 : (c.TOTALTAX * 100 / c.AMOUNT < 15 ? 8 : 18));
+                // Notes are cut to the first 50 characters; an invoice without one has none.
+                if (c.EXPLANATION?.Length > 50)
                     invoice.NOTES1 = (c.EXPLANATION.Substring(0, 50));
                 else invoice.NOTES1 = c.EXPLANATION;
                 List<SALES_INVOICESINVOICETRANSACTION> transactions = new List<SALES_INVOICESINVOICETRANSACTION>();
@@ -237,33 +247,10 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                     }
                     catch (Exception ex)
                     {
-                        // The raw unit text becomes the unit code, and the matching below compares
-                        // it exactly, upper-cased or lower-cased depending on the branch.
+                        // The raw unit text becomes the unit code, and GlobalUnitCode compares it
+                        // exactly, upper-cased or lower-cased depending on the branch.
                         t.UNIT_CODE = e.MAINSTOCK.UNITS.UNIT;
-                        string array = "";
-                        if (t.UNIT_CODE == "GRAM" || t.UNIT_CODE == "GRM" ||t.UNIT_CODE.ToUpper()=="GRAM" ||t.UNIT_CODE.ToUpper()=="GRM")
-                            array = Units.GRAM;
-                        else if (t.UNIT_CODE == "ADET" || t.UNIT_CODE == "ADT" || t.UNIT_CODE.ToUpper()=="ADET" || t.UNIT_CODE.ToUpper() == "ADT")
-                            array = Units.ADET;
-                        else if (t.UNIT_CODE == "TON" || t.UNIT_CODE.ToUpper() == "TON")
-                            array = "TNE";
-                        else if (t.UNIT_CODE == "M3" || t.UNIT_CODE == "Metre Küp" || t.UNIT_CODE.ToUpper()=="M3")
-                            array = Units.METREKUP;
-                        else if (t.UNIT_CODE == "M2" || t.UNIT_CODE == "Metre Kare"||t.UNIT_CODE.ToLower()=="mt2"|| t.UNIT_CODE.ToUpper() == "M2" || t.UNIT_CODE.ToLower() == "metre kare")
-                            array = Units.METREKARE;
-                        else if (t.UNIT_CODE == "M" || t.UNIT_CODE == "Metre" || t.UNIT_CODE.ToLower() == "m" || t.UNIT_CODE.ToLower() == "metre")
-                            array = Units.METRE;
-                        else if (t.UNIT_CODE == "LT" || t.UNIT_CODE.ToLower() == "litre")
-                            array = Units.LITRE;
-                        else if (t.UNIT_CODE == "KG" || t.UNIT_CODE == "kg" || t.UNIT_CODE.ToUpper() == "KG.")
-                            array = Units.KILOGRAM;
-                        else if (t.UNIT_CODE.ToLower() == "mttül" || t.UNIT_CODE == "Metre Tül")
-                            array = "LM";
-                        else if (t.UNIT_CODE.Trim().ToUpper()=="KARAT")
-                            array = Units.KARAT;
-                        else
-                            array = t.UNIT_CODE;
-                        t.UNIT_GLOBAL_CODE = array;
+                        t.UNIT_GLOBAL_CODE = GlobalUnitCode(t.UNIT_CODE);
                         t.UNIT_CONV1 = 1;
                         t.UNIT_CONV2 = 1;
                     }
@@ -288,6 +275,35 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
             invoicese.INVOICE = invoiceses.ToArray();
 
             return XmlTools.SerializeF<SALES_INVOICES>(invoicese);
+        }
+
+        /// <summary>The global code of a unit not in the four-field form, guessed from its common spellings.</summary>
+        static string GlobalUnitCode(string unit)
+        {
+            string array = "";
+            if (unit == "GRAM" || unit == "GRM" ||unit.ToUpper()=="GRAM" ||unit.ToUpper()=="GRM")
+                array = Units.GRAM;
+            else if (unit == "ADET" || unit == "ADT" || unit.ToUpper()=="ADET" || unit.ToUpper() == "ADT")
+                array = Units.ADET;
+            else if (unit == "TON" || unit.ToUpper() == "TON")
+                array = "TNE";
+            else if (unit == "M3" || unit == "Metre Küp" || unit.ToUpper()=="M3")
+                array = Units.METREKUP;
+            else if (unit == "M2" || unit == "Metre Kare"||unit.ToLower()=="mt2"|| unit.ToUpper() == "M2" || unit.ToLower() == "metre kare")
+                array = Units.METREKARE;
+            else if (unit == "M" || unit == "Metre" || unit.ToLower() == "m" || unit.ToLower() == "metre")
+                array = Units.METRE;
+            else if (unit == "LT" || unit.ToLower() == "litre")
+                array = Units.LITRE;
+            else if (unit == "KG" || unit == "kg" || unit.ToUpper() == "KG.")
+                array = Units.KILOGRAM;
+            else if (unit.ToLower() == "mttül" || unit == "Metre Tül")
+                array = "LM";
+            else if (unit.Trim().ToUpper()=="KARAT")
+                array = Units.KARAT;
+            else
+                array = unit;
+            return array;
         }
     }
 }
