@@ -227,6 +227,7 @@ namespace RalreMex.Common
                 fatura.FORWARDEXCHANGERATE = Convert.ToDecimal(fakat.FORWARDEXCHANGERATE);
                 fatura.BANKEXCHANGERATE = Convert.ToDecimal(fakat.BANKEXCHANGERATE);
             }
+            fatura.UBL = MapperEngine.CovertKvInvoiceToUbl(fatura, r, satici);
 
             // The form content is built once, outside the retry loop, and the same instance is
             // posted on every attempt.
@@ -280,6 +281,9 @@ namespace RalreMex.Common
                             // Appending string.Empty turns a missing ETTN key into an empty string
                             // instead of null.
                             ETTN = ss.GetValue("ETTN")?.ToString() + string.Empty;
+                            // The document's number goes back beside its ETTN, where SendInvoice
+                            // reads it (as the integrator's other answers give UUID and ID).
+                            jsonDataResult = ss.GetValue("ID")?.ToString();
                         }
                         else if (problem.StartsWith("http"))
                         {
