@@ -77,7 +77,8 @@ namespace RalreMex.Tests.Screens
             }
             SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 2 };
             SingleSharedComplex.usrr = new USERS { ID = 1, USERNAME = "test", USERTYPE = 1, BRANCHID = 1 };
-            SingleSharedComplex.trcodes = new List<TRCODES>();
+            using (var rp = new garleniaRepository())
+                SingleSharedComplex.trcodes = rp.GetTRCODES();
         }
 
         static List<T> Rows<T>(GridControl grid)
@@ -219,6 +220,7 @@ namespace RalreMex.Tests.Screens
             Run(() =>
             {
                 using (var plan = new PayPlan { crdn = card, trcode = 80 })
+                using (new Answers())
                 {
                     plan.Show();
                     Application.DoEvents();
@@ -236,18 +238,24 @@ namespace RalreMex.Tests.Screens
             }
         }
 
+    }
+
+    /// <summary>Online Banka's sign-in to the bank service's replacement.</summary>
+    [Collection("Database")]
+    public class OnlineBankJobTests : IClassFixture<RalreMex.Tests.Services.ServicesFixture>
+    {
         /// <summary>
-        /// Online Banka's Bağlan with no stored user: the login dialog takes the user typed, which is
-        /// kept for the branch, and the screen answers (the bank service is out of reach here)
-        /// instead of hanging. Bağlan runs as in the program, where Windows Forms installs its
-        /// context on the threads that make controls (the other tests turn that off).
+        /// Bağlan with no stored user: the login dialog takes the user typed, which is kept for the
+        /// branch, and the screen focuses the bank the service answers for, instead of hanging.
+        /// Bağlan runs as in the program, where Windows Forms installs its context on the threads
+        /// that make controls (the other tests turn that off).
         /// </summary>
         [Fact]
         public void OnlineBank_ConnectTakesTheTypedUserWithoutHanging()
         {
-            bool testBankApi = TestOption.TestBankApi;
-            TestOption.TestBankApi = true;
-            var texts = new List<string>();
+            SingleSharedPrimal.ISAPIUSER = false;
+            SingleSharedPrimal.subeID = 1;
+            object focused = null;
             var window = new Thread(() =>
             {
                 using (var main = new Form { IsMdiContainer = true })
@@ -258,34 +266,27 @@ namespace RalreMex.Tests.Screens
                     Application.DoEvents();
                     WindowsFormsSynchronizationContext.AutoInstall = true;
                     Find<SimpleButton>(bank, "btnBaglan").PerformClick();
+                    focused = ((ColumnView)Find<GridControl>(bank, "gridControl1").MainView).GetFocusedRow();
                 }
             }) { IsBackground = true };
             window.SetApartmentState(ApartmentState.STA);
             window.Start();
-            // The user types into the login dialog, then acknowledges the screen's answer.
+            // The user types into the login dialog.
             for (int i = 0; i < 600 && window.IsAlive; i++)
             {
                 Thread.Sleep(100);
-                var open = Application.OpenForms.Cast<Form>().ToList();
-                var login = open.FirstOrDefault(f => f.Text == "Banka Kullanıcı Girişi");
+                var login = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Banka Kullanıcı Girişi");
                 login?.Invoke(new Action(() =>
                 {
-                    login.Controls["txtUs"].Text = "banka kullanici";
-                    login.Controls["txtPw"].Text = "sifre";
+                    login.Controls["txtUs"].Text = "banka-user";
+                    login.Controls["txtPw"].Text = "banka-pass";
                     ((Button)login.Controls["btnSave"]).PerformClick();
                 }));
-                var box = open.FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
-                box?.Invoke(new Action(() =>
-                {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.Controls.OfType<Button>().First().PerformClick();
-                }));
             }
-            TestOption.TestBankApi = testBankApi;
             Assert.True(window.Join(0), "Bağlan returns once the user is typed");
-            Assert.Equal(new[] { "Bağlantı Kurulamadı!" }, texts);
+            Assert.Equal(RalreMex.Data.Bank.Model.BankTypes.KUVEYT, ((RalreMex.Common.BankApi.Model.CustomModel.BankTree)focused).BankType);
             using (var db = new garleniaEntity())
-                Assert.Contains(db.Extras.Where(x => x.BranchID == 1).ToList(), x => x.Name == "bankakullanici" && x.Data == "sifre");
+                Assert.Contains(db.Extras.Where(x => x.BranchID == 1).ToList(), x => x.Name == "banka-user" && x.Data == "banka-pass");
         }
     }
 }

@@ -71,8 +71,8 @@ namespace RalreMex.Tests.Screens
             {
                 var slip = db.FICHES.Add(new FICHES { TRCODE = 14, DATE = day, BRANCHID = 1, DOCUMENTNUMBER = "URT-24" });
                 slip.FICHELINES.Add(new FICHELINES { TRCODE = 14, DATE = day, BRANCHID = 1, IO = 0, MAINSTOKID = stock.ID, QUANTITY = 40, WAREHOUSESOURCE = depot.ID });
-                var cardSlip = db.CARDFICHES.Add(new CARDFICHES { TRCODE = 41, DATE = day, BRANCHID = 1, WAREHOUSEID = depot.ID });
-                cardSlip.CARDFICHELINES.Add(new CARDFICHELINES { TRCODE = 41, DATE = day, CARDID = card.ID, IO = 1, DTYPE = 1, AMOUNT = 250, BRANCHID = 1, BRACNHID = 1 });
+                var cardSlip = db.CARDFICHES.Add(new CARDFICHES { TRCODE = 42, DATE = day, BRANCHID = 1, WAREHOUSEID = depot.ID });
+                cardSlip.CARDFICHELINES.Add(new CARDFICHELINES { TRCODE = 42, DATE = day, CARDID = card.ID, IO = 1, DTYPE = 1, AMOUNT = 250, BRANCHID = 1, BRACNHID = 1 });
                 db.SaveChanges();
             }
             SingleSharedComplex.trcodes = new List<TRCODES> { new TRCODES { ID = 14, TRCODE = 14, EX1 = "Üretim Fişi" } };
