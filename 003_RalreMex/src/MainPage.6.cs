@@ -1164,7 +1164,8 @@ namespace RalreMex
             }
             else
             {
-                rTasarim = new();
+                // The invoice templates, as the invoice list opens them (its printer is the invoice printer).
+                rTasarim = new() { raporType = "fatura", rapor = new Forms.Design.faturaTasarim() };
                 rTasarim.MdiParent = this;
                 rTasarim.Show();
             }

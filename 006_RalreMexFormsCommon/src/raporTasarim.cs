@@ -55,7 +55,7 @@ namespace RalreMex.Forms.Common
                     {
                         // Recursion: templates in nested folders are listed together with those at
                         // the top level.
-                        DKgetir(klasor + "\\" + fsi);
+                        DKgetir(Path.Combine(klasor, fsi.ToString()));
                         continue;
                     }
                     else if (fsi is FileInfo)
@@ -127,79 +127,79 @@ namespace RalreMex.Forms.Common
                 // templates but still loads the printers.
                 if (raporType == "carihareket")
                 {
-                    if (Directory.Exists(@"tasarim\rapor\carihareket"))
-                        DKgetir(@"tasarim\rapor\carihareket");
+                    if (Directory.Exists(Path.Combine("tasarim", "rapor", "carihareket")))
+                        DKgetir(Path.Combine("tasarim", "rapor", "carihareket"));
                 }
                 else if (raporType == "kasahareket")
                 {
-                    if (Directory.Exists(@"tasarim\rapor\kasahareket"))
-                        DKgetir(@"tasarim\rapor\kasahareket");
+                    if (Directory.Exists(Path.Combine("tasarim", "rapor", "kasahareket")))
+                        DKgetir(Path.Combine("tasarim", "rapor", "kasahareket"));
                 }
                 else if (raporType == "irsaliye")
                 {
-                    if (Directory.Exists(@"tasarim\irsaliye"))
-                        DKgetir(@"tasarim\irsaliye");
+                    if (Directory.Exists(Path.Combine("tasarim", "irsaliye")))
+                        DKgetir(Path.Combine("tasarim", "irsaliye"));
                 }
                 else if (raporType == "fatura")
                 {
-                    if (Directory.Exists(@"tasarim\fatura"))
-                        DKgetir(@"tasarim\fatura");
+                    if (Directory.Exists(Path.Combine("tasarim", "fatura")))
+                        DKgetir(Path.Combine("tasarim", "fatura"));
                 }
                 else if (raporType == "kantarcikis")
                 {
-                    if (Directory.Exists(@"tasarim\kantar\kantarcikis"))
-                        DKgetir(@"tasarim\kantar\kantarcikis");
+                    if (Directory.Exists(Path.Combine("tasarim", "kantar", "kantarcikis")))
+                        DKgetir(Path.Combine("tasarim", "kantar", "kantarcikis"));
                 }
                 else if (raporType == "kantarDetay")
                 {
-                    if (Directory.Exists(@"tasarim\kantar\kantardetay"))
-                        DKgetir(@"tasarim\kantar\kantardetay");
+                    if (Directory.Exists(Path.Combine("tasarim", "kantar", "kantardetay")))
+                        DKgetir(Path.Combine("tasarim", "kantar", "kantardetay"));
                 }
                 else if (raporType == "siparis")
                 {
                     // Orders share the waybill folder and, below, the waybill report class.
-                    if (Directory.Exists(@"tasarim\irsaliye"))
-                        DKgetir(@"tasarim\irsaliye");
+                    if (Directory.Exists(Path.Combine("tasarim", "irsaliye")))
+                        DKgetir(Path.Combine("tasarim", "irsaliye"));
                 }
                 else if (raporType == "barkod")
                 {
-                    if (Directory.Exists(@"tasarim\barkod"))
-                        DKgetir(@"tasarim\barkod");
+                    if (Directory.Exists(Path.Combine("tasarim", "barkod")))
+                        DKgetir(Path.Combine("tasarim", "barkod"));
                 }
                 else if (raporType == "barkodu")
                 {
-                    if (Directory.Exists(@"tasarim\barkodu"))
-                        DKgetir(@"tasarim\barkodu");
+                    if (Directory.Exists(Path.Combine("tasarim", "barkodu")))
+                        DKgetir(Path.Combine("tasarim", "barkodu"));
                 }
                 else if (raporType == "taksit")
                 {
                     // For these types a missing folder is created, so the first template saved has
                     // a place to go. The list stays empty on that run.
-                    if (Directory.Exists(@"tasarim\taksit"))
-                        DKgetir(@"tasarim\taksit");
+                    if (Directory.Exists(Path.Combine("tasarim", "taksit")))
+                        DKgetir(Path.Combine("tasarim", "taksit"));
                     else
-                        Directory.CreateDirectory(@"tasarim\taksit");
+                        Directory.CreateDirectory(Path.Combine("tasarim", "taksit"));
                 }
                 else if (raporType == "uyeBelge")
                 {
-                    if (Directory.Exists(@"tasarim\cari"))
-                        DKgetir(@"tasarim\cari");
+                    if (Directory.Exists(Path.Combine("tasarim", "cari")))
+                        DKgetir(Path.Combine("tasarim", "cari"));
                     else
-                        Directory.CreateDirectory(@"tasarim\cari");
+                        Directory.CreateDirectory(Path.Combine("tasarim", "cari"));
                 }
                 else if (raporType == "UyeSpecialCodes")
                 {
-                    if (Directory.Exists(@"tasarim\cariGenel"))
-                        DKgetir(@"tasarim\cariGenel");
+                    if (Directory.Exists(Path.Combine("tasarim", "cariGenel")))
+                        DKgetir(Path.Combine("tasarim", "cariGenel"));
                     else
-                        Directory.CreateDirectory(@"tasarim\cariGenel");
+                        Directory.CreateDirectory(Path.Combine("tasarim", "cariGenel"));
                 }
                 else if (raporType == "Uyeler")
                 {
-                    if (Directory.Exists(@"tasarim\cariDetay"))
-                        DKgetir(@"tasarim\cariDetay");
+                    if (Directory.Exists(Path.Combine("tasarim", "cariDetay")))
+                        DKgetir(Path.Combine("tasarim", "cariDetay"));
                     else
-                        Directory.CreateDirectory(@"tasarim\cariDetay");
+                        Directory.CreateDirectory(Path.Combine("tasarim", "cariDetay"));
                 }
                 // Installed printers are enumerated on every load, so printers added while the app
                 // runs appear after a reload.

@@ -300,11 +300,9 @@ namespace RalreMex.Forms.Common.Options
                     internalChange = true;
                     b2bMessageTxt.Text = SingleSharedComplex.config.B2BPaymentMessage;
                     internalChange = false;
-                    // Assigning DocumentText loads the page asynchronously. The short delay gives
-                    // the browser time to build Document before Body is touched on the next line.
-                    await Task.Delay(500);
-
-                    b2bMessageBrowser.Document.Body.SetAttribute("contentEditable", "true");
+                    // Assigning DocumentText loads the page asynchronously: Body is made editable
+                    // once the browser has built Document.
+                    b2bMessageBrowser.DocumentCompleted += (s, a) => b2bMessageBrowser.Document.Body.SetAttribute("contentEditable", "true");
                     b2bMessageBrowser.GotFocus += B2bMessageBrowserOnGotFocus;
                     b2bMessageBrowser.Disposed += B2bMessageBrowserOnDisposed;
                 }

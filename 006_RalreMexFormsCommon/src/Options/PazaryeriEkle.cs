@@ -120,20 +120,20 @@ public class PazaryeriEkle : XtraForm
 				int? typeID2 = main.TypeID;
 				int num;
 				// A negative TypeID marks a passive connection and a non-negative one an active
-				// connection, so the combo index is taken from the absolute value.
+				// connection. The save stores an active one's enum value as is and a passive one's
+				// plus one, negated, so num is the enum value plus one either way.
 				if (typeID2.Value >= 0)
 				{
 					typeID = main.TypeID;
-					num = typeID.Value;
+					num = typeID.Value + 1;
 				}
 				else
 				{
 					typeID = main.TypeID;
 					num = typeID.Value * -1;
 				}
-				// The combo index is one less than the magnitude of TypeID. For example, TypeID -3
-				// selects index 2, and TypeID 3 selects index 2 as well.
-				obj.SelectedIndex = num - 1;
+				// The combo item is the enum value: TypeID 2 and TypeID -3 both select Trendyol.
+				obj.SelectedItem = (Bazaar.BazaarTypes)(num - 1);
 				typeID = main.TypeID;
 				// The Aktif combo holds "PASİF" at index 0 and "AKTİF" at index 1, so the sign of
 				// TypeID alone chooses the status.

@@ -98,10 +98,10 @@ namespace RalreMex.Forms.Common.Shortcuts
                 {
                     if (file.EndsWithInvariantCultureIgnoreCase(".json"))
                     {
-                        string appFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "VendorSoft");
-                        string processedPath = Path.Combine(appFolder, "PressDistributor", Path.GetFileName(file));
-                        // A file counts as processed when a file with the same name exists under
-                        // AppData\VendorSoft\PressDistributor, or when its name contains
+                        string appFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "GarleNia");
+                        string processedPath = Path.Combine(appFolder, "YaySat", Path.GetFileName(file));
+                        // A file counts as processed when the import has written a file of the same
+                        // name under AppData\GarleNia\YaySat, or when its name contains
                         // "-PROCESSED".
                         bool processed = File.Exists(processedPath) || processedPath.Contains("-PROCESSED");
                         // If the write time cannot be read, today's date is kept so the file still
@@ -310,9 +310,11 @@ namespace RalreMex.Forms.Common.Shortcuts
             // The voucher is attached only when at least one reference exists.
             if (refs.Count > 0)
                 line.VOUCHER = voucher;
-            // DISPATCHNO is overwritten even when there are no references, in which case it holds
-            // the prefix followed by an empty array.
-            main.DISPATCHNO = voucher.DOCUMENTNUMBER;
+            // DISPATCHNO gathers the references of every line; with none it holds the prefix
+            // followed by an empty array.
+            JArray all = main.DISPATCHNO == null ? new JArray() : JArray.Parse(main.DISPATCHNO.Replace("ITSAJSONBOI!", ""));
+            refs.Where(x => !all.Any(y => (string)y == (string)x)).ToList().ForEach(all.Add);
+            main.DISPATCHNO = "ITSAJSONBOI!" + all.ToString();
             return line;
         }
     }

@@ -31,6 +31,7 @@ namespace RalreMex.Data.Local
 
 
                 string tempFatsFolder = Path.Combine(appDat, "Yazdir");
+                Directory.CreateDirectory(tempFatsFolder);
 
                 string html = "";
                 
