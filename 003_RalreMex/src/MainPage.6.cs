@@ -1164,7 +1164,7 @@ namespace RalreMex
             }
             else
             {
-                // The invoice templates, as the invoice list opens them (its printer is the invoice printer).
+                // The invoice templates, as the account statement's invoice print opens them (the screen's printer is the invoice printer).
                 rTasarim = new() { raporType = "fatura", rapor = new Forms.Design.faturaTasarim() };
                 rTasarim.MdiParent = this;
                 rTasarim.Show();
