@@ -10,6 +10,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using RalreMex.Forms.Common.CurrentAccount;
@@ -245,8 +246,7 @@ namespace RalreMex.Tests.Screens
     public class OnlineBankJobTests : IClassFixture<RalreMex.Tests.Services.ServicesFixture>
     {
         /// <summary>
-        /// Bağlan with no stored user: the login dialog takes the user typed, which is kept for the
-        /// branch, and the screen focuses the bank the service answers for, instead of hanging.
+        /// Bağlan with no stored user: the login dialog takes the user typed, which is kept, and the screen focuses the bank the service answers for, instead of hanging.
         /// Bağlan runs as in the program, where Windows Forms installs its context on the threads
         /// that make controls (the other tests turn that off).
         /// </summary>
@@ -286,7 +286,7 @@ namespace RalreMex.Tests.Screens
             Assert.True(window.Join(0), "Bağlan returns once the user is typed");
             Assert.Equal(RalreMex.Data.Bank.Model.BankTypes.KUVEYT, ((RalreMex.Common.BankApi.Model.CustomModel.BankTree)focused).BankType);
             using (var db = new garleniaEntity())
-                Assert.Contains(db.Extras.Where(x => x.BranchID == 1).ToList(), x => x.Name == "banka-user" && x.Data == "banka-pass");
+                Assert.Contains(db.Extras.Where(x => x.TypeID == (int)ExtraTypes.bankApiUser).ToList(), x => x.Name == "banka-user" && x.Data == "banka-pass");
         }
     }
 }

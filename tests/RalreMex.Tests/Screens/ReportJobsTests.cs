@@ -99,19 +99,21 @@ namespace RalreMex.Tests.Screens
         [Fact]
         public void BaglantiEkle_RaporBuildsTheAgreementReport()
         {
+            // A day of its own: the general movement report reads today's documents.
+            var day = new DateTime(2021, 9, 10);
             AGREEMENTS agreement;
             using (var db = new garleniaEntity())
             {
                 agreement = db.AGREEMENTS.Add(new AGREEMENTS
                 {
-                    CARDID = card.ID, DATE = DateTime.Today, EXPLANATION = "Yıllık Çimento Bağlantısı", AGREEMENTTYPE = 0, STOCKAMOUNT = 100, AMOUNT = 5000,
+                    CARDID = card.ID, DATE = day, EXPLANATION = "Yıllık Çimento Bağlantısı", AGREEMENTTYPE = 0, STOCKAMOUNT = 100, AMOUNT = 5000,
                     CURRENCYTID = 1, CURRENCYRATE = 1, BRANCHID = 1, STATUS = 1, deliveryType = 0, DELIVERYWAREHOUSE = depot.ID
                 });
                 db.SaveChanges();
-                var voucher = db.VOUCHER.Add(new VOUCHER { TRCODE = 21, DATE = DateTime.Today, RECEIVERID = card.ID, BRANCHID = 1, DOCUMENTNUMBER = "IRS-24" });
-                voucher.VOUCHERLINES.Add(new VOUCHERLINES { DATE = DateTime.Today, CARDID = card.ID, MAINSTOKID = stock.ID, QUANTITY = 10, PRICE = 50, TAXINCLUDEDAMOUNT = 500, CONNECTEDPRICEID = agreement.ID, VOUCHERTYPE = 21 });
-                var bank = db.BANKFICHIES.Add(new BANKFICHIES { TRCODE = 50, DATE = DateTime.Today, BRANCHID = 1, AMOUNT = 1200 });
-                bank.BANKLINES.Add(new BANKLINES { TRCODE = 50, IO = 0, DATE = DateTime.Today, TIME = new TimeSpan(11, 0, 0), CURRENCYPRICE = 1200, CURRENCYRATE = 1, VIRMANID = card.ID, VIRMANNAME = card.NAME, AMOUNT = 1200, CURRENCYID = 1, AGREEMENTID = agreement.ID, EX1 = "Havale" });
+                var voucher = db.VOUCHER.Add(new VOUCHER { TRCODE = 21, DATE = day, RECEIVERID = card.ID, BRANCHID = 1, DOCUMENTNUMBER = "IRS-24" });
+                voucher.VOUCHERLINES.Add(new VOUCHERLINES { DATE = day, CARDID = card.ID, MAINSTOKID = stock.ID, QUANTITY = 10, PRICE = 50, TAXINCLUDEDAMOUNT = 500, CONNECTEDPRICEID = agreement.ID, VOUCHERTYPE = 21 });
+                var bank = db.BANKFICHIES.Add(new BANKFICHIES { TRCODE = 50, DATE = day, BRANCHID = 1, AMOUNT = 1200 });
+                bank.BANKLINES.Add(new BANKLINES { TRCODE = 50, IO = 0, DATE = day, TIME = new TimeSpan(11, 0, 0), CURRENCYPRICE = 1200, CURRENCYRATE = 1, VIRMANID = card.ID, VIRMANNAME = card.NAME, AMOUNT = 1200, CURRENCYID = 1, AGREEMENTID = agreement.ID, EX1 = "Havale" });
                 db.SaveChanges();
             }
             Run(() =>

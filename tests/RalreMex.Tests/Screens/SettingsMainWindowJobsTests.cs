@@ -318,13 +318,14 @@ namespace RalreMex.Tests.Screens
         [Fact]
         public void MainPage_ShowsTheBranchChoiceAndTheInvoiceTiles()
         {
+            INVOICE sale;
             using (var db = new garleniaEntity())
             {
-                var sale = db.INVOICE.Add(new INVOICE { TRCODE = 31, DATE = DateTime.Today, BRANCHID = 1, DOCUMENTNUMBER = "FT-24" });
+                sale = db.INVOICE.Add(new INVOICE { TRCODE = 31, DATE = DateTime.Today, BRANCHID = 1, DOCUMENTNUMBER = "FT-24" });
                 sale.INVOICELINES.Add(new INVOICELINES { DATE = DateTime.Today, QUANTITY = 1, TAXPER = 20, TAXABLEAMOUNT = 100, TAXAMOUNT = 20 });
                 db.SaveChanges();
             }
-            InMainPage((main, answers) =>
+            try { InMainPage((main, answers) =>
             {
                 var lookDepo = Field<BarEditItem>(main, "lookDepo");
                 var host = Flat(main).OfType<ToolStrip>().SelectMany(x => x.Items.OfType<ToolStripControlHost>()).Single(x => x.Tag == lookDepo);
@@ -336,7 +337,17 @@ namespace RalreMex.Tests.Screens
                 var tiles = Flat(Find<Control>(shortcuts, "tileControl1")).OfType<Button>().Select(x => x.Text).ToList();
                 Assert.Contains("Satış Faturası", tiles);
                 Assert.Contains("Satış Faturaları", tiles);
-            });
+            }); }
+            finally
+            {
+                // The general movement report reads today's documents.
+                using (var db = new garleniaEntity())
+                {
+                    db.INVOICELINES.RemoveRange(db.INVOICELINES.Where(x => x.INVOICEID == sale.ID));
+                    db.INVOICE.Remove(db.INVOICE.Find(sale.ID));
+                    db.SaveChanges();
+                }
+            }
         }
     }
 }
