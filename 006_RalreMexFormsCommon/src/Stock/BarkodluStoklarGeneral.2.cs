@@ -43,13 +43,13 @@ namespace RalreMex.Forms.Common.Stock
                 // Only main stocks whose KIND matches the secondary stock ID in the selected
                 // profile are offered here.
                 frm.bindingSourceGazMainStock.DataSource = mainstok
-                   .Where((MAINSTOCK x) => x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID);
+                   .Where((MAINSTOCK x) => x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID).ToList();
                 // The importer list holds TYPE 0 entries and the producer list holds TYPE 1
                 // entries, both taken from the same collection.
                 frm.iMPORTERBindingSource.DataSource = impurs
-                   .Where((IMPORTERPRODUCER x) => x.TYPE == 0);
+                   .Where((IMPORTERPRODUCER x) => x.TYPE == 0).ToList();
                 frm.bindingSourceProducer.DataSource = impurs
-                   .Where((IMPORTERPRODUCER x) => x.TYPE == 1);
+                   .Where((IMPORTERPRODUCER x) => x.TYPE == 1).ToList();
                 frm.pRODUCESTDSBindingSource.DataSource = pStd;
                 frm.tESTSBindingSource.DataSource = tests;
                 frm.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
@@ -109,11 +109,11 @@ namespace RalreMex.Forms.Common.Stock
                 frm.mAINSTOCK_SPECBindingSource.DataSource = specs;
                 frm.gAZTYPEBindingSource.DataSource = gazs;
                 frm.iMPORTERBindingSource.DataSource = impurs
-                   .Where((IMPORTERPRODUCER x) => x.TYPE == 0);
+                   .Where((IMPORTERPRODUCER x) => x.TYPE == 0).ToList();
                 frm.bindingSourceProducer.DataSource = impurs
-                   .Where((IMPORTERPRODUCER x) => x.TYPE == 1);
+                   .Where((IMPORTERPRODUCER x) => x.TYPE == 1).ToList();
                 frm.bindingSourceGazMainStock.DataSource = mainstok
-                   .Where((MAINSTOCK x) => x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID);
+                   .Where((MAINSTOCK x) => x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID).ToList();
                 frm.pRODUCESTDSBindingSource.DataSource = pStd;
                 frm.tESTSBindingSource.DataSource = tests;
                 frm.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
@@ -332,14 +332,14 @@ namespace RalreMex.Forms.Common.Stock
                 BarkodTekstilAdd frm = new BarkodTekstilAdd();
                 frm.mAINSTOCKBindingSource.DataSource = mainstok;
                 frm.bindingSourceGazMainStock.DataSource = mainstok
-                   .Where((MAINSTOCK x) => x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID);
+                   .Where((MAINSTOCK x) => x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID).ToList();
                 frm.uNITSBindingSource.DataSource = SingleSharedComplex.units;
                 frm.mAINSTOCK_SPECBindingSource.DataSource = specs;
                 frm.gAZTYPEBindingSource.DataSource = gazs;
                 frm.iMPORTERBindingSource.DataSource = impurs
-                   .Where((IMPORTERPRODUCER x) => x.TYPE == 0);
+                   .Where((IMPORTERPRODUCER x) => x.TYPE == 0).ToList();
                 frm.bindingSourceProducer.DataSource = impurs
-                   .Where((IMPORTERPRODUCER x) => x.TYPE == 1);
+                   .Where((IMPORTERPRODUCER x) => x.TYPE == 1).ToList();
                 frm.pRODUCESTDSBindingSource.DataSource = pStd;
                 frm.tESTSBindingSource.DataSource = tests;
                 frm.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;

@@ -442,17 +442,16 @@ namespace RalreMex.Forms.Common.Stock
             {
                 BarkodTekstilAdd stcd = new BarkodTekstilAdd();
                 stcd.mAINSTOCKBindingSource.DataSource = mainstok;
-                // The secondary stock list is filtered by the KIND of the selected profile. The
-                // where clause is evaluated lazily, so the filter runs when the dialog binds to
-                // it.
-                stcd.bindingSourceGazMainStock.DataSource = mainstok.Where(x=>x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID);
+                // The secondary stock list is filtered by the KIND of the selected profile, and
+                // handed on as a list (Mono's BindingSource resets its source).
+                stcd.bindingSourceGazMainStock.DataSource = mainstok.Where(x=>x.KIND == KiviProfileManager.SelectedProfileConfig.ikincilStokID).ToList();
                 stcd.uNITSBindingSource.DataSource = SingleSharedComplex.units;
                 stcd.mAINSTOCK_SPECBindingSource.DataSource = specs;
                 stcd.gAZTYPEBindingSource.DataSource = gazs;
                 // An IMPORTERPRODUCER TYPE of 0 is used for the importer list and 1 for the
                 // producer list. Any other TYPE appears in neither.
-                stcd.iMPORTERBindingSource.DataSource = impurs.Where(x => x.TYPE == 0);
-                stcd.bindingSourceProducer.DataSource = impurs.Where(x => x.TYPE == 1);
+                stcd.iMPORTERBindingSource.DataSource = impurs.Where(x => x.TYPE == 0).ToList();
+                stcd.bindingSourceProducer.DataSource = impurs.Where(x => x.TYPE == 1).ToList();
                 stcd.pRODUCESTDSBindingSource.DataSource = pStd;
                 stcd.tESTSBindingSource.DataSource = tests;
                 stcd.wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
