@@ -39,9 +39,10 @@ namespace RalreMex.Data.Sqlite
                 }
                 // The debit type every writer gives its lines (DEBTTYPE 1); no screen makes one.
                 Execute(connection, "INSERT INTO \"DEBITTYPES\" (\"ID\", \"DEBITTYPE\", \"ACTIVE\") VALUES (1, @name, 1)", ("@name", "Satış"));
-                // The local currency, the company row and its branch.
+                // The local currency, the company row (with its own TxGUID, which names its folder of
+                // marketplace matches) and its branch.
                 long tl = Execute(connection, "INSERT INTO \"CURRENCIES\" (\"CURRENCYNAME\") VALUES (@name)", ("@name", "TL"));
-                long config = Execute(connection, "INSERT INTO \"SYSTEMCONFIG\" (\"B2BMobileUserID\", \"CompanyCurrencyID\") VALUES (0, @tl)", ("@tl", tl));
+                long config = Execute(connection, "INSERT INTO \"SYSTEMCONFIG\" (\"B2BMobileUserID\", \"CompanyCurrencyID\", \"TxGUID\") VALUES (0, @tl, @guid)", ("@tl", tl), ("@guid", Guid.NewGuid()));
                 long branch = Execute(connection, "INSERT INTO \"BRANCH\" (\"SUBENAME\", \"CONFIG\") VALUES (@name, @config)", ("@name", "Merkez"), ("@config", config));
                 if (!string.IsNullOrEmpty(user))
                 {

@@ -61,6 +61,8 @@ namespace RalreMex.Tests.Data
                 Assert.True(user.HasPermission(PermissionSystem.ModuleAYARLAR));
                 Assert.NotNull(SingleSharedComplex.config);
                 Assert.Equal(user.BRANCH.CONFIG, SingleSharedComplex.config.ID);
+                // The company's TxGUID names its folder of marketplace matches (ImportHistory).
+                Assert.NotNull(SingleSharedComplex.config.TxGUID);
                 Assert.Equal("TL", SingleSharedComplex.currency.Single(x => x.ID == SingleSharedPrimal.tlID).CURRENCYNAME);
                 Assert.Equal(Enum.GetValues(typeof(TRCODEENM)).Length, SingleSharedComplex.trcodes.Count);
                 Assert.All(SingleSharedComplex.trcodes, x => Assert.Equal(x.TRCODE, x.ID));

@@ -156,7 +156,20 @@ namespace RalreMex.Tests.Services
                 var match = db.StockMatches.Single(x => x.BarcodeStockID == stock.ID);
                 Assert.Equal(2, match.BazaarID);
                 Assert.Equal("8690000000011", match.Value);
-                // The other tests open the matcher on no match: on one, the grid stand-in reports a focused column of none (README).
+            }
+            // Opened again, it loads with the match in its grid.
+            Run(() =>
+            {
+                using (var matcher = new BazaarMatcher())
+                {
+                    matcher.Show();
+                    PumpUntil(() => matcher.Enabled, "BazaarMatcher loads its matches");
+                }
+            });
+            using (var db = new garleniaEntity())
+            {
+                // The other tests open the matcher on no match.
+                var match = db.StockMatches.Single(x => x.BarcodeStockID == stock.ID);
                 db.StockMatches.Remove(match);
                 db.BARCODESTOCK.Remove(db.BARCODESTOCK.Find(stock.ID));
                 db.SaveChanges();

@@ -308,7 +308,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             CheckFocusedRow();
             var c = FocusedColumn;
-            if (c != lastFocusedColumn) { lastFocusedColumn = c; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(c)); }
+            // The grid has no current cell while it refills; DevExpress keeps its focused column then.
+            if (c != null && c != lastFocusedColumn) { lastFocusedColumn = c; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(c)); }
         }
         GridColumn lastFocusedColumn;
 
