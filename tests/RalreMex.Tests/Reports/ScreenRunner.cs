@@ -51,7 +51,14 @@ namespace RalreMex.Tests.Reports
         {
             readonly Control marshal = new Control();
             public ThreadContext() { marshal.CreateControl(); }
-            public override void Post(SendOrPostCallback d, object state) => marshal.BeginInvoke(d, state);
+            // An await that ends after its test thread has closed (a screen's async load still
+            // running at the test's end) finds the thread gone: its rest is dropped with the thread,
+            // rather than thrown on the thread pool, which ends the test run.
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                try { marshal.BeginInvoke(d, state); }
+                catch (InvalidOperationException) { }
+            }
             public override void Send(SendOrPostCallback d, object state) => marshal.Invoke(d, state);
             public void Dispose() => marshal.Dispose();
         }
