@@ -403,11 +403,11 @@ namespace RalreMex.Forms.Options
                         // The cost unit must match a known currency, or reading .ID throws.
                         readyToDB.MAINSTOCK1.PriceUnit = (int)SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == item.CostUnit).ID;
                         readyToDB.MAINSTOCK1.QUANTITY = 0;
-                        // The tax rows are matched by rate. For example, an income
-                        // ratio of "18" looks for TAXPER 18, and no match leaves the ID
+                        // The tax rows are matched by description text. For example, an income
+                        // ratio of "18" looks for "18 KDVLİ ALIŞ", and no match leaves the ID
                         // null.
-                        readyToDB.MAINSTOCK1.TAXINID = SingleSharedComplex.taxs.FirstOrDefault(x => x.TAXPER == Convert.ToDouble(item.IncomeKdvRatio))?.ID;
-                        readyToDB.MAINSTOCK1.TAXOUTID = SingleSharedComplex.taxs.FirstOrDefault(x => x.TAXPER == Convert.ToDouble(item.OutgoingKdvRatio))?.ID;
+                        readyToDB.MAINSTOCK1.TAXINID = SingleSharedComplex.taxs.FirstOrDefault(x => x.EXPLANATION == item.IncomeKdvRatio + " KDVLİ ALIŞ")?.ID;
+                        readyToDB.MAINSTOCK1.TAXOUTID = SingleSharedComplex.taxs.FirstOrDefault(x => x.EXPLANATION == item.OutgoingKdvRatio + " KDVLİ SATIŞ")?.ID;
                         // A blank weight leaves both the weight and the unit null. With a weight
                         // set, the weight unit must exist in the unit list, or reading .ID throws.
                         readyToDB.MAINSTOCK1.netAgirlik = string.IsNullOrWhiteSpace(item.Weight) ? (double?)null : Convert.ToDouble(item.Weight);

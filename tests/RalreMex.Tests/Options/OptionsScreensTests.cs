@@ -54,14 +54,19 @@ namespace RalreMex.Tests.Options
         [Fact]
         public void ExcelAktarim_OpensAsMdiChildAndImportsBarcodeStockFromTheWorkbook()
         {
+            WAREHOUSES warehouse;
             using (var db = new garleniaEntity())
             {
                 db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" });
-                db.TAXES.Add(new TAXES { TAXPER = 18, TAXCODE = "KDV" });
+                // The import finds the taxes by their descriptions.
+                db.TAXES.Add(new TAXES { TAXPER = 18, TAXCODE = "KDV", EXPLANATION = "18 KDVLİ ALIŞ" });
+                db.TAXES.Add(new TAXES { TAXPER = 18, TAXCODE = "KDV", EXPLANATION = "18 KDVLİ SATIŞ" });
                 db.UNITS.Add(new UNITS { UNIT = "ADET" });
+                warehouse = db.WAREHOUSES.Add(new WAREHOUSES { WAREHOUSE = "Excel" });
                 db.SaveChanges();
             }
             Session();
+            SingleSharedComplex.usrr.DEFAULTDEPO = warehouse.ID;
             // The template's columns; the second product's stock amount is not a number, so it is flagged and skipped.
             string path = Workbook("BarcodeStockReferenceExcel",
                 new object[] { "EAN Kodu*", "Barkod*", "Ürün Adı*", "Stok Adedi*", "Stok Birimi*", "Altın Ayarı", "Ağırlık", "Ağırlık Birimi", "Maliyetı*", "Maliyet Birimi*", "Satış Fiyatı*", "Satış Birimi*", "Resimler", "Alış KDV", "Satış KDV", "Özellik", "Değer", "Ana Kategori", "Alt Kategori", "Marka", "Kargo" },
@@ -101,7 +106,7 @@ namespace RalreMex.Tests.Options
                     // The sheet's sale price holds the VAT: 118 at 18 % is 100 net.
                     Assert.Equal(100, stock.OUTPRICE.Value, 6);
                     Assert.Equal(100, stock.MAINSTOCK1.OUTPrice.Value, 6);
-                    Assert.Equal(18, db.TAXES.Find(stock.MAINSTOCK1.TAXOUTID).TAXPER);
+                    Assert.Equal("18 KDVLİ SATIŞ", db.TAXES.Find(stock.MAINSTOCK1.TAXOUTID).EXPLANATION);
                 }
             }
             finally { File.Delete(path); }
