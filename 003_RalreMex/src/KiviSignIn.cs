@@ -93,7 +93,6 @@ namespace RalreMex
                 SingleSharedPrimal.UserName = SingleSharedComplex.usrr.USERNAME;
                 // The user's branch and settings are read while the user's context is open.
                 SingleSharedComplex.config = repository.GetSYSTEMCONFIG();
-                SingleSharedComplex.HasKvPay = !string.IsNullOrWhiteSpace(SingleSharedComplex.config?.KvPayApiKey);
                 SingleSharedComplex.trcodes = repository.GetTRCODES();
                 SingleSharedComplex.taxs = repository.GetTAXES();
                 SingleSharedComplex.warehouses = repository.GetWAREHOUSES();

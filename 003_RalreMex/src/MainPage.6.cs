@@ -318,9 +318,8 @@ namespace RalreMex
             var depo = SingleSharedComplex.warehouses?.FirstOrDefault(x => x.ID == line.WareHouse);
             if (depo == null) return;
             using (var rp = new garleniaRepository())
-            using (var frm = new RalreMex.Forms.Common.Bascule.KantarGC { giris = true, depo = depo, k = SingleSharedComplex.usrr, malzemeler = rp.GetMainStok() })
+            using (var frm = new RalreMex.Forms.Common.Bascule.KantarGC { giris = true, depo = depo, k = SingleSharedComplex.usrr, malzemeler = rp.GetMainStok(), driverGC = RalreMex.Forms.Common.Bascule.KantarMenu.Drivers(rp) })
             {
-                frm.driverGC = rp.GetExtras(RalreMex.Data.Model.CustomModels.ExtraTypes.Drivers).Select(x => { var data = Newtonsoft.Json.Linq.JObject.Parse(x.Data); data["ID"] = x.ID; return RalreMex.Data.eDOCUMENT.EFATURA.Despatch.Driver.FromJson(data); }).ToList();
                 frm.kantarlarBindingSource.DataSource = rp.GetBASCULE(depo.ID);
                 frm.txtBarkod.EditValue = line.ID;
                 frm.ShowDialog();

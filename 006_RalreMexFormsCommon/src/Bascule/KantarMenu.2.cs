@@ -37,8 +37,7 @@ namespace RalreMex.Forms.Common.Bascule
                 using (garleniaRepository rp = new garleniaRepository())
                 {
                     malzemeler = rp.GetMainStok();
-                    // The drivers are kept as JSON, each given the ID of the record that holds it.
-                    drivers = rp.GetExtras(ExtraTypes.Drivers).Select(x => { var data = JObject.Parse(x.Data); data["ID"] = x.ID; return Driver.FromJson(data); }).OrderBy(x => x.Name).ToList();
+                    drivers = Drivers(rp);
                 }
                 lookDepo.EditValue = SingleSharedComplex.usrr.DEFAULTDEPO ?? SingleSharedComplex.warehouses?.FirstOrDefault()?.ID;
             }
@@ -48,6 +47,13 @@ namespace RalreMex.Forms.Common.Bascule
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "KantarMenu_Load", "object", Name);
             }
         }
+
+        /// <summary>
+        /// The drivers KantarGC offers, by name. They are kept as JSON, each given the ID of the
+        /// record that holds it.
+        /// </summary>
+        public static List<Driver> Drivers(garleniaRepository rp) =>
+            rp.GetExtras(ExtraTypes.Drivers).Select(x => { var data = JObject.Parse(x.Data); data["ID"] = x.ID; return Driver.FromJson(data); }).OrderBy(x => x.Name).ToList();
 
         private void btnYenile_Click(object sender, EventArgs e)
         {

@@ -52,8 +52,6 @@ namespace RalreMex.Forms.Common.Extras
                 }
 
                 // Without KvPay, the lists are never loaded and only the account group is usable.
-                // The company has KvPay once its KvPay key is saved.
-                SingleSharedComplex.HasKvPay = !string.IsNullOrWhiteSpace(SingleSharedComplex.config.KvPayApiKey);
                 pnl_Options.Enabled = SingleSharedComplex.HasKvPay;
 
                 if (!pnl_Options.Enabled)

@@ -82,23 +82,7 @@ namespace RalreMex.Forms.Common.Receipt
             line.TAXPER = (trcode == 30 ? mainstock.TAXES : mainstock.TAXES1)?.TAXPER;
             line.UNIT = mainstock.UNIT;
             line.WAREHOUSE = (int?)lookWareHouse.EditValue;
-            int ordercount = 0;
-            foreach (var i in vlf)
-            {
-                i.LINEINFO = ordercount++;
-                i.TRCODE = trcode;
-                i.CURRENCYID = invoice.CURRENCYID;
-                i.CURRENCYRATE = invoice.CURRENCYRATE;
-                i.CURRENCYPRICE = invoice.CURRENCYID == 1 ? i.PRICE : i.PRICE * invoice.CURRENCYRATE;
-                i.CARDID = crdn.ID;
-                i.DATE = invoice.DATE;
-                i.TIME = invoice.TIME;
-                i.CardGroupID = invoice.CardGroupID;
-                i.ModelID = invoice.ModelID;
-                i.BRANCHID = invoice.BRANCHID;
-                i.IO = trcode == 30 ? 0 : 1;
-            }
-            invoice.INVOICELINES = vlf;
+            Invoice.StampLines(invoice, vlf);
             if (update)
                 return context.GetINVOICE(invoice.ID, dtNow) == null ? context.updateINVOICE(invoice) : (object)"update";
             return context.InsertINVOICE(invoice);

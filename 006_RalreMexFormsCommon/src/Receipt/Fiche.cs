@@ -220,12 +220,14 @@ namespace RalreMex.Forms.Common.Receipt
             fICHELINESBindingSource.DataSource = vCopy.FICHELINES.ToList();
         }
 
-        /// <summary>A new line goes out of stock on an out (11) or transfer (13) slip, in on the others.</summary>
+        /// <summary>A line goes out of stock on an out (11) or transfer (13) slip, in on the others.</summary>
+        int LineIO => trcode == 11 || trcode == 13 ? 1 : 0;
+
         private void gridView1_InitNewRow(object sender, InitNewRowEventArgs e)
         {
             if (gridView1.GetRow(e.RowHandle) is FICHELINES line)
             {
-                line.IO = trcode == 11 || trcode == 13 ? 1 : 0;
+                line.IO = LineIO;
                 line.WAREHOUSESOURCE = (int?)lookDepo.EditValue;
             }
         }
@@ -252,7 +254,7 @@ namespace RalreMex.Forms.Common.Receipt
                 lines.ForEach(x =>
                 {
                     x.TRCODE = trcode; x.DATE = vCopy.DATE; x.TIME = vCopy.TIME;
-                    x.IO ??= trcode == 11 || trcode == 13 ? 1 : 0;
+                    x.IO ??= LineIO;
                     x.BRANCHID ??= vCopy.BRANCHID;
                     x.CARDID ??= vCopy.RECEIVERID;
                     x.WAREHOUSESOURCE ??= vCopy.WAREHOUSESOURCE;

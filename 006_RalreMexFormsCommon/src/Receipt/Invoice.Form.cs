@@ -279,27 +279,7 @@ namespace RalreMex.Forms.Common.Receipt
                     main.CardGroupID = (int?)lookCardG.EditValue;
                     if (!string.IsNullOrEmpty(SpecCode3)) main.SPECCODE3 = SpecCode3;
                     if (main.TxGUID == null) main.TxGUID = Guid.NewGuid();
-                    int counter = 0;
-                    foreach (var x in vl)
-                    {
-                        x.LINEINFO = counter++;
-                        x.TRCODE = trcode;
-                        x.CURRENCYID = main.CURRENCYID;
-                        x.CURRENCYRATE = rate;
-                        x.CURRENCYPRICE = main.CURRENCYID == 1 ? x.PRICE : x.PRICE * rate;
-                        x.CARDID = crdn.ID;
-                        x.DATE = main.DATE;
-                        x.TIME = main.TIME;
-                        x.CardGroupID = main.CardGroupID;
-                        x.ModelID = main.ModelID;
-                        x.BRANCHID = main.BRANCHID;
-                        // A purchase (30) comes in, a sale (31) goes out, as 20 and 21 do on waybills.
-                        x.IO = trcode == 30 ? 0 : 1;
-                        x.DEBTTYPE = x.DEBTTYPE ?? 1;
-                        if (x.DISCOUNTAMOUNT == null) x.DISCOUNTAMOUNT = 0.0;
-                        if (x.DISCOUNTPER == null) x.DISCOUNTPER = 0.0;
-                    }
-                    main.INVOICELINES = vl;
+                    StampLines(main, vl);
                     if (update && main.ID != 0)
                         e.Result = context.GetINVOICE(main.ID, dtNow) == null ? context.updateINVOICE(main) : (object)"update";
                     else
@@ -312,6 +292,35 @@ namespace RalreMex.Forms.Common.Receipt
                 Logger.AddLog(ex);
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerSave_DoWork", "object", Name);
             }
+        }
+
+        /// <summary>
+        /// Gives the invoice its lines, each numbered and carrying the header's code, currency,
+        /// account, date, group, model and branch (Invoice's save and the quick slip's invoice).
+        /// </summary>
+        internal static void StampLines(INVOICE invoice, List<INVOICELINES> lines)
+        {
+            int counter = 0;
+            foreach (var x in lines)
+            {
+                x.LINEINFO = counter++;
+                x.TRCODE = invoice.TRCODE;
+                x.CURRENCYID = invoice.CURRENCYID;
+                x.CURRENCYRATE = invoice.CURRENCYRATE;
+                x.CURRENCYPRICE = invoice.CURRENCYID == 1 ? x.PRICE : x.PRICE * invoice.CURRENCYRATE;
+                x.CARDID = invoice.RECEIVERID;
+                x.DATE = invoice.DATE;
+                x.TIME = invoice.TIME;
+                x.CardGroupID = invoice.CardGroupID;
+                x.ModelID = invoice.ModelID;
+                x.BRANCHID = invoice.BRANCHID;
+                // A purchase (30) comes in, a sale (31) goes out, as 20 and 21 do on waybills.
+                x.IO = invoice.TRCODE == 30 ? 0 : 1;
+                x.DEBTTYPE = x.DEBTTYPE ?? 1;
+                if (x.DISCOUNTAMOUNT == null) x.DISCOUNTAMOUNT = 0.0;
+                if (x.DISCOUNTPER == null) x.DISCOUNTPER = 0.0;
+            }
+            invoice.INVOICELINES = lines;
         }
 
         private void backgroundWorkerSave_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -17,7 +17,8 @@ namespace RalreMex.Common
         public static CARDS ourCARD;
         public static CARDS pesinCard;
         public static ExRate rates;
-        public static bool HasKvPay;
+        /// <summary>The company has KvPay once its KvPay key is saved.</summary>
+        public static bool HasKvPay => !string.IsNullOrWhiteSpace(config?.KvPayApiKey);
         public static List<USERS> userList;
         public static List<TAXES> taxs;
         public static List<WAREHOUSES> warehouses;
