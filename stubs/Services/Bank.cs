@@ -17,15 +17,9 @@ namespace RalreMex.Services
 
         public static void Map(WebApplication app, DataFile data)
         {
-            app.MapPost("/api/Login", async (HttpRequest r) =>
-            {
-                var body = await Body(r);
-                return data.Use("bank", section =>
-                {
-                    var user = List(section, "users").FirstOrDefault(x => Text(x, "Username") == Text(body, "Username") && Text(x, "Password") == Text(body, "Password"));
-                    return user == null ? Error(401, "Kullanıcı adı veya şifre hatalı.") : Json(new JsonObject { ["Token"] = Guid.NewGuid().ToString("N"), ["Banks"] = user["Banks"]?.DeepClone() });
-                });
-            }).RequireHost("*:" + Port);
+            app.MapPost("/api/Login", (HttpRequest r) => data.SignedIn(r, "bank", "users", (x, body) => Text(x, "Username") == Text(body, "Username") && Text(x, "Password") == Text(body, "Password"),
+                "Kullanıcı adı veya şifre hatalı.", false, (section, user, body) => Json(new JsonObject { ["Token"] = Guid.NewGuid().ToString("N"), ["Banks"] = user["Banks"]?.DeepClone() })))
+                .RequireHost("*:" + Port);
         }
     }
 }

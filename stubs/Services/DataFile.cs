@@ -46,6 +46,20 @@ namespace RalreMex.Services
             }
         }
 
+        /// <summary>
+        /// A call whose body names one entry of the section's list by its credentials: the work on
+        /// the section, that entry and the body, or 401 with the refusal when none matches.
+        /// </summary>
+        public async Task<IResult> SignedIn(HttpRequest request, string section, string list, Func<JsonObject, JsonObject, bool> matches, string refusal, bool save, Func<JsonObject, JsonObject, JsonObject, IResult> work)
+        {
+            var body = await Body(request);
+            return Use(section, node =>
+            {
+                var entry = List(node, list).OfType<JsonObject>().FirstOrDefault(x => matches(x, body));
+                return entry == null ? Error(401, refusal) : work(node, entry, body);
+            }, save);
+        }
+
         /// <summary>The named object of a node, made empty when the file has none.</summary>
         public static JsonObject Object(JsonObject node, string name) => node[name] as JsonObject ?? (JsonObject)(node[name] = new JsonObject());
 

@@ -49,14 +49,7 @@ namespace RalreMex.Services
 
         static DateTime Day(string text) => DateTime.ParseExact(text, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
 
-        static async System.Threading.Tasks.Task<IResult> Partner(HttpRequest request, DataFile data, bool save, Func<JsonObject, JsonNode, JsonObject, IResult> work)
-        {
-            var body = await Body(request);
-            return data.Use("edi", section =>
-            {
-                var partner = List(section, "partners").FirstOrDefault(x => Text(x, "Gln") == Text(body, "GLN") && Text(x, "Password") == Text(body, "Pass"));
-                return partner == null ? Error(401, "GLN veya şifre hatalı.") : work(section, partner, body);
-            }, save);
-        }
+        static System.Threading.Tasks.Task<IResult> Partner(HttpRequest request, DataFile data, bool save, Func<JsonObject, JsonObject, JsonObject, IResult> work) =>
+            data.SignedIn(request, "edi", "partners", (x, body) => Text(x, "Gln") == Text(body, "GLN") && Text(x, "Password") == Text(body, "Pass"), "GLN veya şifre hatalı.", save, work);
     }
 }

@@ -139,15 +139,8 @@ namespace RalreMex.Services
         }
 
         /// <summary>A call with the encrypted credentials (BoxedMessage): the account they name, or 401.</summary>
-        static async System.Threading.Tasks.Task<IResult> Boxed(HttpRequest request, DataFile data, bool save, Func<JsonObject, JsonObject, IResult> work)
-        {
-            var box = await Body(request);
-            return data.Use("integrator", section =>
-            {
-                var account = List(section, "accounts").OfType<JsonObject>().FirstOrDefault(x => Matches(Text(box, "U"), Text(x, "User")) && Matches(Text(box, "Uu"), Text(x, "Password")));
-                return account == null ? Error(401, "Kullanıcı adı veya şifre hatalı.") : work(account, box);
-            }, save);
-        }
+        static System.Threading.Tasks.Task<IResult> Boxed(HttpRequest request, DataFile data, bool save, Func<JsonObject, JsonObject, IResult> work) =>
+            data.SignedIn(request, "integrator", "accounts", (x, box) => Matches(Text(box, "U"), Text(x, "User")) && Matches(Text(box, "Uu"), Text(x, "Password")), "Kullanıcı adı veya şifre hatalı.", save, (section, account, box) => work(account, box));
 
         /// <summary>
         /// Stores a document of the account: its ETTN and number (see the top of the file), its

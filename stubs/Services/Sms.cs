@@ -34,14 +34,7 @@ namespace RalreMex.Services
             }));
         }
 
-        static async System.Threading.Tasks.Task<IResult> Account(HttpRequest request, DataFile data, bool save, Func<JsonObject, JsonObject, JsonObject, IResult> work)
-        {
-            var body = await Body(request);
-            return data.Use("sms", section =>
-            {
-                var account = List(section, "accounts").OfType<JsonObject>().FirstOrDefault(x => Text(x, "Username") == Text(body, "username") && Text(x, "Password") == Text(body, "password"));
-                return account == null ? Error(401, "SMS kullanıcı adı veya şifresi hatalı.") : work(section, account, body);
-            }, save);
-        }
+        static System.Threading.Tasks.Task<IResult> Account(HttpRequest request, DataFile data, bool save, Func<JsonObject, JsonObject, JsonObject, IResult> work) =>
+            data.SignedIn(request, "sms", "accounts", (x, body) => Text(x, "Username") == Text(body, "username") && Text(x, "Password") == Text(body, "password"), "SMS kullanıcı adı veya şifresi hatalı.", save, work);
     }
 }
