@@ -91,15 +91,6 @@ namespace RalreMex.Tests.Data
             SingleSharedComplex.warehouses = new List<WAREHOUSES>();
         }
 
-        static List<T> Rows<T>(Control screen, string grid = "gridControl1")
-        {
-            var control = Find<GridControl>(screen, grid);
-            PumpUntil(() => control.DataSource != null, screen.Name + " lists its rows");
-            Application.DoEvents();
-            var view = (ColumnView)control.MainView;
-            return Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<T>().ToList();
-        }
-
         /// <summary>
         /// A production label is its slip's TxGUID: on the database the sign-in's profile names,
         /// the shipment scan (SevkiyatYap) finds the slip the production screen saved by that Guid.

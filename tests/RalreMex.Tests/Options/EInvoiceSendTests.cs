@@ -39,9 +39,6 @@ namespace RalreMex.Tests.Options
             this.database = database;
         }
 
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
         [Fact]
         public async Task Portal_SendsTheInvoice_WhichIsStoredAsPublishedWithItsEttnAndNumber()
         {

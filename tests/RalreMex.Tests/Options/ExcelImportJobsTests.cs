@@ -61,8 +61,6 @@ namespace RalreMex.Tests.Options
             File.Delete(RalreMex.Tests.Program.SignInTests.ProfileFile(profile));
         }
 
-        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
         void Sheet(params object[][] rows)
         {
             using (var wb = new XLWorkbook())

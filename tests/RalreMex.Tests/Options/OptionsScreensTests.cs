@@ -35,8 +35,6 @@ namespace RalreMex.Tests.Options
             SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 1 };
         }
 
-        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
         static string Workbook(string sheet, params object[][] rows)
         {
             string path = Path.Combine(Path.GetTempPath(), "ralremex-options-" + Guid.NewGuid().ToString("N") + ".xlsx");

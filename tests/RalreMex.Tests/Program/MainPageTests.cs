@@ -30,9 +30,6 @@ namespace RalreMex.Tests.Program
             this.database = database;
         }
 
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
         [Fact]
         public async Task MainPage_AfterSignIn_LoadsMergesTheCardsAndItsMenuOpensEachScreenOnce()
         {

@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace RalreMex.Tests.Reports
 {
@@ -64,5 +69,25 @@ namespace RalreMex.Tests.Reports
         }
 
         public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
+
+        /// <summary>A field of a screen (its controls and lists), public or not.</summary>
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        /// <summary>The rows a grid shows, of the given type.</summary>
+        public static List<T> Rows<T>(GridControl grid)
+        {
+            var view = (ColumnView)grid.MainView;
+            return Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<T>().ToList();
+        }
+
+        /// <summary>The rows of a screen's grid once the screen has given it its source.</summary>
+        public static List<T> Rows<T>(Control screen, string grid = "gridControl1")
+        {
+            var control = Find<GridControl>(screen, grid);
+            PumpUntil(() => control.DataSource != null, screen.Name + " lists its rows");
+            Application.DoEvents();
+            return Rows<T>(control);
+        }
     }
 }

@@ -82,12 +82,6 @@ namespace RalreMex.Tests.Screens
                 SingleSharedComplex.trcodes = rp.GetTRCODES();
         }
 
-        static List<T> Rows<T>(GridControl grid)
-        {
-            var view = (ColumnView)grid.MainView;
-            return Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<T>().ToList();
-        }
-
         static List<Cari_Hareket_Rapor_Class> Movements(Control form, string grid)
         {
             var source = Find<GridControl>(form, grid).DataSource;

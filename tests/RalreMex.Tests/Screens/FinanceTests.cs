@@ -68,12 +68,6 @@ namespace RalreMex.Tests.Screens
             return Rows<T>(control);
         }
 
-        static List<T> Rows<T>(GridControl control)
-        {
-            var view = (ColumnView)control.MainView;
-            return Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<T>().ToList();
-        }
-
         [Fact]
         public void FinanceScreens_OpenFromTheMenuAndListTheirRows()
         {

@@ -52,12 +52,6 @@ namespace RalreMex.Tests.Screens
             SingleSharedComplex.taxs = new List<TAXES>();
         }
 
-        static List<T> Rows<T>(GridControl grid)
-        {
-            var view = (ColumnView)grid.MainView;
-            return Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<T>().ToList();
-        }
-
         /// <summary>
         /// Genel Hareket of a day with a production slip that has no receiver nor price goes past
         /// its slip tab, and its Cari tab lists the account lines of the branch as the account slips

@@ -92,15 +92,6 @@ namespace RalreMex.Tests.Screens
             return screen;
         }
 
-        static List<T> Rows<T>(Form screen, string grid = "gridControl1")
-        {
-            var control = Find<GridControl>(screen, grid);
-            PumpUntil(() => control.DataSource != null, screen.Name + " lists its rows");
-            Application.DoEvents();
-            var view = (ColumnView)control.MainView;
-            return Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<T>().ToList();
-        }
-
         [Fact]
         public void ReportScreens_OpenFromTheMenuAndListTheirRows()
         {

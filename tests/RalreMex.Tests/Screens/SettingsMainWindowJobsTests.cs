@@ -52,9 +52,6 @@ namespace RalreMex.Tests.Screens
             File.Delete(RalreMex.Tests.Program.SignInTests.ProfileFile(profile));
         }
 
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
         static void Click(object owner, string handler) =>
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new object[] { null, null });
 

@@ -70,8 +70,6 @@ namespace RalreMex.Tests.Services
             Assert.Equal(0, await new coreEngine().GetCredit());
         }
 
-        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
         /// <summary>
         /// The marketplace's orders of the day fetched into the sales orders (Orders, trcode 18, of
         /// a marketplace user) with their details; then a stock and price update sent from the

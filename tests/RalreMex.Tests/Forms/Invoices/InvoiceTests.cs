@@ -146,9 +146,6 @@ namespace RalreMex.Tests.Forms.Invoices
             }
         }
 
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
         static void Click(BarItem item) =>
             ((ItemClickEventHandler)typeof(BarItem).GetField("ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item))(item, null);
 

@@ -138,9 +138,6 @@ namespace RalreMex.Tests.Forms.Orders
         internal static void Click(BarItem item) =>
             typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
 
-        internal static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
         /// <summary>
         /// Answers the message boxes as they open (Yes where asked, else OK), keeping their texts,
         /// and hands every other open modal window to <paramref name="dialog"/> at each tick, where
