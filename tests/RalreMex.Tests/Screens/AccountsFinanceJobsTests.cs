@@ -18,6 +18,7 @@ using RalreMex.Forms.Common.Finance;
 using RalreMex.Forms.Common.Finance.BankingModel;
 using RalreMex.Forms.Common.Finance.OdemePlan;
 using RalreMex.Forms.Common.Reports;
+using RalreMex.Forms.Finance.Banka;
 using RalreMex.Forms.Finance.Kasa;
 using Xunit;
 using static RalreMex.Tests.Reports.ScreenRunner;
@@ -206,6 +207,30 @@ namespace RalreMex.Tests.Screens
                     Assert.Contains(Rows<SAFES>(grid), x => x.CODE == "K-NEW" && x.BRANCHID == 1);
                 }
             });
+        }
+
+        /// <summary>A bank account added by a user without a fixed branch belongs to the branch chosen at sign-in.</summary>
+        [Fact]
+        public void BankaHesaplar_KeepsANewAccountOfTheChosenBranch()
+        {
+            SingleSharedComplex.usrr.BRANCHID = null;
+            string code = "B-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Run(() =>
+            {
+                using (var accounts = new BankaHesaplar())
+                using (new Answers())
+                {
+                    accounts.Show();
+                    var grid = Find<GridControl>(accounts, "gridControl1");
+                    PumpUntil(() => grid.DataSource != null, "Banka Hesapları lists the accounts");
+                    var account = ((BindingList<BANKACCOUNTS>)grid.DataSource).AddNew();
+                    account.CODE = code;
+                    account.ACCOUNTNAME = "Şube Hesabı";
+                    Find<SimpleButton>(accounts, "btnSave").PerformClick();
+                }
+            });
+            using (var db = new garleniaEntity())
+                Assert.Equal(1, db.BANKACCOUNTS.Single(x => x.CODE == code).BRANCHID);
         }
 
         /// <summary>A payment plan in TL, as the agreement screen opens it, saves its lines in TL.</summary>
