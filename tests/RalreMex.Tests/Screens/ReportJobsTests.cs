@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,6 +11,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using RalreMex.Forms.Common.Finance.Banka;
+using RalreMex.Forms.Common.Finance.Kasa;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Common.Price.Baglanti;
 using RalreMex.Forms.Options.DataMigration;
@@ -85,6 +88,58 @@ namespace RalreMex.Tests.Screens
                     PumpUntil(() => cari.DataSource != null, "Genel Hareket fills its tabs past the slips");
                     Assert.Contains(Values(Find<GridControl>(report, "gridFisches"), "PRODUCT", "QUANTITY"), x => x == "Çimento 50 KG 40");
                     Assert.Contains(Values(cari, "AMOUNT"), x => x == "250");
+                }
+            });
+        }
+
+        /// <summary>A cash slip and a bank slip saved in their editors show in Genel Hareket under the warehouse (Şube) of their box and bank account.</summary>
+        [Fact]
+        public void GenelHareket_ShowsTheWarehouseOfTheCashAndBankSlips()
+        {
+            var day = new DateTime(2021, 11, 12);
+            SAFES box;
+            BANKACCOUNTS account;
+            using (var db = new garleniaEntity())
+            {
+                box = db.SAFES.Add(new SAFES { CODE = "K" + depot.CODE, SAFENAME = "Depo Kasası", CURRENCYID = 1, BRANCHID = 1, AKTIVE = 1, WAREHOUSEID = depot.ID });
+                account = db.BANKACCOUNTS.Add(new BANKACCOUNTS { CODE = "B" + depot.CODE, ACCOUNTNAME = "Depo Hesabı", CURRENCYID = 1, BRANCHID = 1, AKTIVE = 1, WAREHOUSEID = depot.ID });
+                db.SaveChanges();
+            }
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                using (new Answers())
+                {
+                    main.Show();
+                    void Save(XtraForm slip, int trcode, int id, Action<object> fill)
+                    {
+                        slip.MdiParent = main;
+                        slip.Show();
+                        var grid = Find<GridControl>(slip, "gridControl1");
+                        PumpUntil(() => grid.DataSource != null, slip.Name + " loads");
+                        Find<LookUpEdit>(slip, "lookTrcode").EditValue = trcode;
+                        Find<LookUpEdit>(slip, "lookAccount").EditValue = id;
+                        Find<DateEdit>(slip, "txtDate").EditValue = day;
+                        fill(((IBindingList)grid.DataSource).AddNew());
+                        Find<SimpleButton>(slip, "btnSave").PerformClick();
+                        Assert.Equal(DialogResult.OK, slip.DialogResult);
+                    }
+                    // FastWorkerList opens the slips with its cash boxes and bank accounts.
+                    var cash = new KasaFisi();
+                    cash.sAFESBindingSource.DataSource = new List<SAFES> { box };
+                    Save(cash, 60, box.ID, l => { ((SAFELINES)l).CARDID = card.ID; ((SAFELINES)l).CURRENCYPRICE = 100; });
+                    Save(new BankaFisi { bankaccounts = new List<BANKACCOUNTS> { account } }, 50, account.ID, l => { ((BANKLINES)l).VIRMANID = card.ID; ((BANKLINES)l).CURRENCYPRICE = 200; });
+
+                    var report = new GenelHareket { MdiParent = main };
+                    report.Show();
+                    Application.DoEvents();
+                    Find<DateEdit>(report, "txtDate1").EditValue = day;
+                    Find<DateEdit>(report, "txtDate2").EditValue = day.AddDays(1).AddSeconds(-1);
+                    Find<Button>(report, "btnFind").PerformClick();
+                    var bank = Find<GridControl>(report, "gridBank");
+                    PumpUntil(() => bank.DataSource != null, "Genel Hareket fills its tabs");
+                    Assert.Equal(new[] { "Ana Depo Depo Kasası" }, Values(Find<GridControl>(report, "gridSafe"), "BRANCHNAME", "PRODUCT"));
+                    Assert.Equal(new[] { "Ana Depo Depo Hesabı" }, Values(bank, "BRANCHNAME", "PRODUCT"));
                 }
             });
         }

@@ -90,7 +90,7 @@ namespace RalreMex.Forms.Common.Finance.Banka
                 var fiche = update && main != null ? main : new BANKFICHIES { CREATETIME = DateTime.Now, USERID = SingleSharedPrimal.userID };
                 fiche.TRCODE = trcode; fiche.IO = io; fiche.DATE = date.Date; fiche.TIME = date.TimeOfDay; fiche.SERI = txtSeri.Text; fiche.DOCUMENTNO = txtDocumentNo.Text; fiche.EX1 = txtEx1.Text;
                 fiche.AMOUNT = lines.Sum(x => x.AMOUNT); fiche.CURRENCYID = lines.First().CURRENCYID; fiche.CURRENCYRATE = lines.First().CURRENCYRATE; fiche.CURRENCYPRICE = lines.Sum(x => x.CURRENCYPRICE);
-                fiche.BRANCHID = SingleSharedPrimal.subeID;
+                fiche.BRANCHID = SingleSharedPrimal.subeID; fiche.WAREHOUSEID = account.WAREHOUSEID;
                 fiche.BANKLINES = lines.ToList();
                 using (garleniaRepository rp = new garleniaRepository())
                 {
