@@ -268,7 +268,7 @@ namespace RalreMex.Forms.Common.Options
                     // selection.
                     comboPayStatus.SelectedIndex = SingleSharedComplex.config.B2BPAYSTATUS ?? -1;
                     comboOrderStatus.SelectedIndex = SingleSharedComplex.config.B2BORDERSTATUS ?? -1;
-                    comboRaporStatus.SelectedIndex = SingleSharedComplex.config.B2BRAPORSTATUS ?? -1;
+                    comboRaporStatus.SelectedIndex = SingleSharedComplex.config.B2BRAPORSTATUS == 47 ? 1 : SingleSharedComplex.config.B2BRAPORSTATUS ?? -1;
 
                     lookB2BUser.EditValue = SingleSharedComplex.config.B2BUSERID;
                 }

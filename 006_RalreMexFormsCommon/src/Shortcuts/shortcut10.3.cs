@@ -75,10 +75,12 @@ namespace RalreMex.Forms.Common.Shortcuts
             vc.SERI = string.Empty;
             vc.DATE = line.DATE;
             vc.TIME = line.TIME;
-            // The voucher is attached only when there is at least one reference. DISPATCHNO is
-            // always set, so with no references it holds the prefix followed by "[]".
+            // The voucher is attached only when there is at least one reference. DISPATCHNO
+            // gathers the references of every line; with none it holds the prefix followed by "[]".
             if (refs.Count > 0) line.VOUCHER = vc;
-            main.DISPATCHNO = vc.DOCUMENTNUMBER;
+            JArray all = main.DISPATCHNO == null ? new JArray() : JArray.Parse(main.DISPATCHNO.Replace("ITSAJSONBOI!", ""));
+            refs.Where(x => !all.Any(y => (string)y == (string)x)).ToList().ForEach(all.Add);
+            main.DISPATCHNO = "ITSAJSONBOI!" + all.ToString();
 
 
             return line;

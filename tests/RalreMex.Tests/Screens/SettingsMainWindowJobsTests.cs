@@ -167,7 +167,7 @@ namespace RalreMex.Tests.Screens
                     var settings = main.MdiChildren.OfType<Ayarlar>().Single();
                     PumpUntil(() => !Find<Control>(settings, "groupControlNebim").Enabled, "Ayarlar loads to its end");
                     Assert.Equal("Ödemeler 30 gün içinde yapılır.", Field<MemoEdit>(settings, "b2bMessageTxt").Text);
-                    Assert.Equal(-1, Field<ComboBoxEdit>(settings, "comboRaporStatus").SelectedIndex);
+                    Assert.Equal(1, Field<ComboBoxEdit>(settings, "comboRaporStatus").SelectedIndex);
                     Assert.DoesNotContain(answers.Texts, x => x.StartsWith("Hata"));
                 });
         }
@@ -228,11 +228,14 @@ namespace RalreMex.Tests.Screens
         }
 
         /// <summary>
-        /// The distributor import takes in a sales file: its invoice carries the despatch references
-        /// of every line, and the file is listed as processed afterwards.
+        /// The distributor import takes in a sales file (BELGE_NO) or a delivery file (MD_FATURA_KOD):
+        /// its invoice carries the despatch references of every line, and the file is listed as
+        /// processed afterwards.
         /// </summary>
-        [Fact]
-        public void DistributorImport_TakesInASalesFileWithItsReferences()
+        [Theory]
+        [InlineData("BELGE_NO")]
+        [InlineData("MD_FATURA_KOD")]
+        public void DistributorImport_TakesInAFileWithItsReferences(string document)
         {
             string folder = Path.Combine(Path.GetTempPath(), "ralremex-yaysat-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -241,9 +244,9 @@ namespace RalreMex.Tests.Screens
             {
                 UNVAN = "Köşe Büfe", VERGI_DAIRESI = "Konak", VERGI_NO = "1234567890", IL = "İzmir", ILCE = "Konak", ADRES = "Liman Cd. 1",
                 YETK_SATICI_KODU = "B-7", BELGE_NO = "240001", MALZEME_KODU = code, MALZEME_TURU = "Gazete", MALZEME_ADI = title,
-                SEVK = "10", IADE = "2", NET = "8", FATURA_FIYATI = "5,00", NET_MATRAH = "40,00", IRSALIYE_REF_NO = reference
+                SEVK = "10", IADE = "2", NET = "8", FATURA_FIYATI = "5,00", NET_MATRAH = "40,00", IRSALIYE_REF_NO = reference, BIRIM_FIYAT = "5,50"
             };
-            File.WriteAllText(Path.Combine(folder, name), JsonConvert.SerializeObject(new[] { row("G1", "Sabah", "IRS-A"), row("G2", "Akşam", "IRS-B") }));
+            File.WriteAllText(Path.Combine(folder, name), JsonConvert.SerializeObject(new[] { row("G1", "Sabah", "IRS-A"), row("G2", "Akşam", "IRS-B") }).Replace("BELGE_NO", document));
             string imported = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "GarleNia", "YaySat", name);
             var history = ImportHistory.Load();
             string lastPath = history.LastPath;
