@@ -171,6 +171,8 @@ namespace RalreMex.Tests.Screens
             {
                 var saved = rp.GetUSERS("kantarci", "16");
                 Assert.Equal(1, saved.BRANCHID);
+                // The notification service addresses a user by its own TxGUID.
+                Assert.NotEqual(Guid.Empty, saved.TxGUID);
                 Assert.True(saved.HasPermission("Bascule.Edit"));
                 Assert.False(saved.HasPermission("Bascule.Delete"));
                 Assert.False(saved.HasPermission("Order.Edit"));

@@ -35,7 +35,7 @@ namespace RalreMex.Forms.Options.settings
                 repositoryItemLookUpWareHouse.DataSource = SingleSharedComplex.warehouses;
                 using (garleniaRepository rp = new garleniaRepository())
                     list = new BindingList<USERS>(rp.GetUSERS(SingleSharedPrimal.subeID, true));
-                list.AddingNew += (s, a) => a.NewObject = new USERS { BRANCHID = SingleSharedPrimal.subeID, USERTYPE = 1, STATUS = 1, Permissions = new List<Permissions>() };
+                list.AddingNew += (s, a) => a.NewObject = new USERS { BRANCHID = SingleSharedPrimal.subeID, USERTYPE = 1, STATUS = 1, Permissions = new List<Permissions>(), TxGUID = Guid.NewGuid() };
                 gridControl1.DataSource = list;
                 gridView1_FocusedRowChanged(null, null);
             }
