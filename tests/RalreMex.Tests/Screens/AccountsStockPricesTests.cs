@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
@@ -19,6 +20,7 @@ using RalreMex.Forms.Common.Stock;
 using RalreMex.Forms.Definitions;
 using RalreMex.Forms.Price.Baglanti;
 using Xunit;
+using static RalreMex.Tests.Forms.Orders.SignedInJobs;
 using static RalreMex.Tests.Reports.ScreenRunner;
 using DebitLine = RalreMex.Data.Model.Model.DebitLines;
 
@@ -142,6 +144,64 @@ namespace RalreMex.Tests.Screens
                     Assert.DoesNotContain(FromYesterday<RalreMex.Data.Model.Model.CustomClass.BABS_DETAY>(bs), x => x.CariKod == Code);
                 }
             });
+        }
+
+        /// <summary>Edits a saved row's cell in the screen's grid, as a user does, and clicks Kaydet.</summary>
+        static void Edit<T>(Form screen, Func<T, bool> row, string field, object value)
+        {
+            Rows<T>(screen);
+            var view = (GridView)Find<GridControl>(screen, "gridControl1").MainView;
+            view.SetRowCellValue(RowOf(view, row), field, value);
+            Find<SimpleButton>(screen, "btnSave").PerformClick();
+        }
+
+        /// <summary>
+        /// A saved row edited in each price screen, opened as MainPage opens it (the discount
+        /// definitions as a dialog), keeps its edit once saved.
+        /// </summary>
+        [Fact]
+        public void PriceScreens_AnEditedSavedRowIsSaved()
+        {
+            var card = Session();
+            PRICEMODEL model;
+            PRICENOAGREEMENT price;
+            PRICEDISCOUNT discount;
+            using (var db = new garleniaEntity())
+            {
+                var product = db.PRICEPRODUCTS.First(x => x.PRODUCT == "Oksijen 10 LT");
+                model = db.PRICEMODEL.Add(new PRICEMODEL { SFID = 2, PRICEGROUP = 0, PRODUCTNAME = product.ID, PRICE = 34, ACTIVE = 1 });
+                price = db.PRICENOAGREEMENT.Add(new PRICENOAGREEMENT { CARDID = card.ID, PRODUCTID = product.ID, PRICE = 60 });
+                discount = db.PRICEDISCOUNT.Add(new PRICEDISCOUNT { DISCOUNTNAME = "Toptan", DIS1 = 5 });
+                db.SaveChanges();
+            }
+            var messages = new List<string>();
+            Run(() =>
+            {
+                bool edited = false;
+                using (var main = new Form { IsMdiContainer = true })
+                using (Answer(messages, f =>
+                {
+                    if (f is IndrimTanimlari dialog && !edited && (edited = true))
+                        dialog.BeginInvoke(new Action(() => { Edit<PRICEDISCOUNT>(dialog, x => x.ID == discount.ID, "DIS1", 7.5); dialog.Close(); }));
+                }))
+                {
+                    main.Show();
+                    var list = new StandartListe { MdiParent = main };
+                    list.Show();
+                    Edit<PRICEMODEL>(list, x => x.ID == model.ID, "PRICE", 36.0);
+                    var prices = new BaglantisizFiyatlar { MdiParent = main };
+                    prices.Show();
+                    Edit<PRICENOAGREEMENT>(prices, x => x.ID == price.ID, "PRICE", 65.0);
+                    new IndrimTanimlari().ShowDialog();
+                }
+            });
+            Assert.Equal(new[] { "Kaydedildi", "Kaydedildi", "Kaydedildi" }, messages);
+            using (var db = new garleniaEntity())
+            {
+                Assert.Equal(36, db.PRICEMODEL.Find(model.ID).PRICE);
+                Assert.Equal(65, db.PRICENOAGREEMENT.Find(price.ID).PRICE);
+                Assert.Equal(7.5, db.PRICEDISCOUNT.Find(discount.ID).DIS1);
+            }
         }
 
         [Fact]

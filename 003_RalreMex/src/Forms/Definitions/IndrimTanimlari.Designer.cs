@@ -35,6 +35,7 @@ namespace RalreMex.Forms.Definitions
             this.gridControl1.Name = "gridControl1";
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
             this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             Column("İndirim Adı", "DISCOUNTNAME"), Column("İndirim 1 %", "DIS1"), Column("İndirim 2 %", "DIS2"), Column("İndirim 3 %", "DIS3"),

@@ -12,7 +12,7 @@ namespace RalreMex.Forms.Definitions
 {
     /// <summary>
     /// The discount definitions (PRICEDISCOUNT: name, up to five rates, validity dates), edited in
-    /// the grid: new rows are inserted, changed rows updated.
+    /// the grid: new rows are inserted, rows with an edited cell updated.
     /// </summary>
     public partial class IndrimTanimlari : XtraForm
     {
@@ -32,7 +32,6 @@ namespace RalreMex.Forms.Definitions
                 using (garleniaRepository rp = new garleniaRepository())
                     list = new BindingList<PRICEDISCOUNT>(rp.GetPRICEDISCOUNT());
                 list.AddingNew += (s, a) => a.NewObject = new PRICEDISCOUNT { BRANCHID = SingleSharedPrimal.subeID, DATESTART = DateTime.Now.Date };
-                list.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.ItemChanged) changed.Add(list[a.NewIndex]); };
                 gridControl1.DataSource = list;
             }
             catch (Exception ex)
@@ -40,6 +39,12 @@ namespace RalreMex.Forms.Definitions
                 Logger.AddLog(ex);
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "IndrimTanimlari_Load", "object", Name);
             }
+        }
+
+        /// <summary>An edited row is saved with the others (PRICEDISCOUNT raises no change of its own).</summary>
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (gridView1.GetRow(e.RowHandle) is PRICEDISCOUNT row) changed.Add(row);
         }
 
         private void btnSave_Click(object sender, EventArgs e)

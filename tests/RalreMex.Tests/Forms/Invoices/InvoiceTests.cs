@@ -400,6 +400,47 @@ namespace RalreMex.Tests.Forms.Invoices
             }
         });
 
+        /// <summary>
+        /// A 10 % VAT picked for the product in the standard list (as MainPage opens it) is saved
+        /// with its rate: a new agreement's line from the list is 110 VAT included, not 120.
+        /// </summary>
+        [Fact]
+        public void NewAgreement_KdvDahilTakesTheStandardListsVatRate() => WithStandardList(() =>
+        {
+            var reduced = new TAXES { TAXPER = 10 };
+            using (var db = new garleniaEntity())
+            {
+                db.TAXES.Add(reduced);
+                db.SaveChanges();
+                SingleSharedComplex.taxs = db.TAXES.ToList();
+            }
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                using (var agreementForm = new BaglantiEkle())
+                using (new Windows().Answer(DialogResult.OK).Pick(card))
+                {
+                    main.Show();
+                    var list = new RalreMex.Forms.Common.Price.StandartListe { MdiParent = main };
+                    list.Show();
+                    var prices = Rows<PRICEMODEL>(list);
+                    var view = (GridView)Find<GridControl>(list, "gridControl1").MainView;
+                    view.SetRowCellValue(prices.FindIndex(x => x.PRODUCTNAME == product.ID), "TAXID", reduced.ID);
+                    Find<SimpleButton>(list, "btnSave").PerformClick();
+                    agreementForm.Show();
+                    PumpUntil(() => Find<TextEdit>(agreementForm, "txtBaglantiAdi").Text.EndsWith("Tarihli Bağlantı"), "BaglantiEkle starts a new agreement");
+                    ChooseAccount(Find<ButtonEdit>(agreementForm, "buttonEdit1"), card);
+                    PumpUntil(() => Field<SimpleButton>(agreementForm, "btnKaydet").Enabled, "the account's balances are loaded");
+                    Field<DevExpress.XtraBars.Navigation.TabPane>(agreementForm, "tabPane1").SelectedPage = Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(agreementForm, "tabNavigationPage1");
+                    Find<SimpleButton>(agreementForm, "btnListeGetir").PerformClick();
+                    var lines = Field<GridView>(agreementForm, "gridViewPricaAgreement");
+                    PumpUntil(() => lines.RowCount == 2, "the standard list's products become agreement lines");
+                    int row = Enumerable.Range(0, 2).Single(i => ((PRICEAGREEMENT)lines.GetRow(i)).PRODUCTID == product.ID);
+                    Assert.Equal(110.0, Convert.ToDouble(lines.GetRowCellValue(row, Field<DevExpress.XtraGrid.Columns.GridColumn>(agreementForm, "gridColumn2"))), 5);
+                }
+            });
+        });
+
         [Fact]
         public void AgreementPrices_SavingAChangedPrice_KeepsTheAgreementsLines() => WithStandardList(() =>
         {

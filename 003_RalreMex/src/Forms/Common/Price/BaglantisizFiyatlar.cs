@@ -12,7 +12,7 @@ namespace RalreMex.Forms.Common.Price
 {
     /// <summary>
     /// The account prices of price products made without an agreement (PRICENOAGREEMENT rows with
-    /// no main stock), edited in the grid: new rows are inserted, changed rows updated.
+    /// no main stock), edited in the grid: new rows are inserted, rows with an edited cell updated.
     /// </summary>
     public partial class BaglantisizFiyatlar : XtraForm
     {
@@ -44,7 +44,6 @@ namespace RalreMex.Forms.Common.Price
                 }
                 changed.Clear();
                 list.AddingNew += (s, a) => a.NewObject = new PRICENOAGREEMENT { BRANCHID = SingleSharedPrimal.subeID, CURRENCYID = 1 };
-                list.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.ItemChanged) changed.Add(list[a.NewIndex]); };
                 gridControl1.DataSource = list;
             }
             catch (Exception ex)
@@ -52,6 +51,12 @@ namespace RalreMex.Forms.Common.Price
                 Logger.AddLog(ex);
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnYenile_Click", "object", Name);
             }
+        }
+
+        /// <summary>An edited row is saved with the others (PRICENOAGREEMENT raises no change of its own).</summary>
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (gridView1.GetRow(e.RowHandle) is PRICENOAGREEMENT row) changed.Add(row);
         }
 
         private void btnSave_Click(object sender, EventArgs e)

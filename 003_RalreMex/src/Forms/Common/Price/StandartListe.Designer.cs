@@ -52,6 +52,7 @@ namespace RalreMex.Forms.Common.Price
             this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpProduct, this.repositoryItemLookUpUnit, this.repositoryItemLookUpCurrency, this.repositoryItemLookUpTax });
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
             this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             Column("Liste No", "SFID", null), Column("Liste Adı", "SFIDNAME", null), Column("Fiyat Grubu", "PRICEGROUP", null), Column("Ürün", "PRODUCTNAME", this.repositoryItemLookUpProduct),

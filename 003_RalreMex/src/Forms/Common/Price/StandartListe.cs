@@ -12,7 +12,7 @@ namespace RalreMex.Forms.Common.Price
 {
     /// <summary>
     /// The standard price list (PRICEMODEL: list number SFID, price group, product, price), edited
-    /// in the grid: new rows are inserted, changed rows updated.
+    /// in the grid: new rows are inserted, rows with an edited cell updated.
     /// </summary>
     public partial class StandartListe : XtraForm
     {
@@ -44,7 +44,6 @@ namespace RalreMex.Forms.Common.Price
                 }
                 changed.Clear();
                 list.AddingNew += (s, a) => a.NewObject = new PRICEMODEL { ACTIVE = 1, BRANCHID = SingleSharedPrimal.subeID, CURRENCY = 1 };
-                list.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.ItemChanged) changed.Add(list[a.NewIndex]); };
                 gridControl1.DataSource = list;
             }
             catch (Exception ex)
@@ -52,6 +51,17 @@ namespace RalreMex.Forms.Common.Price
                 Logger.AddLog(ex);
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnYenile_Click", "object", Name);
             }
+        }
+
+        /// <summary>
+        /// An edited row is saved with the others (PRICEMODEL raises no change of its own); a VAT
+        /// code is stored with its rate, which the agreements reckon their VAT-included prices from.
+        /// </summary>
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (!(gridView1.GetRow(e.RowHandle) is PRICEMODEL row)) return;
+            changed.Add(row);
+            if (e.Column.FieldName == "TAXID") row.TAXPER = SingleSharedComplex.taxs.FirstOrDefault(x => x.ID == row.TAXID)?.TAXPER;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
