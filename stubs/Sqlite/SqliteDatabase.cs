@@ -37,6 +37,8 @@ namespace RalreMex.Data.Sqlite
                     Execute(connection, "INSERT INTO \"TRCODES\" (rowid, \"TRCODE\", \"EX1\", \"TYPE\") VALUES (@code, @code, @name, @type)", ("@code", (int)code), ("@name", name), ("@type", (int)code / 10));
                     Execute(connection, "INSERT INTO \"TRCODEMODELS\" (\"TRCODE\", \"MODEL\", \"ModelNo\") VALUES (@code, @name, 1)", ("@code", (int)code), ("@name", name));
                 }
+                // The purchase waybill's model that the Excel transfer's waybills name by its ID (40).
+                Execute(connection, "INSERT INTO \"TRCODEMODELS\" (\"ID\", \"TRCODE\", \"MODEL\", \"ModelNo\") VALUES (40, @code, @name, 2)", ("@code", 20), ("@name", "Alım İrsaliyesi"));
                 // The debit type every writer gives its lines (DEBTTYPE 1); no screen makes one.
                 Execute(connection, "INSERT INTO \"DEBITTYPES\" (\"ID\", \"DEBITTYPE\", \"ACTIVE\") VALUES (1, @name, 1)", ("@name", "Satış"));
                 // The local currency, the company row (with its own TxGUID, which names its folder of

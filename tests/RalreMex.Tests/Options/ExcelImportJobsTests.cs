@@ -42,8 +42,6 @@ namespace RalreMex.Tests.Options
                 db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "EUR" });
                 var depo = db.WAREHOUSES.Add(new WAREHOUSES { WAREHOUSE = "Merkez", BRANCHID = 1 });
                 db.SaveChanges();
-                // The document model the transfer's waybills name (ModelID 40, of the purchase waybill).
-                db.Database.ExecuteSqlCommand("INSERT INTO \"TRCODEMODELS\" (\"ID\", \"TRCODE\", \"MODEL\", \"ModelNo\") VALUES (@p0, @p1, @p2, 2)", 40, 20, "Alış İrsaliyesi");
                 db.USERS.Find(1).DEFAULTDEPO = depo.ID;
                 db.SaveChanges();
             }
