@@ -169,13 +169,6 @@ namespace RalreMex.Common
                 return RepoEnt.GetORDERLINES(orderLineID, wareHouseID);
         }
 
-        /// <summary>Closes the order line once its waybill is written (the service does it for API users).</summary>
-        public void CloseORDERLINES(int orderLineID)
-        {
-            if (!IsAPIUser)
-                RepoEnt.CloseORDERLINES(orderLineID);
-        }
-
         /// <summary>
         /// The API branch shares its remote call with CheckBuscleOrder. Only the local branch
         /// differs between the two.

@@ -120,15 +120,6 @@ namespace RalreMex.Common
                 }).ToList();
         }
 
-        /// <summary>Closes an order line whose open quantity went into its waybill.</summary>
-        public void CloseORDERLINES(int orderLineID)
-        {
-            var line = contex.ORDERLINES.Find(orderLineID);
-            line.CLOSEDPARCEL = line.QUANTITY ?? 0;
-            line.CLOSED = true;
-            contex.SaveChanges();
-        }
-
         /// <summary>
         /// The card's open order lines (CLOSED false), one row per main stock with the quantity
         /// not yet delivered.

@@ -1,7 +1,8 @@
 -- The replacement of SQL Server for runs and tests here: what the SQL Server database computed for
 -- garleniaEntity. The model maps views (and two tables the database kept itself) that no code of
 -- the program writes; here each is an SQLite view computing its columns from the rows the program
--- writes. SqliteDatabase runs this script after garleniaEntity.sql, which made them plain tables.
+-- writes (and triggers keep the order lines' delivered quantity, at the end). SqliteDatabase runs
+-- this script after garleniaEntity.sql, which made them plain tables.
 -- Conventions of the rows the program writes: IO 0 is in (stock received, money collected), IO 1
 -- is out; TRCODE 20/21 purchase/sales despatch, 30/31 purchase/sales invoice, 5x bank and 6x cash
 -- slips; an account's balance is its debit (BORC) less its credit (ALACAK), as the account
@@ -210,3 +211,21 @@ CREATE VIEW "TaxTotalYear" AS
 SELECT CAST(ROUND(COALESCE(TAXPER, 0) * 100) AS INTEGER) * 4294967296 + COALESCE(BRANCHID, 0) AS ID, TAXPER, BRANCHID, BRANCH, TOTAL(LineExtension) AS LineExtension, TOTAL(ToltalTax) AS ToltalTax
 FROM "InvoiceTaxes" WHERE strftime('%Y', DATE) = strftime('%Y', 'now', 'localtime')
 GROUP BY TAXPER, BRANCHID;
+
+-- What an order line has delivered: each waybill line naming it (FICHEID) adds its quantity to
+-- the line's CLOSEDPARCEL (a line changed or deleted takes its old quantity back), and the line is
+-- closed once all of its quantity is delivered; an order with no open line left is delivered
+-- (STATUS 1, "Teslim Edildi"), else open (0).
+CREATE TRIGGER "VOUCHERLINES_DELIVER" AFTER INSERT ON "VOUCHERLINES" WHEN NEW.FICHEID IS NOT NULL BEGIN
+    UPDATE "ORDERLINES" SET CLOSEDPARCEL = CLOSEDPARCEL + COALESCE(NEW.QUANTITY, 0), CLOSED = CLOSEDPARCEL + COALESCE(NEW.QUANTITY, 0) >= COALESCE(QUANTITY, 0) WHERE ID = NEW.FICHEID;
+    UPDATE "ORDER" SET STATUS = NOT EXISTS (SELECT 1 FROM "ORDERLINES" l WHERE l.ORDERID = "ORDER".ID AND l.CLOSED = 0) WHERE ID = (SELECT ORDERID FROM "ORDERLINES" WHERE ID = NEW.FICHEID);
+END;
+CREATE TRIGGER "VOUCHERLINES_UNDELIVER" AFTER DELETE ON "VOUCHERLINES" WHEN OLD.FICHEID IS NOT NULL BEGIN
+    UPDATE "ORDERLINES" SET CLOSEDPARCEL = CLOSEDPARCEL - COALESCE(OLD.QUANTITY, 0), CLOSED = CLOSEDPARCEL - COALESCE(OLD.QUANTITY, 0) >= COALESCE(QUANTITY, 0) WHERE ID = OLD.FICHEID;
+    UPDATE "ORDER" SET STATUS = NOT EXISTS (SELECT 1 FROM "ORDERLINES" l WHERE l.ORDERID = "ORDER".ID AND l.CLOSED = 0) WHERE ID = (SELECT ORDERID FROM "ORDERLINES" WHERE ID = OLD.FICHEID);
+END;
+CREATE TRIGGER "VOUCHERLINES_REDELIVER" AFTER UPDATE OF FICHEID, QUANTITY ON "VOUCHERLINES" BEGIN
+    UPDATE "ORDERLINES" SET CLOSEDPARCEL = CLOSEDPARCEL - COALESCE(OLD.QUANTITY, 0), CLOSED = CLOSEDPARCEL - COALESCE(OLD.QUANTITY, 0) >= COALESCE(QUANTITY, 0) WHERE ID = OLD.FICHEID;
+    UPDATE "ORDERLINES" SET CLOSEDPARCEL = CLOSEDPARCEL + COALESCE(NEW.QUANTITY, 0), CLOSED = CLOSEDPARCEL + COALESCE(NEW.QUANTITY, 0) >= COALESCE(QUANTITY, 0) WHERE ID = NEW.FICHEID;
+    UPDATE "ORDER" SET STATUS = NOT EXISTS (SELECT 1 FROM "ORDERLINES" l WHERE l.ORDERID = "ORDER".ID AND l.CLOSED = 0) WHERE ID IN (SELECT ORDERID FROM "ORDERLINES" WHERE ID IN (OLD.FICHEID, NEW.FICHEID));
+END;

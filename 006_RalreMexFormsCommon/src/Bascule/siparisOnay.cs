@@ -144,8 +144,6 @@ namespace RalreMex.Forms.Common.Bascule
                 using (var repo = new garleniaRepository())
                 if (!repo.GetORDERLINES(line.ID, wareHouseID).CLOSED && repo.InsertVOUCHER(main) != null)
                 {
-                    // The line is closed with its waybill, so it is not approved twice.
-                    repo.CloseORDERLINES(line.ID);
                     DialogResult = DialogResult.OK;
                     Close();
                 }

@@ -264,6 +264,44 @@ namespace RalreMex.Tests.Forms.Orders
             }
         }
         /// <summary>
+        /// İrsaliye Yap twice on one sales order in the orders list MainPage opens: one despatch
+        /// is written, its line is closed and the order is delivered, so the second finds none.
+        /// </summary>
+        [Fact]
+        public void Order_ConvertedTwice_WritesOneDespatchAndClosesItsLines()
+        {
+            var (card, stock) = CardAndStock("IRS-2");
+            var orderLine = B2BOrder(card, stock, "IRS-2");
+            var messages = new List<string>();
+            Run(() =>
+            {
+                using (Answer(messages))
+                {
+                    var main = OpenMainPage();
+                    Click(Field<DevExpress.XtraBars.Navigation.AccordionControlElement>(main, "accordionControlElement64"));
+                    var orders = main.MdiChildren.OfType<RalreMex.Forms.Common.Order.Orders>().Single();
+                    var list = (GridView)Find<GridControl>(orders, "gridControl").MainView;
+                    for (int i = 0; i < 2; i++)
+                    {
+                        PumpUntil(() => !Field<System.ComponentModel.BackgroundWorker>(orders, "backgroundWorkerLoad").IsBusy && RowOf<ORDER>(list, x => x.RECEIVERID == card.ID) >= 0, "Orders lists the order");
+                        list.SelectRow(RowOf<ORDER>(list, x => x.RECEIVERID == card.ID));
+                        Click(Field<BarItem>(orders, "btnInsertVoucher"));
+                        PumpUntil(() => Field<BarItem>(orders, "btnInsertVoucher").Enabled && !list.LoadingPanelVisible, "the despatch is written and the list reloaded");
+                    }
+                    Close(main);
+                }
+            });
+            Assert.Equal("Müsait Sipariş bulunamadı.", messages.Last());
+            using (var db = new garleniaEntity())
+            {
+                Assert.Single(db.VOUCHER.Where(x => x.RECEIVERID == card.ID));
+                var line = db.ORDERLINES.Include(x => x.ORDER).Single(x => x.ID == orderLine.ID);
+                Assert.True(line.CLOSED);
+                Assert.Equal(10, line.CLOSEDPARCEL);
+                Assert.Equal(1, line.ORDER.STATUS);
+            }
+        }
+        /// <summary>
         /// The B2B order lines as MainPage opens them: Onayla approves the line in siparisOnay,
         /// which writes its despatch and closes the line; approving it again is refused.
         /// </summary>
