@@ -189,7 +189,7 @@ namespace RalreMex.Forms.Common.Finance
                 var fiche = update && main is BANKFICHIES old ? old : new BANKFICHIES { CREATETIME = DateTime.Now, USERID = SingleSharedPrimal.userID };
                 fiche.TRCODE = trcode; fiche.DATE = line.DATE; fiche.TIME = line.TIME; fiche.DOCUMENTNO = txtFisno.Text; fiche.EX1 = txtEx1.Text;
                 fiche.AMOUNT = amount; fiche.CURRENCYRATE = rate; fiche.CURRENCYID = currency; fiche.CURRENCYPRICE = price; fiche.IO = io;
-                fiche.BRANCHID = SingleSharedPrimal.subeID; fiche.InvoiceID = fatura?.ID ?? fiche.InvoiceID; fiche.VoucherID = irsaliye?.ID ?? fiche.VoucherID;
+                fiche.BRANCHID = SingleSharedPrimal.subeID; fiche.WAREHOUSEID = banks?.FirstOrDefault(x => x.ID == account)?.WAREHOUSEID; fiche.InvoiceID = fatura?.ID ?? fiche.InvoiceID; fiche.VoucherID = irsaliye?.ID ?? fiche.VoucherID;
                 fiche.BANKLINES = new List<BANKLINES> { line };
                 if (update && fiche.ID != 0) { fiche.LASTUPDATE = DateTime.Now; fiche.UPDATEDUSER = SingleSharedPrimal.userID; rp.updateBANKFICHIES(fiche); }
                 else rp.InsertBANKFICHIES(fiche);
@@ -202,7 +202,7 @@ namespace RalreMex.Forms.Common.Finance
                 var fiche = update && main is SAFEFICHIES old ? old : new SAFEFICHIES { CREATETIME = DateTime.Now, USERID = SingleSharedPrimal.userID };
                 fiche.SAFEID = account; fiche.TRCODE = trcode; fiche.DATE = line.DATE; fiche.TIME = line.TIME; fiche.DOCUMENTNO = txtFisno.Text; fiche.EX1 = txtEx1.Text;
                 fiche.AMOUNT = amount; fiche.CURRENCYRATE = rate; fiche.CURRENCYID = currency; fiche.CURRENCYPRICE = price; fiche.IO = io;
-                fiche.BRANCHID = SingleSharedPrimal.subeID; fiche.InvoiceID = fatura?.ID ?? fiche.InvoiceID; fiche.VoucherID = irsaliye?.ID ?? fiche.VoucherID;
+                fiche.BRANCHID = SingleSharedPrimal.subeID; fiche.WAREHOUSEID = safes?.FirstOrDefault(x => x.ID == account)?.WAREHOUSEID; fiche.InvoiceID = fatura?.ID ?? fiche.InvoiceID; fiche.VoucherID = irsaliye?.ID ?? fiche.VoucherID;
                 fiche.SAFELINES = new List<SAFELINES> { line };
                 if (update && fiche.ID != 0) { fiche.LASTUPDATE = DateTime.Now; fiche.UPDATEDUSER = SingleSharedPrimal.userID; rp.updateSAFEFICHIES(fiche); }
                 else rp.InsertSAFEFICHIES(fiche);

@@ -111,6 +111,15 @@ namespace RalreMex.Tests.Forms.Finance
         public void FastWorker_SavesACashCollectionOfTheAccount()
         {
             FastWorker worker = null;
+            int depot;
+            using (var db = new garleniaEntity())
+            {
+                // The cash box belongs to a warehouse, which its slips carry (Genel Hareket's Şube).
+                var box = db.SAFES.Find(safe.ID);
+                box.WAREHOUSES = new WAREHOUSES { CODE = "F-D01", WAREHOUSE = "Merkez Depo", BRANCHID = 1 };
+                db.SaveChanges();
+                depot = box.WAREHOUSEID.Value;
+            }
             Run(() =>
             {
                 // As Tahsilat's cash button prepares it for a despatch of 118.
@@ -136,6 +145,7 @@ namespace RalreMex.Tests.Forms.Finance
             {
                 var fiche = db.SAFEFICHIES.Include("SAFELINES").Single(x => x.SAFEID == safe.ID);
                 Assert.Equal(60, fiche.TRCODE);
+                Assert.Equal(depot, fiche.WAREHOUSEID);
                 var line = fiche.SAFELINES.Single();
                 Assert.Equal(0, line.IO);
                 Assert.Equal(card.ID, line.CARDID);

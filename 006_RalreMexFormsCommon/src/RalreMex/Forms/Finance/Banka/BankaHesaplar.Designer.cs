@@ -22,6 +22,7 @@ namespace RalreMex.Forms.Finance.Banka
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.repositoryItemLookUpBank = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.repositoryItemLookUpCurrency = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemLookUpWareHouse = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.SuspendLayout();
             this.panelButtons.AutoSize = true;
             this.panelButtons.Dock = System.Windows.Forms.DockStyle.Top;
@@ -36,16 +37,18 @@ namespace RalreMex.Forms.Finance.Banka
             this.repositoryItemLookUpBank.ValueMember = "ID";
             this.repositoryItemLookUpCurrency.DisplayMember = "CURRENCYNAME";
             this.repositoryItemLookUpCurrency.ValueMember = "ID";
+            this.repositoryItemLookUpWareHouse.DisplayMember = "WAREHOUSE";
+            this.repositoryItemLookUpWareHouse.ValueMember = "ID";
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
-            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpBank, this.repositoryItemLookUpCurrency });
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpBank, this.repositoryItemLookUpCurrency, this.repositoryItemLookUpWareHouse });
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             Column("Kod", "CODE", null), Column("Hesap", "ACCOUNTNAME", null), Column("Banka", "BANKID", this.repositoryItemLookUpBank),
-            Column("IBAN", "IBAN", null), Column("Hesap No", "ACCOUNTNO", null), Column("Şube", "ACCOUNTBRANCH", null), Column("Döviz", "CURRENCYID", this.repositoryItemLookUpCurrency) });
+            Column("IBAN", "IBAN", null), Column("Hesap No", "ACCOUNTNO", null), Column("Şube", "ACCOUNTBRANCH", null), Column("Döviz", "CURRENCYID", this.repositoryItemLookUpCurrency), Column("Depo", "WAREHOUSEID", this.repositoryItemLookUpWareHouse) });
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 500);
@@ -70,5 +73,6 @@ namespace RalreMex.Forms.Finance.Banka
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpBank;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpCurrency;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpWareHouse;
     }
 }

@@ -31,6 +31,7 @@ namespace RalreMex.Forms.Finance.Banka
                     list = new BindingList<BANKACCOUNTS>(rp.GetBANKACCOUNTS(SingleSharedComplex.usrr?.BRANCHID));
                 }
                 repositoryItemLookUpCurrency.DataSource = SingleSharedComplex.currency;
+                repositoryItemLookUpWareHouse.DataSource = SingleSharedComplex.warehouses;
                 list.AddingNew += (s, a) => a.NewObject = new BANKACCOUNTS { BRANCHID = SingleSharedPrimal.subeID, CURRENCYID = 1, AKTIVE = 1 };
                 gridControl1.DataSource = list;
             }

@@ -21,6 +21,7 @@ namespace RalreMex.Forms.Finance.Kasa
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.repositoryItemLookUpCurrency = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemLookUpWareHouse = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.SuspendLayout();
             this.panelButtons.AutoSize = true;
             this.panelButtons.Dock = System.Windows.Forms.DockStyle.Top;
@@ -33,15 +34,17 @@ namespace RalreMex.Forms.Finance.Kasa
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             this.repositoryItemLookUpCurrency.DisplayMember = "CURRENCYNAME";
             this.repositoryItemLookUpCurrency.ValueMember = "ID";
+            this.repositoryItemLookUpWareHouse.DisplayMember = "WAREHOUSE";
+            this.repositoryItemLookUpWareHouse.ValueMember = "ID";
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
-            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpCurrency });
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpCurrency, this.repositoryItemLookUpWareHouse });
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            Column("Kod", "CODE", null), Column("Kasa", "SAFENAME", null), Column("Açıklama", "EX", null), Column("Döviz", "CURRENCYID", this.repositoryItemLookUpCurrency) });
+            Column("Kod", "CODE", null), Column("Kasa", "SAFENAME", null), Column("Açıklama", "EX", null), Column("Döviz", "CURRENCYID", this.repositoryItemLookUpCurrency), Column("Depo", "WAREHOUSEID", this.repositoryItemLookUpWareHouse) });
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 500);
@@ -65,5 +68,6 @@ namespace RalreMex.Forms.Finance.Kasa
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpCurrency;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpWareHouse;
     }
 }

@@ -30,6 +30,7 @@ namespace RalreMex.Forms.Finance.Kasa
                     list = new BindingList<SAFES>(rp.GetSAFES(SingleSharedPrimal.subeID));
                 }
                 repositoryItemLookUpCurrency.DataSource = SingleSharedComplex.currency;
+                repositoryItemLookUpWareHouse.DataSource = SingleSharedComplex.warehouses;
                 list.AddingNew += (s, a) => a.NewObject = new SAFES { BRANCHID = SingleSharedPrimal.subeID, CURRENCYID = 1, AKTIVE = 1 };
                 gridControl1.DataSource = list;
             }
