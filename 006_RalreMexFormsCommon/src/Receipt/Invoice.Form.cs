@@ -46,10 +46,12 @@ namespace RalreMex.Forms.Common.Receipt
                     using (garleniaRepository rp = new garleniaRepository())
                     {
                         stocks = stocks ?? rp.GetMainStok(1);
-                        // A listed invoice comes without its lines and its account's groups.
+                        // A listed invoice comes without its lines and its account's groups: it is
+                        // read again with its lines, which the save hands to updateINVOICE.
                         if (open)
                         {
-                            vl = rp.GetINVOICELINES(main.TRCODE, main.DATE.Value, main.DATE.Value, null).Where(x => x.INVOICEID == main.ID).OrderBy(x => x.LINEINFO).ToList();
+                            main = rp.GetINVOICE(main.DATE.Value, main.DATE.Value).First(x => x.ID == main.ID);
+                            vl = main.INVOICELINES.OrderBy(x => x.LINEINFO).ToList();
                             crdn = main.RECEIVERID == null ? null : rp.GetCard(main.RECEIVERID.Value);
                             if (crdn != null) listAgremment = rp.GetCARDAGREEMENTS(crdn.ID, 0, 2);
                         }

@@ -162,7 +162,7 @@ namespace RalreMex.Forms.Common.Receipt
             this.colRECEIVERNAME.Name = "colRECEIVERNAME";
             this.colRECEIVERNAME.Visible = true;
             this.colRECEIVERNAME.VisibleIndex = 3;
-            this.colTAXEXAMOUNT.Caption = "Net";
+            this.colTAXEXAMOUNT.Caption = "KDV Dahil";
             this.colTAXEXAMOUNT.DisplayFormat.FormatString = "n2";
             this.colTAXEXAMOUNT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colTAXEXAMOUNT.FieldName = "TAXEXAMOUNT";

@@ -242,6 +242,47 @@ namespace RalreMex.Tests.Forms.Invoices
             Assert.Equal(10.0, printedLine.kdvTutar);
         }
 
+        /// <summary>A sale invoice of today, SF/number, with one line of 10 × 5 at 20% VAT, as Invoice saves it.</summary>
+        INVOICE SavedInvoice(string number)
+        {
+            using (var db = new garleniaEntity())
+            {
+                var invoice = db.INVOICE.Add(new INVOICE { TRCODE = 31, SERI = "SF", DOCUMENTNUMBER = number, DATE = DateTime.Today, TIME = TimeSpan.Zero, CREATETIME = DateTime.Now, BRANCHID = 1, CURRENCYID = 1, CURRENCYRATE = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, AMOUNT = 50, TOTALTAX = 10, TAXEXAMOUNT = 60 });
+                invoice.INVOICELINES.Add(new INVOICELINES { TRCODE = 31, DATE = DateTime.Today, BRANCHID = 1, CARDID = card.ID, MAINSTOKID = stock.ID, QUANTITY = 10, PRICE = 5, TAXID = stock.TAXOUTID, TAXPER = 20, IO = 1, LINEINFO = 0, CURRENCYID = 1 });
+                db.SaveChanges();
+                return invoice;
+            }
+        }
+
+        [Fact]
+        public void Invoice_ReopenedAndChanged_IsSaved()
+        {
+            var saved = SavedInvoice(tag);
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    var list = OpenList(main, 31);
+                    Listed(list, x => x.ID == saved.ID);
+                    using (new Windows().Then<Invoice>(invoice =>
+                    {
+                        var grid = Find<GridControl>(invoice, "gridControl1");
+                        PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 1, "Invoice opens the saved invoice");
+                        ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
+                        Find<SimpleButton>(invoice, "btnSave").PerformClick();
+                        PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
+                    }).Answer(DialogResult.No))
+                        Click(Field<BarButtonItem>(list, "btnEdit"));
+                }
+            });
+            using (var db = new garleniaEntity())
+            {
+                Assert.Equal(20.0, db.INVOICELINES.Single(x => x.INVOICEID == saved.ID).QUANTITY);
+                Assert.Equal(120.0, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT);
+            }
+        }
+
         [Fact]
         public void QuickInvoice_PriceTypedAfterTheQuantity_IsSavedAsAnInvoice()
         {
