@@ -244,57 +244,7 @@ namespace RalreMex.Forms.Common.Receipt
                 if (!update)
                 {
                     if (txtSeri.EditValue == null)
-                    {
-                        if (dNos != null)
-                        {
-                            // An empty number list means this type has no saved document yet, so a
-                            // series is built from the current text plus the type code and
-                            // numbering starts at one.
-                            if (dNos.FirstOrDefault() == null)
-                            {
-                                progressPanel1.Visible = false;
-                                groupControl1.Enabled = true;
-                                txtSeri.EditValue = txtSeri.Text + searchLookTRCODE.EditValue?.ToString();
-                                txtSira.EditValue = "000000001";
-                                return;
-                            }
-                            // The newest document number is taken by DATE, not by the highest
-                            // sequence; its length sets how wide the next number is zero-padded.
-                            var bs = dNos.OrderByDescending(x => x.DATE).FirstOrDefault().SIRANO;
-
-                            int lm = 0;
-                            if (bs != null)
-                            {
-                                // A non-numeric or zero SIRANO leaves lm at 0 and the sequence
-                                // restarts at "000000001". Worked example: "000000041" becomes 42,
-                                // padded back to nine characters as "000000042".
-                                int.TryParse(dNos.OrderByDescending(x => x.DATE).FirstOrDefault().SIRANO, out lm);
-                                if (lm != 0)
-                                {
-                                    lm = lm + 1;
-                                    string sd = string.Empty;
-                                    // The pad count is the old number's width minus the new one's;
-                                    // if the increment adds a digit, no zero is added and the
-                                    // result gets one character longer.
-                                    for (int a = 0; a < bs.ToString().Length - lm.ToString().Length; a++)
-                                        sd += "0";
-                                    txtSira.EditValue = sd + lm.ToString();
-                                }
-                                else
-                                {
-                                    txtSira.EditValue = "000000001";
-                                }
-                                // The series is copied from the same newest record that the
-                                // sequence number came from, so the two stay a matching pair.
-                                txtSeri.EditValue = dNos.OrderByDescending(x => x.DATE).FirstOrDefault().SERINO;
-                            }
-                        }
-                        else
-                        {
-                            txtSeri.EditValue = txtSeri.Text + searchLookTRCODE.EditValue?.ToString();
-                            txtSira.EditValue = "000000001";
-                        }
-                    }
+                        ProposeNumber(dNos, txtSeri, txtSira, searchLookTRCODE.EditValue);
                     else
                     {
                         // When a series is already set, it is replaced with "F" plus the type code
@@ -329,6 +279,61 @@ namespace RalreMex.Forms.Common.Receipt
             }
             else
                 lookBaglantilar.Focus();
+        }
+
+        /// <summary>
+        /// Proposes the series and number of a new document from the document numbers of its
+        /// code (dNos), for the quick slip and for Invoice.
+        /// </summary>
+        internal static void ProposeNumber(List<DOCUMENTNOS> dNos, TextEdit txtSeri, TextEdit txtSira, object code)
+        {
+            if (dNos != null)
+            {
+                // An empty number list means this type has no saved document yet, so a
+                // series is built from the current text plus the type code and
+                // numbering starts at one.
+                if (dNos.FirstOrDefault() == null)
+                {
+                    txtSeri.EditValue = txtSeri.Text + code?.ToString();
+                    txtSira.EditValue = "000000001";
+                    return;
+                }
+                // The newest document number is taken by DATE, not by the highest
+                // sequence; its length sets how wide the next number is zero-padded.
+                var bs = dNos.OrderByDescending(x => x.DATE).FirstOrDefault().SIRANO;
+
+                int lm = 0;
+                if (bs != null)
+                {
+                    // A non-numeric or zero SIRANO leaves lm at 0 and the sequence
+                    // restarts at "000000001". Worked example: "000000041" becomes 42,
+                    // padded back to nine characters as "000000042".
+                    int.TryParse(dNos.OrderByDescending(x => x.DATE).FirstOrDefault().SIRANO, out lm);
+                    if (lm != 0)
+                    {
+                        lm = lm + 1;
+                        string sd = string.Empty;
+                        // The pad count is the old number's width minus the new one's;
+                        // if the increment adds a digit, no zero is added and the
+                        // result gets one character longer.
+                        for (int a = 0; a < bs.ToString().Length - lm.ToString().Length; a++)
+                            sd += "0";
+                        txtSira.EditValue = sd + lm.ToString();
+                    }
+                    else
+                    {
+                        txtSira.EditValue = "000000001";
+                    }
+                    // The series is copied from the same newest record that the
+                    // sequence number came from, so the two stay a matching pair.
+                    txtSeri.EditValue = dNos.OrderByDescending(x => x.DATE).FirstOrDefault().SERINO;
+                }
+            }
+            else
+            {
+                txtSeri.EditValue = txtSeri.Text + code?.ToString();
+                txtSira.EditValue = "000000001";
+            }
         }
 
         private void lookCards_KeyDown(object sender, KeyEventArgs e)

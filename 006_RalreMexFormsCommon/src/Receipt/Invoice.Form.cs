@@ -55,6 +55,8 @@ namespace RalreMex.Forms.Common.Receipt
                             crdn = main.RECEIVERID == null ? null : rp.GetCard(main.RECEIVERID.Value);
                             if (crdn != null) listAgremment = rp.GetCARDAGREEMENTS(crdn.ID, 0, 2);
                         }
+                        else
+                            dNos = rp.GetDOCUMENTNOS(trcode);
                     }
                 });
                 mAINSTOCKBindingSource.DataSource = stocks;
@@ -63,6 +65,8 @@ namespace RalreMex.Forms.Common.Receipt
                 else
                 {
                     main = new INVOICE();
+                    // The series and number follow the code's last ones, as the quick slip's do.
+                    FastWorkerFis.ProposeNumber(dNos, txtSeri, txtSira, trcode);
                     txtDate.EditValue = DateTime.Now;
                     txtDeliveryDate.EditValue = DateTime.Now;
                     lookCurrency.EditValue = 1;

@@ -242,12 +242,12 @@ namespace RalreMex.Tests.Forms.Invoices
             Assert.Equal(10.0, printedLine.kdvTutar);
         }
 
-        /// <summary>A sale invoice of today, SF/number, with one line of 10 × 5 at 20% VAT, as Invoice saves it.</summary>
-        INVOICE SavedInvoice(string number)
+        /// <summary>A sale invoice of today, series tag number 41, with one line of 10 × 5 at 20% VAT, as Invoice saves it.</summary>
+        INVOICE SavedInvoice()
         {
             using (var db = new garleniaEntity())
             {
-                var invoice = db.INVOICE.Add(new INVOICE { TRCODE = 31, SERI = "SF", DOCUMENTNUMBER = number, DATE = DateTime.Today, TIME = TimeSpan.Zero, CREATETIME = DateTime.Now, BRANCHID = 1, CURRENCYID = 1, CURRENCYRATE = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, AMOUNT = 50, TOTALTAX = 10, TAXEXAMOUNT = 60 });
+                var invoice = db.INVOICE.Add(new INVOICE { TRCODE = 31, SERI = tag, DOCUMENTNUMBER = "000000041", DATE = DateTime.Today, TIME = TimeSpan.Zero, CREATETIME = DateTime.Now, BRANCHID = 1, CURRENCYID = 1, CURRENCYRATE = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, AMOUNT = 50, TOTALTAX = 10, TAXEXAMOUNT = 60 });
                 invoice.INVOICELINES.Add(new INVOICELINES { TRCODE = 31, DATE = DateTime.Today, BRANCHID = 1, CARDID = card.ID, MAINSTOKID = stock.ID, QUANTITY = 10, PRICE = 5, TAXID = stock.TAXOUTID, TAXPER = 20, IO = 1, LINEINFO = 0, CURRENCYID = 1 });
                 db.SaveChanges();
                 return invoice;
@@ -257,7 +257,7 @@ namespace RalreMex.Tests.Forms.Invoices
         [Fact]
         public void Invoice_ReopenedAndChanged_IsSaved()
         {
-            var saved = SavedInvoice(tag);
+            var saved = SavedInvoice();
             Run(() =>
             {
                 using (var main = new Form { IsMdiContainer = true })
@@ -281,6 +281,28 @@ namespace RalreMex.Tests.Forms.Invoices
                 Assert.Equal(20.0, db.INVOICELINES.Single(x => x.INVOICEID == saved.ID).QUANTITY);
                 Assert.Equal(120.0, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT);
             }
+        }
+
+        [Fact]
+        public void NewInvoice_ProposesTheNextNumberOfItsCode()
+        {
+            SavedInvoice();
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    var list = OpenList(main, 31);
+                    using (new Windows().Then<Invoice>(invoice =>
+                    {
+                        PumpUntil(() => Find<GridControl>(invoice, "gridControl1").DataSource is BindingList<INVOICELINES>, "Invoice starts a new invoice");
+                        Assert.Equal(tag, Find<TextEdit>(invoice, "txtSeri").Text);
+                        Assert.Equal("000000042", Find<TextEdit>(invoice, "txtSira").Text);
+                        invoice.Close();
+                    }))
+                        Click(Field<BarButtonItem>(list, "btnNew"));
+                }
+            });
         }
 
         [Fact]
