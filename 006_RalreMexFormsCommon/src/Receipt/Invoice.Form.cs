@@ -33,6 +33,13 @@ namespace RalreMex.Forms.Common.Receipt
                 comboDeliveryType.Properties.Items.AddRange(DeliveryTypesStatic.GetDataSource().Select(x => x.NAME).ToArray());
                 comboPaymentType.Properties.Items.AddRange(statusTypes.GetDataSourcePaymentTypes().Select(x => x.NAME).ToArray());
                 comboStatus.Properties.Items.AddRange(statusTypes.GetDataSourceOrder().Select(x => x.NAME).ToArray());
+                // The e-document kind in the codes EntegratorInfoInvoice reads, named as its list
+                // and the invoice report show sentType and invoiceType, and the account card the
+                // scenario.
+                comboGonderimTuru.Properties.Items.AddRange(new[] { "E-Fatura", "E-Arşiv", "İnternetten Satış", "Matba Koçanı", "E-SMM" });
+                comboFaturaSenaryo.Properties.Items.AddRange(new[] { "TEMEL FATURA", "KAĞIT", "TİCARİ FATURA" });
+                comboFaturaTip.Properties.Items.AddRange(new[] { "Satış", "İade", "İstisna", "Özel Matrah", "İhraç Kayıtlı", "SGK" });
+                comtoEarsivGonderimTipi.Properties.Items.AddRange(new[] { "Elektronik", "Matba" });
                 // The opener hands in the shared lists (as the shortcut tiles do); what it leaves
                 // empty is filled here.
                 if (!(cURRENCIESBindingSource.DataSource is IList)) cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
@@ -76,6 +83,7 @@ namespace RalreMex.Forms.Common.Receipt
                     comboPublish.SelectedIndex = 0;
                     comboPaymentType.SelectedIndex = 0;
                     comboDeliveryType.SelectedIndex = 0;
+                    comboGonderimTuru.SelectedIndex = comboFaturaSenaryo.SelectedIndex = comboFaturaTip.SelectedIndex = comtoEarsivGonderimTipi.SelectedIndex = 0;
                     lookWareHouse.EditValue = SingleSharedComplex.usrr?.DEFAULTDEPO;
                     lookSalesPerson.EditValue = SingleSharedComplex.usrr?.ID;
                     vl = new List<INVOICELINES>();
@@ -102,6 +110,10 @@ namespace RalreMex.Forms.Common.Receipt
             comboPublish.SelectedIndex = main.PUBLISHED ?? 0;
             comboPaymentType.SelectedIndex = main.PAYMENTTYPE ?? 0;
             comboDeliveryType.SelectedIndex = main.DELIVERYTYPE ?? 0;
+            comboGonderimTuru.SelectedIndex = main.sentType ?? 0;
+            comboFaturaSenaryo.SelectedIndex = main.invoiceScenario ?? 0;
+            comboFaturaTip.SelectedIndex = main.invoiceType ?? 0;
+            comtoEarsivGonderimTipi.SelectedIndex = main.earsivSentType ?? 0;
             txtDate.EditValue = main.DATE?.Add(main.TIME ?? TimeSpan.Zero);
             txtDeliveryDate.EditValue = main.DELIVERYDATE;
             txtExpireDate.EditValue = main.EXPRATIONDATE;
@@ -264,6 +276,10 @@ namespace RalreMex.Forms.Common.Receipt
                     main.CURRENCYRATE = rate;
                     main.DELIVERYDATE = (DateTime?)txtDeliveryDate.EditValue;
                     main.DELIVERYTYPE = comboDeliveryType.SelectedIndex;
+                    main.sentType = comboGonderimTuru.SelectedIndex;
+                    main.invoiceScenario = comboFaturaSenaryo.SelectedIndex;
+                    main.invoiceType = comboFaturaTip.SelectedIndex;
+                    main.earsivSentType = comtoEarsivGonderimTipi.SelectedIndex;
                     main.TRACKINGCODE = txtTrackingCode.Text;
                     main.EXPLANATION = txtEx1.Text;
                     main.EXPLANATION2 = txtEx2.Text;

@@ -242,12 +242,12 @@ namespace RalreMex.Tests.Forms.Invoices
             Assert.Equal(10.0, printedLine.kdvTutar);
         }
 
-        /// <summary>A sale invoice of today, series tag number 41, with one line of 10 × 5 at 20% VAT, as Invoice saves it.</summary>
+        /// <summary>A sale e-archive invoice on paper of today, series tag number 41, with one line of 10 × 5 at 20% VAT, as Invoice saves it.</summary>
         INVOICE SavedInvoice()
         {
             using (var db = new garleniaEntity())
             {
-                var invoice = db.INVOICE.Add(new INVOICE { TRCODE = 31, SERI = tag, DOCUMENTNUMBER = "000000041", DATE = DateTime.Today, TIME = TimeSpan.Zero, CREATETIME = DateTime.Now, BRANCHID = 1, CURRENCYID = 1, CURRENCYRATE = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, AMOUNT = 50, TOTALTAX = 10, TAXEXAMOUNT = 60 });
+                var invoice = db.INVOICE.Add(new INVOICE { TRCODE = 31, SERI = tag, DOCUMENTNUMBER = "000000041", DATE = DateTime.Today, TIME = TimeSpan.Zero, CREATETIME = DateTime.Now, BRANCHID = 1, CURRENCYID = 1, CURRENCYRATE = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, AMOUNT = 50, TOTALTAX = 10, TAXEXAMOUNT = 60, sentType = 1, earsivSentType = 1, invoiceScenario = 0, invoiceType = 0 });
                 invoice.INVOICELINES.Add(new INVOICELINES { TRCODE = 31, DATE = DateTime.Today, BRANCHID = 1, CARDID = card.ID, MAINSTOKID = stock.ID, QUANTITY = 10, PRICE = 5, TAXID = stock.TAXOUTID, TAXPER = 20, IO = 1, LINEINFO = 0, CURRENCYID = 1 });
                 db.SaveChanges();
                 return invoice;
@@ -303,6 +303,38 @@ namespace RalreMex.Tests.Forms.Invoices
                         Click(Field<BarButtonItem>(list, "btnNew"));
                 }
             });
+        }
+
+        [Fact]
+        public void Invoice_EDocumentKind_IsShownAndSaved()
+        {
+            var saved = SavedInvoice();
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    var list = OpenList(main, 31);
+                    Listed(list, x => x.ID == saved.ID);
+                    using (new Windows().Then<Invoice>(invoice =>
+                    {
+                        PumpUntil(() => Find<GridControl>(invoice, "gridControl1").DataSource is BindingList<INVOICELINES>, "Invoice opens the saved invoice");
+                        Assert.Equal("E-Arşiv", Find<ComboBoxEdit>(invoice, "comboGonderimTuru").Text);
+                        Assert.Equal("Matba", Find<ComboBoxEdit>(invoice, "comtoEarsivGonderimTipi").Text);
+                        // The buyer has an e-mail: the e-archive invoice goes electronic, as a return.
+                        Find<ComboBoxEdit>(invoice, "comtoEarsivGonderimTipi").SelectedIndex = 0;
+                        Find<ComboBoxEdit>(invoice, "comboFaturaTip").SelectedIndex = 1;
+                        Find<SimpleButton>(invoice, "btnSave").PerformClick();
+                        PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
+                    }).Answer(DialogResult.No))
+                        Click(Field<BarButtonItem>(list, "btnEdit"));
+                }
+            });
+            using (var db = new garleniaEntity())
+            {
+                var row = db.INVOICE.Single(x => x.ID == saved.ID);
+                Assert.Equal(new int?[] { 1, 0, 0, 1 }, new[] { row.sentType, row.earsivSentType, row.invoiceScenario, row.invoiceType });
+            }
         }
 
         [Fact]
