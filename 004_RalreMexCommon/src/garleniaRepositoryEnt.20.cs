@@ -29,7 +29,7 @@ namespace RalreMex.Common
         /// </summary>
         public List<VOUCHER> GetVOUCHER(List<int> ids)
         {
-            return contex.VOUCHER
+            var vouchers = contex.VOUCHER
                 .Include(x => x.VOUCHERLINES)
                 .Include(x => x.VOUCHERLINES.Select(y => y.TAXES))
                 .Include(x => x.VOUCHERLINES.Select(y => y.UNITS))
@@ -51,6 +51,14 @@ namespace RalreMex.Common
                 .Include(x => x.USERS2)
                  .Include(x => x.CURRENCIES)
                 .Where(x => ids.Contains(x.ID)).ToList();
+            // The payment slips come in a second step (as an order's lines): with the includes
+            // above, one more collection makes a join SQLite does not take.
+            foreach (var voucher in vouchers)
+            {
+                contex.Entry(voucher).Collection(x => x.SAFEFICHIES).Load();
+                contex.Entry(voucher).Collection(x => x.BANKFICHIES).Load();
+            }
+            return vouchers;
 
         }
 

@@ -101,7 +101,11 @@ namespace RalreMex.Forms.Common.Receipt
         {
             List<MAINSTOCK> stocks;
             using (garleniaRepository rp = new garleniaRepository())
+            {
                 stocks = rp.GetMainStok();
+                // A listed despatch comes without its lines: it is read again with them.
+                if (document is VOUCHER listed && importedFile == null) document = rp.GetVOUCHER(new List<int> { listed.ID }).First();
+            }
             // The shared lists go in as the shortcut tiles hand them to the document forms.
             if (IsInvoice)
             {

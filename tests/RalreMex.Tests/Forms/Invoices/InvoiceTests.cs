@@ -164,11 +164,13 @@ namespace RalreMex.Tests.Forms.Invoices
             return list;
         }
 
-        static INVOICE Listed(Vouchers list, Func<INVOICE, bool> match)
+        static INVOICE Listed(Vouchers list, Func<INVOICE, bool> match) => Listed<INVOICE>(list, match);
+
+        static T Listed<T>(Vouchers list, Func<T, bool> match) where T : class
         {
             var view = (GridView)Find<GridControl>(list, "gridControl1").MainView;
-            INVOICE found = null;
-            PumpUntil(() => (found = Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<INVOICE>().FirstOrDefault(match)) != null, "the list shows the invoice");
+            T found = null;
+            PumpUntil(() => (found = Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<T>().FirstOrDefault(match)) != null, "the list shows the document");
             view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetRow(i) == found);
             return found;
         }
@@ -281,6 +283,38 @@ namespace RalreMex.Tests.Forms.Invoices
                 Assert.Equal(20.0, db.INVOICELINES.Single(x => x.INVOICEID == saved.ID).QUANTITY);
                 Assert.Equal(120.0, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT);
             }
+        }
+
+        [Fact]
+        public void Despatch_ReopenedFromItsList_ShowsAndSavesItsLines()
+        {
+            VOUCHER saved;
+            using (var db = new garleniaEntity())
+            {
+                saved = db.VOUCHER.Add(new VOUCHER { TRCODE = 21, SERI = tag, DOCUMENTNUMBER = "000000007", DATE = DateTime.Today, TIME = TimeSpan.Zero, CREATETIME = DateTime.Now, BRANCHID = 1, CURRENCYID = 1, CURRENCYRATE = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, AMOUNT = 50, TOTALTAX = 10, TAXEXAMOUNT = 60 });
+                saved.VOUCHERLINES.Add(new VOUCHERLINES { VOUCHERTYPE = 21, DATE = DateTime.Today, BRANCHID = 1, CARDID = card.ID, MAINSTOKID = stock.ID, QUANTITY = 10, PRICE = 5, TAXID = stock.TAXOUTID, TAXPER = 20, IO = 1, LINEINFO = 0, CURRENCYID = 1 });
+                db.SaveChanges();
+            }
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    var list = OpenList(main, 21);
+                    Listed<VOUCHER>(list, x => x.ID == saved.ID);
+                    using (new Windows().Then<Voucher>(voucher =>
+                    {
+                        var grid = Find<GridControl>(voucher, "gridControl1");
+                        PumpUntil(() => grid.DataSource is BindingList<VOUCHERLINES> lines && lines.Count == 1, "Voucher opens the saved despatch with its line");
+                        ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
+                        Find<SimpleButton>(voucher, "btnSave").PerformClick();
+                        PumpUntil(() => !voucher.Visible, "Voucher saves and closes");
+                    }).Then<RalreMex.Forms.Common.Finance.FastWorker>(payment => payment.Close()).Answer(DialogResult.No))
+                        Click(Field<BarButtonItem>(list, "btnEdit"));
+                }
+            });
+            using (var db = new garleniaEntity())
+                Assert.Equal(20.0, db.VOUCHERLINES.Single(x => x.VOUCHERID == saved.ID).QUANTITY);
         }
 
         [Fact]
