@@ -261,9 +261,9 @@ namespace RalreMex.Common
                         unite = "LM";
                     else unite = item.UNITS.UNIT;
 
-                    // Extras must hold a JSON array of tax lines; malformed JSON throws and fails
-                    // the whole send through the catch.
-                    List<taxLine> txlines = Newtonsoft.Json.JsonConvert.DeserializeObject<List<taxLine>>(item.Extras);
+                    // Extras holds a JSON array of tax lines; a line without Extras has none.
+                    // Malformed JSON throws and fails the whole send through the catch.
+                    List<taxLine> txlines = Newtonsoft.Json.JsonConvert.DeserializeObject<List<taxLine>>(item.Extras ?? "[]");
                     creditNoteLines.Add(new CreditNote.CreditNoteLine()
                     {
                         Ex = item.Ex1,
@@ -385,7 +385,7 @@ namespace RalreMex.Common
                         unite = Units.PAKET;
                     else unite = item.UNITS.UNIT;
 
-                    List<taxLine> txlines = Newtonsoft.Json.JsonConvert.DeserializeObject<List<taxLine>>(item.Extras);
+                    List<taxLine> txlines = Newtonsoft.Json.JsonConvert.DeserializeObject<List<taxLine>>(item.Extras ?? "[]");
                     creditNoteLines.Add(new CreditNote.CreditNoteLine()
                     {
                         Ex = item.Ex1,

@@ -15,6 +15,8 @@ using RalreMex.Common.Shared;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.eDOCUMENT.EFATURA;
 using RalreMex.Forms.Common.Portals;
+using RalreMex.Forms.Common.Receipt;
+using RalreMex.Forms.Common.ServerSide;
 using RalreMex.Forms.Options;
 using RalreMex.Tests.Data;
 using RalreMex.Tests.Program;
@@ -158,40 +160,37 @@ namespace RalreMex.Tests.Options
         }
 
         /// <summary>
-        /// A sales despatch (kind 1) and a producer receipt (kind 2, a purchase voucher) sent from
-        /// the portal through EntegratorInfoDespatch and EntegratorInfoMM: each stored as published
-        /// with the number of its series, and its status read back.
+        /// A sales despatch (kind 1) and a producer receipt (kind 2, a purchase waybill) made in the
+        /// waybill editor as the waybill list opens it, then sent from the portal through
+        /// EntegratorInfoDespatch and EntegratorInfoMM: each stored as published with the number of
+        /// its series, and its status read back.
         /// </summary>
         [Theory]
         [InlineData(1, 21, "RLI")]
         [InlineData(2, 20, "RLM")]
-        public async Task Portal_SendsTheVoucher_WhichIsStoredAsPublishedWithItsNumber(int kind, int trcode, string series)
+        public async Task Portal_SendsTheWaybillMadeInTheEditor_WhichIsStoredAsPublishedWithItsNumber(int kind, int trcode, string series)
         {
-            int id;
-            Guid ettn = Guid.NewGuid();
+            string tcn = "1" + DateTime.Now.Ticks.ToString().Substring(8);
+            CARDS card;
+            int stockId;
             using (var db = new garleniaEntity())
             {
                 var kg = db.UNITS.Add(new UNITS { UNIT = "KG" });
-                var card = db.CARDS.Add(new CARDS { CODE = "C-V" + kind, NAME = "Ali Veli Can", TCN = "12345678901", VD = "Çankaya", FADRES = "Atatürk Cd. 1", ULKE = 1,
+                var tax = db.TAXES.Add(new TAXES { TAXCODE = "KDV", TAXPER = 0 });
+                card = db.CARDS.Add(new CARDS { CODE = "C-V" + kind, NAME = "Ali Veli Can", TCN = tcn, VD = "Çankaya", FADRES = "Atatürk Cd. 1", ULKE = 1,
                     COUNTRY = new COUNTRY { Country1 = "Türkiye" }, IL_TABLE = new IL_TABLE { IL = "Ankara" }, ILCE_TABLE = new ILCE_TABLE { ILCE = "Çankaya" }, SUBEID = 1 });
-                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "UN-V" + kind, RNAME = "Un", UNITS = kg });
+                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "UN-V" + kind, RNAME = "Un", UNITS = kg, TAXES = tax, TAXES1 = tax, ACTIVE = 1 });
                 db.SaveChanges();
-                // The carrier and driver the despatch screens keep in EXPLANATION3.
-                var shipment = new Despatch.Shipment { Carrier = new Receiver { Name = "Aras Kargo", TaxNumber = "1111111111" }, Plaka = "06 ABC 25", DespType = "SEVK",
-                    Drivers = new System.Collections.Generic.List<Despatch.Driver> { new Despatch.Driver { Name = "Veli", Surname = "Yol", TC = "12345678901" } } };
-                var voucher = new VOUCHER { TRCODE = trcode, DATE = DateTime.Today, TIME = new TimeSpan(10, 0, 0), BRANCHID = 1, PUBLISHED = 0, CARDS = card, RECEIVERID = card.ID,
-                    CURRENCYID = db.CURRENCIES.First().ID, CURRENCYRATE = 1, SERI = series, TxGUID = ettn, EXPLANATION3 = shipment.ToJson(), AMOUNT = 100, TOTALTAX = 2 };
-                // A producer receipt's line holds its withholding taxes in Extras, as SendCreditNoteEDM reads them.
-                voucher.VOUCHERLINES.Add(new VOUCHERLINES { LINEINFO = 1, MAINSTOCK = stock, UNITS = kg, QUANTITY = 2.5, PRICE = 40, LINEEXTENSIONAMOUNT = 100, TAXABLEAMOUNT = 100,
-                    TAXAMOUNT = 2, DEBTTYPE = 1, Extras = "[{\"CalculationSequence\":1,\"TaxableAmount\":100,\"TaxAmount\":2,\"TaxPercentage\":2,\"TaxCode\":\"0003\"}]" });
-                db.VOUCHER.Add(voucher);
-                db.SaveChanges();
-                id = voucher.ID;
+                stockId = stock.ID;
+                SingleSharedComplex.currency = db.CURRENCIES.ToList();
+                SingleSharedComplex.taxs = db.TAXES.ToList();
             }
             SingleSharedPrimal.ISAPIUSER = false;
             SingleSharedPrimal.subeID = 1;
             SingleSharedComplex.usrr = new USERS { ID = 1, BRANCHID = 1, USERNAME = "yonetici" };
             SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 1, EFATURAENTEGRATOR = 1, EFATURAUSERNAME = "efatura-user", EFATURAPASS = "efatura-pass" };
+            VOUCHER voucher = null;
+            Exception failure = null;
             try
             {
                 Run(() =>
@@ -199,41 +198,74 @@ namespace RalreMex.Tests.Options
                     using (var user_ = new Timer { Interval = 50 })
                     using (var main = new Form { IsMdiContainer = true })
                     {
-                        bool sent = false;
+                        // A user answers each window once: the waybill's account, series and line,
+                        // the account picker, the messages, then the sender once its checks pass.
+                        var seen = new System.Collections.Generic.HashSet<Form>();
+                        Action<Form, Action> act = (f, a) => f.BeginInvoke(new Action(() => { try { a(); } catch (Exception ex) { failure = failure ?? ex; f.Close(); } }));
                         user_.Tick += (o, e) =>
                         {
                             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                                 if (f.GetType().Name.Contains("MessageBox")) f.Close();
-                                else if ((f is EntegratorInfoDespatch || f is EntegratorInfoMM) && !sent && Field<SimpleButton>(f, "btnPrint").Enabled) { sent = true; Field<SimpleButton>(f, "btnPrint").PerformClick(); }
+                                else if (f is Voucher editor && seen.Add(f)) act(f, () =>
+                                {
+                                    PumpUntil(() => Find<GridControl>(editor, "gridControl1").DataSource != null, "the editor starts a new waybill");
+                                    var account = Find<ButtonEdit>(editor, "txtCardCode");
+                                    account.PerformClick(account.Properties.Buttons[0]);
+                                    Find<TextEdit>(editor, "txtSeri").Text = series;
+                                    // Paid through a marketplace: no cash or bank entry follows the save.
+                                    Find<ComboBoxEdit>(editor, "comboPaymentType").SelectedIndex = 3;
+                                    var lines = (GridView)Find<GridControl>(editor, "gridControl1").MainView;
+                                    lines.AddNewRow();
+                                    lines.SetRowCellValue(lines.FocusedRowHandle, "MAINSTOKID", stockId);
+                                    lines.SetRowCellValue(lines.FocusedRowHandle, "QUANTITY", 2.5);
+                                    lines.SetRowCellValue(lines.FocusedRowHandle, "PRICE", 40.0);
+                                    Find<SimpleButton>(editor, "btnSave").PerformClick();
+                                });
+                                else if (f is carilerServer picker && seen.Add(f)) act(f, () =>
+                                {
+                                    Find<TextEdit>(picker, "txtFind").Text = tcn;
+                                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<TextEdit>(picker, "txtFind"), new object[] { new KeyEventArgs(Keys.Return) });
+                                    PumpUntil(() => ((GridView)Find<GridControl>(picker, "gridControl1").MainView).RowCount == 1, "the picker finds the account");
+                                    Find<SimpleButton>(picker, "btnSec").PerformClick();
+                                });
+                                else if ((f is EntegratorInfoDespatch || f is EntegratorInfoMM) && Field<SimpleButton>(f, "btnPrint").Enabled && seen.Add(f)) Field<SimpleButton>(f, "btnPrint").PerformClick();
+                                // A sender left open with its results (a failed send) is closed.
+                                else if ((f is EntegratorInfoDespatch || f is EntegratorInfoMM) && seen.Contains(f) && Find<GridControl>(f, "gridControl1").DataSource is IList results && results.Count > 0) f.Close();
                         };
                         user_.Start();
                         main.Show();
+                        var list = new Vouchers { trcode = trcode, MdiParent = main };
+                        list.Show();
+                        ((ItemClickEventHandler)typeof(BarItem).GetField("ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Field<BarItem>(list, "btnNew")))(null, null);
+                        if (failure != null) throw failure;
                         var portal = new InvPortal { MdiParent = main };
                         portal.Show();
                         Field<ComboBoxEdit>(portal, "comboType").SelectedIndex = kind;
                         Find<SimpleButton>(portal, "btnYenile").PerformClick();
                         var grid = Find<GridControl>(portal, "gridControl1");
-                        Assert.Contains(((IList)grid.DataSource).Cast<VOUCHER>(), x => x.ID == id);
+                        voucher = ((IList)grid.DataSource).Cast<VOUCHER>().Single(x => x.RECEIVERID == card.ID);
                         ((GridView)grid.MainView).SelectAll();
                         Find<SimpleButton>(portal, "btnGonder").PerformClick();
-                        Assert.DoesNotContain(((IList)grid.DataSource).Cast<VOUCHER>(), x => x.ID == id);
+                        Assert.DoesNotContain(((IList)grid.DataSource).Cast<VOUCHER>(), x => x.ID == voucher.ID);
+                        // The dialogs are disposed while their owners live (Mono's finalizer would lay out a disposed owner).
+                        foreach (var f in seen) f.Dispose();
                     }
                 });
                 using (var db = new garleniaEntity())
                 {
-                    var voucher = db.VOUCHER.Find(id);
-                    Assert.Equal((1, series, ettn), (voucher.PUBLISHED, voucher.SERI, voucher.TxGUID));
+                    voucher = db.VOUCHER.Find(voucher.ID);
+                    Assert.Equal((1, series), (voucher.PUBLISHED, voucher.SERI));
                     Assert.Matches("^" + DateTime.Now.Year + "\\d{9}$", voucher.DOCUMENTNUMBER);
                 }
                 var engine = new coreEngine();
-                Assert.StartsWith("ONAYLANDI  |", kind == 1 ? await engine.GetVoucherStatus(ettn.ToString()) : await engine.GetCreditNoteStatus(ettn.ToString()));
+                Assert.StartsWith("ONAYLANDI  |", kind == 1 ? await engine.GetVoucherStatus(voucher.TxGUID.ToString()) : await engine.GetCreditNoteStatus(voucher.TxGUID.ToString()));
             }
             finally
             {
                 using (var db = new garleniaEntity())
                 {
-                    db.VOUCHERLINES.RemoveRange(db.VOUCHERLINES.Where(x => x.VOUCHERID == id));
-                    db.VOUCHER.Remove(db.VOUCHER.Find(id));
+                    db.VOUCHERLINES.RemoveRange(db.VOUCHERLINES.Where(x => x.CARDID == card.ID));
+                    db.VOUCHER.RemoveRange(db.VOUCHER.Where(x => x.RECEIVERID == card.ID));
                     db.SaveChanges();
                 }
             }
