@@ -268,12 +268,13 @@ namespace RalreMex.Tests.Screens
                         var files = Find<GridControl>(import, "grid_Files");
                         PumpUntil(() => import.Enabled && files.DataSource != null, "the import lists the distributor's files");
                         var view = (ColumnView)files.MainView;
-                        Func<NotImportedFiles> file = () => Enumerable.Range(0, view.RowCount).Select(i => (NotImportedFiles)view.GetRow(i)).Single(x => x.Path.EndsWith(name));
+                        // The grid's rows as the list shows them between its reloads.
+                        Func<NotImportedFiles> file = () => Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<NotImportedFiles>().FirstOrDefault(x => x.Path.EndsWith(name));
                         Assert.Equal("İşlenmemiş", file().Status);
-                        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => ((NotImportedFiles)view.GetRow(i)).Path.EndsWith(name));
+                        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => view.GetRow(i) == file());
                         Find<SimpleButton>(import, "simpleButton1").PerformClick();
                         Find<SimpleButton>(import, "btnTakeIn").PerformClick();
-                        PumpUntil(() => file().Status == "İşlenmiş", "the file is listed as processed");
+                        PumpUntil(() => file()?.Status == "İşlenmiş", "the file is listed as processed");
                     }
                 });
                 var invoice = JArray.Parse(File.ReadAllText(imported)).Single();
