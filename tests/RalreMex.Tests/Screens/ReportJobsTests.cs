@@ -78,14 +78,8 @@ namespace RalreMex.Tests.Screens
                 using (var main = new Form { IsMdiContainer = true })
                 {
                     main.Show();
-                    var report = new GenelHareket { MdiParent = main };
-                    report.Show();
-                    Application.DoEvents();
-                    Find<DateEdit>(report, "txtDate1").EditValue = day;
-                    Find<DateEdit>(report, "txtDate2").EditValue = day.AddDays(1).AddSeconds(-1);
-                    Find<Button>(report, "btnFind").PerformClick();
+                    var report = Found(main, day, "gridCari");
                     var cari = Find<GridControl>(report, "gridCari");
-                    PumpUntil(() => cari.DataSource != null, "Genel Hareket fills its tabs past the slips");
                     Assert.Contains(Values(Find<GridControl>(report, "gridFisches"), "PRODUCT", "QUANTITY"), x => x == "Çimento 50 KG 40");
                     Assert.Contains(Values(cari, "AMOUNT"), x => x == "250");
                 }
@@ -130,14 +124,8 @@ namespace RalreMex.Tests.Screens
                     Save(cash, 60, box.ID, l => { ((SAFELINES)l).CARDID = card.ID; ((SAFELINES)l).CURRENCYPRICE = 100; });
                     Save(new BankaFisi { bankaccounts = new List<BANKACCOUNTS> { account } }, 50, account.ID, l => { ((BANKLINES)l).VIRMANID = card.ID; ((BANKLINES)l).CURRENCYPRICE = 200; });
 
-                    var report = new GenelHareket { MdiParent = main };
-                    report.Show();
-                    Application.DoEvents();
-                    Find<DateEdit>(report, "txtDate1").EditValue = day;
-                    Find<DateEdit>(report, "txtDate2").EditValue = day.AddDays(1).AddSeconds(-1);
-                    Find<Button>(report, "btnFind").PerformClick();
+                    var report = Found(main, day, "gridBank");
                     var bank = Find<GridControl>(report, "gridBank");
-                    PumpUntil(() => bank.DataSource != null, "Genel Hareket fills its tabs");
                     Assert.Equal(new[] { "Ana Depo Depo Kasası" }, Values(Find<GridControl>(report, "gridSafe"), "BRANCHNAME", "PRODUCT"));
                     Assert.Equal(new[] { "Ana Depo Depo Hesabı" }, Values(bank, "BRANCHNAME", "PRODUCT"));
                 }
@@ -300,6 +288,19 @@ namespace RalreMex.Tests.Screens
         }
 
         /// <summary>The fields of each row a grid is given (the report's rows are grouped, of anonymous types).</summary>
+        /// <summary>Genel Hareket's Bul over one day, once the given tab is filled.</summary>
+        static GenelHareket Found(Form main, DateTime day, string grid)
+        {
+            var report = new GenelHareket { MdiParent = main };
+            report.Show();
+            Application.DoEvents();
+            Find<DateEdit>(report, "txtDate1").EditValue = day;
+            Find<DateEdit>(report, "txtDate2").EditValue = day.AddDays(1).AddSeconds(-1);
+            Find<Button>(report, "btnFind").PerformClick();
+            PumpUntil(() => Find<GridControl>(report, grid).DataSource != null, "Genel Hareket fills its tabs");
+            return report;
+        }
+
         static IEnumerable<string> Values(GridControl grid, params string[] fields) =>
             ((System.Collections.IEnumerable)grid.DataSource).Cast<object>().Select(r => string.Join(" ", fields.Select(f => Convert.ToString(r.GetType().GetProperty(f).GetValue(r)))));
 

@@ -164,6 +164,22 @@ namespace RalreMex.Tests.Forms.Invoices
             return list;
         }
 
+        /// <summary>Düzenle on a listed document of the code: the windows expected after it are answered.</summary>
+        static void Reopen<T>(int trcode, Func<T, bool> match, Func<Windows> windows) where T : class
+        {
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    var list = OpenList(main, trcode);
+                    Listed(list, match);
+                    using (windows())
+                        Click(Field<BarButtonItem>(list, "btnEdit"));
+                }
+            });
+        }
+
         static INVOICE Listed(Vouchers list, Func<INVOICE, bool> match) => Listed<INVOICE>(list, match);
 
         static T Listed<T>(Vouchers list, Func<T, bool> match) where T : class
@@ -260,24 +276,14 @@ namespace RalreMex.Tests.Forms.Invoices
         public void Invoice_ReopenedAndChanged_IsSaved()
         {
             var saved = SavedInvoice();
-            Run(() =>
+            Reopen<INVOICE>(31, x => x.ID == saved.ID, () => new Windows().Then<Invoice>(invoice =>
             {
-                using (var main = new Form { IsMdiContainer = true })
-                {
-                    main.Show();
-                    var list = OpenList(main, 31);
-                    Listed(list, x => x.ID == saved.ID);
-                    using (new Windows().Then<Invoice>(invoice =>
-                    {
-                        var grid = Find<GridControl>(invoice, "gridControl1");
-                        PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 1, "Invoice opens the saved invoice");
-                        ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
-                        Find<SimpleButton>(invoice, "btnSave").PerformClick();
-                        PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
-                    }).Answer(DialogResult.No))
-                        Click(Field<BarButtonItem>(list, "btnEdit"));
-                }
-            });
+                var grid = Find<GridControl>(invoice, "gridControl1");
+                PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 1, "Invoice opens the saved invoice");
+                ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
+                Find<SimpleButton>(invoice, "btnSave").PerformClick();
+                PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
+            }).Answer(DialogResult.No));
             using (var db = new garleniaEntity())
             {
                 Assert.Equal(20.0, db.INVOICELINES.Single(x => x.INVOICEID == saved.ID).QUANTITY);
@@ -295,24 +301,14 @@ namespace RalreMex.Tests.Forms.Invoices
                 saved.VOUCHERLINES.Add(new VOUCHERLINES { VOUCHERTYPE = 21, DATE = DateTime.Today, BRANCHID = 1, CARDID = card.ID, MAINSTOKID = stock.ID, QUANTITY = 10, PRICE = 5, TAXID = stock.TAXOUTID, TAXPER = 20, IO = 1, LINEINFO = 0, CURRENCYID = 1 });
                 db.SaveChanges();
             }
-            Run(() =>
+            Reopen<VOUCHER>(21, x => x.ID == saved.ID, () => new Windows().Then<Voucher>(voucher =>
             {
-                using (var main = new Form { IsMdiContainer = true })
-                {
-                    main.Show();
-                    var list = OpenList(main, 21);
-                    Listed<VOUCHER>(list, x => x.ID == saved.ID);
-                    using (new Windows().Then<Voucher>(voucher =>
-                    {
-                        var grid = Find<GridControl>(voucher, "gridControl1");
-                        PumpUntil(() => grid.DataSource is BindingList<VOUCHERLINES> lines && lines.Count == 1, "Voucher opens the saved despatch with its line");
-                        ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
-                        Find<SimpleButton>(voucher, "btnSave").PerformClick();
-                        PumpUntil(() => !voucher.Visible, "Voucher saves and closes");
-                    }).Then<RalreMex.Forms.Common.Finance.FastWorker>(payment => payment.Close()).Answer(DialogResult.No))
-                        Click(Field<BarButtonItem>(list, "btnEdit"));
-                }
-            });
+                var grid = Find<GridControl>(voucher, "gridControl1");
+                PumpUntil(() => grid.DataSource is BindingList<VOUCHERLINES> lines && lines.Count == 1, "Voucher opens the saved despatch with its line");
+                ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
+                Find<SimpleButton>(voucher, "btnSave").PerformClick();
+                PumpUntil(() => !voucher.Visible, "Voucher saves and closes");
+            }).Then<RalreMex.Forms.Common.Finance.FastWorker>(payment => payment.Close()).Answer(DialogResult.No));
             using (var db = new garleniaEntity())
                 Assert.Equal(20.0, db.VOUCHERLINES.Single(x => x.VOUCHERID == saved.ID).QUANTITY);
         }
@@ -343,27 +339,17 @@ namespace RalreMex.Tests.Forms.Invoices
         public void Invoice_EDocumentKind_IsShownAndSaved()
         {
             var saved = SavedInvoice();
-            Run(() =>
+            Reopen<INVOICE>(31, x => x.ID == saved.ID, () => new Windows().Then<Invoice>(invoice =>
             {
-                using (var main = new Form { IsMdiContainer = true })
-                {
-                    main.Show();
-                    var list = OpenList(main, 31);
-                    Listed(list, x => x.ID == saved.ID);
-                    using (new Windows().Then<Invoice>(invoice =>
-                    {
-                        PumpUntil(() => Find<GridControl>(invoice, "gridControl1").DataSource is BindingList<INVOICELINES>, "Invoice opens the saved invoice");
-                        Assert.Equal("E-Arşiv", Find<ComboBoxEdit>(invoice, "comboGonderimTuru").Text);
-                        Assert.Equal("Matba", Find<ComboBoxEdit>(invoice, "comtoEarsivGonderimTipi").Text);
-                        // The buyer has an e-mail: the e-archive invoice goes electronic, as a return.
-                        Find<ComboBoxEdit>(invoice, "comtoEarsivGonderimTipi").SelectedIndex = 0;
-                        Find<ComboBoxEdit>(invoice, "comboFaturaTip").SelectedIndex = 1;
-                        Find<SimpleButton>(invoice, "btnSave").PerformClick();
-                        PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
-                    }).Answer(DialogResult.No))
-                        Click(Field<BarButtonItem>(list, "btnEdit"));
-                }
-            });
+                PumpUntil(() => Find<GridControl>(invoice, "gridControl1").DataSource is BindingList<INVOICELINES>, "Invoice opens the saved invoice");
+                Assert.Equal("E-Arşiv", Find<ComboBoxEdit>(invoice, "comboGonderimTuru").Text);
+                Assert.Equal("Matba", Find<ComboBoxEdit>(invoice, "comtoEarsivGonderimTipi").Text);
+                // The buyer has an e-mail: the e-archive invoice goes electronic, as a return.
+                Find<ComboBoxEdit>(invoice, "comtoEarsivGonderimTipi").SelectedIndex = 0;
+                Find<ComboBoxEdit>(invoice, "comboFaturaTip").SelectedIndex = 1;
+                Find<SimpleButton>(invoice, "btnSave").PerformClick();
+                PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
+            }).Answer(DialogResult.No));
             using (var db = new garleniaEntity())
             {
                 var row = db.INVOICE.Single(x => x.ID == saved.ID);
