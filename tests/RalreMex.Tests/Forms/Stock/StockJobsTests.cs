@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
@@ -21,6 +22,25 @@ namespace RalreMex.Tests.Forms.Stock
     public class StockJobsTests : SignedInJobs
     {
         public StockJobsTests(DatabaseFixture database) : base(database) { }
+
+        /// <summary>A button of the barcoded stock list, opened as the main window opens it, with the windows after it answered.</summary>
+        static void OnBarcodedStocks(string item, Func<IDisposable> answers)
+        {
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                using (answers())
+                using (var list = new BarkodluStoklarGeneral())
+                {
+                    list.Element14Click += (o, e) => { };
+                    list.MdiParent = main;
+                    main.Show();
+                    list.Show();
+                    PumpUntil(() => Find<Control>(list, "ribbonControl").Visible, "the barcoded stocks are listed");
+                    Click(Field<DevExpress.XtraBars.BarItem>(list, item));
+                }
+            });
+        }
 
         /// <summary>A cell edited in the stock cards (Stok Kartları) is saved with Kaydet.</summary>
         [Fact]
@@ -149,20 +169,7 @@ namespace RalreMex.Tests.Forms.Stock
         {
             var messages = new List<string>();
             long log = LastLog();
-            Run(() =>
-            {
-                using (var main = new Form { IsMdiContainer = true })
-                using (Answer(messages))
-                using (var list = new BarkodluStoklarGeneral())
-                {
-                    list.Element14Click += (o, e) => { };
-                    list.MdiParent = main;
-                    main.Show();
-                    list.Show();
-                    PumpUntil(() => Find<Control>(list, "ribbonControl").Visible, "the barcoded stocks are listed");
-                    Click(Field<DevExpress.XtraBars.BarItem>(list, "barButtonItem4"));
-                }
-            });
+            OnBarcodedStocks("barButtonItem4", () => Answer(messages));
             Assert.Equal(new[] { "Pazar Hesabı Bulunamadı!" }, messages);
             Assert.Empty(LogsSince(log));
         }
@@ -187,27 +194,14 @@ namespace RalreMex.Tests.Forms.Stock
             }
             var messages = new List<string>();
             long log = LastLog();
-            Run(() =>
+            var filled = new HashSet<Form>();
+            OnBarcodedStocks("bbiNew", () => Answer(messages, f =>
             {
-                var filled = new HashSet<Form>();
-                using (var main = new Form { IsMdiContainer = true })
-                using (Answer(messages, f =>
-                {
-                    if (!(f is BarkodTekstilAdd card) || Find<Control>(card, "progressPanel1").Visible || !filled.Add(card)) return;
-                    Find<SearchLookUpEdit>(card, "lookMainStok").EditValue = stock.ID;
-                    Find<CheckEdit>(card, "checkEnabled").Checked = true;
-                    Find<SimpleButton>(card, "btnKaydet").PerformClick();
-                }))
-                using (var list = new BarkodluStoklarGeneral())
-                {
-                    list.Element14Click += (o, e) => { };
-                    list.MdiParent = main;
-                    main.Show();
-                    list.Show();
-                    PumpUntil(() => Find<Control>(list, "ribbonControl").Visible, "the barcoded stocks are listed");
-                    Click(Field<DevExpress.XtraBars.BarItem>(list, "bbiNew"));
-                }
-            });
+                if (!(f is BarkodTekstilAdd card) || Find<Control>(card, "progressPanel1").Visible || !filled.Add(card)) return;
+                Find<SearchLookUpEdit>(card, "lookMainStok").EditValue = stock.ID;
+                Find<CheckEdit>(card, "checkEnabled").Checked = true;
+                Find<SimpleButton>(card, "btnKaydet").PerformClick();
+            }));
             Assert.Empty(messages);
             Assert.Empty(LogsSince(log));
             using (var rp = new garleniaRepository())
