@@ -220,15 +220,15 @@ namespace RalreMex.Forms.Common.Receipt
             this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "MAINSTOKID", FieldName = "MAINSTOKID", Name = "colMAINSTOKID", Visible = true, ColumnEdit = this.repositoryItemLookUpStock },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Stok", FieldName = "MAINSTOKID", Name = "colMAINSTOKID", Visible = true, ColumnEdit = this.repositoryItemLookUpStock },
             new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Miktar", FieldName = "QUANTITY", Name = "colQUANTITY", Visible = true },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "PRICE", FieldName = "PRICE", Name = "colPRICE", Visible = true },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "DISCOUNTPER", FieldName = "DISCOUNTPER", Name = "colDISCOUNTPER", Visible = true },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "TAXPER", FieldName = "TAXPER", Name = "colTAXPER", Visible = true },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "LINEEXTENSIONAMOUNT", FieldName = "LINEEXTENSIONAMOUNT", Name = "colLINEEXTENSIONAMOUNT", Visible = true },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "TAXAMOUNT", FieldName = "TAXAMOUNT", Name = "colTAXAMOUNT", Visible = true },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "TAXINCLUDEDAMOUNT", FieldName = "TAXINCLUDEDAMOUNT", Name = "colTAXINCLUDEDAMOUNT", Visible = true },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "SERINO", FieldName = "SERINO", Name = "colSERINO", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Fiyat", FieldName = "PRICE", Name = "colPRICE", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "İndirim %", FieldName = "DISCOUNTPER", Name = "colDISCOUNTPER", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Vergi %", FieldName = "TAXPER", Name = "colTAXPER", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Toplam", FieldName = "LINEEXTENSIONAMOUNT", Name = "colLINEEXTENSIONAMOUNT", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Vergi Miktarı", FieldName = "TAXAMOUNT", Name = "colTAXAMOUNT", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Vergili Top", FieldName = "TAXINCLUDEDAMOUNT", Name = "colTAXINCLUDEDAMOUNT", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Seri No", FieldName = "SERINO", Name = "colSERINO", Visible = true },
             new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Açıklama", FieldName = "Ex1", Name = "colEx1", Visible = true }});
             this.backgroundWorkerSave.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerSave_DoWork);
             this.backgroundWorkerSave.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerSave_RunWorkerCompleted);

@@ -313,6 +313,21 @@ namespace RalreMex.Tests.Forms.Invoices
                 Assert.Equal(20.0, db.VOUCHERLINES.Single(x => x.VOUCHERID == saved.ID).QUANTITY);
         }
 
+        /// <summary>
+        /// Every label the screen shows has its word, and its grids' columns show captions, not the
+        /// field names they bind (issue 34).
+        /// </summary>
+        static void AssertCaptioned(Control screen)
+        {
+            var shown = Shown(screen).ToList();
+            Assert.Empty(shown.OfType<LabelControl>().Where(l => l.Text == "").Select(l => l.Name));
+            Assert.Empty(shown.OfType<GridControl>().SelectMany(g => ((GridView)g.MainView).Columns)
+                .Where(c => c.Visible && (string.IsNullOrEmpty(c.Caption) || c.Caption == c.FieldName)).Select(c => c.Name));
+        }
+
+        static IEnumerable<Control> Shown(Control control) =>
+            control.Controls.Cast<Control>().Where(c => c.Visible).SelectMany(c => new[] { c }.Concat(Shown(c)));
+
         [Fact]
         public void NewInvoice_ProposesTheNextNumberOfItsCode()
         {
@@ -328,6 +343,7 @@ namespace RalreMex.Tests.Forms.Invoices
                         PumpUntil(() => Find<GridControl>(invoice, "gridControl1").DataSource is BindingList<INVOICELINES>, "Invoice starts a new invoice");
                         Assert.Equal(tag, Find<TextEdit>(invoice, "txtSeri").Text);
                         Assert.Equal("000000042", Find<TextEdit>(invoice, "txtSira").Text);
+                        AssertCaptioned(invoice);
                         invoice.Close();
                     }))
                         Click(Field<BarButtonItem>(list, "btnNew"));
@@ -370,6 +386,7 @@ namespace RalreMex.Tests.Forms.Invoices
                         .Then<FastWorkerFis>(quick =>
                         {
                             PumpUntil(() => quick.Text == "Hızlı Fatura" && Find<TextEdit>(quick, "txtSira").Text != "", "the quick invoice numbers itself");
+                            AssertCaptioned(quick);
                             ChooseAccount(Find<ButtonEdit>(quick, "buttonEdit1"), card);
                             quick.lookWareHouse.EditValue = depo.ID;
                             Find<SearchLookUpEdit>(quick, "lookMainStok").EditValue = stock.ID;
