@@ -339,7 +339,7 @@ namespace RalreMex.Forms.Options
                             ODOCUMENTNO = "",
                             CardGroupID = card.CARDGROUP.FirstOrDefault()?.ID,
                             CLOSED = false,
-                            IO = 1,
+                            IO = 0,
                             LINEINFO = 0,
                             INVOICEID = null,
                             CLOSEDPARCEL = 0,

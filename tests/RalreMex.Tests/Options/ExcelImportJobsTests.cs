@@ -94,7 +94,7 @@ namespace RalreMex.Tests.Options
 
         /// <summary>
         /// Two waybills of one new customer and one new stock: the first is numbered from none, the
-        /// customer and the stock are made once.
+        /// customer and the stock are made once, and the stock received is in the warehouse.
         /// </summary>
         [Fact]
         public void Waybills_OfANewCustomerAndStock_AreNumberedAndMadeOnce()
@@ -109,7 +109,8 @@ namespace RalreMex.Tests.Options
                 Assert.Equal(new[] { "000000000001", "000000000002" }, vouchers.Select(x => x.DOCUMENTNUMBER));
                 Assert.Equal(new[] { 10.0, 5.0 }, vouchers.Select(x => x.VOUCHERLINES.Single().QUANTITY.Value));
                 Assert.Single(db.CARDS.Where(x => x.TCN == "12345678901"));
-                Assert.Single(db.MAINSTOCK.Where(x => x.PRODUCT == "ÇAY"));
+                var stock = db.MAINSTOCK.Single(x => x.PRODUCT == "ÇAY").ID;
+                Assert.Equal(15, db.BrachStokList.Single(x => x.MAINSTOKID == stock).QUANTITY);
             }
         }
 
