@@ -410,7 +410,7 @@ namespace RalreMex.Common
         /// <returns>Anlaşmasız Fiyatı Geri Dönderir</returns>
         public PRICENOAGREEMENT updatePRICENOAGREEMENT(PRICENOAGREEMENT fatura)
         {
-            // Only currency, price group, EX1, card, price, product and SFID are copied; the
+            // Only currency, price group, EX1, card, price, product, SFID and tax are copied; the
             // passed object is returned, not the stored row.
             var f = contex.PRICENOAGREEMENT.FirstOrDefault(x => x.ID == fatura.ID);
             f.CURRENCYID = fatura.CURRENCYID;
@@ -420,6 +420,7 @@ namespace RalreMex.Common
             f.PRICE = fatura.PRICE;
             f.PRODUCTID = fatura.PRODUCTID;
             f.SFID = fatura.SFID;
+            f.TAXID = fatura.TAXID;
             contex.SaveChanges();
             return fatura;
         }

@@ -147,17 +147,18 @@ namespace RalreMex.Tests.Screens
         }
 
         /// <summary>Edits a saved row's cell in the screen's grid, as a user does, and clicks Kaydet.</summary>
-        static void Edit<T>(Form screen, Func<T, bool> row, string field, object value)
+        static void Edit<T>(Form screen, Func<T, bool> row, params object[] fieldsAndValues)
         {
             Rows<T>(screen);
             var view = (GridView)Find<GridControl>(screen, "gridControl1").MainView;
-            view.SetRowCellValue(RowOf(view, row), field, value);
+            for (int i = 0; i < fieldsAndValues.Length; i += 2)
+                view.SetRowCellValue(RowOf(view, row), (string)fieldsAndValues[i], fieldsAndValues[i + 1]);
             Find<SimpleButton>(screen, "btnSave").PerformClick();
         }
 
         /// <summary>
         /// A saved row edited in each price screen, opened as MainPage opens it (the discount
-        /// definitions as a dialog), keeps its edit once saved.
+        /// definitions as a dialog), keeps its edit once saved (the account price its price and VAT).
         /// </summary>
         [Fact]
         public void PriceScreens_AnEditedSavedRowIsSaved()
@@ -166,11 +167,16 @@ namespace RalreMex.Tests.Screens
             PRICEMODEL model;
             PRICENOAGREEMENT price;
             PRICEDISCOUNT discount;
+            TAXES reduced;
             using (var db = new garleniaEntity())
             {
                 var product = db.PRICEPRODUCTS.First(x => x.PRODUCT == "Oksijen 10 LT");
                 model = db.PRICEMODEL.Add(new PRICEMODEL { SFID = 2, PRICEGROUP = 0, PRODUCTNAME = product.ID, PRICE = 34, ACTIVE = 1 });
-                price = db.PRICENOAGREEMENT.Add(new PRICENOAGREEMENT { CARDID = card.ID, PRODUCTID = product.ID, PRICE = 60 });
+                // A row of 20% VAT, to be saved at 10%.
+                var full = db.TAXES.Add(new TAXES { TAXPER = 20 });
+                reduced = db.TAXES.Add(new TAXES { TAXPER = 10 });
+                db.SaveChanges();
+                price = db.PRICENOAGREEMENT.Add(new PRICENOAGREEMENT { CARDID = card.ID, PRODUCTID = product.ID, PRICE = 60, TAXID = full.ID });
                 discount = db.PRICEDISCOUNT.Add(new PRICEDISCOUNT { DISCOUNTNAME = "Toptan", DIS1 = 5 });
                 db.SaveChanges();
             }
@@ -191,7 +197,7 @@ namespace RalreMex.Tests.Screens
                     Edit<PRICEMODEL>(list, x => x.ID == model.ID, "PRICE", 36.0);
                     var prices = new BaglantisizFiyatlar { MdiParent = main };
                     prices.Show();
-                    Edit<PRICENOAGREEMENT>(prices, x => x.ID == price.ID, "PRICE", 65.0);
+                    Edit<PRICENOAGREEMENT>(prices, x => x.ID == price.ID, "PRICE", 65.0, "TAXID", reduced.ID);
                     new IndrimTanimlari().ShowDialog();
                 }
             });
@@ -200,6 +206,7 @@ namespace RalreMex.Tests.Screens
             {
                 Assert.Equal(36, db.PRICEMODEL.Find(model.ID).PRICE);
                 Assert.Equal(65, db.PRICENOAGREEMENT.Find(price.ID).PRICE);
+                Assert.Equal(reduced.ID, db.PRICENOAGREEMENT.Find(price.ID).TAXID);
                 Assert.Equal(7.5, db.PRICEDISCOUNT.Find(discount.ID).DIS1);
             }
         }
