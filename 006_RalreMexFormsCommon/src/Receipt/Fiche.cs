@@ -176,7 +176,7 @@ namespace RalreMex.Forms.Common.Receipt
             repositoryItemLookIO.Name = "repositoryItemLookIO";
             repositoryItemLookIO.ValueMember = "ID";
             repositoryItemLookStock.DataSource = mAINSTOCKBindingSource;
-            repositoryItemLookStock.DisplayMember = "RNAME";
+            repositoryItemLookStock.DisplayMember = "PRODUCT";
             repositoryItemLookStock.Name = "repositoryItemLookStock";
             repositoryItemLookStock.ValueMember = "ID";
             repositoryItemLookUnit.DataSource = uNITSBindingSource;

@@ -69,13 +69,15 @@ namespace RalreMex.Tests.Forms.Stock
         }
 
         /// <summary>
-        /// A transfer slip written in Transfer Fişleri: its line, added in the new row, goes out of
-        /// the source warehouse into the destination, and the slip report lists it.
+        /// A transfer slip written in Transfer Fişleri of a stock made in Stok Kartları: its line,
+        /// added in the new row, shows the stock's name, goes out of the source warehouse into the
+        /// destination, and the slip report lists it.
         /// </summary>
         [Fact]
         public void TransferSlip_LineAddedInTheNewRow_IsInTheSlipReport()
         {
-            var (_, stock) = CardAndStock("STK-TRF");
+            var stock = new MAINSTOCK();
+            string shown = null;
             WAREHOUSES destination;
             using (var db = new garleniaEntity())
             {
@@ -96,11 +98,21 @@ namespace RalreMex.Tests.Forms.Stock
                     var grid = (GridView)Find<GridControl>(fiche, "gridControl1").MainView;
                     grid.AddNewRow();
                     grid.SetRowCellValue(grid.FocusedRowHandle, "MAINSTOKID", stock.ID);
+                    shown = grid.Columns["MAINSTOKID"].ColumnEdit.GetDisplayText(grid.GetRowCellValue(grid.FocusedRowHandle, "MAINSTOKID"));
                     grid.SetRowCellValue(grid.FocusedRowHandle, "QUANTITY", 12.0);
                     Find<SimpleButton>(fiche, "btnKaydet").PerformClick();
                 }))
                 {
                     main.Show();
+                    var cards = new StokKartlari { MdiParent = main };
+                    cards.Show();
+                    var list = (GridView)Find<GridControl>(cards, "gridControl1").MainView;
+                    list.AddNewRow();
+                    list.SetRowCellValue(list.FocusedRowHandle, "CODE", "STK-TRF");
+                    list.SetRowCellValue(list.FocusedRowHandle, "PRODUCT", "Demlik Çayı");
+                    Find<SimpleButton>(cards, "btnSave").PerformClick();
+                    stock = (MAINSTOCK)list.GetRow(RowOf<MAINSTOCK>(list, x => x.CODE == "STK-TRF"));
+                    cards.Close();
                     var slips = new Fiches { trcode = 13, MdiParent = main };
                     slips.Show();
                     Find<SimpleButton>(slips, "btnYeni").PerformClick();
@@ -113,7 +125,8 @@ namespace RalreMex.Tests.Forms.Stock
                     report.Close();
                 }
             });
-            Assert.Empty(messages);
+            Assert.Equal(new[] { "Kaydedildi" }, messages);
+            Assert.Equal("Demlik Çayı", shown);
             var transfer = Assert.Single(lines);
             Assert.Equal(13, transfer.TRCODE);
             Assert.Equal(1, transfer.IO);
