@@ -275,6 +275,7 @@ namespace RalreMex.Forms.Common.Receipt
             this.colMAINSTOKID.FieldName = "MAINSTOKID";
             this.colMAINSTOKID.Name = "colMAINSTOKID";
             this.colMAINSTOKID.Caption = "Stok";
+            this.colDebit.FieldName = "DEBTTYPE";
             this.colDebit.Name = "colDebit";
             this.colDebit.Caption = "Bakiye Tipi";
             this.colQUANTITY.FieldName = "QUANTITY";
@@ -318,6 +319,7 @@ namespace RalreMex.Forms.Common.Receipt
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colSERINO, this.colMAINSTOKID, this.colDebit, this.colQUANTITY, this.colUNIT, this.colDISCOUNTPER, this.colDISCOUNTAMOUNT, this.colPRICE, this.colTAXAMOUNT, this.colTAXID, this.colTAXPER, this.colTAXINCLUDEDAMOUNT, this.colLINEEXTENSIONAMOUNT, this.colWAREHOUSE, this.colCONNECTEDPRICEID, this.gridColumn1 });
             this.colSERINO.Visible = true;
             this.colMAINSTOKID.Visible = true;
+            this.colDebit.Visible = true;
             this.colQUANTITY.Visible = true;
             this.colUNIT.Visible = true;
             this.colDISCOUNTPER.Visible = true;
@@ -330,11 +332,12 @@ namespace RalreMex.Forms.Common.Receipt
             this.colLINEEXTENSIONAMOUNT.Visible = true;
             this.colWAREHOUSE.Visible = true;
             this.colCONNECTEDPRICEID.Visible = true;
+            this.gridColumn1.Visible = true;
             this.gridView1.Name = "gridView1";
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
-            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemSearchLookUpEdit1, this.repositoryItemLookAgreemnts });
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemSearchLookUpEdit1, this.repositoryItemLookAgreemnts, this.repositoryItemLookUpUnit, this.repositoryItemLookTAX, this.repositoryItemLookWareHouse, this.repositoryItemLookUpDEBIT, this.repositoryItemBtnDel });
             this.colMAINSTOKID.ColumnEdit = this.repositoryItemSearchLookUpEdit1;
             this.repositoryItemSearchLookUpEdit1.DataSource = this.mAINSTOCKBindingSource;
             this.repositoryItemSearchLookUpEdit1.DisplayMember = "PRODUCT";
@@ -344,6 +347,26 @@ namespace RalreMex.Forms.Common.Receipt
             this.repositoryItemLookAgreemnts.DisplayMember = "EXPLANATION";
             this.repositoryItemLookAgreemnts.ValueMember = "ID";
             this.aGREEMENTSBindingSource.DataSource = typeof(RalreMex.Data.Model.Model.AGREEMENTS);
+            this.colUNIT.ColumnEdit = this.repositoryItemLookUpUnit;
+            this.repositoryItemLookUpUnit.DataSource = this.uNITSBindingSource;
+            this.repositoryItemLookUpUnit.DisplayMember = "UNIT";
+            this.repositoryItemLookUpUnit.ValueMember = "ID";
+            this.colTAXID.ColumnEdit = this.repositoryItemLookTAX;
+            this.repositoryItemLookTAX.DataSource = this.tAXESBindingSource;
+            this.repositoryItemLookTAX.DisplayMember = "TAXPER";
+            this.repositoryItemLookTAX.ValueMember = "ID";
+            this.colWAREHOUSE.ColumnEdit = this.repositoryItemLookWareHouse;
+            this.repositoryItemLookWareHouse.DataSource = this.wAREHOUSESBindingSource;
+            this.repositoryItemLookWareHouse.DisplayMember = "WAREHOUSE";
+            this.repositoryItemLookWareHouse.ValueMember = "ID";
+            this.colDebit.ColumnEdit = this.repositoryItemLookUpDEBIT;
+            this.repositoryItemLookUpDEBIT.DataSource = this.dEBITTYPESBindingSource;
+            this.repositoryItemLookUpDEBIT.DisplayMember = "DEBITTYPE";
+            this.repositoryItemLookUpDEBIT.ValueMember = "ID";
+            this.gridColumn1.ColumnEdit = this.repositoryItemBtnDel;
+            this.repositoryItemBtnDel.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete));
+            this.repositoryItemBtnDel.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.repositoryItemBtnDel.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemBtnDel_ButtonClick);
             // 
             // repositoryItemSearchLookUpEdit1View
             // 

@@ -34,11 +34,11 @@ namespace RalreMex.Forms.Common.Receipt
                 comboPaymentType.Properties.Items.AddRange(statusTypes.GetDataSourcePaymentTypes().Select(x => x.NAME).ToArray());
                 comboStatus.Properties.Items.AddRange(statusTypes.GetDataSourceOrder().Select(x => x.NAME).ToArray());
                 // The e-document kind in the codes EntegratorInfoInvoice reads, named as its list
-                // and the invoice report show sentType and invoiceType, and the account card the
-                // scenario.
+                // and the invoice report show sentType, the senders (MapperEngine) read
+                // invoiceType, and the account card the scenario.
                 comboGonderimTuru.Properties.Items.AddRange(new[] { "E-Fatura", "E-Arşiv", "İnternetten Satış", "Matba Koçanı", "E-SMM" });
                 comboFaturaSenaryo.Properties.Items.AddRange(new[] { "TEMEL FATURA", "KAĞIT", "TİCARİ FATURA" });
-                comboFaturaTip.Properties.Items.AddRange(new[] { "Satış", "İade", "İstisna", "Özel Matrah", "İhraç Kayıtlı", "SGK" });
+                comboFaturaTip.Properties.Items.AddRange(new[] { "Satış", "İade", "Tevkifat", "Tevkifat İade", "İstisna", "Özel Matrah" });
                 comtoEarsivGonderimTipi.Properties.Items.AddRange(new[] { "Elektronik", "Matba" });
                 // The opener hands in the shared lists (as the shortcut tiles do); what it leaves
                 // empty is filled here.
@@ -187,7 +187,7 @@ namespace RalreMex.Forms.Common.Receipt
         /// <summary>
         /// A chosen product brings its unit, the tax of the invoice's direction and its price for
         /// the account (the line's agreement, else the direct or standard price); a chosen agreement
-        /// brings its price again.
+        /// brings its price again, a chosen tax its rate.
         /// </summary>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
@@ -197,10 +197,11 @@ namespace RalreMex.Forms.Common.Receipt
             {
                 line.UNIT = stock?.UNIT;
                 line.TAXID = trcode == 30 ? stock?.TAXINID : stock?.TAXOUTID;
-                line.TAXPER = (tAXESBindingSource.DataSource as List<TAXES>)?.FirstOrDefault(x => x.ID == line.TAXID)?.TAXPER;
                 line.WAREHOUSE = (int?)lookWareHouse.EditValue;
                 line.MAINSTOCK = stock;
             }
+            if (e.Column.FieldName == "MAINSTOKID" || e.Column.FieldName == "TAXID")
+                line.TAXPER = (tAXESBindingSource.DataSource as List<TAXES>)?.FirstOrDefault(x => x.ID == line.TAXID)?.TAXPER;
             if ((e.Column.FieldName == "MAINSTOKID" || e.Column.FieldName == "CONNECTEDPRICEID") && stock != null && crdn != null)
             {
                 double price = Voucher.FindPrice(crdn.ID, stock, line.CONNECTEDPRICEID);
@@ -208,6 +209,14 @@ namespace RalreMex.Forms.Common.Receipt
             }
             CalcLine(line);
             gridView1.RefreshData();
+            Totals();
+        }
+
+        /// <summary>A line's delete button removes its line, and the totals follow.</summary>
+        private void repositoryItemBtnDel_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            if (gridView1.FocusedRowHandle >= 0)
+                gridView1.DeleteRow(gridView1.FocusedRowHandle);
             Totals();
         }
 

@@ -27,8 +27,9 @@ using static RalreMex.Tests.Reports.ScreenRunner;
 namespace RalreMex.Tests.Options
 {
     /// <summary>
-    /// The e-document portal's sends to the integrator's replacement: a sales invoice from the main
-    /// window through EntegratorInfoInvoice, its status and document read back; a despatch and a
+    /// The e-document portal's sends to the integrator's replacement: a sales invoice, saved as
+    /// "İstisna" in the invoice editor, from the main window through EntegratorInfoInvoice, its
+    /// status and document read back; a despatch and a
     /// producer receipt through EntegratorInfoDespatch and EntegratorInfoMM.
     /// </summary>
     [Collection("Database")]
@@ -87,12 +88,20 @@ namespace RalreMex.Tests.Options
                 Assert.True(await KiviSignIn.SignIn(user, "gizli"));
                 Run(() =>
                 {
-                    // Messages are answered as a user would; the sender sends once its checks pass.
+                    // Messages are answered as a user would; the invoice editor saves the invoice
+                    // as "İstisna"; the sender sends once its checks pass.
                     var user_ = new Timer { Interval = 50 };
+                    var editors = new System.Collections.Generic.HashSet<Form>();
                     user_.Tick += (o, e) =>
                     {
                         foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                             if (f.GetType().Name.Contains("MessageBox")) f.Close();
+                            else if (f is RalreMex.Forms.Common.Receipt.Invoice editor && editors.Add(f)) f.BeginInvoke(new Action(() =>
+                            {
+                                PumpUntil(() => Find<GridControl>(editor, "gridControl1").DataSource is System.ComponentModel.BindingList<INVOICELINES>, "Invoice opens the invoice");
+                                Find<ComboBoxEdit>(editor, "comboFaturaTip").SelectedItem = "İstisna";
+                                Find<SimpleButton>(editor, "btnSave").PerformClick();
+                            }));
                             else if (f is EntegratorInfoInvoice sender && Field<SimpleButton>(sender, "btnPrint").Enabled) Field<SimpleButton>(sender, "btnPrint").PerformClick();
                     };
                     user_.Start();
@@ -101,6 +110,13 @@ namespace RalreMex.Tests.Options
                     var btnYenile = Field<BarButtonItem>(main, "btnYenile");
                     PumpUntil(() => btnYenile.Caption == "OK" || btnYenile.Caption == "Hata!", "MainPage loads");
                     Assert.Equal("OK", btnYenile.Caption);
+                    // Satış Faturaları → Düzenle on the invoice.
+                    main.accordionControlElement15_Click(null, EventArgs.Empty);
+                    var list = main.MdiChildren.OfType<Vouchers>().Single();
+                    var listed = Find<GridControl>(list, "gridControl1");
+                    PumpUntil(() => Rows<INVOICE>(listed).Any(x => x.ID == invoiceId), "the list shows the invoice");
+                    ((GridView)listed.MainView).FocusedRowHandle = Rows<INVOICE>(listed).FindIndex(x => x.ID == invoiceId);
+                    ((ItemClickEventHandler)typeof(BarItem).GetField("ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Field<BarItem>(list, "btnEdit")))(null, null);
                     // The e-document portal of the ribbon's header.
                     var barEfatura = Field<BarItem>(main, "barEfatura");
                     var headerItems = main.Controls.Find("ribbonControl1", true).SelectMany(c => c.Controls.OfType<ToolStrip>()).SelectMany(s => s.Items.Cast<ToolStripItem>());
@@ -141,6 +157,7 @@ namespace RalreMex.Tests.Options
                 Assert.Equal(("Un", 2.5m, "KGM", 40m), (line.Item.Name.Value, line.InvoicedQuantity.Value, line.InvoicedQuantity.unitCode, line.Price.PriceAmount.Value));
                 Assert.Equal((20m, 20m), (line.TaxTotal.TaxSubtotal.Single().Percent.Value, ubl.TaxTotal.Single().TaxAmount.Value));
                 Assert.Equal(120m, ubl.LegalMonetaryTotal.PayableAmount.Value);
+                Assert.Equal("ISTISNA", ubl.InvoiceTypeCode.Value);
             }
             finally
             {

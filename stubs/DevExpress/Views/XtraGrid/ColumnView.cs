@@ -555,6 +555,8 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = GetRow(rowHandle);
             if (row == null) return;
             Table.CancelEdit();
+            // Mono's grid keeps the current cell's address past a removed row and fails on leaving it.
+            if (Table.CurrentCell != null) Table.CurrentCell = null;
             if (row is System.Data.DataRowView view) view.Delete();
             else
             {

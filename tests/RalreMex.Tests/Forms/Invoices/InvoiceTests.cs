@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -7,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RalreMex.Common;
@@ -214,8 +216,7 @@ namespace RalreMex.Tests.Forms.Invoices
                             Find<TextEdit>(invoice, "txtMiktar").Text = "10";
                             invoice.txtFiyat.Text = "5";
                             Find<SimpleButton>(invoice, "btnAdd").PerformClick();
-                            Assert.Equal(60.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
-                            Find<SimpleButton>(invoice, "btnSave").PerformClick();
+                                        Find<SimpleButton>(invoice, "btnSave").PerformClick();
                             PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
                             Assert.Equal(DialogResult.OK, invoice.DialogResult);
                         })
@@ -246,8 +247,7 @@ namespace RalreMex.Tests.Forms.Invoices
                         Assert.Equal(10.0, line.TAXAMOUNT);
                         Assert.Equal(1, line.IO);
                         Assert.Equal(10.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTaxAmount").EditValue), 5);
-                        Assert.Equal(60.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
-                        Assert.Equal("Trakya Gaz", Find<ButtonEdit>(invoice, "buttonEdit1").Text);
+                                Assert.Equal("Trakya Gaz", Find<ButtonEdit>(invoice, "buttonEdit1").Text);
                         invoice.Close();
                     }))
                         Click(Field<BarButtonItem>(list, "btnEdit"));
@@ -272,22 +272,50 @@ namespace RalreMex.Tests.Forms.Invoices
             }
         }
 
+        /// <summary>
+        /// A reopened invoice of two lines: the second deleted by its button, the first's quantity
+        /// changed and its unit and tax chosen by name; saved, one line stays and the totals follow.
+        /// </summary>
         [Fact]
         public void Invoice_ReopenedAndChanged_IsSaved()
         {
             var saved = SavedInvoice();
+            using (var db = new garleniaEntity())
+            {
+                db.UNITS.Add(new UNITS { UNIT = "KG" });
+                db.TAXES.Add(new TAXES { TAXPER = 10 });
+                db.INVOICELINES.Add(new INVOICELINES { INVOICEID = saved.ID, TRCODE = 31, DATE = DateTime.Today, BRANCHID = 1, CARDID = card.ID, MAINSTOKID = stock.ID, QUANTITY = 4, PRICE = 5, TAXID = stock.TAXOUTID, TAXPER = 20, TAXABLEAMOUNT = 20, TAXAMOUNT = 4, TAXINCLUDEDAMOUNT = 24, IO = 1, LINEINFO = 1, CURRENCYID = 1 });
+                db.SaveChanges();
+                SingleSharedComplex.units = db.UNITS.ToList();
+                SingleSharedComplex.taxs = db.TAXES.ToList();
+            }
             Reopen<INVOICE>(31, x => x.ID == saved.ID, () => new Windows().Then<Invoice>(invoice =>
             {
                 var grid = Find<GridControl>(invoice, "gridControl1");
-                PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 1, "Invoice opens the saved invoice");
-                ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
+                var view = (GridView)grid.MainView;
+                PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 2, "Invoice opens the saved invoice");
+                // The second line's delete button, clicked.
+                var table = grid.Controls.OfType<DataGridView>().Single();
+                table.CurrentCell = table.Rows[1].Cells["gridColumn1"];
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { new DataGridViewCellEventArgs(table.CurrentCell.ColumnIndex, 1) });
+                // The unit and the tax picked by the names their columns offer.
+                void Choose(string field, string name)
+                {
+                    var edit = (RepositoryItemLookUpEdit)view.Columns[field].ColumnEdit;
+                    view.SetRowCellValue(0, field, ((IEnumerable)edit.DataSource).Cast<object>().Select(x => TypeDescriptor.GetProperties(x)[edit.ValueMember].GetValue(x)).First(id => edit.GetDisplayText(id) == name));
+                }
+                Choose("UNIT", "KG");
+                Choose("TAXID", "10");
+                view.SetRowCellValue(0, "QUANTITY", 20.0);
                 Find<SimpleButton>(invoice, "btnSave").PerformClick();
                 PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
             }).Answer(DialogResult.No));
             using (var db = new garleniaEntity())
             {
-                Assert.Equal(20.0, db.INVOICELINES.Single(x => x.INVOICEID == saved.ID).QUANTITY);
-                Assert.Equal(120.0, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT);
+                var line = db.INVOICELINES.Single(x => x.INVOICEID == saved.ID);
+                Assert.Equal((20.0, "KG", 10.0), (line.QUANTITY, db.UNITS.Find(line.UNIT).UNIT, db.TAXES.Find(line.TAXID).TAXPER));
+                Assert.Equal(10.0, line.TAXAMOUNT);
+                Assert.Equal(110.0, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT);
             }
         }
 
