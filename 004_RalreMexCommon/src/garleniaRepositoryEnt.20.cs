@@ -51,12 +51,14 @@ namespace RalreMex.Common
                 .Include(x => x.USERS2)
                  .Include(x => x.CURRENCIES)
                 .Where(x => ids.Contains(x.ID)).ToList();
-            // The payment slips come in a second step (as an order's lines): with the includes
-            // above, one more collection makes a join SQLite does not take.
+            // The payment slips come in a second step (as an order's lines), with their lines: with
+            // the includes above, one more collection makes a join SQLite does not take.
             foreach (var voucher in vouchers)
             {
                 contex.Entry(voucher).Collection(x => x.SAFEFICHIES).Load();
                 contex.Entry(voucher).Collection(x => x.BANKFICHIES).Load();
+                voucher.SAFEFICHIES.ForEach(y => contex.Entry(y).Collection(z => z.SAFELINES).Load());
+                voucher.BANKFICHIES.ForEach(y => contex.Entry(y).Collection(z => z.BANKLINES).Load());
             }
             return vouchers;
 

@@ -320,13 +320,17 @@ namespace RalreMex.Tests.Forms.Invoices
         }
 
         [Fact]
-        public void Despatch_ReopenedFromItsList_ShowsAndSavesItsLines()
+        public void Despatch_ReopenedFromItsList_SavesItsLinesAndItsCashCollection()
         {
             VOUCHER saved;
             using (var db = new garleniaEntity())
             {
                 saved = db.VOUCHER.Add(new VOUCHER { TRCODE = 21, SERI = tag, DOCUMENTNUMBER = "000000007", DATE = DateTime.Today, TIME = TimeSpan.Zero, CREATETIME = DateTime.Now, BRANCHID = 1, CURRENCYID = 1, CURRENCYRATE = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, AMOUNT = 50, TOTALTAX = 10, TAXEXAMOUNT = 60 });
                 saved.VOUCHERLINES.Add(new VOUCHERLINES { VOUCHERTYPE = 21, DATE = DateTime.Today, BRANCHID = 1, CARDID = card.ID, MAINSTOKID = stock.ID, QUANTITY = 10, PRICE = 5, TAXID = stock.TAXOUTID, TAXPER = 20, IO = 1, LINEINFO = 0, CURRENCYID = 1 });
+                // Paid in cash (PEŞİN): its 60 collected in a cash box.
+                var box = db.SAFES.Add(new SAFES { CODE = "K" + tag, SAFENAME = "Merkez Kasa", CURRENCYID = 1, BRANCHID = 1 });
+                saved.SAFEFICHIES.Add(new SAFEFICHIES { SAFES = box, TRCODE = 60, IO = 0, DATE = DateTime.Today, TIME = TimeSpan.Zero, AMOUNT = 60, CURRENCYID = 1, CURRENCYRATE = 1, CURRENCYPRICE = 60, BRANCHID = 1 });
+                saved.SAFEFICHIES.First().SAFELINES.Add(new SAFELINES { SAFES = box, CARDID = card.ID, TRCODE = 60, IO = 0, DATE = DateTime.Today, TIME = TimeSpan.Zero, AMOUNT = 60, CURRENCYID = 1, CURRENCYRATE = 1, CURRENCYPRICE = 60, BRANCHID = 1 });
                 db.SaveChanges();
             }
             Reopen<VOUCHER>(21, x => x.ID == saved.ID, () => new Windows().Then<Voucher>(voucher =>
@@ -336,9 +340,20 @@ namespace RalreMex.Tests.Forms.Invoices
                 ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
                 Find<SimpleButton>(voucher, "btnSave").PerformClick();
                 PumpUntil(() => !voucher.Visible, "Voucher saves and closes");
-            }).Then<RalreMex.Forms.Common.Finance.FastWorker>(payment => payment.Close()).Answer(DialogResult.No));
+            }).Then<RalreMex.Forms.Common.Finance.FastWorker>(payment =>
+            {
+                // The collection opens in its box with its amount, and takes the new total.
+                PumpUntil(() => Find<LookUpEdit>(payment, "lookSafeBank").Text == "Merkez Kasa", "the collection shows its cash box");
+                Assert.Equal(60.0, Convert.ToDouble(payment.txtMiktar.EditValue));
+                payment.txtMiktar.EditValue = 120.0;
+                Find<SimpleButton>(payment, "btnKaydet").PerformClick();
+            }).Answer(DialogResult.No));
             using (var db = new garleniaEntity())
+            {
                 Assert.Equal(20.0, db.VOUCHERLINES.Single(x => x.VOUCHERID == saved.ID).QUANTITY);
+                Assert.Equal(120.0, db.SAFEFICHIES.Single(x => x.VoucherID == saved.ID).AMOUNT);
+                Assert.Equal(0.0, db.DEBITS.Single(x => x.CARDID == card.ID && x.TYPE == 1).AMOUNT);
+            }
         }
 
         /// <summary>
