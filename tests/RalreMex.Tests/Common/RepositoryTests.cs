@@ -26,13 +26,13 @@ namespace RalreMex.Tests.Common
 
         private static CARDS NewCustomer(garleniaRepository repo, string name)
         {
-            return repo.InsertCARDS(new CARDS { CODE = NewCode("120."), NAME = name, MUSTERI = true, ACTIVE = 1 });
+            return repo.InsertCARDS(new CARDS { CODE = NewCode("120.DT"), NAME = name, MUSTERI = true, ACTIVE = 1 });
         }
 
         [Fact]
         public void Card_CodeIsUnique_ListedUnderItsType_AndRenamedTrimmed()
         {
-            string code = NewCode("120.");
+            string code = NewCode("120.DT");
             int id;
             using (var repo = new garleniaRepository())
             {

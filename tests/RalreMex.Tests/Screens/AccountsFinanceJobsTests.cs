@@ -73,7 +73,7 @@ namespace RalreMex.Tests.Screens
             using (var db = new garleniaEntity())
             {
                 if (!db.CURRENCIES.Any(x => x.CURRENCYNAME == "TL")) db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" });
-                card = db.CARDS.Add(new CARDS { CODE = "120.J" + Guid.NewGuid().ToString("N").Substring(0, 6), NAME = "Akdeniz Gaz", SUBEID = 1, ACTIVE = 1 });
+                card = db.CARDS.Add(new CARDS { CODE = "120.JA" + Guid.NewGuid().ToString("N").Substring(0, 6), NAME = "Akdeniz Gaz", SUBEID = 1, ACTIVE = 1 });
                 db.SaveChanges();
                 SingleSharedComplex.currency = db.CURRENCIES.ToList();
             }

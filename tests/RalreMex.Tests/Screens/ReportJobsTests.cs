@@ -42,7 +42,7 @@ namespace RalreMex.Tests.Screens
             {
                 if (!db.CURRENCIES.Any(x => x.CURRENCYNAME == "TL")) db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "TL" });
                 var adet = db.UNITS.Add(new UNITS { UNIT = "ADET" });
-                card = db.CARDS.Add(new CARDS { CODE = "120.R" + key, NAME = "Karadeniz Yapı", SUBEID = 1, ACTIVE = 1 });
+                card = db.CARDS.Add(new CARDS { CODE = "120.RK" + key, NAME = "Karadeniz Yapı", SUBEID = 1, ACTIVE = 1 });
                 depot = db.WAREHOUSES.Add(new WAREHOUSES { CODE = "D" + key, WAREHOUSE = "Ana Depo", BRANCHID = 1 });
                 stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "S" + key, PRODUCT = "Çimento 50 KG", RNAME = "Çimento 50 KG", ACTIVE = 1, UNITS = adet });
                 db.SaveChanges();
