@@ -44,6 +44,10 @@ namespace RalreMex.Data.Sqlite
                 // The local currency, the company row (with its own TxGUID, which names its folder of
                 // marketplace matches) and its branch.
                 long tl = Execute(connection, "INSERT INTO \"CURRENCIES\" (\"CURRENCYNAME\") VALUES (@name)", ("@name", "TL"));
+                // The currencies the code names by ID after it (2 USD, 3 EUR): a new account's
+                // group rows (CariEkle, the Excel transfer) name 2.
+                foreach (string name in new[] { "USD", "EUR" })
+                    Execute(connection, "INSERT INTO \"CURRENCIES\" (\"CURRENCYNAME\") VALUES (@name)", ("@name", name));
                 long config = Execute(connection, "INSERT INTO \"SYSTEMCONFIG\" (\"B2BMobileUserID\", \"CompanyCurrencyID\", \"TxGUID\") VALUES (0, @tl, @guid)", ("@tl", tl), ("@guid", Guid.NewGuid()));
                 long branch = Execute(connection, "INSERT INTO \"BRANCH\" (\"SUBENAME\", \"CONFIG\") VALUES (@name, @config)", ("@name", "Merkez"), ("@config", config));
                 if (!string.IsNullOrEmpty(user))

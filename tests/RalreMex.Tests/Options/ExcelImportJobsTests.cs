@@ -37,9 +37,6 @@ namespace RalreMex.Tests.Options
                 db.TAXES.Add(new TAXES { TAXCODE = "0015", TAXPER = 20 });
                 db.DEBITTYPES.Add(new DEBITTYPES { DEBITTYPE = "Satış" });
                 db.COUNTRY.Add(new COUNTRY { Country1 = "Türkiye", CountryCode = "TR" });
-                // The currencies after TL (2 USD, as the transfer's account groups name them, 3 EUR).
-                db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "USD" });
-                db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "EUR" });
                 var depo = db.WAREHOUSES.Add(new WAREHOUSES { WAREHOUSE = "Merkez", BRANCHID = 1 });
                 db.SaveChanges();
                 db.USERS.Find(1).DEFAULTDEPO = depo.ID;

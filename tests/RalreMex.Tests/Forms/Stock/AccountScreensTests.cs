@@ -101,12 +101,6 @@ namespace RalreMex.Tests.Forms.Stock
             SingleSharedComplex.config = new SYSTEMCONFIG { PROGRAMTYPE = 2 };
             SingleSharedComplex.usrr = new USERS { BRANCHID = 1 };
             SingleSharedComplex.taxs = new List<TAXES>();
-            using (var db = new garleniaEntity())
-            {
-                // The new card's currency groups name currencies 1 (TL, made with the database) and 2.
-                if (!db.CURRENCIES.Any(x => x.CURRENCYNAME == "USD")) db.CURRENCIES.Add(new CURRENCIES { CURRENCYNAME = "USD" });
-                db.SaveChanges();
-            }
             string code = null;
             DialogResult result = DialogResult.None;
             Run(() =>
