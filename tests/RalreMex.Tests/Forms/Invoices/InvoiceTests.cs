@@ -216,7 +216,8 @@ namespace RalreMex.Tests.Forms.Invoices
                             Find<TextEdit>(invoice, "txtMiktar").Text = "10";
                             invoice.txtFiyat.Text = "5";
                             Find<SimpleButton>(invoice, "btnAdd").PerformClick();
-                                        Find<SimpleButton>(invoice, "btnSave").PerformClick();
+                            Assert.Equal(60.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
+                            Find<SimpleButton>(invoice, "btnSave").PerformClick();
                             PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
                             Assert.Equal(DialogResult.OK, invoice.DialogResult);
                         })
@@ -247,7 +248,8 @@ namespace RalreMex.Tests.Forms.Invoices
                         Assert.Equal(10.0, line.TAXAMOUNT);
                         Assert.Equal(1, line.IO);
                         Assert.Equal(10.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTaxAmount").EditValue), 5);
-                                Assert.Equal("Trakya Gaz", Find<ButtonEdit>(invoice, "buttonEdit1").Text);
+                        Assert.Equal(60.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
+                        Assert.Equal("Trakya Gaz", Find<ButtonEdit>(invoice, "buttonEdit1").Text);
                         invoice.Close();
                     }))
                         Click(Field<BarButtonItem>(list, "btnEdit"));
