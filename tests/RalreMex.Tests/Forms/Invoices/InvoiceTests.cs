@@ -499,6 +499,20 @@ namespace RalreMex.Tests.Forms.Invoices
         }
 
         /// <summary>
+        /// BaglantiEkle shown for a new agreement of the account, then its lines' page, where
+        /// "Getir" brings the standard list.
+        /// </summary>
+        void StandardListInNewAgreement(BaglantiEkle agreementForm)
+        {
+            agreementForm.Show();
+            PumpUntil(() => Find<TextEdit>(agreementForm, "txtBaglantiAdi").Text.EndsWith("Tarihli Bağlantı"), "BaglantiEkle starts a new agreement");
+            ChooseAccount(Find<ButtonEdit>(agreementForm, "buttonEdit1"), card);
+            PumpUntil(() => Field<SimpleButton>(agreementForm, "btnKaydet").Enabled, "the account's balances are loaded");
+            Field<DevExpress.XtraBars.Navigation.TabPane>(agreementForm, "tabPane1").SelectedPage = Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(agreementForm, "tabNavigationPage1");
+            Find<SimpleButton>(agreementForm, "btnListeGetir").PerformClick();
+        }
+
+        /// <summary>
         /// A standard list of two products at the newest list number, which the agreement screens
         /// read, and the agreement's price of the second; the list is removed again after.
         /// </summary>
@@ -545,13 +559,7 @@ namespace RalreMex.Tests.Forms.Invoices
                 using (var agreementForm = new BaglantiEkle())
                 using (new Windows().Pick(card))
                 {
-                    agreementForm.Show();
-                    PumpUntil(() => Find<TextEdit>(agreementForm, "txtBaglantiAdi").Text.EndsWith("Tarihli Bağlantı"), "BaglantiEkle starts a new agreement");
-                    ChooseAccount(Find<ButtonEdit>(agreementForm, "buttonEdit1"), card);
-                    PumpUntil(() => Field<SimpleButton>(agreementForm, "btnKaydet").Enabled, "the account's balances are loaded");
-                    // The lines' page, where "Getir" brings the standard list.
-                    Field<DevExpress.XtraBars.Navigation.TabPane>(agreementForm, "tabPane1").SelectedPage = Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(agreementForm, "tabNavigationPage1");
-                    Find<SimpleButton>(agreementForm, "btnListeGetir").PerformClick();
+                    StandardListInNewAgreement(agreementForm);
                     var lines = Field<BindingSource>(agreementForm, "pRICEAGREEMENTBindingSource");
                     PumpUntil(() => lines.DataSource is List<PRICEAGREEMENT> l && l.Count == 2, "the standard list's products become agreement lines");
                     var line = ((List<PRICEAGREEMENT>)lines.DataSource).Single(x => x.PRODUCTID == product.ID);
@@ -604,12 +612,7 @@ namespace RalreMex.Tests.Forms.Invoices
                     var view = (GridView)Find<GridControl>(list, "gridControl1").MainView;
                     view.SetRowCellValue(prices.FindIndex(x => x.PRODUCTNAME == product.ID), "TAXID", reduced.ID);
                     Find<SimpleButton>(list, "btnSave").PerformClick();
-                    agreementForm.Show();
-                    PumpUntil(() => Find<TextEdit>(agreementForm, "txtBaglantiAdi").Text.EndsWith("Tarihli Bağlantı"), "BaglantiEkle starts a new agreement");
-                    ChooseAccount(Find<ButtonEdit>(agreementForm, "buttonEdit1"), card);
-                    PumpUntil(() => Field<SimpleButton>(agreementForm, "btnKaydet").Enabled, "the account's balances are loaded");
-                    Field<DevExpress.XtraBars.Navigation.TabPane>(agreementForm, "tabPane1").SelectedPage = Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(agreementForm, "tabNavigationPage1");
-                    Find<SimpleButton>(agreementForm, "btnListeGetir").PerformClick();
+                    StandardListInNewAgreement(agreementForm);
                     var lines = Field<GridView>(agreementForm, "gridViewPricaAgreement");
                     PumpUntil(() => lines.RowCount == 2, "the standard list's products become agreement lines");
                     int row = Enumerable.Range(0, 2).Single(i => ((PRICEAGREEMENT)lines.GetRow(i)).PRODUCTID == product.ID);
