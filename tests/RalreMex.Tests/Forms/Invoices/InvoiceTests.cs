@@ -339,6 +339,7 @@ namespace RalreMex.Tests.Forms.Invoices
             {
                 var grid = Find<GridControl>(voucher, "gridControl1");
                 PumpUntil(() => grid.DataSource is BindingList<VOUCHERLINES> lines && lines.Count == 1, "Voucher opens the saved despatch with its line");
+                AssertCaptioned(voucher);
                 ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
                 Find<SimpleButton>(voucher, "btnSave").PerformClick();
                 PumpUntil(() => !voucher.Visible, "Voucher saves and closes");
