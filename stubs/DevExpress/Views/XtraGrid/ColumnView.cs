@@ -140,7 +140,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 hooked.CellFormatting -= OnCellFormatting; hooked.CellPainting -= OnCellPainting; hooked.CurrentCellChanged -= OnCurrentCellChanged;
                 hooked.CellValueChanged -= OnGridCellValueChanged; hooked.CurrentCellDirtyStateChanged -= OnDirtyStateChanged;
                 hooked.CellMouseClick -= OnCellMouseClick; hooked.MouseClick -= OnMouseClick; hooked.MouseDoubleClick -= OnMouseDoubleClick;
-                hooked.UserAddedRow -= OnUserAddedRow; hooked.RowValidating -= OnRowValidating; hooked.CellBeginEdit -= OnCellBeginEdit;
+                hooked.RowValidating -= OnRowValidating; hooked.CellBeginEdit -= OnCellBeginEdit;
                 hooked.EditingControlShowing -= OnEditingControlShowing; hooked.SelectionChanged -= OnGridSelectionChanged;
                 hooked.DataError -= OnDataError; hooked.ColumnWidthChanged -= OnColumnWidthChanged; hooked.CellContentClick -= OnCellContentClick;
                 hooked.Columns.Clear();
@@ -157,7 +157,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellFormatting += OnCellFormatting; g.CellPainting += OnCellPainting; g.CurrentCellChanged += OnCurrentCellChanged;
             g.CellValueChanged += OnGridCellValueChanged; g.CurrentCellDirtyStateChanged += OnDirtyStateChanged;
             g.CellMouseClick += OnCellMouseClick; g.MouseClick += OnMouseClick; g.MouseDoubleClick += OnMouseDoubleClick;
-            g.UserAddedRow += OnUserAddedRow; g.RowValidating += OnRowValidating; g.CellBeginEdit += OnCellBeginEdit;
+            g.RowValidating += OnRowValidating; g.CellBeginEdit += OnCellBeginEdit;
             g.EditingControlShowing += OnEditingControlShowing; g.SelectionChanged += OnGridSelectionChanged;
             g.Enter += (s, e) => ApplyViewOptions(g); g.Leave += (s, e) => ApplyViewOptions(g);
             g.DataError += OnDataError; g.ColumnWidthChanged += OnColumnWidthChanged; g.CellContentClick += OnCellContentClick;
@@ -225,13 +225,27 @@ namespace DevExpress.XtraGrid.Views.Base
                 case RepositoryItemCheckEdit check:
                     return new DataGridViewCheckBoxColumn { TrueValue = check.ValueChecked, FalseValue = check.ValueUnchecked };
                 case RepositoryItemLookUpEditBase lookUp:
-                    return new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DataSource = ComboSource(lookUp), DisplayMember = lookUp.DisplayMember, ValueMember = lookUp.ValueMember };
+                    return new DataGridViewComboBoxColumn { CellTemplate = new LookUpCell(), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DataSource = ComboSource(lookUp), DisplayMember = lookUp.DisplayMember, ValueMember = lookUp.ValueMember };
                 case RepositoryItemButtonEdit button when button.TextEditStyle == TextEditStyles.HideTextEditor:
                     return new DataGridViewButtonColumn { UseColumnTextForButtonValue = true, Text = button.Buttons.Count > 0 && !string.IsNullOrEmpty(button.Buttons[0].Caption) ? button.Buttons[0].Caption : "..." };
             }
             if (c.ColumnEdit == null && type == typeof(bool)) return new DataGridViewCheckBoxColumn();
             if (type != null && typeof(Image).IsAssignableFrom(type)) return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
             return new DataGridViewTextBoxColumn();
+        }
+
+        // Mono's combo cell turns the text its drop-down shows into the value's type; a lookup's cell
+        // takes the value of the item that shows the text, as a pick in a LookUpEdit does.
+        sealed class LookUpCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                var lookUp = (OwningColumn?.Tag as GridColumn)?.ColumnEdit as RepositoryItemLookUpEditBase;
+                foreach (object row in lookUp == null ? new object[0] : ListBindingHelper.GetList(lookUp.DataSource) as IEnumerable ?? new object[0])
+                    if (Convert.ToString(string.IsNullOrEmpty(lookUp.DisplayMember) ? row : ColumnView.GetValue(row, lookUp.DisplayMember)) == formattedValue as string)
+                        return string.IsNullOrEmpty(lookUp.ValueMember) ? row : ColumnView.GetValue(row, lookUp.ValueMember);
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
 
         static object ComboSource(RepositoryItemLookUpEditBase lookUp) => lookUp.DataSource is IList || lookUp.DataSource is IListSource ? lookUp.DataSource : null;
@@ -338,10 +352,15 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(h));
         }
 
+        bool committing;
+
         void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             var c = ColumnAt(e.ColumnIndex);
-            if (c != null && IsDataRow(e.RowIndex)) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
+            if (c == null || !IsDataRow(e.RowIndex)) return;
+            committing = true;
+            try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c))); }
+            finally { committing = false; }
         }
 
         void OnDirtyStateChanged(object sender, EventArgs e)
@@ -371,8 +390,21 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnMouseClick(object sender, MouseEventArgs e) => RaiseClick(new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
         void OnMouseDoubleClick(object sender, MouseEventArgs e) => RaiseDoubleClick(new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
-        void OnUserAddedRow(object sender, DataGridViewRowEventArgs e) => InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(e.Row.Index - 1));
-        void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e) { var args = new CancelEventArgs(); ShowingEditor?.Invoke(this, args); e.Cancel = args.Cancel; }
+        void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            var args = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, args);
+            e.Cancel = args.Cancel || Table.Rows[e.RowIndex].IsNewRow;
+            // A cell of the new row is edited in a line added for it, as in the new item row.
+            if (!args.Cancel && Table.Rows[e.RowIndex].IsNewRow)
+                Table.BeginInvoke(new Action(() =>
+                {
+                    Table.CurrentCell = null;
+                    AddNewRow();
+                    Table.CurrentCell = Table.Rows[FocusedRowHandle].Cells[e.ColumnIndex];
+                    Table.BeginEdit(true);
+                }));
+        }
         void OnEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) => ShownEditor?.Invoke(this, EventArgs.Empty);
         void OnGridSelectionChanged(object sender, EventArgs e) => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         void OnDataError(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
@@ -521,6 +553,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var cm = Manager;
             if (cm == null) { Bind(); return; }
+            // Inside the grid's commit of a typed or picked value a reset would end the edit and
+            // commit it again; the grid reads its rows' values as it draws them.
+            if (committing) { Table.Invalidate(); return; }
             int position = cm.Position;
             cm.Refresh();
             var g = Table;

@@ -28,7 +28,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Grid = new DataGridView
+            Grid = new Table
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
@@ -44,6 +44,11 @@ namespace DevExpress.XtraGrid
         }
 
         internal DataGridView Grid { get; }
+
+        // Mono's grid, entering the new row of a bound list, removes that row and adds an item while
+        // it is still moving there, and fails on the next edit: the view adds the line itself when a
+        // cell of the new row is edited (ColumnView.OnCellBeginEdit).
+        sealed class Table : DataGridView { protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { } }
         public BaseViewCollection ViewCollection { get; } = new BaseViewCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();

@@ -275,8 +275,9 @@ namespace RalreMex.Tests.Forms.Invoices
         }
 
         /// <summary>
-        /// A reopened invoice of two lines: the second deleted by its button, the first's quantity
-        /// changed and its unit and tax chosen by name; saved, one line stays and the totals follow.
+        /// A reopened invoice of two lines: the second deleted by its button, the first's unit and tax
+        /// picked from their cells' drop-downs and its quantity typed; saved, one line stays and the
+        /// totals follow.
         /// </summary>
         [Fact]
         public void Invoice_ReopenedAndChanged_IsSaved()
@@ -294,21 +295,16 @@ namespace RalreMex.Tests.Forms.Invoices
             Reopen<INVOICE>(31, x => x.ID == saved.ID, () => new Windows().Then<Invoice>(invoice =>
             {
                 var grid = Find<GridControl>(invoice, "gridControl1");
-                var view = (GridView)grid.MainView;
                 PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 2, "Invoice opens the saved invoice");
                 // The second line's delete button, clicked.
                 var table = grid.Controls.OfType<DataGridView>().Single();
                 table.CurrentCell = table.Rows[1].Cells["gridColumn1"];
                 typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { new DataGridViewCellEventArgs(table.CurrentCell.ColumnIndex, 1) });
-                // The unit and the tax picked by the names their columns offer.
-                void Choose(string field, string name)
-                {
-                    var edit = (RepositoryItemLookUpEdit)view.Columns[field].ColumnEdit;
-                    view.SetRowCellValue(0, field, ((IEnumerable)edit.DataSource).Cast<object>().Select(x => TypeDescriptor.GetProperties(x)[edit.ValueMember].GetValue(x)).First(id => edit.GetDisplayText(id) == name));
-                }
-                Choose("UNIT", "KG");
-                Choose("TAXID", "10");
-                view.SetRowCellValue(0, "QUANTITY", 20.0);
+                // The unit and the tax picked from their cells' drop-downs, the quantity typed.
+                Pick(grid, 0, "UNIT", "KG");
+                Pick(grid, 0, "TAXID", "10");
+                Type(grid, 0, "QUANTITY", "20");
+                Assert.Equal(110.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
                 Find<SimpleButton>(invoice, "btnSave").PerformClick();
                 PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
             }).Answer(DialogResult.No));
@@ -340,7 +336,13 @@ namespace RalreMex.Tests.Forms.Invoices
                 var grid = Find<GridControl>(voucher, "gridControl1");
                 PumpUntil(() => grid.DataSource is BindingList<VOUCHERLINES> lines && lines.Count == 1, "Voucher opens the saved despatch with its line");
                 AssertCaptioned(voucher);
-                ((GridView)grid.MainView).SetRowCellValue(0, "QUANTITY", 20.0);
+                // The line's quantity typed; a second line added in the new row, its stock picked by
+                // name, its quantity and price typed: 20 × 5 + 3 × 40, 264 with the tax.
+                Type(grid, 0, "QUANTITY", "20");
+                Pick(grid, 1, "MAINSTOKID", stock.PRODUCT);
+                Type(grid, 1, "QUANTITY", "3");
+                Type(grid, 1, "PRICE", "40");
+                Assert.Equal(2, ((BindingList<VOUCHERLINES>)grid.DataSource).Count);
                 Find<SimpleButton>(voucher, "btnSave").PerformClick();
                 PumpUntil(() => !voucher.Visible, "Voucher saves and closes");
             }).Then<RalreMex.Forms.Common.Finance.FastWorker>(payment =>
@@ -348,15 +350,44 @@ namespace RalreMex.Tests.Forms.Invoices
                 // The collection opens in its box with its amount, and takes the new total.
                 PumpUntil(() => Find<LookUpEdit>(payment, "lookSafeBank").Text == "Merkez Kasa", "the collection shows its cash box");
                 Assert.Equal(60.0, Convert.ToDouble(payment.txtMiktar.EditValue));
-                payment.txtMiktar.EditValue = 120.0;
+                payment.txtMiktar.EditValue = 264.0;
                 Find<SimpleButton>(payment, "btnKaydet").PerformClick();
             }).Answer(DialogResult.No));
             using (var db = new garleniaEntity())
             {
-                Assert.Equal(20.0, db.VOUCHERLINES.Single(x => x.VOUCHERID == saved.ID).QUANTITY);
-                Assert.Equal(120.0, db.SAFEFICHIES.Single(x => x.VoucherID == saved.ID).AMOUNT);
+                var lines = db.VOUCHERLINES.Where(x => x.VOUCHERID == saved.ID).OrderBy(x => x.ID).ToList();
+                Assert.Equal(new[] { (stock.ID, 20.0, 5.0), (stock.ID, 3.0, 40.0) }, lines.Select(x => (x.MAINSTOKID ?? 0, x.QUANTITY ?? 0, x.PRICE ?? 0)));
+                Assert.Equal(264.0, db.VOUCHER.Single(x => x.ID == saved.ID).TAXEXAMOUNT ?? 0, 5);
+                Assert.Equal(264.0, db.SAFEFICHIES.Single(x => x.VoucherID == saved.ID).AMOUNT);
                 Assert.Equal(0.0, db.DEBITS.Single(x => x.CARDID == card.ID && x.TYPE == 1).AMOUNT);
             }
+        }
+
+        /// <summary>A line's cell, typed through its editor and committed with Enter, as a user types it.</summary>
+        static void Type(GridControl grid, int row, string field, string text)
+        {
+            var table = Edit(grid, row, field);
+            table.EditingControl.Text = text;
+            typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { Keys.Enter });
+            Application.DoEvents();
+        }
+
+        /// <summary>A line's lookup cell, picked from its drop-down by the text the drop-down shows.</summary>
+        static void Pick(GridControl grid, int row, string field, string text)
+        {
+            var combo = (ComboBox)Edit(grid, row, field).EditingControl;
+            combo.SelectedIndex = combo.FindStringExact(text);
+            Application.DoEvents();
+        }
+
+        static DataGridView Edit(GridControl grid, int row, string field)
+        {
+            var table = grid.Controls.OfType<DataGridView>().Single();
+            var column = ((GridView)grid.MainView).Columns[field];
+            table.CurrentCell = table.Rows[row].Cells[table.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == column).Index];
+            // A cell of the new row opens its editor in a line added for it.
+            if (!table.BeginEdit(true)) PumpUntil(() => table.IsCurrentCellInEditMode, "the cell's editor opens");
+            return table;
         }
 
         /// <summary>
