@@ -189,16 +189,14 @@ namespace RalreMex.Tests.Options
         {
             string tcn = "1" + DateTime.Now.Ticks.ToString().Substring(8);
             CARDS card;
-            int stockId;
             using (var db = new garleniaEntity())
             {
                 var kg = db.UNITS.Add(new UNITS { UNIT = "KG" });
                 var tax = db.TAXES.Add(new TAXES { TAXCODE = "KDV", TAXPER = 0 });
                 card = db.CARDS.Add(new CARDS { CODE = "C-V" + kind, NAME = "Ali Veli Can", TCN = tcn, VD = "Çankaya", FADRES = "Atatürk Cd. 1", ULKE = 1,
                     COUNTRY = new COUNTRY { Country1 = "Türkiye" }, IL_TABLE = new IL_TABLE { IL = "Ankara" }, ILCE_TABLE = new ILCE_TABLE { ILCE = "Çankaya" }, SUBEID = 1 });
-                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "UN-V" + kind, RNAME = "Un", UNITS = kg, TAXES = tax, TAXES1 = tax, ACTIVE = 1 });
+                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "UN-V" + kind, RNAME = "Un", PRODUCT = "Un V" + kind, UNITS = kg, TAXES = tax, TAXES1 = tax, ACTIVE = 1 });
                 db.SaveChanges();
-                stockId = stock.ID;
                 SingleSharedComplex.currency = db.CURRENCIES.ToList();
                 SingleSharedComplex.taxs = db.TAXES.ToList();
             }
@@ -231,11 +229,11 @@ namespace RalreMex.Tests.Options
                                     Find<TextEdit>(editor, "txtSeri").Text = series;
                                     // Paid through a marketplace: no cash or bank entry follows the save.
                                     Find<ComboBoxEdit>(editor, "comboPaymentType").SelectedIndex = 3;
-                                    var lines = (GridView)Find<GridControl>(editor, "gridControl1").MainView;
-                                    lines.AddNewRow();
-                                    lines.SetRowCellValue(lines.FocusedRowHandle, "MAINSTOKID", stockId);
-                                    lines.SetRowCellValue(lines.FocusedRowHandle, "QUANTITY", 2.5);
-                                    lines.SetRowCellValue(lines.FocusedRowHandle, "PRICE", 40.0);
+                                    // The line typed in the new row of the empty grid, its stock picked by name.
+                                    var lines = Find<GridControl>(editor, "gridControl1");
+                                    Pick(lines, 0, "MAINSTOKID", "Un V" + kind);
+                                    Type(lines, 0, "QUANTITY", "2,5");
+                                    Type(lines, 0, "PRICE", "40");
                                     Find<SimpleButton>(editor, "btnSave").PerformClick();
                                 });
                                 else if (f is carilerServer picker && seen.Add(f)) act(f, () =>

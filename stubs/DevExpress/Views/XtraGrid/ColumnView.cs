@@ -167,9 +167,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             g.ReadOnly = !Editable;
             g.MultiSelect = MultiSelect;
-            // Mono's DataGridView fails when an item is added by code to an empty bound list while its
-            // new row is current, so an empty list shows the new row only while the grid has focus.
-            g.AllowUserToAddRows = Editable && AllowAddRows && (g.ContainsFocus || (Manager?.Count ?? 0) > 0);
+            g.AllowUserToAddRows = Editable && AllowAddRows;
         }
 
         void PopulateColumns()

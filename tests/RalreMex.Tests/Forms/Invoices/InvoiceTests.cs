@@ -363,33 +363,6 @@ namespace RalreMex.Tests.Forms.Invoices
             }
         }
 
-        /// <summary>A line's cell, typed through its editor and committed with Enter, as a user types it.</summary>
-        static void Type(GridControl grid, int row, string field, string text)
-        {
-            var table = Edit(grid, row, field);
-            table.EditingControl.Text = text;
-            typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { Keys.Enter });
-            Application.DoEvents();
-        }
-
-        /// <summary>A line's lookup cell, picked from its drop-down by the text the drop-down shows.</summary>
-        static void Pick(GridControl grid, int row, string field, string text)
-        {
-            var combo = (ComboBox)Edit(grid, row, field).EditingControl;
-            combo.SelectedIndex = combo.FindStringExact(text);
-            Application.DoEvents();
-        }
-
-        static DataGridView Edit(GridControl grid, int row, string field)
-        {
-            var table = grid.Controls.OfType<DataGridView>().Single();
-            var column = ((GridView)grid.MainView).Columns[field];
-            table.CurrentCell = table.Rows[row].Cells[table.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == column).Index];
-            // A cell of the new row opens its editor in a line added for it.
-            if (!table.BeginEdit(true)) PumpUntil(() => table.IsCurrentCellInEditMode, "the cell's editor opens");
-            return table;
-        }
-
         /// <summary>
         /// Every label the screen shows has its word, and its grids' columns show captions, not the
         /// field names they bind (issue 34).
