@@ -108,6 +108,14 @@ namespace RalreMex.Tests.Reports
             Application.DoEvents();
         }
 
+        /// <summary>A click on the button of a line's button cell (the grid column's name).</summary>
+        public static void ClickButton(GridControl grid, int row, string column)
+        {
+            var table = grid.Controls.OfType<DataGridView>().Single();
+            table.CurrentCell = table.Rows[row].Cells[column];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { new DataGridViewCellEventArgs(table.CurrentCell.ColumnIndex, row) });
+        }
+
         static DataGridView Edit(GridControl grid, int row, string field)
         {
             var table = grid.Controls.OfType<DataGridView>().Single();

@@ -224,7 +224,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     return new DataGridViewCheckBoxColumn { TrueValue = check.ValueChecked, FalseValue = check.ValueUnchecked };
                 case RepositoryItemLookUpEditBase lookUp:
                     return new DataGridViewComboBoxColumn { CellTemplate = new LookUpCell(), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DataSource = ComboSource(lookUp), DisplayMember = lookUp.DisplayMember, ValueMember = lookUp.ValueMember };
-                case RepositoryItemButtonEdit button when button.TextEditStyle == TextEditStyles.HideTextEditor:
+                case RepositoryItemButtonEdit button when button.TextEditStyle == TextEditStyles.HideTextEditor || c.FieldName.Length == 0:
                     return new DataGridViewButtonColumn { UseColumnTextForButtonValue = true, Text = button.Buttons.Count > 0 && !string.IsNullOrEmpty(button.Buttons[0].Caption) ? button.Buttons[0].Caption : "..." };
             }
             if (c.ColumnEdit == null && type == typeof(bool)) return new DataGridViewCheckBoxColumn();

@@ -47,8 +47,20 @@ namespace DevExpress.XtraGrid
 
         // Mono's grid, entering the new row of a bound list, removes that row and adds an item while
         // it is still moving there, and fails on the next edit: the view adds the line itself when a
-        // cell of the new row is edited (ColumnView.OnCellBeginEdit).
-        sealed class Table : DataGridView { protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { } }
+        // cell of the new row is edited (ColumnView.OnCellBeginEdit). Mono also moves the list's
+        // position to the new row, which stops at the last item and sends the current cell back to
+        // that line unless it is already there: the new row is entered from the last line.
+        sealed class Table : DataGridView
+        {
+            protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
+
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+            {
+                if (rowIndex > 0 && rowIndex == NewRowIndex && CurrentCellAddress.Y != rowIndex - 1
+                    && !base.SetCurrentCellAddressCore(columnIndex, rowIndex - 1, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+        }
         public BaseViewCollection ViewCollection { get; } = new BaseViewCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();

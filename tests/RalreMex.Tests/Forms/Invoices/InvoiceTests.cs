@@ -275,9 +275,9 @@ namespace RalreMex.Tests.Forms.Invoices
         }
 
         /// <summary>
-        /// A reopened invoice of two lines: the second deleted by its button, the first's unit and tax
-        /// picked from their cells' drop-downs and its quantity typed; saved, one line stays and the
-        /// totals follow.
+        /// A reopened invoice of two lines: a line added in the new row from the first (its quantity,
+        /// stock and price typed or picked), the second deleted by its button, the first's unit and
+        /// tax picked from their cells' drop-downs and its quantity typed; saved, the totals follow.
         /// </summary>
         [Fact]
         public void Invoice_ReopenedAndChanged_IsSaved()
@@ -296,24 +296,26 @@ namespace RalreMex.Tests.Forms.Invoices
             {
                 var grid = Find<GridControl>(invoice, "gridControl1");
                 PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 2, "Invoice opens the saved invoice");
+                Type(grid, 2, "QUANTITY", "7");
+                Pick(grid, 2, "MAINSTOKID", stock.PRODUCT);
+                Type(grid, 2, "PRICE", "8");
                 // The second line's delete button, clicked.
-                var table = grid.Controls.OfType<DataGridView>().Single();
-                table.CurrentCell = table.Rows[1].Cells["gridColumn1"];
-                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { new DataGridViewCellEventArgs(table.CurrentCell.ColumnIndex, 1) });
+                ClickButton(grid, 1, "gridColumn1");
                 // The unit and the tax picked from their cells' drop-downs, the quantity typed.
                 Pick(grid, 0, "UNIT", "KG");
                 Pick(grid, 0, "TAXID", "10");
                 Type(grid, 0, "QUANTITY", "20");
-                Assert.Equal(110.0, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
+                Assert.Equal(177.2, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
                 Find<SimpleButton>(invoice, "btnSave").PerformClick();
                 PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
             }).Answer(DialogResult.No));
             using (var db = new garleniaEntity())
             {
-                var line = db.INVOICELINES.Single(x => x.INVOICEID == saved.ID);
-                Assert.Equal((20.0, "KG", 10.0), (line.QUANTITY, db.UNITS.Find(line.UNIT).UNIT, db.TAXES.Find(line.TAXID).TAXPER));
-                Assert.Equal(10.0, line.TAXAMOUNT);
-                Assert.Equal(110.0, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT);
+                var lines = db.INVOICELINES.Where(x => x.INVOICEID == saved.ID).OrderBy(x => x.ID).ToList();
+                Assert.Equal((20.0, "KG", 10.0), (lines[0].QUANTITY, db.UNITS.Find(lines[0].UNIT).UNIT, db.TAXES.Find(lines[0].TAXID).TAXPER));
+                Assert.Equal(10.0, lines[0].TAXAMOUNT);
+                Assert.Equal((stock.ID, 7.0, 8.0, 20.0), (lines[1].MAINSTOKID, lines[1].QUANTITY, lines[1].PRICE, lines[1].TAXPER));
+                Assert.Equal(177.2, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT ?? 0, 5);
             }
         }
 
@@ -571,6 +573,9 @@ namespace RalreMex.Tests.Forms.Invoices
                     Assert.Equal(100.0, line.PRICE);
                     Assert.Equal(stock.ID, line.MAINSTOCKID);
                     Assert.Equal(card.ID, line.CARDID);
+                    // The other product's line deleted by its Sil button.
+                    var view = Field<GridView>(agreementForm, "gridViewPricaAgreement");
+                    ClickButton(view.GridControl, Enumerable.Range(0, 2).Single(i => view.GetRow(i) != line), "gridColumn1");
                     // The agreement's warehouse, delivery, amount and currency, then Kaydet.
                     Field<LookUpEdit>(agreementForm, "lookWareHouse").EditValue = depo.ID;
                     Field<ComboBoxEdit>(agreementForm, "comboDeliveryType").SelectedIndex = 0;
@@ -583,8 +588,7 @@ namespace RalreMex.Tests.Forms.Invoices
             using (var db = new garleniaEntity())
             {
                 var saved = db.AGREEMENTS.Include("PRICEAGREEMENT").Single(x => x.CARDID == card.ID && x.ID != agreement.ID);
-                Assert.Equal(2, saved.PRICEAGREEMENT.Count);
-                Assert.Equal(stock.ID, saved.PRICEAGREEMENT.Single(x => x.PRODUCTID == product.ID).MAINSTOCKID);
+                Assert.Equal(stock.ID, saved.PRICEAGREEMENT.Single().MAINSTOCKID);
                 // The lines name the list's products; none is added again.
                 Assert.Equal(products, db.PRICEPRODUCTS.Count());
             }
