@@ -296,6 +296,7 @@ namespace RalreMex.Tests.Forms.Invoices
             {
                 var grid = Find<GridControl>(invoice, "gridControl1");
                 PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 2, "Invoice opens the saved invoice");
+                // A line added in the new row while the first line is current: 7 × 8 at the stock's 20 %.
                 Type(grid, 2, "QUANTITY", "7");
                 Pick(grid, 2, "MAINSTOKID", stock.PRODUCT);
                 Type(grid, 2, "PRICE", "8");
