@@ -68,6 +68,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             base.ApplyViewOptions(g);
             g.RowHeadersVisible = OptionsView.ShowIndicator;
             ApplyAppearance(Appearance.Row, g.DefaultCellStyle);
+            g.RowTemplate.Height = g.DefaultCellStyle.Font.Height + 9; // rows as tall as the row font needs (22 for the default font)
             ApplyAppearance(Appearance.HeaderPanel, g.ColumnHeadersDefaultCellStyle);
             if (OptionsView.EnableAppearanceEvenRow) ApplyAppearance(Appearance.EvenRow, g.AlternatingRowsDefaultCellStyle);
         }

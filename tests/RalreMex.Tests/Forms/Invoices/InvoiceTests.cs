@@ -574,8 +574,10 @@ namespace RalreMex.Tests.Forms.Invoices
                     Assert.Equal(100.0, line.PRICE);
                     Assert.Equal(stock.ID, line.MAINSTOCKID);
                     Assert.Equal(card.ID, line.CARDID);
-                    // The other product's line deleted by its Sil button.
                     var view = Field<GridView>(agreementForm, "gridViewPricaAgreement");
+                    // The lines are tall enough for the view's row font (14,25 pt), so their values are drawn.
+                    Assert.True(view.GridControl.Controls.OfType<DataGridView>().Single().Rows[0].Height > view.Appearance.Row.Font.Height);
+                    // The other product's line deleted by its Sil button.
                     ClickButton(view.GridControl, Enumerable.Range(0, 2).Single(i => view.GetRow(i) != line), "gridColumn1");
                     // The agreement's warehouse, delivery, amount and currency, then Kaydet.
                     Field<LookUpEdit>(agreementForm, "lookWareHouse").EditValue = depo.ID;
