@@ -45,8 +45,8 @@ namespace RalreMex.Forms.Common.Receipt
                             f.crdn = crdn;
                             f.trCodeFast = 0;
                             f.radioGroup1.EditValue = 6;
-                            f.txtFisno.Text = ((VOUCHER)main).SERI + ((VOUCHER)main).DOCUMENTNUMBER;
-                            f.txtMiktar.EditValue = ((VOUCHER)main).TAXEXAMOUNT;
+                            f.txtFisno.Text = main is INVOICE ? ((INVOICE)main).SERI + ((INVOICE)main).DOCUMENTNUMBER : ((VOUCHER)main).SERI + ((VOUCHER)main).DOCUMENTNUMBER;
+                            f.txtMiktar.EditValue = main is INVOICE ? ((INVOICE)main).TAXEXAMOUNT : ((VOUCHER)main).TAXEXAMOUNT;
                             f.ShowDialog();
                         }
                         else if (comboPaymentType.SelectedIndex == 1 || comboPaymentType.SelectedIndex == 2)
@@ -56,8 +56,8 @@ namespace RalreMex.Forms.Common.Receipt
                             f.crdn = crdn;
                             f.trCodeFast = 0;
                             f.radioGroup1.EditValue = 5;
-                            f.txtFisno.Text = ((VOUCHER)main).SERI + ((VOUCHER)main).DOCUMENTNUMBER;
-                            f.txtMiktar.EditValue = ((VOUCHER)main).TAXEXAMOUNT;
+                            f.txtFisno.Text = main is INVOICE ? ((INVOICE)main).SERI + ((INVOICE)main).DOCUMENTNUMBER : ((VOUCHER)main).SERI + ((VOUCHER)main).DOCUMENTNUMBER;
+                            f.txtMiktar.EditValue = main is INVOICE ? ((INVOICE)main).TAXEXAMOUNT : ((VOUCHER)main).TAXEXAMOUNT;
                             f.ShowDialog();
                         }
                         else if (comboPaymentType.SelectedIndex == 5)

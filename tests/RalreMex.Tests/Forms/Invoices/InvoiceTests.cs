@@ -429,6 +429,8 @@ namespace RalreMex.Tests.Forms.Invoices
         [Fact]
         public void QuickInvoice_PriceTypedAfterTheQuantity_IsSavedAsAnInvoice()
         {
+            string paymentNo = null;
+            object paymentAmount = null;
             Run(() =>
             {
                 using (var main = new Form { IsMdiContainer = true })
@@ -447,15 +449,20 @@ namespace RalreMex.Tests.Forms.Invoices
                             quick.txtBirimFiyat.Text = "25";
                             Assert.Equal(100.0, Convert.ToDouble(quick.txtToplam.EditValue), 5);
                             Assert.Equal(120.0, Convert.ToDouble(quick.txtTaxincludedAmount.EditValue), 5);
+                            Find<ComboBoxEdit>(quick, "comboPaymentType").SelectedIndex = 0;
                             Find<SimpleButton>(quick, "btnSave").PerformClick();
                             PumpUntil(() => !quick.Visible, "the quick invoice saves and closes");
                         })
                         .Pick(card)
-                        .Answer(DialogResult.Yes))
+                        .Answer(DialogResult.Yes)
+                        // PEŞİN: the cash collection opens with the invoice's number and total.
+                        .Then<RalreMex.Forms.Common.Finance.FastWorker>(payment => { paymentNo = payment.txtFisno.Text; paymentAmount = payment.txtMiktar.EditValue; payment.Close(); }))
                         Click(Field<BarButtonItem>(list, "btnFast"));
                     var saved = Listed(list, x => x.RECEIVERID == card.ID);
                     Assert.Equal(100.0, saved.AMOUNT);
                     Assert.Equal(120.0, saved.TAXEXAMOUNT);
+                    Assert.Equal(saved.SERI + saved.DOCUMENTNUMBER, paymentNo);
+                    Assert.Equal(120.0, Convert.ToDouble(paymentAmount));
                 }
             });
             using (var db = new garleniaEntity())
