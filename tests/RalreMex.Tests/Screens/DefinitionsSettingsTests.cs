@@ -152,12 +152,17 @@ namespace RalreMex.Tests.Screens
                     var user = ((BindingList<USERS>)grid.DataSource).AddNew();
                     user.USERNAME = "kantarci";
                     user.PASSWORD = "16";
-                    user.Permissions.Add(new Permissions { Permission = " Bascule.* " });
-                    user.Permissions.Add(new Permissions { Permission = "-Bascule.Delete" });
-                    // The permissions grid shows the focused user's.
+                    // The permissions grid shows the focused user's: two typed in its new row (Enter after
+                    // each) are kept when another user is chosen with that row current, and this one again.
                     var view = (ColumnView)grid.MainView;
-                    view.FocusedRowHandle = ((BindingList<USERS>)grid.DataSource).IndexOf(user);
-                    Assert.Equal(2, ((BindingList<Permissions>)Find<GridControl>(screen, "gridControlPermissions").DataSource).Count);
+                    int row = ((BindingList<USERS>)grid.DataSource).IndexOf(user);
+                    view.FocusedRowHandle = row;
+                    var permissions = Find<GridControl>(screen, "gridControlPermissions");
+                    Type(permissions, 0, "Permission", " Bascule.* ");
+                    Type(permissions, 1, "Permission", "-Bascule.Delete");
+                    view.FocusedRowHandle = 0;
+                    view.FocusedRowHandle = row;
+                    Assert.Equal(2, Rows<Permissions>(permissions).Count);
                     // "Kaydedildi" is acknowledged as soon as it shows.
                     using (var closer = new Timer { Interval = 100 })
                     {

@@ -49,14 +49,16 @@ namespace DevExpress.XtraGrid
         // it is still moving there, and fails on the next edit: the view adds the line itself when a
         // cell of the new row is edited (ColumnView.OnCellBeginEdit). Mono also moves the list's
         // position to the new row, which stops at the last item and sends the current cell back to
-        // that line unless it is already there: the new row is entered from the last line.
+        // that line unless it is already there: the new row is entered from the last line. While Mono
+        // binds a list, before it adds the new row, it takes the last line for it: a line that has an
+        // item is entered as it is (else the two moves and the list's position sent each other on without end).
         sealed class Table : DataGridView
         {
             protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
-                if (rowIndex > 0 && rowIndex == NewRowIndex && CurrentCellAddress.Y != rowIndex - 1
+                if (rowIndex > 0 && rowIndex == NewRowIndex && Rows[rowIndex].DataBoundItem == null && CurrentCellAddress.Y != rowIndex - 1
                     && !base.SetCurrentCellAddressCore(columnIndex, rowIndex - 1, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
