@@ -57,6 +57,7 @@ namespace DevExpress.XtraGrid.Views.Base
         DataGridView hooked;
         CurrencyManager manager;
         int updateCount, lastFocused = InvalidRowHandle;
+        object focusedSource;
         bool bound;
 
         protected ColumnView() { Columns = new GridColumnCollection(this); }
@@ -342,11 +343,14 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        // A grid bound to a new list (its own source or its BindingSource's) raises it for its focused row whatever its handle.
         void CheckFocusedRow()
         {
             int h = FocusedRowHandle;
-            if (h == lastFocused) return;
+            object source = GridControl?.DataSource is BindingSource b ? b.DataSource : GridControl?.DataSource;
+            if (h == lastFocused && source == focusedSource) return;
             lastFocused = h;
+            focusedSource = source;
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(h));
         }
 

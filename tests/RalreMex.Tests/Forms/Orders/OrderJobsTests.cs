@@ -284,6 +284,8 @@ namespace RalreMex.Tests.Forms.Orders
                     for (int i = 0; i < 2; i++)
                     {
                         PumpUntil(() => !Field<System.ComponentModel.BackgroundWorker>(orders, "backgroundWorkerLoad").IsBusy && RowOf<ORDER>(list, x => x.RECEIVERID == card.ID) >= 0, "Orders lists the order");
+                        // İçeriği shows the focused order's lines, the second time after İrsaliye Yap's reload.
+                        Assert.Equal(((ORDER)list.GetFocusedRow()).ORDERLINES, Rows<ORDERLINES>(Find<GridControl>(orders, "gridControl1")));
                         list.SelectRow(RowOf<ORDER>(list, x => x.RECEIVERID == card.ID));
                         Click(Field<BarItem>(orders, "btnInsertVoucher"));
                         PumpUntil(() => Field<BarItem>(orders, "btnInsertVoucher").Enabled && !list.LoadingPanelVisible, "the despatch is written and the list reloaded");
