@@ -100,6 +100,14 @@ namespace RalreMex.Tests.Reports
             Application.DoEvents();
         }
 
+        /// <summary>A line's cell, its editor opened and closed with Esc, nothing typed.</summary>
+        public static void Escape(GridControl grid, int row, string field)
+        {
+            var table = Edit(grid, row, field);
+            typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { Keys.Escape });
+            Application.DoEvents();
+        }
+
         /// <summary>A line's lookup cell, picked from its drop-down by the text the drop-down shows.</summary>
         public static void Pick(GridControl grid, int row, string field, string text)
         {
@@ -116,7 +124,8 @@ namespace RalreMex.Tests.Reports
             typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { new DataGridViewCellEventArgs(table.CurrentCell.ColumnIndex, row) });
         }
 
-        static DataGridView Edit(GridControl grid, int row, string field)
+        /// <summary>A line's cell, its editor opened (a click on the current cell).</summary>
+        public static DataGridView Edit(GridControl grid, int row, string field)
         {
             var table = grid.Controls.OfType<DataGridView>().Single();
             var column = ((GridView)grid.MainView).Columns[field];

@@ -144,6 +144,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 hooked.RowValidating -= OnRowValidating; hooked.CellBeginEdit -= OnCellBeginEdit;
                 hooked.EditingControlShowing -= OnEditingControlShowing; hooked.SelectionChanged -= OnGridSelectionChanged;
                 hooked.DataError -= OnDataError; hooked.ColumnWidthChanged -= OnColumnWidthChanged; hooked.CellContentClick -= OnCellContentClick;
+                hooked.CellEndEdit -= OnCellEndEdit;
                 hooked.Columns.Clear();
                 hooked.DataSource = null;
             }
@@ -162,6 +163,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.EditingControlShowing += OnEditingControlShowing; g.SelectionChanged += OnGridSelectionChanged;
             g.Enter += (s, e) => ApplyViewOptions(g); g.Leave += (s, e) => ApplyViewOptions(g);
             g.DataError += OnDataError; g.ColumnWidthChanged += OnColumnWidthChanged; g.CellContentClick += OnCellContentClick;
+            g.CellEndEdit += OnCellEndEdit;
         }
 
         protected virtual void ApplyViewOptions(DataGridView g)
@@ -360,6 +362,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = ColumnAt(e.ColumnIndex);
             if (c == null || !IsDataRow(e.RowIndex)) return;
+            if (newLine != null && GetRow(e.RowIndex) == newLine && !SameValue(Table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, newLineValues.ElementAtOrDefault(e.ColumnIndex))) newLine = null;
             committing = true;
             try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c))); }
             finally { committing = false; }
@@ -392,6 +395,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnMouseClick(object sender, MouseEventArgs e) => RaiseClick(new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
         void OnMouseDoubleClick(object sender, MouseEventArgs e) => RaiseDoubleClick(new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
+
+        // The line added for a cell of the new row and its values as InitNewRow left them: the new
+        // item row keeps its line only once a value of it is changed by the user.
+        object newLine;
+        object[] newLineValues;
+
         void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             var args = new CancelEventArgs();
@@ -403,10 +412,35 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     Table.CurrentCell = null;
                     AddNewRow();
-                    Table.CurrentCell = Table.Rows[FocusedRowHandle].Cells[e.ColumnIndex];
+                    var row = Table.Rows[FocusedRowHandle];
+                    newLine = GetRow(row.Index);
+                    newLineValues = row.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
+                    Table.CurrentCell = row.Cells[e.ColumnIndex];
                     Table.BeginEdit(true);
                 }));
         }
+
+        // A line begun in the new row whose edit ends (committed, left or cancelled with Esc) with no
+        // value changed is dropped, as Esc or leaving the new item row adds none.
+        void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (newLine != null) Table.BeginInvoke(new Action(DropNewLine));
+        }
+
+        void DropNewLine()
+        {
+            var g = Table;
+            if (newLine == null || g == null || g.IsCurrentCellInEditMode) return;
+            int h = Manager?.List.IndexOf(newLine) ?? -1, x = g.CurrentCellAddress.X, y = g.CurrentCellAddress.Y;
+            newLine = null;
+            if (h < 0) return;
+            DeleteRow(h);
+            if (x >= 0) g.CurrentCell = g.Rows[Math.Min(y, g.Rows.Count - 1)].Cells[x];
+        }
+
+        static bool SameValue(object a, object b) => Equals(a, b) || IsEmpty(a) && IsEmpty(b);
+        static bool IsEmpty(object value) => value == null || value is DBNull || value as string == "";
+
         void OnEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) => ShownEditor?.Invoke(this, EventArgs.Empty);
         void OnGridSelectionChanged(object sender, EventArgs e) => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         void OnDataError(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
@@ -605,6 +639,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void UpdateCurrentRow()
         {
             Table?.EndEdit();
+            DropNewLine();
             Manager?.EndCurrentEdit();
         }
 

@@ -62,6 +62,15 @@ namespace DevExpress.XtraGrid
                     && !base.SetCurrentCellAddressCore(columnIndex, rowIndex - 1, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
+
+            // Mono's Esc cancels an edit and says nothing: the edit's end is told, as by the other ways
+            // an edit ends (a line begun in the new row and left unchanged is dropped then).
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                bool editing = IsCurrentCellInEditMode, done = base.ProcessDataGridViewKey(e);
+                if (done && editing && e.KeyCode == Keys.Escape) OnCellEndEdit(new DataGridViewCellEventArgs(CurrentCellAddress.X, CurrentCellAddress.Y));
+                return done;
+            }
         }
 
         public BaseViewCollection ViewCollection { get; } = new BaseViewCollection();

@@ -235,6 +235,11 @@ namespace RalreMex.Tests.Forms.Orders
                     lines.SetRowCellValue(0, "MAINSTOKID", stock.ID);
                     lines.SetRowCellValue(0, "QUANTITY", 4.0);
                     lines.SetRowCellValue(0, "PRICE", 25.0);
+                    // Cells of the new row opened and left unchanged, by a click on the line and by Esc: no line is added.
+                    var grid = Find<GridControl>(order, "gridControl1");
+                    Edit(grid, 1, "QUANTITY");
+                    Type(grid, 0, "QUANTITY", "4");
+                    Escape(grid, 1, "PRICE");
                     Find<DevExpress.XtraEditors.SimpleButton>(order, "btnSave").PerformClick();
                     Assert.Empty(messages);
 
