@@ -108,11 +108,14 @@ namespace RalreMex.Tests.Reports
             Application.DoEvents();
         }
 
-        /// <summary>A line's lookup cell, picked from its drop-down by the text the drop-down shows.</summary>
-        public static void Pick(GridControl grid, int row, string field, string text)
+        /// <summary>
+        /// A line's lookup cell, picked from its drop-down by the text the drop-down shows (the nth of
+        /// the items that show it); for no text, its drop-down opened and nothing picked.
+        /// </summary>
+        public static void Pick(GridControl grid, int row, string field, string text, int nth = 0)
         {
             var combo = (ComboBox)Edit(grid, row, field).EditingControl;
-            combo.SelectedIndex = combo.FindStringExact(text);
+            if (text != null) combo.SelectedIndex = Enumerable.Range(0, combo.Items.Count).Where(i => combo.GetItemText(combo.Items[i]) == text).ElementAt(nth);
             Application.DoEvents();
         }
 

@@ -235,17 +235,33 @@ namespace DevExpress.XtraGrid.Views.Base
             return new DataGridViewTextBoxColumn();
         }
 
-        // Mono's combo cell turns the text its drop-down shows into the value's type; a lookup's cell
-        // takes the value of the item that shows the text, as a pick in a LookUpEdit does.
+        // Mono's combo cell opens its editor on the item at its list's position (the first, or the one
+        // last picked in the column) and parses the text shown; a lookup's editor opens on the cell's
+        // own item (none for an empty cell) and the cell takes the value of the item picked, as a
+        // LookUpEdit gives the picked row's value.
         sealed class LookUpCell : DataGridViewComboBoxCell
         {
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                var combo = (ComboBox)DataGridView.EditingControl;
+                object value = GetValue(rowIndex);
+                int index = combo.Items.Cast<object>().ToList().FindIndex(row => value != null && Equals(ItemValue(row), value));
+                // Unchoosing moves the list's position to its first item, which is chosen again: set twice.
+                combo.SelectedIndex = index;
+                combo.SelectedIndex = index;
+            }
+
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
+                var combo = IsInEditMode ? DataGridView.EditingControl as ComboBox : null;
+                return combo == null || combo.SelectedIndex < 0 ? GetValue(RowIndex) : ItemValue(combo.SelectedItem);
+            }
+
+            object ItemValue(object row)
+            {
                 var lookUp = (OwningColumn?.Tag as GridColumn)?.ColumnEdit as RepositoryItemLookUpEditBase;
-                foreach (object row in lookUp == null ? new object[0] : ListBindingHelper.GetList(lookUp.DataSource) as IEnumerable ?? new object[0])
-                    if (Convert.ToString(string.IsNullOrEmpty(lookUp.DisplayMember) ? row : ColumnView.GetValue(row, lookUp.DisplayMember)) == formattedValue as string)
-                        return string.IsNullOrEmpty(lookUp.ValueMember) ? row : ColumnView.GetValue(row, lookUp.ValueMember);
-                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                return string.IsNullOrEmpty(lookUp?.ValueMember) ? row : ColumnView.GetValue(row, lookUp.ValueMember);
             }
         }
 

@@ -304,6 +304,8 @@ namespace RalreMex.Tests.Forms.Invoices
                 ClickButton(grid, 1, "gridColumn1");
                 // The unit and the tax picked from their cells' drop-downs, the quantity typed.
                 Pick(grid, 0, "UNIT", "KG");
+                // The added line's empty unit opened and left, nothing picked.
+                Pick(grid, 1, "UNIT", null);
                 Pick(grid, 0, "TAXID", "10");
                 Type(grid, 0, "QUANTITY", "20");
                 Assert.Equal(177.2, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
@@ -315,7 +317,7 @@ namespace RalreMex.Tests.Forms.Invoices
                 var lines = db.INVOICELINES.Where(x => x.INVOICEID == saved.ID).OrderBy(x => x.ID).ToList();
                 Assert.Equal((20.0, "KG", 10.0), (lines[0].QUANTITY, db.UNITS.Find(lines[0].UNIT).UNIT, db.TAXES.Find(lines[0].TAXID).TAXPER));
                 Assert.Equal(10.0, lines[0].TAXAMOUNT);
-                Assert.Equal((stock.ID, 7.0, 8.0, 20.0), (lines[1].MAINSTOKID, lines[1].QUANTITY, lines[1].PRICE, lines[1].TAXPER));
+                Assert.Equal((stock.ID, 7.0, 8.0, 20.0, (int?)null), (lines[1].MAINSTOKID, lines[1].QUANTITY, lines[1].PRICE, lines[1].TAXPER, lines[1].UNIT));
                 Assert.Equal(177.2, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT ?? 0, 5);
             }
         }

@@ -167,9 +167,10 @@ namespace RalreMex.Tests.Forms.Orders
         }
 
         /// <summary>
-        /// A sales order typed into Order (a line with no discount) as the orders list's new
-        /// button opens it, its waybill printed from the list, then turned into a despatch by
-        /// İrsaliye Yap: the despatch carries the line with no discount.
+        /// A sales order typed into Order (a line with no discount, its tax picked among taxes that
+        /// show the same code) as the orders list's new button opens it, its waybill printed from
+        /// the list, then turned into a despatch by İrsaliye Yap: the despatch carries the line with
+        /// no discount and the tax picked.
         /// </summary>
     }
 
@@ -209,6 +210,14 @@ namespace RalreMex.Tests.Forms.Orders
         public void Order_TypedWithoutDiscount_PrintsItsWaybillAndBecomesADespatch()
         {
             var (card, stock) = CardAndStock("SIP-1");
+            // A 10 % tax that shows the same code as the stock's 20 %, read by the sign-in.
+            TAXES tenPercent;
+            using (var db = new garleniaEntity())
+            {
+                tenPercent = db.TAXES.Add(new TAXES { TAXCODE = "0015", TAXPER = 10 });
+                db.SaveChanges();
+            }
+            SignIn();
             var messages = new List<string>();
             List<RalreMex.Forms.Design.irsaliyeClass> printed = null;
             Run(() =>
@@ -235,8 +244,10 @@ namespace RalreMex.Tests.Forms.Orders
                     lines.SetRowCellValue(0, "MAINSTOKID", stock.ID);
                     lines.SetRowCellValue(0, "QUANTITY", 4.0);
                     lines.SetRowCellValue(0, "PRICE", 25.0);
-                    // Cells of the new row opened and left unchanged, by a click on the line and by Esc: no line is added.
+                    // The 10 % tax picked from the line's Vergi drop-down, by its place among the taxes that show 0015.
                     var grid = Find<GridControl>(order, "gridControl1");
+                    Pick(grid, 0, "TAXID", "0015", SingleSharedComplex.taxs.Where(x => x.TAXCODE == "0015").ToList().FindIndex(x => x.ID == tenPercent.ID));
+                    // Cells of the new row opened and left unchanged, by a click on the line and by Esc: no line is added.
                     Edit(grid, 1, "QUANTITY");
                     Type(grid, 0, "QUANTITY", "4");
                     Escape(grid, 1, "PRICE");
@@ -265,7 +276,8 @@ namespace RalreMex.Tests.Forms.Orders
                 var line = Assert.Single(despatch.VOUCHERLINES);
                 Assert.Equal(4, line.QUANTITY);
                 Assert.Equal(0, line.DISCOUNTAMOUNT);
-                Assert.Equal(120, despatch.TAXEXAMOUNT.Value, 6);
+                Assert.Equal(((int?)tenPercent.ID, (double?)10), (line.TAXID, line.TAXPER));
+                Assert.Equal(110, despatch.TAXEXAMOUNT.Value, 6);
             }
         }
         /// <summary>
