@@ -142,6 +142,7 @@ namespace RalreMex.Tests.Screens
         public void KullaniciMenu_SavesANewUserWithItsPermissions()
         {
             Session();
+            var messages = new List<string>();
             Run(() =>
             {
                 using (var screen = new KullaniciMenu())
@@ -163,15 +164,19 @@ namespace RalreMex.Tests.Screens
                     view.FocusedRowHandle = 0;
                     view.FocusedRowHandle = row;
                     Assert.Equal(2, Rows<Permissions>(permissions).Count);
-                    // "Kaydedildi" is acknowledged as soon as it shows.
-                    using (var closer = new Timer { Interval = 100 })
-                    {
-                        closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != screen).ToList().ForEach(f => f.Close());
-                        closer.Start();
+                    using (RalreMex.Tests.Forms.Orders.SignedInJobs.Answer(messages))
                         Find<SimpleButton>(screen, "btnSave").PerformClick();
-                    }
+                }
+                // Opened again and saved as it stands, the saved user not shown.
+                using (var screen = new KullaniciMenu())
+                using (RalreMex.Tests.Forms.Orders.SignedInJobs.Answer(messages))
+                {
+                    screen.Show();
+                    PumpUntil(() => Find<GridControl>(screen, "gridControl1").DataSource != null, "KullaniciMenu lists the users again");
+                    Find<SimpleButton>(screen, "btnSave").PerformClick();
                 }
             });
+            Assert.Equal(new[] { "Kaydedildi", "Kaydedildi" }, messages);
             using (var rp = new garleniaRepository())
             {
                 var saved = rp.GetUSERS("kantarci", "16");

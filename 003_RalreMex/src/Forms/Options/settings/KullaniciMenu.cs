@@ -68,8 +68,9 @@ namespace RalreMex.Forms.Options.settings
                 using (garleniaRepository rp = new garleniaRepository())
                     foreach (var row in list.ToList())
                     {
-                        if (permissions.TryGetValue(row, out var rows))
-                            row.Permissions = rows.Where(x => !string.IsNullOrWhiteSpace(x.Permission)).Select(x => new Permissions { Permission = x.Permission.Trim() }).ToList();
+                        // Every user's permissions go as new rows: a user not shown since the load keeps the loaded ones.
+                        IEnumerable<Permissions> rows = permissions.TryGetValue(row, out var edited) ? edited : row.Permissions ?? new List<Permissions>();
+                        row.Permissions = rows.Where(x => !string.IsNullOrWhiteSpace(x.Permission)).Select(x => new Permissions { Permission = x.Permission.Trim() }).ToList();
                         if (row.ID == 0) list[list.IndexOf(row)] = rp.InsertUSERS(row);
                         else rp.updateUSERS(row);
                     }
