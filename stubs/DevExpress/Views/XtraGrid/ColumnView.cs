@@ -161,7 +161,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellMouseClick += OnCellMouseClick; g.MouseClick += OnMouseClick; g.MouseDoubleClick += OnMouseDoubleClick;
             g.RowValidating += OnRowValidating; g.CellBeginEdit += OnCellBeginEdit;
             g.EditingControlShowing += OnEditingControlShowing; g.SelectionChanged += OnGridSelectionChanged;
-            g.Enter += (s, e) => ApplyViewOptions(g); g.Leave += (s, e) => ApplyViewOptions(g);
+            g.Enter += (s, e) => ApplyViewOptions(g); g.Leave += (s, e) => { DropNewLine(); ApplyViewOptions(g); };
             g.DataError += OnDataError; g.ColumnWidthChanged += OnColumnWidthChanged; g.CellContentClick += OnCellContentClick;
             g.CellEndEdit += OnCellEndEdit;
         }
@@ -437,7 +437,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // A line begun in the new row whose edit ends (committed, left or cancelled with Esc) with no
-        // value changed is dropped, as Esc or leaving the new item row adds none.
+        // value changed is dropped, as Esc or leaving the new item row adds none; when the grid is left
+        // (Mono's grid ends the edit first), at once, before a click on a save button is handled.
         void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (newLine != null) Table.BeginInvoke(new Action(DropNewLine));

@@ -251,7 +251,11 @@ namespace RalreMex.Tests.Forms.Orders
                     Edit(grid, 1, "QUANTITY");
                     Type(grid, 0, "QUANTITY", "4");
                     Escape(grid, 1, "PRICE");
-                    Find<DevExpress.XtraEditors.SimpleButton>(order, "btnSave").PerformClick();
+                    // And one opened when Kaydet is clicked, the click handled as the button takes the focus.
+                    Edit(grid, 1, "PRICE");
+                    var save = Find<DevExpress.XtraEditors.SimpleButton>(order, "btnSave");
+                    save.Focus();
+                    save.PerformClick();
                     Assert.Empty(messages);
 
                     // The list reloads with the saved order; its waybill is printed.
