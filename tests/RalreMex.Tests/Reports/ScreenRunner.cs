@@ -100,6 +100,23 @@ namespace RalreMex.Tests.Reports
             Application.DoEvents();
         }
 
+        /// <summary>A line's cell made current and typed key by key (digits and letters), then Enter, its editor not opened first.</summary>
+        public static void TypeKeys(GridControl grid, int row, string field, string text)
+        {
+            var table = grid.Controls.OfType<DataGridView>().Single();
+            table.CurrentCell = table.Rows[row].Cells[table.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == ((GridView)grid.MainView).Columns[field]).Index];
+            // A key's press and its character come together, as the keyboard sends them.
+            foreach (char c in text)
+            {
+                var target = table.IsCurrentCellInEditMode ? table.EditingControl : table;
+                foreach (var m in new[] { Message.Create(target.Handle, 0x0100, (IntPtr)char.ToUpperInvariant(c), IntPtr.Zero), Message.Create(target.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) })
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { m });
+                Application.DoEvents();
+            }
+            typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { Keys.Enter });
+            Application.DoEvents();
+        }
+
         /// <summary>A line's cell, its editor opened and closed with Esc, nothing typed.</summary>
         public static void Escape(GridControl grid, int row, string field)
         {
@@ -133,8 +150,10 @@ namespace RalreMex.Tests.Reports
             var table = grid.Controls.OfType<DataGridView>().Single();
             var column = ((GridView)grid.MainView).Columns[field];
             table.CurrentCell = table.Rows[row].Cells[table.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == column).Index];
-            // A cell of the new row opens its editor in a line added for it.
-            if (!table.BeginEdit(true)) PumpUntil(() => table.IsCurrentCellInEditMode, "the cell's editor opens");
+            // A click on the current cell opens its editor (a cell of the new row, in a line added for it).
+            var r = table.GetCellDisplayRectangle(table.CurrentCell.ColumnIndex, row, false);
+            typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0) });
+            if (!table.IsCurrentCellInEditMode) PumpUntil(() => table.IsCurrentCellInEditMode, "the cell's editor opens", 3000);
             return table;
         }
     }

@@ -288,7 +288,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var c = ColumnAt(e.ColumnIndex);
             if (c == null || !IsDataRow(e.RowIndex)) return;
             var col = Table.Columns[e.ColumnIndex];
-            if (!col.IsDataBound) e.Value = GetRowCellValue(e.RowIndex, c);
+            if (!col.IsDataBound && !(col is DataGridViewButtonColumn)) e.Value = GetRowCellValue(e.RowIndex, c);
             var appearance = new AppearanceObject();
             OnCellStyle(e.RowIndex, c, e.Value, appearance);
             ApplyAppearance(appearance, e.CellStyle);
@@ -414,8 +414,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // The line added for a cell of the new row and its values as InitNewRow left them: the new
         // item row keeps its line only once a value of it is changed by the user.
+        // Mono begins an edit for a key's press and again for its character: one line is added.
         object newLine;
         object[] newLineValues;
+        bool beginning;
 
         void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
@@ -423,9 +425,12 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowingEditor?.Invoke(this, args);
             e.Cancel = args.Cancel || Table.Rows[e.RowIndex].IsNewRow;
             // A cell of the new row is edited in a line added for it, as in the new item row.
-            if (!args.Cancel && Table.Rows[e.RowIndex].IsNewRow)
+            if (!args.Cancel && Table.Rows[e.RowIndex].IsNewRow && !beginning)
+            {
+                beginning = true;
                 Table.BeginInvoke(new Action(() =>
                 {
+                    beginning = false;
                     Table.CurrentCell = null;
                     AddNewRow();
                     var row = Table.Rows[FocusedRowHandle];
@@ -434,6 +439,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     Table.CurrentCell = row.Cells[e.ColumnIndex];
                     Table.BeginEdit(true);
                 }));
+            }
         }
 
         // A line begun in the new row whose edit ends (committed, left or cancelled with Esc) with no

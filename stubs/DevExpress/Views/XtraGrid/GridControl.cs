@@ -58,9 +58,18 @@ namespace DevExpress.XtraGrid
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
-                if (rowIndex > 0 && rowIndex == NewRowIndex && Rows[rowIndex].DataBoundItem == null && CurrentCellAddress.Y != rowIndex - 1
+                if (rowIndex > 0 && rowIndex == NewRowIndex && Rows[rowIndex].DataBoundItem == null && CurrentCellAddress.Y != rowIndex - 1 && CurrentCellAddress.Y != rowIndex
                     && !base.SetCurrentCellAddressCore(columnIndex, rowIndex - 1, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+
+            // A key typed into the new row begins a line whose editor opens later (ColumnView.OnCellBeginEdit): the key is typed into it then.
+            protected override bool ProcessKeyEventArgs(ref Message m)
+            {
+                char c = (char)m.WParam.ToInt32();
+                if (m.Msg == 0x0102 && CurrentRow?.IsNewRow == true && !IsCurrentCellInEditMode && !char.IsControl(c))
+                    BeginInvoke(new Action(() => { if (EditingControl is TextBoxBase box) box.SelectedText = c.ToString(); }));
+                return base.ProcessKeyEventArgs(ref m);
             }
 
             // Mono's Esc cancels an edit and says nothing: the edit's end is told, as by the other ways

@@ -296,8 +296,8 @@ namespace RalreMex.Tests.Forms.Invoices
             {
                 var grid = Find<GridControl>(invoice, "gridControl1");
                 PumpUntil(() => grid.DataSource is BindingList<INVOICELINES> lines && lines.Count == 2, "Invoice opens the saved invoice");
-                // A line added in the new row while the first line is current: 7 × 8 at the stock's 20 %.
-                Type(grid, 2, "QUANTITY", "7");
+                // A line added in the new row while the first line is current, its quantity typed key by key: 17 × 8 at the stock's 20 %.
+                TypeKeys(grid, 2, "QUANTITY", "17");
                 Pick(grid, 2, "MAINSTOKID", stock.PRODUCT);
                 Type(grid, 2, "PRICE", "8");
                 // The second line's delete button, clicked.
@@ -308,7 +308,7 @@ namespace RalreMex.Tests.Forms.Invoices
                 Pick(grid, 1, "UNIT", null);
                 Pick(grid, 0, "TAXID", "10");
                 Type(grid, 0, "QUANTITY", "20");
-                Assert.Equal(177.2, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
+                Assert.Equal(273.2, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
                 Find<SimpleButton>(invoice, "btnSave").PerformClick();
                 PumpUntil(() => !invoice.Visible, "Invoice saves and closes");
             }).Answer(DialogResult.No));
@@ -317,8 +317,8 @@ namespace RalreMex.Tests.Forms.Invoices
                 var lines = db.INVOICELINES.Where(x => x.INVOICEID == saved.ID).OrderBy(x => x.ID).ToList();
                 Assert.Equal((20.0, "KG", 10.0), (lines[0].QUANTITY, db.UNITS.Find(lines[0].UNIT).UNIT, db.TAXES.Find(lines[0].TAXID).TAXPER));
                 Assert.Equal(10.0, lines[0].TAXAMOUNT);
-                Assert.Equal((stock.ID, 7.0, 8.0, 20.0, (int?)null), (lines[1].MAINSTOKID, lines[1].QUANTITY, lines[1].PRICE, lines[1].TAXPER, lines[1].UNIT));
-                Assert.Equal(177.2, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT ?? 0, 5);
+                Assert.Equal((stock.ID, 17.0, 8.0, 20.0, (int?)null), (lines[1].MAINSTOKID, lines[1].QUANTITY, lines[1].PRICE, lines[1].TAXPER, lines[1].UNIT));
+                Assert.Equal(273.2, db.INVOICE.Single(x => x.ID == saved.ID).TAXEXAMOUNT ?? 0, 5);
             }
         }
 
@@ -585,8 +585,10 @@ namespace RalreMex.Tests.Forms.Invoices
                     Assert.Equal(card.ID, line.CARDID);
                     var view = Field<GridView>(agreementForm, "gridViewPricaAgreement");
                     // The lines are tall enough for the view's row font (14,25 pt), so their values are drawn.
-                    Assert.True(view.GridControl.Controls.OfType<DataGridView>().Single().Rows[0].Height > view.Appearance.Row.Font.Height);
-                    // The other product's line deleted by its Sil button.
+                    var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+                    Assert.True(table.Rows[0].Height > view.Appearance.Row.Font.Height);
+                    // The other product's line deleted by its Sil button, which shows its caption.
+                    Assert.Equal("...", table.Rows[0].Cells["gridColumn1"].FormattedValue);
                     ClickButton(view.GridControl, Enumerable.Range(0, 2).Single(i => view.GetRow(i) != line), "gridColumn1");
                     // The agreement's warehouse, delivery, amount and currency, then Kaydet.
                     Field<LookUpEdit>(agreementForm, "lookWareHouse").EditValue = depo.ID;
