@@ -120,6 +120,13 @@ namespace RalreMex.Tests.Screens
                     var records = new AnaStokKayitlar();
                     Assert.Contains(Open<MAINSTOCK_KIND>(main, records, "gridControlKind"), x => x.KIND == "Endüstriyel Gaz");
                     Assert.Contains(Rows<MAINSTOCK_SPEC>(records, "gridControlSpec"), x => x.SPEC == "10 LT");
+                    // The saved kind made Çıkış in its Giriş / Çıkış cell and saved: the screen opened again shows it.
+                    var kinds = Find<GridControl>(records, "gridControlKind");
+                    Pick(kinds, RowOf<MAINSTOCK_KIND>((GridView)kinds.MainView, x => x.KIND == "Endüstriyel Gaz"), "IO", "Çıkış");
+                    using (Answer(new List<string>())) Find<SimpleButton>(records, "btnSave").PerformClick();
+                    records.Close();
+                    Assert.Contains(Open<MAINSTOCK_KIND>(main, new AnaStokKayitlar(), "gridControlKind"), x => x.KIND == "Endüstriyel Gaz" && x.IO == 1);
+                    using (var db = new garleniaEntity()) Assert.Equal(1, db.MAINSTOCK_KIND.Single(x => x.KIND == "Endüstriyel Gaz").IO);
                     Assert.Contains(Open<PRICEMODEL>(main, new StandartListe()), x => x.PRICE == 100);
                     Assert.Contains(Open<AGREEMENTS>(main, new Baglantilar()), x => x.EXPLANATION == "AG-015" && x.CARDS.CODE == Code);
                     Assert.Contains(Open<PRICEAGREEMENT>(main, new BaglantiliFiyatlar()), x => x.CARDID == card.ID && x.PRICE == 90);

@@ -59,7 +59,10 @@ namespace RalreMex.Forms.Common.Stock
                 gridViewKind.UpdateCurrentRow();
                 gridViewSpec.UpdateCurrentRow();
                 using (garleniaRepository rp = new garleniaRepository())
+                {
+                    foreach (MAINSTOCK_KIND kind in kinds.Where(x => x.ID != 0)) rp.updateMAINSTOCK_KIND(kind);
                     rp.UpdateMainStockKINDandSPEC(kinds.ToList(), specs.ToList());
+                }
                 XtraMessageBox.Show("Kaydedildi");
             }
             catch (Exception ex)
