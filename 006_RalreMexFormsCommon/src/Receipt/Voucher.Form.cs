@@ -248,12 +248,17 @@ namespace RalreMex.Forms.Common.Receipt
             if (type != 1 || main == null) return;
             try
             {
-                string number = !string.IsNullOrWhiteSpace(crdn.VGN) ? crdn.VGN : crdn.TCN;
-                string payment = main.PAYMENTTYPE == null ? "" : statusTypes.GetDataSourcePaymentTypes().FirstOrDefault(x => x.ID == main.PAYMENTTYPE)?.NAME;
-                DateTime date = main.DATE.Value.Add(main.TIME ?? TimeSpan.Zero);
-                var items = vl.Select(x => new irsaliyeClass(crdn.NAME + "", crdn.FADRES, crdn.IL_TABLE?.IL, crdn.ILCE_TABLE?.ILCE, crdn.VD, number, date, main.DELIVERYDATE ?? date,
-                    x.MAINSTOCK?.CODE + "", x.MAINSTOCK?.PRODUCT + "  " + x.SERINO, x.QUANTITY ?? 0, "", "", "", trcode == 20 ? 1 : 0, trcode == 20 ? 0 : 1, x.PRICE ?? 0,
-                    SingleSharedComplex.units?.FirstOrDefault(u => u.ID == x.UNIT)?.UNIT, x.LINEEXTENSIONAMOUNT ?? 0, main.SERI, main.DOCUMENTNUMBER, crdn.TELEFON, payment, x.DISCOUNTAMOUNT ?? 0, main.EXPLANATION)).ToList();
+                List<irsaliyeClass> items;
+                using (garleniaRepository rp = new garleniaRepository())
+                {
+                    CARDS card = rp.GetCard(crdn.ID);
+                    string number = !string.IsNullOrWhiteSpace(card.VGN) ? card.VGN : card.TCN;
+                    string payment = main.PAYMENTTYPE == null ? "" : statusTypes.GetDataSourcePaymentTypes().FirstOrDefault(x => x.ID == main.PAYMENTTYPE)?.NAME;
+                    DateTime date = main.DATE.Value.Add(main.TIME ?? TimeSpan.Zero);
+                    items = vl.Select(x => new irsaliyeClass(card.NAME + "", card.FADRES, card.IL_TABLE?.IL, card.ILCE_TABLE?.ILCE, card.VD, number, date, main.DELIVERYDATE ?? date,
+                        x.MAINSTOCK?.CODE + "", x.MAINSTOCK?.PRODUCT + "  " + x.SERINO, x.QUANTITY ?? 0, "", "", "", trcode == 20 ? 1 : 0, trcode == 20 ? 0 : 1, x.PRICE ?? 0,
+                        SingleSharedComplex.units?.FirstOrDefault(u => u.ID == x.UNIT)?.UNIT, x.LINEEXTENSIONAMOUNT ?? 0, main.SERI, main.DOCUMENTNUMBER, card.TELEFON, payment, x.DISCOUNTAMOUNT ?? 0, main.EXPLANATION)).ToList();
+                }
                 irsaliyeTasarim rapor = new irsaliyeTasarim { DataSource = items };
                 rapor.objectDataSource1.DataSource = items;
                 new raporTasarim { raporType = "irsaliye", rapor = rapor }.ShowDialog();

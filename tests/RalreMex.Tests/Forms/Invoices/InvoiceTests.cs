@@ -323,7 +323,7 @@ namespace RalreMex.Tests.Forms.Invoices
         }
 
         [Fact]
-        public void Despatch_ReopenedFromItsList_SavesItsLinesAndItsCashCollection()
+        public void Despatch_ReopenedFromItsList_SavesItsLinesAndItsCashCollectionAndPrints()
         {
             VOUCHER saved;
             using (var db = new garleniaEntity())
@@ -334,8 +334,13 @@ namespace RalreMex.Tests.Forms.Invoices
                 var box = db.SAFES.Add(new SAFES { CODE = "K" + tag, SAFENAME = "Merkez Kasa", CURRENCYID = 1, BRANCHID = 1 });
                 saved.SAFEFICHIES.Add(new SAFEFICHIES { SAFES = box, TRCODE = 60, IO = 0, DATE = DateTime.Today, TIME = TimeSpan.Zero, AMOUNT = 60, CURRENCYID = 1, CURRENCYRATE = 1, CURRENCYPRICE = 60, BRANCHID = 1 });
                 saved.SAFEFICHIES.First().SAFELINES.Add(new SAFELINES { SAFES = box, CARDID = card.ID, TRCODE = 60, IO = 0, DATE = DateTime.Today, TIME = TimeSpan.Zero, AMOUNT = 60, CURRENCYID = 1, CURRENCYRATE = 1, CURRENCYPRICE = 60, BRANCHID = 1 });
+                // The account is of Edirne, Keşan: the printed waybill shows them.
+                var account = db.CARDS.Find(card.ID);
+                account.IL_TABLE = new IL_TABLE { IL = "Edirne" };
+                account.ILCE_TABLE = new ILCE_TABLE { ILCE = "Keşan", IL_TABLE = account.IL_TABLE };
                 db.SaveChanges();
             }
+            List<irsaliyeClass> printed = null;
             Reopen<VOUCHER>(21, x => x.ID == saved.ID, () => new Windows().Then<Voucher>(voucher =>
             {
                 var grid = Find<GridControl>(voucher, "gridControl1");
@@ -357,7 +362,12 @@ namespace RalreMex.Tests.Forms.Invoices
                 Assert.Equal(60.0, Convert.ToDouble(payment.txtMiktar.EditValue));
                 payment.txtMiktar.EditValue = 264.0;
                 Find<SimpleButton>(payment, "btnKaydet").PerformClick();
-            }).Answer(DialogResult.No));
+            }).Answer(DialogResult.Yes).Then<raporTasarim>(print =>
+            {
+                printed = ((irsaliyeTasarim)print.rapor).objectDataSource1.DataSource as List<irsaliyeClass>;
+                print.Close();
+            }));
+            Assert.Equal(new[] { ("Edirne", "Keşan", stock.CODE, 20.0), ("Edirne", "Keşan", stock.CODE, 3.0) }, printed.Select(x => (x.rIl, x.rIlce, x.stokKodu, x.miktar)));
             using (var db = new garleniaEntity())
             {
                 var lines = db.VOUCHERLINES.Where(x => x.VOUCHERID == saved.ID).OrderBy(x => x.ID).ToList();
