@@ -378,10 +378,37 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = ColumnAt(e.ColumnIndex);
             if (c == null || !IsDataRow(e.RowIndex)) return;
-            if (newLine != null && GetRow(e.RowIndex) == newLine && !SameValue(Table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, newLineValues.ElementAtOrDefault(e.ColumnIndex))) newLine = null;
+            var cell = Table.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            if (newLine != null && GetRow(e.RowIndex) == newLine && !SameValue(cell.Value, newLineValues.ElementAtOrDefault(e.ColumnIndex))) newLine = null;
+            if (cell == edited) { if (SameValue(cell.Value, editedValue)) return; editedValue = cell.Value; }
             committing = true;
-            try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c))); }
+            try
+            {
+                // A pick in a lookup cell is told to its repository item first, by the cell's in-place editor holding the value picked.
+                if (c.ColumnEdit is RepositoryItemLookUpEditBase lookUp) lookUp.RaiseEditValueChanged(InPlaceEditor(lookUp, GetRowCellValue(e.RowIndex, c)), EventArgs.Empty);
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
+            }
             finally { committing = false; }
+        }
+
+        // The cell being edited and its value when the edit began: Mono commits every edit that ends,
+        // but a cell's value is told changed only when it differs, as DevExpress tells it.
+        DataGridViewCell edited;
+        object editedValue;
+
+        // The in-place editor of the view's lookup cells: a LookUpEdit on the repository item's rows.
+        LookUpEdit inPlaceLookUp;
+
+        LookUpEdit InPlaceEditor(RepositoryItemLookUpEditBase lookUp, object value)
+        {
+            var editor = inPlaceLookUp = inPlaceLookUp ?? new LookUpEdit();
+            editor.Properties.BeginInit();
+            editor.Properties.DataSource = lookUp.DataSource;
+            editor.Properties.DisplayMember = lookUp.DisplayMember;
+            editor.Properties.ValueMember = lookUp.ValueMember;
+            editor.Properties.EndInit();
+            editor.EditValue = value;
+            return editor;
         }
 
         void OnDirtyStateChanged(object sender, EventArgs e)
@@ -424,6 +451,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var args = new CancelEventArgs();
             ShowingEditor?.Invoke(this, args);
             e.Cancel = args.Cancel || Table.Rows[e.RowIndex].IsNewRow;
+            if (!e.Cancel) editedValue = (edited = Table.Rows[e.RowIndex].Cells[e.ColumnIndex]).Value;
             // A cell of the new row is edited in a line added for it, as in the new item row.
             if (!args.Cancel && Table.Rows[e.RowIndex].IsNewRow && !beginning)
             {
@@ -447,6 +475,7 @@ namespace DevExpress.XtraGrid.Views.Base
         // (Mono's grid ends the edit first), at once, before a click on a save button is handled.
         void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
+            edited = null;
             if (newLine != null) Table.BeginInvoke(new Action(DropNewLine));
         }
 

@@ -307,6 +307,8 @@ namespace RalreMex.Tests.Forms.Invoices
                 // The added line's empty unit opened and left, nothing picked.
                 Pick(grid, 1, "UNIT", null);
                 Pick(grid, 0, "TAXID", "10");
+                // Its stock cell opened and left by a click on another cell, nothing picked: the line keeps its unit, tax and price.
+                Pick(grid, 0, "MAINSTOKID", null);
                 Type(grid, 0, "QUANTITY", "20");
                 Assert.Equal(273.2, Convert.ToDouble(Find<TextEdit>(invoice, "txtTotalAmount").EditValue), 5);
                 Find<SimpleButton>(invoice, "btnSave").PerformClick();
@@ -535,6 +537,8 @@ namespace RalreMex.Tests.Forms.Invoices
             PumpUntil(() => Find<TextEdit>(agreementForm, "txtBaglantiAdi").Text.EndsWith("Tarihli Bağlantı"), "BaglantiEkle starts a new agreement");
             ChooseAccount(Find<ButtonEdit>(agreementForm, "buttonEdit1"), card);
             PumpUntil(() => Field<SimpleButton>(agreementForm, "btnKaydet").Enabled, "the account's balances are loaded");
+            using (var rp = new garleniaRepository())
+                agreementForm.mAINSTOCKBindingSource.DataSource = rp.GetMainStok();
             Field<DevExpress.XtraBars.Navigation.TabPane>(agreementForm, "tabPane1").SelectedPage = Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(agreementForm, "tabNavigationPage1");
             Find<SimpleButton>(agreementForm, "btnListeGetir").PerformClick();
         }
@@ -600,6 +604,9 @@ namespace RalreMex.Tests.Forms.Invoices
                     // The other product's line deleted by its Sil button, which shows its caption.
                     Assert.Equal("...", table.Rows[0].Cells["gridColumn1"].FormattedValue);
                     ClickButton(view.GridControl, Enumerable.Range(0, 2).Single(i => view.GetRow(i) != line), "gridColumn1");
+                    // Its stock picked again by hand in a line added in the new row, then its quantity typed.
+                    Pick(view.GridControl, 1, "MAINSTOCKID", "Argon Tüpü " + tag);
+                    Type(view.GridControl, 1, "Quantity", "10");
                     // The agreement's warehouse, delivery, amount and currency, then Kaydet.
                     Field<LookUpEdit>(agreementForm, "lookWareHouse").EditValue = depo.ID;
                     Field<ComboBoxEdit>(agreementForm, "comboDeliveryType").SelectedIndex = 0;
@@ -612,7 +619,12 @@ namespace RalreMex.Tests.Forms.Invoices
             using (var db = new garleniaEntity())
             {
                 var saved = db.AGREEMENTS.Include("PRICEAGREEMENT").Single(x => x.CARDID == card.ID && x.ID != agreement.ID);
-                Assert.Equal(stock.ID, saved.PRICEAGREEMENT.Single().MAINSTOCKID);
+                Assert.Equal(stock.ID, saved.PRICEAGREEMENT.Single(x => x.PRODUCTID == product.ID).MAINSTOCKID);
+                // The line added by hand takes the stock's product and the list's tax and price.
+                var argon = db.MAINSTOCK.Single(x => x.CODE == "AR" + tag);
+                var tax = SingleSharedComplex.taxs.Last();
+                var added = saved.PRICEAGREEMENT.Single(x => x.MAINSTOCKID == argon.ID);
+                Assert.Equal((argon.PRICEGROUP, tax.ID, tax.TAXPER, 50.0), (added.PRODUCTID, added.TAXID, added.TAXPER, added.PRICE));
                 // The lines name the list's products; none is added again.
                 Assert.Equal(products, db.PRICEPRODUCTS.Count());
             }
