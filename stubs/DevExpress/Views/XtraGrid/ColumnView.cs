@@ -381,12 +381,13 @@ namespace DevExpress.XtraGrid.Views.Base
             var cell = Table.Rows[e.RowIndex].Cells[e.ColumnIndex];
             if (newLine != null && GetRow(e.RowIndex) == newLine && !SameValue(cell.Value, newLineValues.ElementAtOrDefault(e.ColumnIndex))) newLine = null;
             if (cell == edited) { if (SameValue(cell.Value, editedValue)) return; editedValue = cell.Value; }
+            object value = GetRowCellValue(e.RowIndex, c);
             committing = true;
             try
             {
                 // A pick in a lookup cell is told to its repository item first, by the cell's in-place editor holding the value picked.
-                if (c.ColumnEdit is RepositoryItemLookUpEditBase lookUp) lookUp.RaiseEditValueChanged(InPlaceEditor(lookUp, GetRowCellValue(e.RowIndex, c)), EventArgs.Empty);
-                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
+                if (c.ColumnEdit is RepositoryItemLookUpEditBase lookUp) lookUp.RaiseEditValueChanged(InPlaceEditor(lookUp, value), EventArgs.Empty);
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, value));
             }
             finally { committing = false; }
         }
