@@ -127,6 +127,24 @@ namespace RalreMex.Tests.Screens
                     records.Close();
                     Assert.Contains(Open<MAINSTOCK_KIND>(main, new AnaStokKayitlar(), "gridControlKind"), x => x.KIND == "Endüstriyel Gaz" && x.IO == 1);
                     using (var db = new garleniaEntity()) Assert.Equal(1, db.MAINSTOCK_KIND.Single(x => x.KIND == "Endüstriyel Gaz").IO);
+                    // Two kinds typed in the new row and a spec beside them: the spec's Stok Türü offers the saved
+                    // kinds only, so the spec is saved first without one, then given Tesisat and read back under it.
+                    records = new AnaStokKayitlar();
+                    int newKind = Open<MAINSTOCK_KIND>(main, records, "gridControlKind").Count;
+                    kinds = Find<GridControl>(records, "gridControlKind");
+                    var specs = Find<GridControl>(records, "gridControlSpec");
+                    Type(kinds, newKind, "KIND", "Elektrik");
+                    Type(kinds, newKind + 1, "KIND", "Tesisat");
+                    int newSpec = Rows<MAINSTOCK_SPEC>(specs).Count;
+                    Type(specs, newSpec, "SPEC", "PPR Boru");
+                    Assert.Throws<ArgumentOutOfRangeException>(() => Pick(specs, newSpec, "KINDID", "Tesisat"));
+                    var messages = new List<string>();
+                    using (Answer(messages)) Find<SimpleButton>(records, "btnSave").PerformClick();
+                    Pick(specs, RowOf<MAINSTOCK_SPEC>((GridView)specs.MainView, x => x.SPEC == "PPR Boru"), "KINDID", "Tesisat");
+                    using (Answer(messages)) Find<SimpleButton>(records, "btnSave").PerformClick();
+                    records.Close();
+                    Assert.Equal(new[] { "Kaydedildi", "Kaydedildi" }, messages);
+                    Assert.Contains(Open<MAINSTOCK_SPEC>(main, new AnaStokKayitlar(), "gridControlSpec"), x => x.SPEC == "PPR Boru" && x.MAINSTOCK_KIND.KIND == "Tesisat");
                     Assert.Contains(Open<PRICEMODEL>(main, new StandartListe()), x => x.PRICE == 100);
                     Assert.Contains(Open<AGREEMENTS>(main, new Baglantilar()), x => x.EXPLANATION == "AG-015" && x.CARDS.CODE == Code);
                     Assert.Contains(Open<PRICEAGREEMENT>(main, new BaglantiliFiyatlar()), x => x.CARDID == card.ID && x.PRICE == 90);

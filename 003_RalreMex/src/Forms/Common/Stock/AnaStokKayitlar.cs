@@ -41,7 +41,8 @@ namespace RalreMex.Forms.Common.Stock
                     specs = new BindingList<MAINSTOCK_SPEC>(rp.GetMainStokSPEC());
                 }
                 kinds.AddingNew += (s, a) => a.NewObject = new MAINSTOCK_KIND { BRANCHID = SingleSharedPrimal.subeID };
-                repositoryItemLookUpKind.DataSource = kinds;
+                // The saved kinds only: a new kind's ID is 0 until Kaydet, so specs are given it once it is saved.
+                repositoryItemLookUpKind.DataSource = kinds.ToList();
                 gridControlKind.DataSource = kinds;
                 gridControlSpec.DataSource = specs;
             }
