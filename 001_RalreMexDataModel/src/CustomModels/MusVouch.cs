@@ -69,7 +69,7 @@ namespace RalreMex.Data.Model.CustomModels
         /// </summary>
         public List<taxLine>? TaxLinenos
         {
-            get => JsonConvert.DeserializeObject<List<taxLine>>(Extras);
+            get => Extras == null ? null : JsonConvert.DeserializeObject<List<taxLine>>(Extras);
             set => Extras = JsonConvert.SerializeObject(value);
         }
         
