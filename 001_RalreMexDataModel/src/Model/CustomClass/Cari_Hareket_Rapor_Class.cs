@@ -28,10 +28,9 @@ namespace RalreMex.Data.Model.Model.CustomClass
                     foreach (var item in (List<INVOICELINES>)invoice)
                     {
                         var line = new Detay();
-                        // MAINSTOCK is dereferenced here without a null check, so a line with no
-                        // stock throws before the null-conditional read of PRODUCT below is
-                        // reached.
-                        line.UrunKodu = item.MAINSTOCK.CODE;
+                        // MAINSTOCK may be null for a line with no stock; the code is then left
+                        // null, like the read of PRODUCT below.
+                        line.UrunKodu = item.MAINSTOCK?.CODE;
                         // Missing price, quantity or line amount become 0 rather than null, so a
                         // zero here cannot be told apart from an absent value.
                         line.Fiyat = item.PRICE.HasValue ? (double)item.PRICE.Value : 0;
@@ -51,7 +50,7 @@ namespace RalreMex.Data.Model.Model.CustomClass
                     foreach (var item in (List<VOUCHERLINES>)invoice)
                     {
                         var line = new Detay();
-                        line.UrunKodu = item.MAINSTOCK.CODE;
+                        line.UrunKodu = item.MAINSTOCK?.CODE;
                         line.Fiyat = item.PRICE.HasValue ? (double)item.PRICE.Value : 0;
                         line.Miktar = item.QUANTITY.HasValue ? (double)item.QUANTITY.Value : 0;
                         line.Toplam = item.LINEEXTENSIONAMOUNT.HasValue ? (double)item.LINEEXTENSIONAMOUNT.Value : 0;
@@ -66,7 +65,7 @@ namespace RalreMex.Data.Model.Model.CustomClass
                     foreach (var item in (List<ORDERLINES>)invoice)
                     {
                         var line = new Detay();
-                        line.UrunKodu = item.MAINSTOCK.CODE;
+                        line.UrunKodu = item.MAINSTOCK?.CODE;
                         line.Fiyat = item.PRICE.HasValue ? (double)item.PRICE.Value : 0;
                         line.Miktar = item.QUANTITY.HasValue ? (double)item.QUANTITY.Value : 0;
                         line.Toplam = item.LINEEXTENSIONAMOUNT.HasValue ? (double)item.LINEEXTENSIONAMOUNT.Value : 0;
@@ -81,7 +80,7 @@ namespace RalreMex.Data.Model.Model.CustomClass
                     foreach (var item in (List<FICHELINES>)invoice)
                     {
                         var line = new Detay();
-                        line.UrunKodu = item.MAINSTOCK.CODE;
+                        line.UrunKodu = item.MAINSTOCK?.CODE;
                         line.Fiyat = item.PRICE.HasValue ? (double)item.PRICE.Value : 0;
                         line.Miktar = item.QUANTITY.HasValue ? (double)item.QUANTITY.Value : 0;
                         line.Toplam = item.LINEEXTENSIONAMOUNT.HasValue ? (double)item.LINEEXTENSIONAMOUNT.Value : 0;
