@@ -13,11 +13,11 @@ namespace RalreMex.Data.Model.Model
         public int UserId { get; set; }
 
         [Required]
-        [StringLength(1)]
+        [MaxLength]
         public string Hash { get; set; }
         public DateTime ValidDate { get; set; }
 
-        [StringLength(1)]
+        [MaxLength]
         public string DeviceInfo { get; set; }
 
         [Required]
