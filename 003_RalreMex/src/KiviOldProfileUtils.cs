@@ -61,17 +61,26 @@ namespace RalreMex
                     if (ddspts.Length < 4) continue;
                     int vi1 = Convert.ToInt32(ddspts[0]);
                     if (vi1 >= v1 && vi1 < 3)
+                    {
+                        if (vi1 > v1) { v2 = 0; v3 = 0; v4 = 0; }
                         v1 = vi1;
+                    }
                     else continue;
 
                     int vi2 = Convert.ToInt32(ddspts[1]);
                     if (vi2 >= v2)
+                    {
+                        if (vi2 > v2) { v3 = 0; v4 = 0; }
                         v2 = vi2;
+                    }
                     else continue;
 
                     int vi3 = Convert.ToInt32(ddspts[2]);
                     if (vi3 >= v3)
+                    {
+                        if (vi3 > v3) v4 = 0;
                         v3 = vi3;
+                    }
                     else continue;
 
                     int vi4 = Convert.ToInt32(ddspts[3]);
