@@ -300,9 +300,9 @@ namespace RalreMex
                                 {
                                     // Blank values in a file never clear stored ones. Values are
                                     // compared and stored trimmed.
-                                    if (!string.IsNullOrWhiteSpace(newCard.Telephone) && oldCard.Telephone.Trim() != newCard.Telephone.Trim())
+                                    if (!string.IsNullOrWhiteSpace(newCard.Telephone) && oldCard.Telephone?.Trim() != newCard.Telephone.Trim())
                                         oldCard.Telephone = newCard.Telephone.Trim();
-                                    if (!string.IsNullOrWhiteSpace(newCard.MailAddress) && oldCard.MailAddress.Trim() != newCard.MailAddress.Trim())
+                                    if (!string.IsNullOrWhiteSpace(newCard.MailAddress) && oldCard.MailAddress?.Trim() != newCard.MailAddress.Trim())
                                         oldCard.MailAddress = newCard.MailAddress.Trim();
                                 }
                             }

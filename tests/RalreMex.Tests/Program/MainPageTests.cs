@@ -50,19 +50,23 @@ namespace RalreMex.Tests.Program
                 db.SaveChanges();
             }
             // A card of the first branch, and a saved invoice file from before May 2023 naming
-            // the same tax number with a new phone.
+            // the same tax number with a new phone; and a card saved without a phone, which the
+            // file gives one.
             string vgn = Guid.NewGuid().ToString("N").Substring(0, 10);
-            int cardId;
+            string vgn2 = Guid.NewGuid().ToString("N").Substring(0, 10);
+            int cardId, cardId2;
             using (var db = new garleniaEntity())
             {
                 var card = db.CARDS.Add(new CARDS { NAME = "Deniz Gıda", VGN = vgn, CEP = "5320000000", SUBEID = db.BRANCH.Min(x => x.ID), ACTIVE = 1, MUSTERI = true });
+                var noPhone = db.CARDS.Add(new CARDS { NAME = "Ege Yapı", VGN = vgn2, SUBEID = card.SUBEID, ACTIVE = 1, MUSTERI = true });
                 db.SaveChanges();
                 cardId = card.ID;
+                cardId2 = noPhone.ID;
             }
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "GarleNia", "TelleVel");
             Directory.CreateDirectory(folder);
             string invoices = Path.Combine(folder, vgn + ".json");
-            File.WriteAllText(invoices, Newtonsoft.Json.JsonConvert.SerializeObject(new List<INVOICE> { new INVOICE { CARDS = new CARDS { NAME = "Deniz Gıda", VGN = vgn, TELEFON = "5321112233" } } }));
+            File.WriteAllText(invoices, Newtonsoft.Json.JsonConvert.SerializeObject(new List<INVOICE> { new INVOICE { CARDS = new CARDS { NAME = "Deniz Gıda", VGN = vgn, TELEFON = "5321112233" } }, new INVOICE { CARDS = new CARDS { NAME = "Ege Yapı", VGN = vgn2, TELEFON = "5324445566" } } }));
             File.SetLastWriteTime(invoices, new DateTime(2023, 1, 10));
             string profile = "test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string b2bdb = SingleSharedPrimal.B2BDB;
@@ -90,7 +94,10 @@ namespace RalreMex.Tests.Program
                     Assert.True(Field<AccordionControl>(main, "accordionControl").Visible);
                     Assert.True(Field<AccordionControlElement>(main, "accordionControlKantar").Visible);
                     using (var db = new garleniaEntity())
+                    {
                         Assert.Equal("5321112233", db.CARDS.Find(cardId).CEP);
+                        Assert.Equal("5324445566", db.CARDS.Find(cardId2).CEP);
+                    }
                     Assert.True(KiviProfileManager.SelectedProfileConfig.IsTurkuvazCardsChecked);
                     // The menu's captions come from the window's resources.
                     Assert.Equal("Cari Hesaplar", Field<AccordionControlElement>(main, "accordionControlCariler").Text);
