@@ -59,7 +59,7 @@ internal static class Program
                     try
                     {
                         Process.Start(proc);
-                        Application.Exit();
+                        Environment.Exit(0);
                         return;
                     }
                     catch (Exception ex)
@@ -84,7 +84,13 @@ internal static class Program
         catch (Exception ex)
         {
             isDownloading = false;
-            File.AppendAllText(@"c:\temp\ExtraErr.txt", ex.Message + "\n" + ex.StackTrace + "\n\n\n");
+            try
+            {
+                File.AppendAllText(@"c:\temp\ExtraErr.txt", ex.Message + "\n" + ex.StackTrace + "\n\n\n");
+            }
+            catch (Exception)
+            {
+            }
         }
     }
 
