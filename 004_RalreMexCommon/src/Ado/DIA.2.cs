@@ -259,7 +259,7 @@ namespace RalreMex.Common.Ado
                 {
                     EFATURAPK = cari.eInvoceAlias,
                     NAME = cari.title,
-                    ADSOYAD = String.Join(" ", cari.taxOffice, cari.name, cari.lastName)
+                    ADSOYAD = String.Join(" ", cari.name, cari.lastName)
                 }).ToList();
         }
     }
