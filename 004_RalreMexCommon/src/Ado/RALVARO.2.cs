@@ -20,7 +20,7 @@ namespace RalreMex.Common.Ado
             if (!CanConnect) return null;
             try
             {
-                // The bounds are sent as month-first text such as "03-15-2024 00:00:00". BETWEEN
+                // The bounds are sent as DateTime parameters. BETWEEN
                 // includes both ends.
                 string basTarih = dt1.ToString("MM-dd-yyyy HH:mm:ss");
                 string bitTarih = dt2.ToString("MM-dd-yyyy HH:mm:ss");
@@ -58,8 +58,8 @@ namespace RalreMex.Common.Ado
 
                 SqlDataAdapter adapter = new SqlDataAdapter(sqlsorgu, baglanti);
                 adapter.SelectCommand.Parameters.AddWithValue("@belgetip", belgetip);
-                adapter.SelectCommand.Parameters.AddWithValue("@basTarih", basTarih);
-                adapter.SelectCommand.Parameters.AddWithValue("@bitTarih", bitTarih);
+                adapter.SelectCommand.Parameters.AddWithValue("@basTarih", dt1);
+                adapter.SelectCommand.Parameters.AddWithValue("@bitTarih", dt2);
                 adapter.SelectCommand.Parameters.AddWithValue("@islemtur", islemtur);
                 // The connection is opened once here. Fill leaves an already open connection open,
                 // so every adapter below reuses it until Close.
@@ -193,8 +193,8 @@ namespace RalreMex.Common.Ado
                         List<INVOICELINES> invLines = new List<INVOICELINES>();
 
                         // Because of the LEFT JOIN, a header with no lines still returns one row,
-                        // and that row's line columns are DBNull. ORDER BY keeps the lines in
-                        // their stored sequence.
+                        // and that row's line columns are DBNull; it is skipped below. ORDER BY
+                        // keeps the lines in their stored sequence.
                         var sqlsorgu5 = @"   SELECT STK_STOKSATIR.*  , STK_STOKBASLIK.ID AS STK_STOKBASLIK_ID  ,STK_STOKBASLIK.plankod AS STK_STOKBASLIK_plankod  ,STK_STOKKART.gtipno AS STK_STOKKART_gtipno FROM STK_STOKBASLIK WITH(NOLOCK) LEFT JOIN STK_STOKSATIR WITH(NOLOCK)   ON STK_STOKBASLIK.ID = STK_STOKSATIR.IDbelgebaslik LEFT JOIN STK_STOKKART WITH(NOLOCK)   ON STK_STOKSATIR.stokkodu = STK_STOKKART.stokkod WHERE STK_STOKBASLIK.ID = @belgeId  ORDER BY STK_STOKSATIR.ID";
                         SqlDataAdapter adapter5 = new SqlDataAdapter(sqlsorgu5, baglanti);
                         adapter5.SelectCommand.Parameters.AddWithValue("@belgeId", invoice.ID);
@@ -204,6 +204,7 @@ namespace RalreMex.Common.Ado
                         {
                             foreach (DataRow dtrLine in ds5.Tables[0].Rows)
                             {
+                                if (dtrLine.IsNull("ID")) continue;
                                 INVOICELINES invLine = new INVOICELINES();
 
                                 invLine.DATE = invoice.DATE;
@@ -222,7 +223,8 @@ namespace RalreMex.Common.Ado
 
                                 invLine.DEBTTYPE = 1;
                                 invLine.UNITS = units.FirstOrDefault(x => x.ID == Convert.ToInt32(dtrLine["stokbirim"]));
-                                invLine.UNIT = units.FirstOrDefault(x => x.ID == Convert.ToInt32(dtrLine["stokbirim"])).ID;
+                                if (invLine.UNITS != null)
+                                    invLine.UNIT = invLine.UNITS.ID;
 
 
                                 var taxitems = new List<TAXES>()
