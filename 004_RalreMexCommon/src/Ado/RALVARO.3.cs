@@ -81,11 +81,10 @@ namespace RalreMex.Common.Ado
 
 
             }
-            // This sits in the same if/else chain as the BANKFICHIES, CARDFICHES and SAFEFICHIES
-            // branches. When crdn is passed, those branches are skipped and their type, series and
-            // number stay at the defaults.
+            // This stands on its own, so the BANKFICHIES, CARDFICHES and SAFEFICHIES branches
+            // below still set type, series and number when crdn is passed.
             if (crdn != null) pln = crdn.CODE;
-            else if (fatura is BANKFICHIES bfc)
+            if (fatura is BANKFICHIES bfc)
             {
                 // TRCODE below 53 gives 4, exactly 53 gives 1, and above 53 stays 0.
                 if (bfc.TRCODE < 53) belgetipi = 4;
@@ -110,9 +109,8 @@ namespace RalreMex.Common.Ado
 
                 belgeseriiNo = sfc.SERI;
                 // Round-tripping through int drops leading zeros, for example "00042" becomes
-                // "42". A null or non-numeric DOCUMENTNO throws here, outside the try, so the
-                // exception reaches the caller.
-                belgeNo = Convert.ToInt32(sfc.DOCUMENTNO ?? "").ToString() ?? "";
+                // "42". A null or non-numeric DOCUMENTNO is kept as text, and null gives "".
+                belgeNo = int.TryParse(sfc.DOCUMENTNO, out int sfcNo) ? sfcNo.ToString() : (sfc.DOCUMENTNO ?? "");
             }
             try
             {
@@ -142,10 +140,9 @@ namespace RalreMex.Common.Ado
                     komut.Parameters.AddWithValue("@belgeno", belgeNo);
                 }
                 // @pln is always added, even when the chosen query does not use it. A null
-                // CARDS.CODE makes pln null, Replace then throws, and the catch reports the
-                // document as posted. Dots in the code become spaces to match how plankod is
-                // stored.
-                komut.Parameters.AddWithValue("@pln", pln.Replace('.', ' '));
+                // CARDS.CODE makes pln null, which is sent as an empty string. Dots in the code
+                // become spaces to match how plankod is stored.
+                komut.Parameters.AddWithValue("@pln", (pln ?? "").Replace('.', ' '));
 
                 // Only whether any row exists matters. ExecuteScalar returns null when no row
                 // matches.
@@ -213,8 +210,8 @@ namespace RalreMex.Common.Ado
             if (!CanConnect) return null;
             try
             {
-                // The dates go to SQL Server as month-first strings, so the server's date parsing
-                // has to read them month first.
+                // The dates go to SQL Server as DateTime parameters, so the server's date format
+                // setting does not affect them.
                 string tr1 = dt1.ToString("MM-dd-yyyy HH:mm:ss");
                 string tr2 = dt2.ToString("MM-dd-yyyy HH:mm:ss");
 
@@ -226,8 +223,8 @@ namespace RalreMex.Common.Ado
                 else if (yayin > 0)
                     sql = @"SELECT BASLIK.* FROM [ORKABURO].[dbo].BYO_MAKBUZBASLIK AS BASLIK  WITH (NOLOCK)  WHERE BASLIK.kayityeri = 10 and  (makbuztarihi BETWEEN @tr1 and @tr2)  and emakbuz_kayitdamga is not null  and YEAR(BASLIK.kayit_donemi)  = " + dt1.Year.ToString() + @" ORDER BY CONVERT(NVARCHAR(10),makbuztarihi,120), belgeno";
                 SqlDataAdapter sda = new SqlDataAdapter(sql, baglanti);
-                sda.SelectCommand.Parameters.AddWithValue("@tr1", tr1);
-                sda.SelectCommand.Parameters.AddWithValue("@tr2", tr2);
+                sda.SelectCommand.Parameters.AddWithValue("@tr1", dt1);
+                sda.SelectCommand.Parameters.AddWithValue("@tr2", dt2);
                 baglanti.Open();
                 DataSet ds = new DataSet();
                 sda.Fill(ds);
