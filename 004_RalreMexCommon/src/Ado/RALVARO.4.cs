@@ -624,11 +624,11 @@ namespace RalreMex.Common.Ado
                     foreach (BANKLINES crd in crds)
                     {
                         BANKFICHIES fis = crd.BANKFICHIES;
-                        int fistip = 0;
+                        int fistip = 4;
 
 
                         // TRCODE 50, 51 and 52 map to fistip 4 and TRCODE 53 maps to 1. Any other
-                        // code deletes with fistip 0. Bank rows are matched on fistip rather than
+                        // code deletes with fistip 4, as it inserts. Bank rows are matched on fistip rather than
                         // belgetipi.
                         if (fis.TRCODE == 50 || fis.TRCODE == 51 || fis.TRCODE == 52)
                         {
@@ -875,11 +875,11 @@ namespace RalreMex.Common.Ado
                     foreach (CARDFICHELINES crd in crds)
                     {
                         CARDFICHES fis = crd.CARDFICHES;
-                        int fistip = 0;
+                        int fistip = 4;
 
                         // TRCODE 41 and 42 map to fistip 2, 43 to 3, 44 to 4 and 40 to 1. Any
-                        // other code deletes with 0 but inserts with 4, so old rows for such a
-                        // code are not removed by the delete.
+                        // other code deletes and inserts with 4, so old rows for such a
+                        // code are removed by the delete.
                         if (fis.TRCODE == 42 || fis.TRCODE == 41)
                         {
                             fistip = 2;
@@ -1224,7 +1224,8 @@ namespace RalreMex.Common.Ado
             catch (Exception ex)
             {
                 state = false;
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                    transaction.Rollback();
                 Logger.AddLog(ex);
                 baglanti.Close();
                 // The error is logged twice: once through Logger and once through logop with the
