@@ -81,7 +81,7 @@ namespace RalreMex.Common.Ado
                         {
                             // Spaces in the account code are turned into dots before it is
                             // returned.
-                            belgeIds.Add(new Tuple<string, string>(reader.GetString(0) ?? "", reader.GetString(1)?.Replace(" ", ".") ?? ""));
+                            belgeIds.Add(new Tuple<string, string>(reader.IsDBNull(0) ? "" : reader.GetString(0), reader.IsDBNull(1) ? "" : reader.GetString(1).Replace(" ", ".")));
                         }
                     }
                 }
@@ -154,7 +154,7 @@ namespace RalreMex.Common.Ado
                     {
                         while (reader.Read())
                         {
-                            belgeIds.Add(reader.GetString(0));
+                            belgeIds.Add(reader.IsDBNull(0) ? "" : reader.GetString(0));
                         }
                     }
                 }
