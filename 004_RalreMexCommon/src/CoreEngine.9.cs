@@ -34,7 +34,7 @@ namespace RalreMex.Common
 
                 List<RalreMex.Data.Model.Model.INVOICELINES> lines = new List<RalreMex.Data.Model.Model.INVOICELINES>();
                 // Each line is copied so that grouping works on detached objects. The stock is
-                // copied with only its name and units, so other MAINSTOCK fields such as RCODE are
+                // copied with only its name, code and units, so other MAINSTOCK fields are
                 // empty on the copies.
                 foreach (var lineWithSamestockid in faturaAsil.INVOICELINES)
                 {
@@ -65,6 +65,7 @@ namespace RalreMex.Common
                     iline.MAINSTOCK = new RalreMex.Data.Model.Model.MAINSTOCK()
                     {
                         RNAME = lineWithSamestockid.MAINSTOCK.RNAME,
+                        RCODE = lineWithSamestockid.MAINSTOCK.RCODE,
                         UNITS = lineWithSamestockid.MAINSTOCK.UNITS,
                         UNIT = lineWithSamestockid.MAINSTOCK.UNIT
                     };
@@ -93,12 +94,12 @@ namespace RalreMex.Common
                         var voucherss = item.Select(a => a.VOUCHER);
                         iline.QUANTITY = item.Count();
                         iline.PRICE = firstXItem.LINEEXTENSIONAMOUNT;
-                        iline.MAINSTOCK = new RalreMex.Data.Model.Model.MAINSTOCK() { RNAME = firstXItem.MAINSTOCK.RNAME + " " + firstXItem.QUANTITY + " " + firstXItem.MAINSTOCK.UNITS.UNIT };
+                        iline.MAINSTOCK = new RalreMex.Data.Model.Model.MAINSTOCK() { RNAME = firstXItem.MAINSTOCK.RNAME + " " + firstXItem.QUANTITY + " " + firstXItem.MAINSTOCK.UNITS.UNIT, RCODE = firstXItem.MAINSTOCK.RCODE };
                         RalreMex.Data.Model.Model.UNITS units = new RalreMex.Data.Model.Model.UNITS() { UNIT = "ADET" };
                         iline.UNITS = units;
-                        // The discount percentage is summed across the group rather than averaged,
-                        // so two lines at 10% give 20%.
-                        iline.DISCOUNTPER = item.Sum(x => x.DISCOUNTPER);
+                        // The discount percentage is averaged across the group, so two lines at
+                        // 10% give 10%.
+                        iline.DISCOUNTPER = item.Sum(x => x.DISCOUNTPER) / item.Count();
                         iline.DISCOUNTAMOUNT = item.Sum(x => x.DISCOUNTAMOUNT);
                         iline.TAXINCLUDEDAMOUNT = item.Sum(x => x.TAXINCLUDEDAMOUNT);
                         iline.LINEEXTENSIONAMOUNT = item.Sum(x => x.LINEEXTENSIONAMOUNT);
@@ -131,9 +132,9 @@ namespace RalreMex.Common
                         var firstXItem = item.First();
                         var voucherss = item.Select(a => a.VOUCHER);
                         iline.QUANTITY = item.Sum(x => x.QUANTITY); iline.PRICE = firstXItem.PRICE;
-                        iline.MAINSTOCK = new RalreMex.Data.Model.Model.MAINSTOCK() { RNAME = firstXItem.MAINSTOCK.RNAME };
+                        iline.MAINSTOCK = new RalreMex.Data.Model.Model.MAINSTOCK() { RNAME = firstXItem.MAINSTOCK.RNAME, RCODE = firstXItem.MAINSTOCK.RCODE };
                         iline.UNITS = firstXItem.UNITS;
-                        iline.DISCOUNTPER = item.Sum(x => x.DISCOUNTPER);
+                        iline.DISCOUNTPER = item.Sum(x => x.DISCOUNTPER) / item.Count();
                         iline.DISCOUNTAMOUNT = item.Sum(x => x.DISCOUNTAMOUNT);
                         iline.TAXINCLUDEDAMOUNT = item.Sum(x => x.TAXINCLUDEDAMOUNT);
                         iline.LINEEXTENSIONAMOUNT = item.Sum(x => x.LINEEXTENSIONAMOUNT);
@@ -185,12 +186,11 @@ namespace RalreMex.Common
                                 JObject bb = new JObject
                             {
                                 { "DespatchID", cNot },
-                                { "DespatchDate",(line.VOUCHER.DATE.Value.Date+line.VOUCHER.TIME.Value).ToString("yyyy-MM-dd HH:mm:ss")}
+                                { "DespatchDate",(line.VOUCHER.DATE?.Date+line.VOUCHER.TIME)?.ToString("yyyy-MM-dd HH:mm:ss")}
                             };
-                                // An entry is skipped when its ID text already appears anywhere in
-                                // the serialized list. This is a plain substring test, not a match
-                                // on the ID field alone.
-                                if (!despatchList.ToString().Contains(cNot))
+                                // An entry is skipped when an entry with the same ID is already in
+                                // the list.
+                                if (!despatchList.Any(x => (string)x["DespatchID"] == cNot))
                                     despatchList.Add(bb);
                             }
                         }
@@ -202,9 +202,9 @@ namespace RalreMex.Common
                             JObject bb = new JObject
                         {
                             { "DespatchID", (line.VOUCHER?.SERI + line.VOUCHER?.DOCUMENTNUMBER)},
-                            { "DespatchDate",(line.VOUCHER.DATE.Value.Date+line.VOUCHER.TIME.Value).ToString("yyyy-MM-dd HH:mm:ss")}
+                            { "DespatchDate",(line.VOUCHER.DATE?.Date+line.VOUCHER.TIME)?.ToString("yyyy-MM-dd HH:mm:ss")}
                         };
-                            if (!despatchList.ToString().Contains(line.VOUCHER.SERI + line.VOUCHER.DOCUMENTNUMBER))
+                            if (!despatchList.Any(x => (string)x["DespatchID"] == line.VOUCHER.SERI + line.VOUCHER.DOCUMENTNUMBER))
                                 despatchList.Add(bb);
                         }
                     }
@@ -264,7 +264,7 @@ namespace RalreMex.Common
                     }
 
                     if (!string.IsNullOrWhiteSpace(ln.TaxExemptionCode))
-                        ln.TaxExemptionNote = satir.TAXES.TAXExemptions.Reason;
+                        ln.TaxExemptionNote = satir.TAXES?.TAXExemptions?.Reason;
                     var tline = ln.TaxInLines();
                     taxes.Add(tline);
                     invoiceLines invoiceLine = new invoiceLines()
