@@ -161,5 +161,55 @@ namespace RalreMex.Tests.Common
             Assert.Equal("TY-123", match.MarketStock);
             Assert.Equal(42, match.LocalStock);
         }
+
+        /// <summary>
+        /// Two computers' matches: the second, older one is told the server's are newer and answers
+        /// No (its own are dropped for the server's); a match it adds then is kept.
+        /// </summary>
+        [Fact]
+        public void StockMatches_AfterTakingTheServersMatches_KeepALaterMatch()
+        {
+            SingleSharedPrimal.ISAPIUSER = false;
+            SingleSharedComplex.config = new SYSTEMCONFIG { TxGUID = Guid.NewGuid() };
+            var messages = new List<string>();
+            try
+            {
+                RalreMex.Tests.Reports.ScreenRunner.Run(() =>
+                {
+                    var first = new RalreMex.Common.Data.Local.StockMatches();
+                    var second = new RalreMex.Common.Data.Local.StockMatches();
+                    System.Threading.Thread.Sleep(20);
+                    first.Matches.Add(new StockMatch { MarketStock = "TY-201", LocalStock = 1 });
+                    System.Threading.Thread.Sleep(20);
+                    using (var no = new System.Windows.Forms.Timer { Interval = 50 })
+                    {
+                        no.Tick += (o, e) =>
+                        {
+                            foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(x => x.Modal && x.GetType().Name.Contains("MessageBox")).ToList())
+                            {
+                                messages.Add(f.Text);
+                                ((System.Windows.Forms.Button[])f.GetType().GetField("buttons", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f))
+                                    .Last(b => b != null).PerformClick(); // No, after Yes
+                            }
+                        };
+                        no.Start();
+                        second.Matches.Add(new StockMatch { MarketStock = "TY-202", LocalStock = 2 });
+                    }
+                    second.Matches.Add(new StockMatch { MarketStock = "TY-203", LocalStock = 3 });
+                });
+                Assert.Equal(new[] { "Dosya Senkronizasyon!!!" }, messages);
+                var stored = new RalreMex.Common.Data.Local.StockMatches().Matches.Select(x => x.MarketStock).ToList();
+                Assert.Contains("TY-201", stored);
+                Assert.Contains("TY-203", stored);
+            }
+            finally
+            {
+                using (var db = new garleniaEntity())
+                {
+                    db.Extras.RemoveRange(db.Extras.Where(x => x.TypeID == (int)ExtraTypes.StockMatches));
+                    db.SaveChanges();
+                }
+            }
+        }
     }
 }

@@ -423,9 +423,10 @@ namespace RalreMex.Common.Data.Local
                     else
                     {
 
-                        // Reloading assigns a new collection, and the change handler added in the
-                        // constructor stays on the old one.
+                        // Reloading assigns a new collection, so the change handler is attached
+                        // to it again.
                         Load();
+                        Matches.CollectionChanged += (sender, e) => { Save(); };
 
                     }
                 }
