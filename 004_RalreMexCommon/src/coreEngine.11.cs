@@ -70,6 +70,7 @@ namespace RalreMex.Common
                         MAINSTOCK = new MAINSTOCK()
                         {
                             RNAME = item.MAINSTOCK.RNAME,
+                            RCODE = item.MAINSTOCK.RCODE,
                             UNITS = item.MAINSTOCK.UNITS,
                             UNIT = item.MAINSTOCK.UNIT,
                         },
@@ -104,12 +105,14 @@ namespace RalreMex.Common
                         invLines.PRICE = firstInvLine.LINEEXTENSIONAMOUNT;
                         invLines.MAINSTOCK = new MAINSTOCK();
                         invLines.MAINSTOCK.RNAME = firstInvLine.MAINSTOCK.RNAME + " " + firstInvLine.QUANTITY + " " + firstInvLine.MAINSTOCK.UNITS.UNIT;
+                        invLines.MAINSTOCK.RCODE = firstInvLine.MAINSTOCK.RCODE;
                         invLines.UNITS = new UNITS
                         {
                             UNIT = "ADET"
                         };
-                        // Discount percentages are added up across the group, not averaged.
-                        invLines.DISCOUNTPER = item.Sum(x => x.DISCOUNTPER);
+                        // Discount percentages are averaged across the group, so two lines at
+                        // 10% give 10%.
+                        invLines.DISCOUNTPER = item.Sum(x => x.DISCOUNTPER) / item.Count();
                         invLines.DISCOUNTAMOUNT = item.Sum(x => x.DISCOUNTAMOUNT);
                         invLines.TAXINCLUDEDAMOUNT = item.Sum(x => x.TAXINCLUDEDAMOUNT);
                         invLines.LINEEXTENSIONAMOUNT = item.Sum(x => x.LINEEXTENSIONAMOUNT);
@@ -148,8 +151,9 @@ namespace RalreMex.Common
                         invLines.PRICE = firstInvLine.PRICE;
                         invLines.MAINSTOCK = new MAINSTOCK();
                         invLines.MAINSTOCK.RNAME = firstInvLine.MAINSTOCK.RNAME;
+                        invLines.MAINSTOCK.RCODE = firstInvLine.MAINSTOCK.RCODE;
                         invLines.UNITS = firstInvLine.UNITS;
-                        invLines.DISCOUNTPER = item.Sum(x => x.DISCOUNTPER);
+                        invLines.DISCOUNTPER = item.Sum(x => x.DISCOUNTPER) / item.Count();
                         invLines.DISCOUNTAMOUNT = item.Sum(x => x.DISCOUNTAMOUNT);
                         invLines.TAXINCLUDEDAMOUNT = item.Sum(x => x.TAXINCLUDEDAMOUNT);
                         invLines.LINEEXTENSIONAMOUNT = item.Sum(x => x.LINEEXTENSIONAMOUNT);
@@ -205,11 +209,10 @@ namespace RalreMex.Common
                                         continue;
                                     JObject frandom = new JObject();
                                     frandom.Add("DespatchID", despatchid);
-                                    frandom.Add("DespatchDate", (item.VOUCHER.DATE.Value.Date.Add(item.VOUCHER.TIME.Value)).ToString("yyyy-MM-dd HH:mm:ss"));
-                                    // Duplicates are found by searching the serialized list's
-                                    // text. An id that appears inside an already added id or date
-                                    // is therefore also skipped.
-                                    if (!despatchList.ToString().Contains(despatchid))
+                                    frandom.Add("DespatchDate", (item.VOUCHER.DATE != null && item.VOUCHER.TIME != null) ? (item.VOUCHER.DATE.Value.Date.Add(item.VOUCHER.TIME.Value)).ToString("yyyy-MM-dd HH:mm:ss") : "");
+                                    // An id is skipped when an entry with the same id is already
+                                    // in the list.
+                                    if (!despatchList.Any(x => (string)x["DespatchID"] == despatchid))
                                         despatchList.Add(frandom);
                                 }
                             }
@@ -218,8 +221,8 @@ namespace RalreMex.Common
                                 JObject frandom = new JObject();
                                 frandom.Add("DespatchID", item.VOUCHER?.SERI + item.VOUCHER?.DOCUMENTNUMBER);
 
-                                frandom.Add("DespatchDate", (item.VOUCHER.DATE.Value.Date.Add(item.VOUCHER.TIME.Value)).ToString("yyyy-MM-dd HH:mm:ss"));
-                                if (!despatchList.ToString().Contains(item.VOUCHER.SERI + item.VOUCHER.DOCUMENTNUMBER))
+                                frandom.Add("DespatchDate", (item.VOUCHER.DATE != null && item.VOUCHER.TIME != null) ? (item.VOUCHER.DATE.Value.Date.Add(item.VOUCHER.TIME.Value)).ToString("yyyy-MM-dd HH:mm:ss") : "");
+                                if (!despatchList.Any(x => (string)x["DespatchID"] == item.VOUCHER.SERI + item.VOUCHER.DOCUMENTNUMBER))
                                     despatchList.Add(frandom);
                             }
                         }
@@ -277,7 +280,7 @@ namespace RalreMex.Common
                         tl.TaxExemptionCode = satir.TAXES.TAXEXEMPTIONCODE;
                     }
                     if (!string.IsNullOrWhiteSpace(tl.TaxExemptionCode))
-                        tl.TaxExemptionNote = satir.TAXES.TAXExemptions.Reason;
+                        tl.TaxExemptionNote = satir.TAXES?.TAXExemptions?.Reason;
                     JObject taxLinejObject = tl.TaxInLines();
                     taxLines.Add(taxLinejObject);
                     invoiceLines invlines = new invoiceLines();
