@@ -149,7 +149,7 @@ namespace RalreMex.Common
                 inf.allowanceTotalAmount = 0.0;
                 inf.taxExclusiveAmount = Math.Round((double)faturaAsil.TAXEXAMOUNT.Value - (double)faturaAsil.TOTALTAX.Value, 2);
                 inf.totalTax = Math.Round((double)faturaAsil.TOTALTAX.Value, 2);
-                inf.taxInclusiveAmount = inf.totalTax;
+                inf.taxInclusiveAmount = inf.taxExclusiveAmount + inf.totalTax;
                 inf.payableAmount = inf.taxExclusiveAmount + inf.totalTax;
                 inf.mainTaxTotal = (double)faturaAsil.TOTALTAX.Value;
                 // The note holds the payable amount in Turkish words, for example 1250.50 gives

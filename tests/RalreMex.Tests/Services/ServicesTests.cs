@@ -71,6 +71,26 @@ namespace RalreMex.Tests.Services
         }
 
         /// <summary>
+        /// An e-SMM as SendInvoice sends it (1000 gross, 200 VAT, 1200 with VAT): the integrator
+        /// stores its tax-inclusive amount as 1200, its payable amount.
+        /// </summary>
+        [Fact]
+        public async Task Integrator_TakesTheESmm_WithItsTaxInclusiveAmount()
+        {
+            SingleSharedComplex.config = new SYSTEMCONFIG { EFATURAUSERNAME = "efatura-user", EFATURAPASS = "efatura-pass" };
+            var invoice = new INVOICE { DATE = DateTime.Today, invoiceSerial = "RLS" + DateTime.Today.Year + "000000501", sentType = 4, CURRENCIES = new CURRENCIES { CURRENCYNAME = "TL" }, CURRENCYRATE = 1, TAXEXAMOUNT = 1200, TOTALTAX = 200 };
+            invoice.INVOICELINES.Add(new INVOICELINES { QUANTITY = 200, PRICE = 20, LINEEXTENSIONAMOUNT = 1000, TAXAMOUNT = 200, TAXINCLUDEDAMOUNT = 1200, MAINSTOCK = new MAINSTOCK { RNAME = "Danışmanlık" } });
+
+            var sent = await new coreEngine().SaveOrSendESMMEDM(invoice, new Receiver { Name = "Deniz Ticaret Ltd. Şti.", TaxNumber = "9876543210" }, new Receiver { Name = "Ayşe Yılmaz", TaxNumber = "12345678901" });
+
+            Assert.True(sent.Item3, sent.Item1);
+            var stored = services.Read()["integrator"]["accounts"][0]["Documents"].Single(x => (string)x["UUID"] == sent.Item1);
+            var content = JObject.Parse((string)stored["Content"]);
+            Assert.Equal(1200, (double)content["taxInclusiveAmount"]);
+            Assert.Equal(1200, (double)content["payableAmount"]);
+        }
+
+        /// <summary>
         /// The marketplace's orders of the day fetched into the sales orders (Orders, trcode 18, of
         /// a marketplace user) with their details; then a stock and price update sent from the
         /// marketplace price window as its opener makes it, which the marketplace's product takes.
