@@ -246,7 +246,7 @@ namespace RalreMex.Common
 
             // Only exceptions thrown before the response arrives, such as connection failures,
             // leave maxretry above zero. That gives up to four attempts. Any exception thrown
-            // after the status check starts from zero, so decrementing it ends the loop.
+            // after the status check starts from zero, so a retryable one is rethrown at once.
             int maxretry = 4;
             while (maxretry > 0)
             {
@@ -319,18 +319,18 @@ namespace RalreMex.Common
                     // attempt.
                     if (ex.Message.ToString().Contains("mb_convert_encoding(): Unknown encoding"))
                     {
-                        maxretry--;
+                        if (--maxretry <= 0) throw;
                     }
                     else if (ex.Message.ToString().Contains("connection to the web"))
                     {
-                        maxretry--;
+                        if (--maxretry <= 0) throw;
                     }
                     else if (ex.Message.ToString().Contains("http"))
                     {
 
-                        // An error whose message contains "http" is treated as a link and returned
-                        // in place of the result, without being rethrown.
-                        return new Tuple<string, string, bool>(null, ex.Message, realconnection);
+                        // An error whose message contains "http" is rethrown to the caller as it
+                        // is.
+                        throw;
                     }
                     else
                     {
@@ -354,8 +354,7 @@ namespace RalreMex.Common
             }
 
 
-            // This is reached when an ETTN was parsed, or when retryable failures ran out. In the
-            // second case ETTN is null.
+            // This is reached when an ETTN was parsed.
             return new Tuple<string, string, bool>(ETTN, jsonDataResult, realconnection);
 
         }
