@@ -159,21 +159,22 @@ namespace RalreMex.Common
                             catch { }
                         }
                         var rc = new Receiver();
-                        // The address and contact are always taken from the supplier party,
-                        // whichever direction is read, while the name set below follows the
-                        // direction.
-                        rc.City = rr1.AccountingSupplierParty.Party.PostalAddress.CityName?.Value;
-                        rc.Country = rr1.AccountingSupplierParty.Party.PostalAddress.Country.Name?.Value;
+                        // The address and contact are taken from the supplier party on incoming
+                        // invoices and from the customer party on outgoing ones, matching the
+                        // name set below.
+                        var party = _direction == direction.OUT ? rr1.AccountingCustomerParty.Party : rr1.AccountingSupplierParty.Party;
+                        rc.City = party.PostalAddress.CityName?.Value;
+                        rc.Country = party.PostalAddress.Country.Name?.Value;
                         // Parts are joined with single spaces even when absent, so missing parts
                         // leave extra spaces in the result.
-                        rc.district = rr1.AccountingSupplierParty.Party.PostalAddress.StreetName?.Value + " " + rr1.AccountingSupplierParty.Party.PostalAddress.District?.Value + " " + rr1.AccountingSupplierParty.Party.PostalAddress.CitySubdivisionName?.Value + " " + rr1.AccountingSupplierParty.Party.PostalAddress.BuildingNumber?.Value + " " + rr1.AccountingSupplierParty.Party.PostalAddress.Room?.Value;
-                        rc.Email = rr1.AccountingSupplierParty.Party?.Contact?.ElectronicMail?.Value;
-                        rc.PhoneNumber = (rr1.AccountingSupplierParty.Party.Contact?.Telephone?.Value != null ? (rr1.AccountingSupplierParty.Party.Contact?.Telephone?.Value) : null);
-                        rc.TaxOffice = rr1.AccountingSupplierParty.Party.PartyTaxScheme?.TaxScheme?.Name?.Value;
-                        rc.WebSite = rr1.AccountingSupplierParty.Party.WebsiteURI?.Value;
+                        rc.district = party.PostalAddress.StreetName?.Value + " " + party.PostalAddress.District?.Value + " " + party.PostalAddress.CitySubdivisionName?.Value + " " + party.PostalAddress.BuildingNumber?.Value + " " + party.PostalAddress.Room?.Value;
+                        rc.Email = party?.Contact?.ElectronicMail?.Value;
+                        rc.PhoneNumber = (party.Contact?.Telephone?.Value != null ? (party.Contact?.Telephone?.Value) : null);
+                        rc.TaxOffice = party.PartyTaxScheme?.TaxScheme?.Name?.Value;
+                        rc.WebSite = party.WebsiteURI?.Value;
                         
-                        var vkn = rr1.AccountingSupplierParty.Party.PartyIdentification.FirstOrDefault(x => x.ID.schemeID == "VKN");
-                        var tckn = rr1.AccountingSupplierParty.Party.PartyIdentification.FirstOrDefault(x => x.ID.schemeID == "TCKN");
+                        var vkn = party.PartyIdentification.FirstOrDefault(x => x.ID.schemeID == "VKN");
+                        var tckn = party.PartyIdentification.FirstOrDefault(x => x.ID.schemeID == "TCKN");
                         // VKN wins over TCKN. When a party carries neither, tckn is null and this
                         // line throws.
                         rc.TaxNumber = vkn != null ? vkn.ID.Value : tckn.ID.Value;
@@ -211,8 +212,8 @@ namespace RalreMex.Common
                             else
                                 f.FirmaAdi = (rr1.AccountingCustomerParty.Party.Person.FirstName == null ? "" : rr1.AccountingCustomerParty.Party.Person.FirstName.Value + " ") + (rr1.AccountingCustomerParty.Party.Person.MiddleName == null ? "" : rr1.AccountingCustomerParty.Party.Person.MiddleName.Value + " ") + (rr1.AccountingCustomerParty.Party.Person.FamilyName == null ? "" : rr1.AccountingCustomerParty.Party.Person.FamilyName.Value);
 
-                        // Receiver name follows FirmaAdi, which is the customer on outgoing
-                        // invoices while the rest of rc describes the supplier.
+                        // Receiver name follows FirmaAdi, which is the same party that the rest
+                        // of rc describes in either direction.
                         rc.Name = f.FirmaAdi;
                         f.seller = rc;
 
