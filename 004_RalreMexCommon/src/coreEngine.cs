@@ -288,16 +288,16 @@ namespace RalreMex.Common
                                         fatura.FirmaAdi = ublincoive.AccountingSupplierParty.Party.PartyName.Name.Value;
                                     else
                                         fatura.FirmaAdi =
-                                            ublincoive.AccountingSupplierParty.Party.Person.FirstName.Value + " " +
-                                             ublincoive.AccountingSupplierParty.Party.Person.MiddleName.Value + " " +
-                                             ublincoive.AccountingSupplierParty.Party.Person.FamilyName.Value;
+                                            ((ublincoive.AccountingSupplierParty.Party.Person.FirstName) != null ? ublincoive.AccountingSupplierParty.Party.Person.FirstName.Value + " " : string.Empty) +
+                                             ((ublincoive.AccountingSupplierParty.Party.Person.MiddleName) != null ? ublincoive.AccountingSupplierParty.Party.Person.MiddleName.Value + " " : string.Empty) +
+                                             ((ublincoive.AccountingSupplierParty.Party.Person.FamilyName) != null ? ublincoive.AccountingSupplierParty.Party.Person.FamilyName.Value : string.Empty);
                                 }
                                 else
                                 {
                                     fatura.FirmaAdi =
-                                        ublincoive.AccountingSupplierParty.Party.Person.FirstName.Value + " " +
-                                         ublincoive.AccountingSupplierParty.Party.Person.MiddleName.Value + " " +
-                                         ublincoive.AccountingSupplierParty.Party.Person.FamilyName.Value;
+                                        ((ublincoive.AccountingSupplierParty.Party.Person.FirstName) != null ? ublincoive.AccountingSupplierParty.Party.Person.FirstName.Value + " " : string.Empty) +
+                                         ((ublincoive.AccountingSupplierParty.Party.Person.MiddleName) != null ? ublincoive.AccountingSupplierParty.Party.Person.MiddleName.Value + " " : string.Empty) +
+                                         ((ublincoive.AccountingSupplierParty.Party.Person.FamilyName) != null ? ublincoive.AccountingSupplierParty.Party.Person.FamilyName.Value : string.Empty);
                                 }
                             }
                             vkn = ublincoive.AccountingCustomerParty.Party.PartyIdentification.FirstOrDefault(x => x.ID.schemeID == "VKN");
