@@ -569,7 +569,7 @@ namespace RalreMex.Common
             if (IsAPIUser)
                 return AsyncHelper.RunSync(() => RepoApi.GetVOUCHER(dt1, dt2));
             else
-                return RepoEnt.GetVOUCHER(dt1, dt2, null);
+                return RepoEnt.GetVOUCHER(dt1, dt2, branchid);
         }
     }
 }
