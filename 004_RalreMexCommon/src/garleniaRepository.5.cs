@@ -92,13 +92,12 @@ namespace RalreMex.Common
         }
 
         /// <summary>
-        /// Unlike the other methods in this class, this one returns null instead of a list in API
-        /// mode. Callers that await the result without checking for null will throw.
+        /// In API mode this returns a completed task holding an empty list.
         /// </summary>
         public Task<List<string>> GetAgreementOrderNo(DateTime dt1, DateTime dt2)
         {
             if (IsAPIUser)
-                return null;
+                return Task.FromResult(new List<string>());
             else
                 return RepoEnt.GetAgreementOrderNo(dt1, dt2);
         }
