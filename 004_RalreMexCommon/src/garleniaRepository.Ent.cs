@@ -65,9 +65,8 @@ namespace RalreMex.Common
         
        public RalreMex.Data.Model.Model.CARDS GetCard(string tcn_vkn)
         {
-            // Matches TCN exactly but VGN by substring, so a short input can return an unrelated
-            // card.
-            var data = contex.CARDS.Include(x => x.CARDGROUP).Include(x=>x.IL_TABLE).Include(x=>x.ILCE_TABLE).Where(x => x.TCN == tcn_vkn || x.VGN.Contains(tcn_vkn)).FirstOrDefault();
+            // Matches TCN and VGN exactly.
+            var data = contex.CARDS.Include(x => x.CARDGROUP).Include(x=>x.IL_TABLE).Include(x=>x.ILCE_TABLE).Where(x => x.TCN == tcn_vkn || x.VGN == tcn_vkn).FirstOrDefault();
 
             return data;
         }
@@ -76,7 +75,7 @@ namespace RalreMex.Common
         {
             // The query is not awaited here, so the context must stay alive until the caller
             // awaits the task.
-            var data = contex.CARDS.Include(x => x.CARDGROUP).Include(x=>x.IL_TABLE).Include(x=>x.ILCE_TABLE).Where(x => tcn_vkn.Contains(x.TCN) || tcn_vkn.Any(y=> x.VGN.Contains(y))).FirstOrDefaultAsync();
+            var data = contex.CARDS.Include(x => x.CARDGROUP).Include(x=>x.IL_TABLE).Include(x=>x.ILCE_TABLE).Where(x => tcn_vkn.Contains(x.TCN) || tcn_vkn.Contains(x.VGN)).FirstOrDefaultAsync();
 
             return data;
         }
@@ -90,7 +89,7 @@ namespace RalreMex.Common
 
         public List<RalreMex.Data.Model.Model.CARDS> GetCards(string tcn_vkn)
         {
-            // Unlike the other lookups, both numbers are matched exactly here.
+            // Both numbers are matched exactly here.
             var data = contex.CARDS.Where(x => x.TCN == tcn_vkn || x.VGN == tcn_vkn).ToList();
 
             return data;
@@ -99,10 +98,10 @@ namespace RalreMex.Common
         {
             // Returns true when no matching account exists in the branch, meaning the card may be
             // saved. TCN and VGN are trimmed in place on the caller's object, so the caller sees
-            // the trimmed values; a null TCN or VGN throws here.
+            // the trimmed values; a null TCN or VGN is left null.
             RalreMex.Data.Model.Model.CARDS _card = null;
-            crd.TCN = crd.TCN.Trim();
-            crd.VGN = crd.VGN.Trim();
+            crd.TCN = crd.TCN?.Trim();
+            crd.VGN = crd.VGN?.Trim();
             // These fixed numbers always pass, so any number of cards may share them without
             // tripping the duplicate check.
             if (crd.TCN=="22222222222" || crd.TCN == "11111111111"  || crd.VGN == "1111111111" )
