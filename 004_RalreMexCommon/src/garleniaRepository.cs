@@ -473,7 +473,8 @@ namespace RalreMex.Common
         }
         public List<MAINSTOCK> GetMainStok(List<int?> list)
         {
-
+            if (IsAPIUser)
+                return null;
             return RepoEnt.GetMainStok(list);
         }
 
@@ -524,11 +525,15 @@ namespace RalreMex.Common
         }
         public List<MAINSTOCK> GetMainStokwithSpec(int spec = -1, string color = "")
         {
+            if (IsAPIUser)
+                return null;
             return RepoEnt.GetMainStokwithSpec(spec, color); ;
         }
 
         public List<string> GetStockColors()
         {
+            if (IsAPIUser)
+                return null;
             return RepoEnt.GetStockColors();
         }
         public bool deleteMAINSTOCK(MAINSTOCK fatura)
