@@ -91,7 +91,8 @@ namespace RalreMex.Common
                             {
                                 // Takes the SIRANO of the most recent record, by DATE, for the
                                 // series. A value that does not parse, or parses to 0, leaves
-                                // DOCUMENTNUMBER unchanged.
+                                // DOCUMENTNUMBER to the check below, which steps it on until no
+                                // order of the series holds it.
                                 int.TryParse((_list.OrderByDescending(x => x.DATE).Where(x => x.SERINO == fatura.SERI).FirstOrDefault().SIRANO).ToString(), out i);
                                 if (i != 0)
                                 {
@@ -107,6 +108,12 @@ namespace RalreMex.Common
                                     }
                                     fatura.DOCUMENTNUMBER = str + i.ToString();
                                 }
+                            }
+                            int width = fatura.DOCUMENTNUMBER == null ? 0 : fatura.DOCUMENTNUMBER.Length;
+                            while (contex.ORDER.Any(o => o.SERI == fatura.SERI && o.DOCUMENTNUMBER == fatura.DOCUMENTNUMBER))
+                            {
+                                i++;
+                                fatura.DOCUMENTNUMBER = i.ToString().PadLeft(width, '0');
                             }
                             var _fatura = contex.ORDER.Add(fatura);
                             contex.SaveChanges();
