@@ -218,7 +218,7 @@ namespace RalreMex.Common
 
         public async Task<SYSTEMCONFIG> ChangeMail(string server, string user, string pass)
         {
-            return await GetT<SYSTEMCONFIG>($"Systemconfigs/{server}/{user}/{pass}");
+            return await GetT<SYSTEMCONFIG>($"Systemconfigs/{Uri.EscapeDataString(server)}/{Uri.EscapeDataString(user)}/{Uri.EscapeDataString(pass)}");
         }
 
         public async Task<List<TRCODES>> GetTRCODES()
@@ -333,7 +333,7 @@ namespace RalreMex.Common
 
         public async Task<List<BARCODESTOCK>> GetBarcodeStockWH(int warehouse)
         {
-            return await GetT<List<BARCODESTOCK>>($"BarcodestocksWH");
+            return await GetT<List<BARCODESTOCK>>($"BarcodestocksWH/{warehouse}");
         }
 
         public async Task<List<BARCODESTOCK>> GetBarcodeStockAllDatawithPic(List<int> ids)
@@ -1941,7 +1941,7 @@ namespace RalreMex.Common
 
         public async Task<BANKFICHIES> GetBANKFICHIE(int id)
         {
-            return await GetT<BANKFICHIES>($"Get_BANKFICHIES/{id}");
+            return await GetT<BANKFICHIES>($"Bankfichies/Get_BANKFICHIES/{id}");
         }
 
         public async Task<List<BANKFICHIES>> GetBANKFICHIES(int trcode, DateTime dt1, DateTime dt2)
@@ -2176,7 +2176,7 @@ namespace RalreMex.Common
             // already saved.
             foreach (var item in listUpdateKind)
                 if (item.ID == 0)
-                    await PostT<MAINSTOCK_KIND>("Mainstocks/AddMainstockKind", item);
+                    await PostT<MAINSTOCK_KIND>("Mainstock/AddMainstockKind", item);
                 else
                     await PostT<MAINSTOCK_KIND>($"Mainstock/UpdateMainstockKind", item);
 
