@@ -15,11 +15,11 @@ namespace RalreMex.Common
         #region Users
         public USERS GetUSERSForBascule(string code)
         {
-            USERS retVal = contex.USERS.Include(x => x.Permissions).FirstOrDefault(x => x.SPECIALCODE == code);
+            USERS retVal = contex.USERS.AsNoTracking().Include(x => x.Permissions).FirstOrDefault(x => x.SPECIALCODE == code);
             if (retVal != null)
             {
-                // Only the returned entity is blanked; the user is still tracked by the context,
-                // so a later SaveChanges on this context could write the empty password back.
+                // Only the returned entity is blanked; the user is not tracked by the context,
+                // so a later SaveChanges on this context does not write the empty password back.
                 retVal.PASSWORD = "";
                 return retVal;
             }
@@ -68,14 +68,15 @@ namespace RalreMex.Common
             // branchid was passed.
             if (RalreMex.Common.Shared.TestOption.IsTest)
                 branchid = null;
+            IQueryable<USERS> users = withPw ? contex.USERS : contex.USERS.AsNoTracking();
             List<USERS> lst_users;
             if (branchid != null)
             {                
-                lst_users = contex.USERS.Include(x => x.Permissions).Where(x => x.BRANCHID == branchid).ToList();
+                lst_users = users.Include(x => x.Permissions).Where(x => x.BRANCHID == branchid).ToList();
             }
             else
             {
-                lst_users = contex.USERS.Include(x => x.Permissions).ToList();
+                lst_users = users.Include(x => x.Permissions).ToList();
             }
             if (!withPw)
                 lst_users.ForEach(x => x.PASSWORD = null);
