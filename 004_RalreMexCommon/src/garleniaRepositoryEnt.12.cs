@@ -109,10 +109,10 @@ namespace RalreMex.Common
             List<CardIdentifierDto> cardIdentifierDtos = await GetCardIdentifier();
             var allCodes = cardIdentifierDtos;
             var chng = false;
-            // An account is skipped when either its VGN or its TCN equals one already stored; new
-            // items are not checked against each other, so duplicates inside the list are all
-            // added.
-            foreach (var cardse in fatura.Where(cardse => !allCodes.Any(x => x.Vgn == cardse.VGN || x.Tcn == cardse.TCN)))
+            // An account is skipped when either its non-empty VGN or its non-empty TCN equals one
+            // already stored; new items are not checked against each other, so duplicates inside
+            // the list are all added.
+            foreach (var cardse in fatura.Where(cardse => !allCodes.Any(x => (!string.IsNullOrWhiteSpace(cardse.VGN) && x.Vgn == cardse.VGN) || (!string.IsNullOrWhiteSpace(cardse.TCN) && x.Tcn == cardse.TCN))))
             {
                 contex.CARDS.Add(cardse);
                 chng = true;
