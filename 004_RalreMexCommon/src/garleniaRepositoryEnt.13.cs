@@ -341,15 +341,15 @@ namespace RalreMex.Common
             {
                 string[] typ = type.Split('.');
                 string lastTyp = typ[typ.Length - 1];
-                // Only the second character of the last segment is tested to decide whether it is
-                // numeric.
-                if (char.IsNumber(lastTyp, 1))
+                // Only the second character of the last segment (or its only character) is tested
+                // to decide whether it is numeric.
+                if (lastTyp.Length > 0 && char.IsNumber(lastTyp, lastTyp.Length > 1 ? 1 : 0))
                 {
                     // For example, "120.01.015" gives a last segment of "015", so cnt becomes 16.
                     cnt = Convert.ToInt32(lastTyp) + 1;
                 }
             }
-            else if (!string.IsNullOrWhiteSpace(type) && char.IsNumber(type, 1))
+            else if (!string.IsNullOrWhiteSpace(type) && char.IsNumber(type, type.Length > 1 ? 1 : 0))
             {
                 // For example, "00042" becomes 43 and is padded back to the original length as
                 // "00043".
