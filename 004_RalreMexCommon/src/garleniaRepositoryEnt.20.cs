@@ -157,6 +157,10 @@ namespace RalreMex.Common
             {
                 query = query.Where(x => x.PUBLISHED == yayin);
             }
+            if (warehouse != -1)
+            {
+                query = query.Where(x => x.WAREHOUSES.ID == warehouse);
+            }
             return query.ToList();
         }
         public int VoucherPublishedCancel(VOUCHER fUpdate)
