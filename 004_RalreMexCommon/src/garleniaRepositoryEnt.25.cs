@@ -28,7 +28,8 @@ namespace RalreMex.Common
                     // Fiches and weighbridge rows lose their link to the voucher before any
                     // delete. Removing the voucher then cannot cascade into or be blocked by these
                     // rows, and weighbridge rows survive the deletion.
-                    foreach (FICHES f in resmiF.FICHES)
+                    var resmiFiches = resmiF.FICHES.ToList();
+                    foreach (FICHES f in resmiFiches)
                     {
                         f.VoucherID = null;
                     }
@@ -62,18 +63,18 @@ namespace RalreMex.Common
                     });
 
 
-                    if (resmiF.FICHES != null && resmiF.FICHES.Count != 0)
+                    if (resmiFiches.Count != 0)
                     {
                         // IDs are copied into lists first. Removing entities while enumerating the
                         // navigation collections would change those collections during the loop.
                         var lines = new List<int>();
-                        foreach (var item in resmiF.FICHES.SelectMany(y => y.FICHELINES))
+                        foreach (var item in resmiFiches.SelectMany(y => y.FICHELINES))
                         {
                             lines.Add(item.ID);
                         }
 
                         var Fiches = new List<int>();
-                        foreach (var item in resmiF.FICHES)
+                        foreach (var item in resmiFiches)
                         {
                             Fiches.Add(item.ID);
                         }

@@ -380,6 +380,38 @@ namespace RalreMex.Tests.Forms.Invoices
             }
         }
 
+        /// <summary>A despatch deleted from its list takes its stock fiche and the fiche's line with it.</summary>
+        [Fact]
+        public void Despatch_DeletedFromItsList_TakesItsStockFicheWithIt()
+        {
+            VOUCHER saved;
+            FICHES fiche;
+            using (var db = new garleniaEntity())
+            {
+                saved = db.VOUCHER.Add(new VOUCHER { TRCODE = 21, SERI = tag, DOCUMENTNUMBER = "000000008", DATE = DateTime.Today, TIME = TimeSpan.Zero, BRANCHID = 1, CURRENCYID = 1, CURRENCYRATE = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, TAXEXAMOUNT = 60 });
+                fiche = db.FICHES.Add(new FICHES { VOUCHER = saved, TRCODE = 12, DATE = DateTime.Today, TIME = TimeSpan.Zero, BRANCHID = 1, RECEIVERID = card.ID });
+                fiche.FICHELINES.Add(new FICHELINES { MAINSTOKID = stock.ID, QUANTITY = 10, IO = 1, DATE = DateTime.Today, BRANCHID = 1 });
+                db.SaveChanges();
+            }
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    var list = OpenList(main, 21);
+                    Listed<VOUCHER>(list, x => x.ID == saved.ID);
+                    using (new Windows().Answer(DialogResult.Yes))
+                        Click(Field<BarButtonItem>(list, "btnDelete"));
+                }
+            });
+            using (var db = new garleniaEntity())
+            {
+                Assert.False(db.VOUCHER.Any(x => x.ID == saved.ID));
+                Assert.False(db.FICHES.Any(x => x.ID == fiche.ID));
+                Assert.False(db.FICHELINES.Any(x => x.FICHEID == fiche.ID));
+            }
+        }
+
         /// <summary>
         /// Every label the screen shows has its word, and its grids' columns show captions, not the
         /// field names they bind (issue 34).
