@@ -50,6 +50,7 @@ namespace RalreMex.Common
                     // These links are cleared before the voucher is removed so that no row still
                     // references it. The fiches are deleted below anyway, but the basculation rows
                     // are only unlinked and kept.
+                    var fiches = res.FICHES?.ToList();
                     foreach (var crd in res.FICHES)
                     {
                         crd.VoucherID = null;
@@ -64,18 +65,18 @@ namespace RalreMex.Common
                         dat.VOUCHERID = null;
                     }
                     contex.GENERALLOG.Add(new GENERALLOG { DATE = DateTime.Now, EX = "", SOURCEAMOUNT = res.TAXEXAMOUNT, SOURCECARDID = (int)res.RECEIVERID, SOURCEDOCUMENTNO = res.SERI + res.DOCUMENTNUMBER, SOURCEID = res.ID, TYPEOFSOURCE = 2, TYPOFFNC = 3, USERID = Shared.SingleSharedPrimal.userID });
-                    if (res.FICHES != null && res.FICHES.Count != 0)
+                    if (fiches != null && fiches.Count != 0)
                     {
                         // IDs are copied into lists first because removing entities while walking
                         // the navigation collections would change those collections during
                         // enumeration.
                         List<int> ficheLines = new List<int>();
-                        foreach (var item in res.FICHES.SelectMany(y => y.FICHELINES))
+                        foreach (var item in fiches.SelectMany(y => y.FICHELINES))
                         {
                             ficheLines.Add(item.ID);
                         }
                         List<int> ficheIDs = new List<int>();
-                        foreach (var item in res.FICHES)
+                        foreach (var item in fiches)
                         {
                             ficheIDs.Add(item.ID);
                         }
