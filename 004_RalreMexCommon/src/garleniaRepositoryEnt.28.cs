@@ -77,13 +77,17 @@ namespace RalreMex.Common
         {
             // Attach adds the stub as Unchanged without reading the row, so properties other than
             // ID hold their default values here.
+            var trcode = contex.VOUCHER.Where(x => x.ID == ID).Select(x => x.TRCODE).FirstOrDefault();
             VOUCHER resmiF = contex.VOUCHER.Attach(new VOUCHER { ID = ID });
-            resmiF.ModelID= contex.TRCODEMODELS.FirstOrDefault(y => y.TRCODE == resmiF.TRCODE && y.ModelNo == 4)?.ID;
+            resmiF.ModelID= contex.TRCODEMODELS.FirstOrDefault(y => y.TRCODE == trcode && y.ModelNo == 4)?.ID;
             resmiF.LASTUPDATE = DateTime.Now;
             resmiF.UPDATEDUSER = SingleSharedComplex.usrr.ID;
             resmiF.TAXEXAMOUNT = 0;
             resmiF.AMOUNT = 0;
             resmiF.TOTALTAX = 0;
+            contex.Entry(resmiF).Property(x => x.TAXEXAMOUNT).IsModified = true;
+            contex.Entry(resmiF).Property(x => x.AMOUNT).IsModified = true;
+            contex.Entry(resmiF).Property(x => x.TOTALTAX).IsModified = true;
             // Only the properties flagged here are sent in the UPDATE. The entity is an attached
             // stub holding just its ID, so unflagged properties are not marked modified from this
             // assignment alone.
@@ -105,6 +109,11 @@ namespace RalreMex.Common
                 vl.TAXAMOUNT = 0;
                 vl.TAXABLEAMOUNT = 0;
                 vl.TAXID = contex.TAXES.FirstOrDefault(y => y.TAXEXEMPTIONCODE == "351").ID;
+                contex.Entry(vl).Property(x => x.PRICE).IsModified = true;
+                contex.Entry(vl).Property(x => x.TAXABLEAMOUNT).IsModified = true;
+                contex.Entry(vl).Property(x => x.TAXINCLUDEDAMOUNT).IsModified = true;
+                contex.Entry(vl).Property(x => x.TAXPER).IsModified = true;
+                contex.Entry(vl).Property(x => x.TAXAMOUNT).IsModified = true;
 
             }
 
