@@ -414,8 +414,8 @@ namespace RalreMex.Common
                 Borc = contents.CURRENCYID == 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT * (double?)contents.CURRENCYRATE,
                 Bakiye = contents.CURRENCYID == 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT * (double?)contents.CURRENCYRATE,
                 DovizAlacak = (double?)0,
-                DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT / (double?)contents.CURRENCYRATE,
-                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT / (double?)contents.CURRENCYRATE,
+                DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1),
+                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1),
             });
             // TRCODE 30 invoices are credit rows, with the same conversions negated.
             var alisFaturaList = invoice.Where(contents => contents.TRCODE == 30).Select(contents => new Cari_Hareket_Rapor_Class(contents.INVOICELINES.ToList())
@@ -434,9 +434,9 @@ namespace RalreMex.Common
                 Alacak = contents.CURRENCYID == 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT * (double?)contents.CURRENCYRATE * -1,
                 Borc = (double?)0,
                 Bakiye = contents.CURRENCYID == 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT * (double?)contents.CURRENCYRATE * -1,
-                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT / (double?)contents.CURRENCYRATE * -1,
+                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1,
                 DovizBorc = (double?)0,
-                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT / (double?)contents.CURRENCYRATE * -1,
+                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1,
             });
 
             // These are in-period delivery notes not already covered by an in-period invoice.
@@ -470,8 +470,8 @@ namespace RalreMex.Common
                     Borc = contents.CURRENCYID == 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT * (double?)contents.CURRENCYRATE,
                     Bakiye = contents.CURRENCYID == 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT * (double?)contents.CURRENCYRATE,
                     DovizAlacak = (double?)0,
-                    DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT / (double?)contents.CURRENCYRATE,
-                    DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT / (double?)contents.CURRENCYRATE
+                    DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1),
+                    DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1)
 
                 };
             });
@@ -493,9 +493,9 @@ namespace RalreMex.Common
                 Alacak = contents.CURRENCYID == 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT * (double?)contents.CURRENCYRATE * -1,
                 Borc = (double?)0,
                 Bakiye = contents.CURRENCYID == 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT * (double?)contents.CURRENCYRATE * -1,
-                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT / (double?)contents.CURRENCYRATE * -1,
+                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1,
                 DovizBorc = (double?)0,
-                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT / (double?)contents.CURRENCYRATE * -1,
+                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT * -1 : (double?)contents.TAXEXAMOUNT / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1,
             });
 
             // IO 1 cash lines are debits. In foreign currency the amount comes from CURRENCYPRICE,
@@ -517,8 +517,8 @@ namespace RalreMex.Common
                 Bakiye = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE,
                 Miktar = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE,
                 DovizAlacak = (double?)0,
-                DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE,
-                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE
+                DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1),
+                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1)
             });
 
             // IO 0 cash lines are credits. The displayed Kur falls back to 1 when the rate is
@@ -539,9 +539,9 @@ namespace RalreMex.Common
                 Borc = (double?)0,
                 Bakiye = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT * -1 : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE * -1,
                 Miktar = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE,
-                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE * -1,
+                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1,
                 DovizBorc = (double?)0,
-                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE * -1
+                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1
             });
 
             // IO 1 bank lines are debits.
@@ -562,8 +562,8 @@ namespace RalreMex.Common
                 Bakiye = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE,
                 Miktar = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE,
                 DovizAlacak = (double?)0,
-                DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE,
-                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE
+                DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1),
+                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1)
             });
 
             // IO 0 bank lines are credits. The description always joins all three parts, even when
@@ -584,9 +584,9 @@ namespace RalreMex.Common
                 Borc = (double?)0,
                 Bakiye = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT * -1 : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE * -1,
                 Miktar = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE,
-                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE * -1,
+                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1,
                 DovizBorc = (double?)0,
-                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE * -1,
+                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1,
             });
 
             // IO 1 cheque lines are debits.
@@ -607,8 +607,8 @@ namespace RalreMex.Common
                 Bakiye = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE,
                 Miktar = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE,
                 DovizAlacak = (double?)0,
-                DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE,
-                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE,
+                DovizBorc = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1),
+                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1),
             });
 
             // IO 0 cheque lines are credits.
@@ -628,9 +628,9 @@ namespace RalreMex.Common
                 Borc = (double?)0,
                 Bakiye = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT * -1 : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE * -1,
                 Miktar = contents.CURRENCYID == 1 ? (double?)contents.AMOUNT : (double?)contents.CURRENCYPRICE * (double?)contents.CURRENCYRATE,
-                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE * -1,
+                DovizAlacak = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1,
                 DovizBorc = (double?)0,
-                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)contents.CURRENCYRATE * -1,
+                DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.CURRENCYPRICE * -1 : (double?)contents.CURRENCYPRICE / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1) * -1,
             });
 
             var liste = new List<Cari_Hareket_Rapor_Class>();

@@ -34,8 +34,8 @@ namespace RalreMex.Common
             Bakiye = contents.DTYPE == 1 ? contents.DEBITID == 1 ? contents.AMOUNT : (contents.CurrencyPrice * contents.CurrencyRate) : 0,
             Miktar = contents.DTYPE == 1 ? contents.DEBITID == 1 ? contents.AMOUNT : (contents.CurrencyPrice * contents.CurrencyRate) : contents.AMOUNT,
             DovizAlacak = 0,
-            DovizBorc = contents.DTYPE == 1 ? contents.DEBITID == 1 ? (contents.CurrencyPrice / contents.CurrencyRate) : contents.CurrencyPrice : 0,
-            DovizBakiye = contents.DTYPE == 1 ? contents.DEBITID == 1 ? (contents.CurrencyPrice / contents.CurrencyRate) : contents.CurrencyPrice : 0,
+            DovizBorc = contents.DTYPE == 1 ? contents.DEBITID == 1 ? (contents.CurrencyPrice / (contents.CurrencyRate.HasValue && contents.CurrencyRate != 0 ? contents.CurrencyRate : 1)) : contents.CurrencyPrice : 0,
+            DovizBakiye = contents.DTYPE == 1 ? contents.DEBITID == 1 ? (contents.CurrencyPrice / (contents.CurrencyRate.HasValue && contents.CurrencyRate != 0 ? contents.CurrencyRate : 1)) : contents.CurrencyPrice : 0,
         };
 
         /// <summary>
@@ -59,9 +59,9 @@ namespace RalreMex.Common
             Borc = 0,
             Bakiye = contents.DTYPE == 1 ? contents.DEBITID == 1 ? (contents.AMOUNT * -1) : (contents.CurrencyPrice * contents.CurrencyRate) * -1 : 0,
             Miktar = contents.DTYPE == 1 ? contents.DEBITID == 1 ? contents.AMOUNT : (contents.CurrencyPrice * contents.CurrencyRate) : contents.AMOUNT,
-            DovizAlacak = contents.DTYPE == 1 ? contents.DEBITID == 1 ? (contents.CurrencyPrice / contents.CurrencyRate) * -1 : (contents.CurrencyPrice * -1) : 0,
+            DovizAlacak = contents.DTYPE == 1 ? contents.DEBITID == 1 ? (contents.CurrencyPrice / (contents.CurrencyRate.HasValue && contents.CurrencyRate != 0 ? contents.CurrencyRate : 1)) * -1 : (contents.CurrencyPrice * -1) : 0,
             DovizBorc = 0,
-            DovizBakiye = contents.DTYPE == 1 ? contents.DEBITID == 1 ? (contents.CurrencyPrice / contents.CurrencyRate) * -1 : (contents.CurrencyPrice * -1) : 0,
+            DovizBakiye = contents.DTYPE == 1 ? contents.DEBITID == 1 ? (contents.CurrencyPrice / (contents.CurrencyRate.HasValue && contents.CurrencyRate != 0 ? contents.CurrencyRate : 1)) * -1 : (contents.CurrencyPrice * -1) : 0,
         };
         #endregion
 
