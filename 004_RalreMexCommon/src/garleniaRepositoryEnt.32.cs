@@ -62,6 +62,8 @@ namespace RalreMex.Common
         {
             // Keeps only the latest MUAYENE by date. If there is none, the list holds one null
             // element. The entity is loaded with AsNoTracking, so this change is not saved.
+            if (stocck == null)
+                return null;
             stocck.MUAYENE = new List<MUAYENE>() { stocck.MUAYENE.OrderByDescending(x => x.MUAYENEDATE).FirstOrDefault() };
             return stocck;
         }
@@ -133,7 +135,7 @@ namespace RalreMex.Common
                 // The weighbridge record is found through the stored lines, while the new NET
                 // comes from the incoming lines. Only the first line of each set that has a
                 // BASCULELINEID is used, so other linked weighbridge records are not updated.
-                int? i = resmiF.FICHELINES.FirstOrDefault(z => z.BASCULELINEID != null).BASCULELINEID;
+                int? i = resmiF.FICHELINES.Where(z => z.BASCULELINEID != null).Select(z => z.BASCULELINEID).FirstOrDefault();
                 BASCULELINES bascule = contex.BASCULELINES.Where(y=>y.ID==i).FirstOrDefault();
                 if (bascule != null)
                 {
@@ -150,7 +152,7 @@ namespace RalreMex.Common
            // weighbridge records of all stored lines are removed before the lines are removed.
            if(resmiF.FICHELINES.FirstOrDefault(z => z.BASCULELINEID != null)!=null)
                 { 
-                    contex.BASCULELINES.RemoveRange(resmiF.FICHELINES.Select(y => y.BASCULELINES).ToList());
+                    contex.BASCULELINES.RemoveRange(resmiF.FICHELINES.Select(y => y.BASCULELINES).Where(b => b != null).ToList());
                 }
             }
             // The stored lines are always deleted and rebuilt from the incoming ones. Line IDs
