@@ -108,7 +108,7 @@ namespace RalreMex.Common
 
         /// <summary>
         /// The stored row is removed and a copy is added, so one save replaces it under a new row
-        /// instead of editing it in place; BranchID is not copied to the new row.
+        /// instead of editing it in place.
         /// </summary>
         public DebitLines updateDebitLines(DebitLines fatura)
         {
@@ -116,6 +116,7 @@ namespace RalreMex.Common
             contex.DebitLines.Remove(ORDER);
             DebitLines ORDER1 = new DebitLines();
             ORDER1.CardID = fatura.CardID;
+            ORDER1.BranchID = fatura.BranchID;
             ORDER1.CurrencyInID = fatura.CurrencyInID;
             ORDER1.CurrencyOutID = fatura.CurrencyOutID;
             ORDER1.Date = fatura.Date;
