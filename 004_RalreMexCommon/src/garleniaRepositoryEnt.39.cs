@@ -131,7 +131,8 @@ namespace RalreMex.Common
             var B2BUSERS = contex.B2BUSERS.FirstOrDefault(x => x.ID == fatura.ID);
             var B2BASPNETUsers = contex.AspNetUsers.FirstOrDefault(x => x.Id == fatura.B2BGUID + "");
 
-            contex.AspNetUsers.Remove(B2BASPNETUsers);
+            if (B2BASPNETUsers != null)
+                contex.AspNetUsers.Remove(B2BASPNETUsers);
             contex.B2BUSERS.Remove(B2BUSERS);
             contex.SaveChanges();
             return true;
