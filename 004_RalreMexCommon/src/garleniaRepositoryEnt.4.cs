@@ -61,8 +61,8 @@ namespace RalreMex.Common
             var main = contex.MAINSTOCK.Add(fatura);
             if (openAmount != 0)
             {
-                // Any failure while building the voucher is swallowed; the item is still added and
-                // saved without an opening voucher.
+                // Any failure while building the voucher is passed on to the caller; the item is
+                // taken back out of the context and nothing is saved.
                 try
                 {
                     FICHES mainCopy = new FICHES();
@@ -130,7 +130,9 @@ namespace RalreMex.Common
                 }
                 catch (Exception)
                 {
-
+                    fatura.QUANTITY = openAmount;
+                    contex.MAINSTOCK.Remove(fatura);
+                    throw;
                 }
 
             }
