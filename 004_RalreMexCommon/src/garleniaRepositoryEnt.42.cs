@@ -44,7 +44,7 @@ namespace RalreMex.Common
                     // 40. A zero rate throws DivideByZeroException and ends in the outer catch.
                     if (pos.CURRENCYID == 1)
                     {
-                        crPrice = pos.CURRENCYPRICE.Value / pos.CURRENCYRATE.Value;
+                        crPrice = (double)(pos.CURRENCYPRICE.Value / pos.CURRENCYRATE.Value);
                     }
                     var sah_kodu = pos.CARDS.CODE;
                     var des_kodu = bAccount.CODE;
@@ -645,7 +645,8 @@ namespace RalreMex.Common
                                     // Only the first bank line gets the reference.
                                     if (pos?.BANKLINES?.FirstOrDefault() != null)
                                     {
-                                        var hbb = contex.BANKLINES.Where(x => x.ID == pos.BANKLINES.FirstOrDefault().ID).FirstOrDefault();
+                                        var line = pos.BANKLINES.FirstOrDefault();
+                                        var hbb = contex.BANKLINES.Where(x => x.ID == line.ID).FirstOrDefault() ?? line;
                                         hbb.FICHENO = refkod;
                                     }
 
