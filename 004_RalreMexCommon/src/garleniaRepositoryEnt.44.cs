@@ -99,8 +99,8 @@ namespace RalreMex.Common
                 // Stores the net amount. For example, 118 with tax 18 gives 100.
                 Tutar = (double)order.TAXINCLUDEDAMOUNT.Value - (double)order.TAXAMOUNT.Value;//KDV li tutar-KDV
                 KDV = (double)order.TAXAMOUNT.Value;
-                string aciklamas = order.VOUCHER.EXPLANATION;
-                // Caps the explanation at 49 characters. A null EXPLANATION throws here.
+                string aciklamas = order.VOUCHER.EXPLANATION ?? "";
+                // Caps the explanation at 49 characters. A null EXPLANATION is stored as empty text.
                 if (aciklamas.Length > 49)
                 {
                     aciklamas = aciklamas.Substring(0, 49);
@@ -112,11 +112,16 @@ namespace RalreMex.Common
                 // The external series is the voucher series with the delivery year appended. For
                 // example, "A" in 2023 gives "A2023".
                 string rrr = order.VOUCHER.SERI + orjtarih.Year;
-                // Removes the line date's year from the document number to get the sequence. For
-                // example, "2023000123" on a 2023 line gives 123. The series above uses the
-                // delivery year, so the two years can differ. If the remaining text is not
-                // numeric, Convert.ToInt32 throws.
-                int HareketSIRANO = Convert.ToInt32(order.VOUCHER.DOCUMENTNUMBER.Replace(order.DATE.Value.Year + "", ""));
+                // Removes the leading year (the delivery year, else the line date's year) from the
+                // document number to get the sequence. For example, "2023000123" in 2023 gives
+                // 123. If the remaining text is not numeric, Convert.ToInt32 throws.
+                string belgeNo = order.VOUCHER.DOCUMENTNUMBER;
+                string yilOneki = orjtarih.Year + "";
+                if (!belgeNo.StartsWith(yilOneki))
+                {
+                    yilOneki = order.DATE.Value.Year + "";
+                }
+                int HareketSIRANO = Convert.ToInt32(belgeNo.StartsWith(yilOneki) ? belgeNo.Substring(yilOneki.Length) : belgeNo);
                 // TRCODE 20 maps to movement type 0 and 21 to type 1. Any other code keeps the
                 // initial value of 1.
                 if (order.VOUCHER.TRCODE == 20)//toptan sipariş

@@ -82,8 +82,9 @@ namespace RalreMex.Common
                     alislektup = 1;
 
                 }
-                string aciklama = fatura.EXPLANATION;
-                // The explanation is cut to at most 49 characters. A null EXPLANATION throws here.
+                string aciklama = fatura.EXPLANATION ?? "";
+                // The explanation is cut to at most 49 characters. A null EXPLANATION is stored as
+                // empty text.
                 if (aciklama.Length > 49)
                 {
                     aciklama = aciklama.Substring(0, 49);
