@@ -107,9 +107,9 @@ namespace RalreMex.Common
         public List<BrachStokList> GetBrachStokListMainID(int mainStockID)
         {
 
-            // These rows are loaded with tracking, so the MAINSTOCKS set below stays attached to
-            // the context.
-            List<BrachStokList> fatura = contex.BrachStokList.Where(x => x.MAINSTOKID == mainStockID).ToList();
+            // These rows are loaded without tracking, so the MAINSTOCKS set below is never
+            // saved.
+            List<BrachStokList> fatura = contex.BrachStokList.AsNoTracking().Where(x => x.MAINSTOKID == mainStockID).ToList();
 
 
             if (fatura != null)
