@@ -70,7 +70,7 @@ namespace RalreMex.Common
                         }
                         else
                         {
-                            mss = mainstockspecs.FirstOrDefault(x => x.KINDID == item.KIND && x.SPEC == item.ExternalCode);
+                            mss = mainstockspecs.FirstOrDefault(x => x.KINDID == item.KIND && x.SPEC?.Trim() == item.ExternalCode.Trim());
 
                         }
                     }
@@ -106,7 +106,11 @@ namespace RalreMex.Common
                         }
                     }
                     else {
-
+                        if (!mainstocks.Any(x => x.CODE?.Trim() == item.CODE.Trim()))
+                        {
+                            mainstocks.Add(mainstock);
+                            mainstock.QUANTITY = 0;
+                        }
                         mainstock.QUANTITY += item.QUANTITY;
                     }
                     contex.SaveChanges(); ;
