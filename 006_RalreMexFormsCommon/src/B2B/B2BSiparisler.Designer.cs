@@ -614,7 +614,7 @@ namespace RalreMex.Forms.Common.B2B
             this.colTOPLAMFIYAT.FieldName = "TAXINCLUDEDAMOUNT";
             this.colTOPLAMFIYAT.Name = "colTOPLAMFIYAT";
             this.colTOPLAMFIYAT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TAXABLEAMOUNT", "{0:n2}", 0D)});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TAXINCLUDEDAMOUNT", "{0:n2}", 0D)});
             this.colTOPLAMFIYAT.Visible = true;
             this.colTOPLAMFIYAT.VisibleIndex = 12;
             this.colTOPLAMFIYAT.Width = 73;
