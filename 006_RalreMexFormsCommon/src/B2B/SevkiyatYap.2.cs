@@ -143,7 +143,7 @@ namespace RalreMex.Forms.Common.B2B
                                 BRANCHID = item.BRANCHID
                                 ,
                                 Ex1 = "Koli : " + (item.MAINSTOCK.koliAdet == null ? "0" : ((double)item.QUANTITY / (double)item.MAINSTOCK.koliAdet).ToString("N0")) +
-                                 " / Palet : " + (item.MAINSTOCK.PaletAdet == null ? "0" : ((double)item.QUANTITY / (double)item.MAINSTOCK.koliAdet / (double)item.MAINSTOCK.PaletAdet).ToString("N0"))
+                                 " / Palet : " + (item.MAINSTOCK.PaletAdet == null || item.MAINSTOCK.koliAdet == null ? "0" : ((double)item.QUANTITY / (double)item.MAINSTOCK.koliAdet / (double)item.MAINSTOCK.PaletAdet).ToString("N0"))
                             };
                             VOUCHERLINES.Add(Vitem);
                         }

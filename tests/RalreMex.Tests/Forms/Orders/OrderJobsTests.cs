@@ -520,19 +520,22 @@ namespace RalreMex.Tests.Forms.Orders
         /// The loading screen as MainPage opens it for a shipment user: the shipment is picked, its
         /// line confirmed, and Kaydet writes the despatch with the plate and the driver.
         /// </summary>
-        [Fact]
-        public void Shipment_PickedConfirmedAndSaved_WritesTheDespatch()
+        [Theory]
+        [InlineData(10d)]
+        [InlineData(null)] // a stock with a pallet size but no box size
+        public void Shipment_PickedConfirmedAndSaved_WritesTheDespatch(double? box)
         {
-            var (card, stock) = CardAndStock("SVK-1");
+            var shipment = box == null ? "SEVK-KOLISIZ" : "SEVK-YUKLE";
+            var (card, stock) = CardAndStock(box == null ? "SVK-2" : "SVK-1");
             using (var db = new garleniaEntity())
             {
                 // A shipped stock's box and pallet sizes, which the loading screen counts.
                 var boxed = db.MAINSTOCK.Find(stock.ID);
-                boxed.koliAdet = 10;
+                boxed.koliAdet = box;
                 boxed.PaletAdet = 5;
                 db.SaveChanges();
             }
-            B2BOrder(card, stock, "SEVK-YUKLE");
+            B2BOrder(card, stock, shipment);
             var messages = new List<string>();
             Run(() =>
             {
@@ -544,9 +547,9 @@ namespace RalreMex.Tests.Forms.Orders
                     // The shipment is picked once; the screen asks again after saving, and that is closed.
                     if (shipments.DataSource == null) return;
                     if (picked.Count > 0) { pick.Close(); return; }
-                    if (!((List<string>)shipments.DataSource).Contains("SEVK-YUKLE")) return;
+                    if (!((List<string>)shipments.DataSource).Contains(shipment)) return;
                     picked.Add(pick);
-                    shipments.SelectedItem = "SEVK-YUKLE";
+                    shipments.SelectedItem = shipment;
                     Field<DevExpress.XtraEditors.SimpleButton>(pick, "btnChoose").PerformClick();
                 }))
                 using (var loading = new RalreMex.Forms.Common.B2B.SevkiyatYap())
