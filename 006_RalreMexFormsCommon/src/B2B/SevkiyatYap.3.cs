@@ -296,6 +296,7 @@ namespace RalreMex.Forms.Common.B2B
                     var r = new Forms.Production.ProductionBarkod() { DataSource = flines };
                     r.fICHELINESBindingSource.DataSource = flines;
                     r.CreateDocument();
+                    r.ShowRibbonPreviewDialog();
                     lastupdatetime = DateTime.Now;
                 }
                 else
