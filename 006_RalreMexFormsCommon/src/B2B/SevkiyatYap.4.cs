@@ -61,7 +61,8 @@ namespace RalreMex.Forms.Common.B2B
                         {
                             var dd = grp.FirstOrDefault(y => y.STOCK?.ID == line.Item3?.ID);
                             dd.QUANTITYOK += line.Item2;
-                            dd.QUANTITYPALETOK += ((line.Item2 / line.Item3.koliAdet) / line.Item3.PaletAdet);
+                            if (line.Item3.koliAdet != 0 && line.Item3.PaletAdet != 0)
+                                dd.QUANTITYPALETOK += ((line.Item2 / line.Item3.koliAdet) / line.Item3.PaletAdet);
 
                             progressBarControl1.Position = Convert.ToInt32(dd.QUANTITYPALETOK * 10);
 
@@ -104,7 +105,7 @@ namespace RalreMex.Forms.Common.B2B
                     if (DialogResult.Yes == MessageBox.Show(row.PRODUCT + " \nAdet     " + row.QUANTITY + " \nKoli     " + (row.QUANTITYKoli == null ? "0" : row.QUANTITYKoli.Value.ToString("N0")) + " \nPalet    " + (row.QUANTITYPalet == null ? "0" : row.QUANTITYPalet.Value.ToString("N0")) + " işlemini onaylıyor musunuz?", "Onay Uyarısı", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1))
                     {
                         row.status = true;
-                        row.QUANTITYOK = new double?((row.QUANTITY + row.QUANTITYOK).GetValueOrDefault());
+                        row.QUANTITYOK = new double?(((double?)row.QUANTITY).GetValueOrDefault());
                         row.QUANTITYPALETOK = new double?((row.QUANTITYPalet).GetValueOrDefault());
                     }
                 }
