@@ -77,6 +77,7 @@ namespace RalreMex.Forms.Common.B2B
 
                     }
 
+                    string pdfPath = Path.Combine(Path.GetTempPath(), "Irsaliyeler_" + Guid.NewGuid().ToString("N") + ".pdf");
                     using (PdfDocument OutDoc = new PdfDocument())
                     {
 
@@ -96,13 +97,13 @@ namespace RalreMex.Forms.Common.B2B
                             }
                         }
 
-                        // Every run overwrites the same fixed path; the folder must already exist
-                        // and the file must not be open in a viewer, or the save throws.
-                        OutDoc.Save(@"c:\temp\Irsaliyeler.pdf");
+                        // Every run writes a new file in the user's temp folder, so a copy still
+                        // open in a viewer does not block the save.
+                        OutDoc.Save(pdfPath);
                     }
 
                     ProcessStartInfo startInfo = new ProcessStartInfo();
-                    startInfo.FileName = @"c:\temp\Irsaliyeler.pdf";
+                    startInfo.FileName = pdfPath;
                     // Opens the merged PDF with whatever program the shell has registered for .pdf
                     // files.
                     Process.Start(startInfo);
@@ -113,6 +114,7 @@ namespace RalreMex.Forms.Common.B2B
             {
                 Logger.AddLog(ex);
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnIrsaliyeGor_Click", "object", this.Name);
+                XtraMessageBox.Show(ex.Message);
             }
             // Runs after success or a logged error, so the button and the loading panel are always
             // restored.
@@ -246,9 +248,10 @@ namespace RalreMex.Forms.Common.B2B
                         plan.QUANTITYOK = plan.QUANTITYOK + (line.QUANTITY);
                         // Pallets added = pieces / koliAdet / PaletAdet, read as boxes per pallet
                         // times pieces per box; for example 240 pieces with koliAdet 24 and
-                        // PaletAdet 5 adds 2 pallets. A zero in either stock field turns this into
-                        // a division by zero or an infinite value, depending on the numeric type.
-                        plan.QUANTITYPALETOK = plan.QUANTITYPALETOK + (line.QUANTITY / line.MAINSTOCK.koliAdet / line.MAINSTOCK.PaletAdet);
+                        // PaletAdet 5 adds 2 pallets. When either stock field is zero, no pallets
+                        // are added.
+                        if (line.MAINSTOCK.koliAdet != 0 && line.MAINSTOCK.PaletAdet != 0)
+                            plan.QUANTITYPALETOK = plan.QUANTITYPALETOK + (line.QUANTITY / line.MAINSTOCK.koliAdet / line.MAINSTOCK.PaletAdet);
                         // Only an exact match marks the line done; counts are never allowed past
                         // the plan, so equality is the only way to finish.
                         if (plan.QUANTITY == plan.QUANTITYOK)
