@@ -725,11 +725,11 @@ namespace RalreMex.Forms.Common.Bascule
                     if (rels != null && rels.Count != 0)
                     {
                         lookTorba.EditValue = rels.FirstOrDefault().SUBSTOCK;
-                        // Here the net weight is multiplied by PERCENTAGE, e.g. 25 * 0.05 = 1.25
-                        // rounds to 1. This runs only when the operator edits txtTartim2 directly,
+                        // Here the net weight is divided by PERCENTAGE, e.g. 25 / 0.05 = 500.
+                        // This runs only when the operator edits txtTartim2 directly,
                         // not when the scale fills it.
                         if (Convert.ToDouble(txtTartimNet.Text) != 0)
-                            txtTorba.EditValue = Math.Round(Convert.ToDouble(txtTartimNet.Text) * rels.FirstOrDefault().PERCENTAGE);
+                            txtTorba.EditValue = Math.Round(Convert.ToDouble(txtTartimNet.Text) / rels.FirstOrDefault().PERCENTAGE);
                     }
                 }
             }

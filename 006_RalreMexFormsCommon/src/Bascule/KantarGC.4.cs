@@ -508,11 +508,11 @@ namespace RalreMex.Forms.Common.Bascule
                     {
                         if (Convert.ToDouble(txtTartimNet.Text) != 0)
                         {
-                            // Bag count = net × PERCENTAGE of the material's first relation,
-                            // rounded. For example, a net of 2.5 with a percentage of 40 gives 100
-                            // bags. A zero net is skipped, and a non-numeric net throws and is
-                            // silently ignored.
-                            txtTorba.EditValue = Math.Round(Convert.ToDouble(txtTartimNet.Text) * ms.MAINSTOCK_RELATIONS.FirstOrDefault().PERCENTAGE);
+                            // Bag count = net / PERCENTAGE of the material's first relation,
+                            // rounded, as the other bag paths count it. For example, 25 / 0.05
+                            // gives 500 bags. A zero net is skipped, and a non-numeric net throws
+                            // and is silently ignored.
+                            txtTorba.EditValue = Math.Round(Convert.ToDouble(txtTartimNet.Text) / ms.MAINSTOCK_RELATIONS.FirstOrDefault().PERCENTAGE);
                         }
                     }
                 }
