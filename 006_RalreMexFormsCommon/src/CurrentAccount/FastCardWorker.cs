@@ -226,6 +226,11 @@ namespace RalreMex.Forms.Common.CurrentAccount
                             gridView2.LoadingPanelVisible = false;
                         }
                     }
+                    else
+                    {
+                        MessageBox.Show("HATA Silinemedi.");
+                        gridView2.LoadingPanelVisible = false;
+                    }
                 }
 
             }
