@@ -170,6 +170,8 @@ namespace RalreMex.Forms.Common.Extras
                     lookCardG.Properties.DataSource = SelectedCard.CARDGROUP.ToList();
                     lookCardG.EditValue = SelectedCard.CARDGROUP.FirstOrDefault()?.ID;
                     panel1.Enabled = true;
+                    pnl_B2bUser.Visible = false;
+                    pnl_B2bUser.Enabled = false;
                     if (!string.IsNullOrWhiteSpace(SingleSharedComplex.config.B2BAdress))
                     {
                         using var rp = new garleniaRepository();
@@ -285,29 +287,29 @@ namespace RalreMex.Forms.Common.Extras
                 if (lockTotal)
                 {
                     // Total and amount are locked, so the commission is recomputed. Example: total
-                    // 110, rate 1, amount 100 gives (110 - 100) / 100 * 100 = 10 %.
+                    // 100, rate 1, amount 90 gives (1 - 0.9) * 100 = 10 %.
                     if (lockAmount) //kilitliler toplam ve miktar
                     {
-                        // A zero or negative amount would divide by zero or give a meaningless
-                        // rate.
-                        if (amount <= 0) return;
-                        decimal xxx =((Total / exRate) - amount) / amount*100;
+                        // A zero total would divide by zero, and a zero or negative amount would
+                        // give a meaningless rate.
+                        if (amount <= 0 || Total == 0) return;
+                        decimal xxx = (1 - amount * (exRate / Total)) * 100;
                         txt_Comission.Text = xxx.ToString("N6");
                     }
                     else //kilitliler toplam komisyon  
                     {
                         // Total and commission are locked, so the amount is recomputed. Example:
-                        // 110 / 1 / 1.10 = 100.
+                        // 100 / 1 * 0.90 = 90.
                         if (Total == 0) return;
-                        decimal amt =Total / exRate / ((comission / 100 )+1);
+                        decimal amt =Total / exRate * ((decimal)1 - comission / 100);
                         txt_Amount.Text = amt.ToString("N6");
                     }
                 }
                 else //kilitli miktar ve komisyom
                 {
-                    // Amount and commission are locked. Example: amount 100 at 10 % and rate 30
-                    // gives 110 * 30 = 3300.
-                    decimal x = (amount+amount*comission/100)*exRate;
+                    // Amount and commission are locked. Example: amount 90 at 10 % and rate 30
+                    // gives 90 * 30 * 100 / 90 = 3000.
+                    decimal x = amount*exRate*100/(100-comission);
                     txt_Total.Text = x.ToString("N2");
                 }
 
@@ -347,9 +349,9 @@ namespace RalreMex.Forms.Common.Extras
                     {
                         UnlockCom();
                     }
-                    if (amount <= 0) return;
+                    if (amount <= 0 || Total == 0) return;
                     // Example: amount 90, rate 1, total 100 gives (1 - 0.9) * 100 = 10 %. A zero
-                    // total divides by zero here.
+                    // total stops the recalculation above.
                     decimal xxx = (1 - amount * (exRate / Total)) * 100;
                     txt_Comission.Text = xxx.ToString("N6");
                 }
@@ -468,7 +470,7 @@ namespace RalreMex.Forms.Common.Extras
                 }
                 else
                 {
-                    if (amount <= 0) return;
+                    if (amount <= 0 || Total == 0) return;
                     // Example: amount 90 against total 100 gives 10 %.
                     decimal comm = ((decimal)1 - amount * (exRate / Total)) * 100;
                     txt_Comission.Text = comm.ToString("N6");
@@ -846,8 +848,8 @@ namespace RalreMex.Forms.Common.Extras
         private List<InstanceDTO> poslist;
 
         /// <summary>
-        /// Also handles radMan, because unchecking radAuto raises this event. Auto mode always
-        /// reloads the USD rate, whatever currency is selected.
+        /// Also handles radMan, because unchecking radAuto raises this event. Auto mode reloads
+        /// the rate of the selected currency.
         /// </summary>
         private void radExRate_CheckedChanged(object sender, EventArgs e)
         {
@@ -858,7 +860,10 @@ namespace RalreMex.Forms.Common.Extras
 
             if (!isManual)
             {
-                txt_ExRate.Text = GetMBCurrency.usdTupleReal?.Item2.ToString("N6");
+                if (lookCurrency.EditValue is int cur && cur == (int)Currency.EURO)
+                    txt_ExRate.Text = GetMBCurrency.euroTuple?.Item2.ToString("N6");
+                else
+                    txt_ExRate.Text = GetMBCurrency.usdTupleReal?.Item2.ToString("N6");
             }
 
             UpdateExrate();

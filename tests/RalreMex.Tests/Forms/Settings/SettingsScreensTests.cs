@@ -72,13 +72,14 @@ namespace RalreMex.Tests.Forms.Settings
         /// <summary>
         /// The payment link's amount rule (KvPayCreator): with the commission fixed, the amount to
         /// collect gives the link total as amount * 100 / (100 - commission), and a typed total gives
-        /// the commission back; a TL link ignores the exchange rate.
+        /// the commission back; a TL link ignores the exchange rate, and a rate typed afterwards keeps
+        /// the same rule.
         /// </summary>
         [Fact]
         public void PaymentLink_TotalFollowsAmountAndCommission()
         {
             Session();
-            string total = null, commission = null;
+            string total = null, commission = null, afterRate = null;
             Run(() =>
             {
                 using (var creator = new KvPayCreator())
@@ -92,10 +93,13 @@ namespace RalreMex.Tests.Forms.Settings
                     total = Find<TextEdit>(creator, "txt_Total").Text;
                     Find<TextEdit>(creator, "txt_Total").Text = "250";
                     commission = Find<TextEdit>(creator, "txt_Comission").Text;
+                    rate.Text = "40";
+                    afterRate = Find<TextEdit>(creator, "txt_Total").Text;
                 }
             });
             Assert.Equal(125m, decimal.Parse(total, new System.Globalization.CultureInfo("tr-TR")));
             Assert.Equal(60m, decimal.Parse(commission, new System.Globalization.CultureInfo("tr-TR")));
+            Assert.Equal(250m, decimal.Parse(afterRate, new System.Globalization.CultureInfo("tr-TR")));
         }
         /// <summary>Closes the message boxes a screen shows while the test drives it, as a user would.</summary>
         static Timer CloseMessageBoxes()
