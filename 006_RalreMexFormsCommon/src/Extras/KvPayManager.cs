@@ -54,7 +54,7 @@ namespace RalreMex.Forms.Common.Extras
                 // Without KvPay, the lists are never loaded and only the account group is usable.
                 pnl_Options.Enabled = SingleSharedComplex.HasKvPay;
 
-                if (!pnl_Options.Enabled)
+                if (!SingleSharedComplex.HasKvPay)
                     return;
 
                 using (var rp = new garleniaRepository())
