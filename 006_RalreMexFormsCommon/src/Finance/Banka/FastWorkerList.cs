@@ -371,6 +371,11 @@ namespace RalreMex.Forms.Common.Finance.Banka
                 if (gridViewLines.FocusedRowHandle < 0)
                     return;
                 row = (KASAHAREKET)gridViewLines.GetFocusedRow();
+                if (!SingleSharedComplex.usrr.HasPermission(row.TRCODE.ToString().StartsWith("5") ? ExtraCodes.PermissionSystem.BankFicheEdit : ExtraCodes.PermissionSystem.SafeFicheEdit))
+                {
+                    XtraMessageBox.Show("Yetkiniz Yok!");
+                    return;
+                }
                 gridViewLines.ShowLoadingPanel();
                 // The loading panel is already shown before the confirm dialog and is hidden again
                 // on No. The delete worker's completion hides it on Yes.
@@ -786,7 +791,11 @@ namespace RalreMex.Forms.Common.Finance.Banka
                 {
                     if (gridViewLines.FocusedRowHandle < 0)
                         return;
-                    row = ((BANKLINES)gridViewLines.GetFocusedRow()).BANKFICHIES;
+                    // Only bank rows (codes starting with 5) have a bank voucher behind FICHEID.
+                    KASAHAREKET line = (KASAHAREKET)gridViewLines.GetFocusedRow();
+                    if (!line.TRCODE.ToString().StartsWith("5"))
+                        return;
+                    row = getBankFiche(line.FICHEID.Value);
                 }
                 else
                 {
@@ -854,6 +863,7 @@ namespace RalreMex.Forms.Common.Finance.Banka
                             }
                         }
                     }
+                    if (!backgroundWorkerLoad.IsBusy) gridViewLines.HideLoadingPanel();
                 }
 
             }
@@ -925,7 +935,11 @@ namespace RalreMex.Forms.Common.Finance.Banka
                 {
                     if (gridViewLines.FocusedRowHandle < 0)
                         return;
-                    row = ((BANKLINES)gridViewLines.GetFocusedRow()).BANKFICHIES;
+                    // Only bank rows (codes starting with 5) have a bank voucher behind FICHEID.
+                    KASAHAREKET line = (KASAHAREKET)gridViewLines.GetFocusedRow();
+                    if (!line.TRCODE.ToString().StartsWith("5"))
+                        return;
+                    row = getBankFiche(line.FICHEID.Value);
                     gridViewLines.ShowLoadingPanel();
                 }
                 else
