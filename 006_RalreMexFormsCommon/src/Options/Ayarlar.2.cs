@@ -243,7 +243,7 @@ namespace RalreMex.Forms.Common.Options
 										// Rewind again before decoding the preview, because
 										// ToArray does not move the position.
 										ms.Seek(0, SeekOrigin.Begin);
-										xxx.Img = Image.FromStream(ms);
+										xxx.Img = Image.FromStream(new MemoryStream(buffer));
 					xxx.Type = ii.Format.ToString();
 
 					// Above 100 Kb (and not already PNG8), the file is reloaded from disk and
@@ -318,7 +318,7 @@ namespace RalreMex.Forms.Common.Options
 
 			// A new image is only swapped in when a matching old image has been picked, since
 			// oldLogo is read here.
-			if (newLogo!=null)
+			if (newLogo!=null && oldLogo!=null)
 			{
 				string newled = "\"data:image/" + newLogo.Type.ToLower() + ";base64," + newLogo.Base64 + "\"";
 				// Only an exact match of the quoted data URI of the image picked in the old-image
@@ -327,7 +327,7 @@ namespace RalreMex.Forms.Common.Options
 				string oleldd = "\"data:image/" + oldLogo.Type.ToLower() + ";base64," + oldLogo.Base64 + "\"";
 				style1 = style1.Replace(oleldd, newled);
 			}
-			if (newImza != null)
+			if (newImza != null && oldImza != null)
 			{
 				string newled = "\"data:image/" + newImza.Type.ToLower() + ";base64," + newImza.Base64 + "\"";
 				string oleldd = "\"data:image/" + oldImza.Type.ToLower() + ";base64," + oldImza.Base64 + "\"";
@@ -371,6 +371,10 @@ namespace RalreMex.Forms.Common.Options
 			}
 			catch (Exception ex)
 			{
+				btnSave2.Enabled = true;
+				LoadingPane.Visible = false;
+				btnShow.Enabled = true;
+				XtraMessageBox.Show("HATA\n" + ex.Message);
 				Logger.AddLog(ex);
 				logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerLoad_DoWork", "object", Name);
 			}
@@ -384,10 +388,19 @@ namespace RalreMex.Forms.Common.Options
 
 		private void btnArayuzKaydet_Click(object sender, EventArgs e)
 		{
+			try
+			{
 			PropertiesSave();
           
                 XtraMessageBox.Show("Kaydedildi");
 			Close();
+			}
+			catch (Exception ee)
+			{
+				XtraMessageBox.Show("Hata : \n" + ee.Message);
+				Logger.AddLog(ee);
+				logop.DataErors(ee.Message + "\n" + ee.StackTrace, "btnArayuzKaydet_Click", "object", Name);
+			}
 		}
 
 		private void btnChangePW_Click(object sender, EventArgs e)
