@@ -132,13 +132,23 @@ namespace RalreMex.Forms.Common.Options
 
         public async void Start()
         {
-            this.btnGetDia.Enabled = false;
-            LastBalance = await conn.GetBalance();
-            // Setting both to the same value resets the usage label to 0.
-            NowBalance = LastBalance;
-            this.txtFirma.Properties.Items.Clear();
-            this.txtFirma.Properties.Items.AddRange(conn.GetCompNames().ToArray());
-            this.btnGetDia.Enabled = true;
+            try
+            {
+                this.btnGetDia.Enabled = false;
+                LastBalance = await conn.GetBalance();
+                // Setting both to the same value resets the usage label to 0.
+                NowBalance = LastBalance;
+                this.txtFirma.Properties.Items.Clear();
+                this.txtFirma.Properties.Items.AddRange(conn.GetCompNames().ToArray());
+            }
+            catch (Exception exc)
+            {
+                XtraMessageBox.Show(exc.Message);
+            }
+            finally
+            {
+                this.btnGetDia.Enabled = true;
+            }
         }
 
         private void txtFirma_SelectedIndexChanged(object sender, EventArgs e)
