@@ -101,7 +101,7 @@ namespace RalreMex.Forms.Common.Options
 
     // An empty value and this fixed type-name text are not taken as an address. In those cases
     // connfile and the stored connection string keep their earlier values.
-    if (!string.IsNullOrEmpty(BasculeBankaAdresi.EditValue.ToString()) && BasculeBankaAdresi.EditValue.ToString() != "EnterpriseManagementBase.Module.BusinessObjects.BAGLANTI")
+    if (!string.IsNullOrEmpty(BasculeBankaAdresi.EditValue.ToString_()) && BasculeBankaAdresi.EditValue.ToString_() != "EnterpriseManagementBase.Module.BusinessObjects.BAGLANTI")
     {
         connfile = BasculeBankaAdresi.EditValue.ToString();
         saveEntConnStr();
@@ -150,7 +150,8 @@ namespace RalreMex.Forms.Common.Options
     UserConfig.StockZorunlu = stok_id;
     UserConfig.CariZorunlu = cariid;
     UserConfig.KasaZorunlu = kasaid;
-    UserConfig.backukpsaati = Convert.ToInt32(cmbbackuphour.Text);
+    if (int.TryParse(cmbbackuphour.Text.Split(':')[0], out int backupHour))
+        UserConfig.backukpsaati = backupHour;
     // When no language is selected, it falls back to "tr-TR".
     if (textLanguage.EditValue == null)
     {
@@ -387,9 +388,9 @@ private void btnSaveB2B_Click(object sender, EventArgs e)
     }
     DefCompanyDB.Settings.Default.b2bInfo = b2bMessageTxt.EditValue.ToString();
     DefCompanyDB.Settings.Default.CompanySyncUser = lookB2BUser.EditValue.ToInt_();
-    DefCompanyDB.Settings.Default.PayStatus = comboPayStatus.EditValue.ToInt_();
-    DefCompanyDB.Settings.Default.OrderStatus = comboOrderStatus.EditValue.ToInt_();
-    DefCompanyDB.Settings.Default.RaporStatus = comboRaporStatus.EditValue.ToInt_();
+    DefCompanyDB.Settings.Default.PayStatus = comboPayStatus.SelectedIndex;
+    DefCompanyDB.Settings.Default.OrderStatus = comboOrderStatus.SelectedIndex;
+    DefCompanyDB.Settings.Default.RaporStatus = comboRaporStatus.SelectedIndex;
     DefCompanyDB.Settings.Default.Save();
     FORMDONE formDone = new FORMDONE();
     formDone.ShowDialog();
@@ -398,12 +399,12 @@ private void btnSaveB2B_Click(object sender, EventArgs e)
 
 /// <summary>
 /// This handler is shared by the general B2B, payment, order and report combos, yet it reads only
-/// comboB2BStatus. Changing any module combo while general B2B is at index 1 (AKTİF) opens the
-/// login dialog again.
+/// comboB2BStatus. Only a change raised by comboB2BStatus itself at index 1 (AKTİF) opens the
+/// login dialog.
 /// </summary>
 private void comboB2BStatus_SelectedIndexChanged(object sender, EventArgs e)
 {
-    if (comboB2BStatus.SelectedIndex == 1)
+    if (sender == comboB2BStatus && comboB2BStatus.SelectedIndex == 1)
     {
         using (CNT_B2B_LOGIN cnt = new CNT_B2B_LOGIN())
         {
@@ -454,7 +455,7 @@ private void lookCurrency_Leave(object sender, EventArgs e)
     FORMEMPTYVALUES formEmptyValue = new FORMEMPTYVALUES();
     int x = 0;
     int y = 0;
-    currencyId1 = 0;
+    currencyId1 = lookCurrency.EditValue.ToInt_();
     int z = 0;
     if (lookCurrency.EditValue != null && lookCurrency.EditValue.ToString() != "" && lookCurrency2.EditValue != null && lookCurrency2.EditValue.ToString() != "")
     {
@@ -520,7 +521,7 @@ private void lookCurrency_Leave(object sender, EventArgs e)
 
 private void lookCurrency2_Leave(object sender, EventArgs e)
 {
-    currencyId2 = 0;
+    currencyId2 = lookCurrency2.EditValue.ToInt_();
     currencyId1 = 0;
     FORMEMPTYVALUES formEmptyValue = new FORMEMPTYVALUES();
     if (lookCurrency.EditValue != null && lookCurrency.EditValue.ToString() != "" && lookCurrency2.EditValue != null && lookCurrency2.EditValue.ToString() != "")
