@@ -119,7 +119,8 @@ namespace RalreMex.Forms.Common.Options
                             oldid.Type = match.Groups[1].Value;
                             oldid.Base64 = match.Groups[2].Value;
                             byte[] bytes = Convert.FromBase64String(oldid.Base64);
-                            using (MemoryStream ms = new MemoryStream())
+                            // The image reads from this stream for its whole life, so the stream stays open.
+                            MemoryStream ms = new MemoryStream();
                             {
                                 ms.Write(bytes, 0, bytes.Length);
                                 ms.Seek(0, SeekOrigin.Begin);
