@@ -18,10 +18,9 @@ namespace RalreMex.Forms.Common.Order
                 List<BazaarDetailPic> reportSoldItemsList = new List<BazaarDetailPic>();
                 foreach (var item2 in (List<OrderListItem>)bindingSourceApiOrders.DataSource)
                 {
-                    // The Any result is never used as a condition. Only a null anywhere in the
-                    // chain skips the order, so an order whose items have no campaign number still
-                    // continues.
-                    if (item2?.DetailedOrder?.ItemList?.ToList()?.Any(y => !string.IsNullOrWhiteSpace(y.ShipmentInfo?.CampaignNumber)) == null) continue;
+                    // An order is skipped when a null appears anywhere in the chain or when none
+                    // of its items has a campaign number.
+                    if (item2?.DetailedOrder?.ItemList?.ToList()?.Any(y => !string.IsNullOrWhiteSpace(y.ShipmentInfo?.CampaignNumber)) != true) continue;
 
                     PrintedBarkodes printer = new PrintedBarkodes()
                     {
