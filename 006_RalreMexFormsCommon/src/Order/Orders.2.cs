@@ -136,7 +136,7 @@ namespace RalreMex.Forms.Common.Order
             this.txtOnayliAdet.Text = string.Empty;
             TextEdit txtFaturatutar = this.txtFaturatutar;
             TextEdit txtN11Indirim = this.txtN11Indirim;
-            this.txtKomisyon.EditValue = clearValue = this.txtMagazaIndirim.EditValue;
+            this.txtKomisyon.EditValue = clearValue = this.txtMagazaIndirim.EditValue = (object)emptyText;
             txtN11Indirim.EditValue = value = clearValue;
             txtFaturatutar.EditValue = value;
             this.txtSipNo.EditValue = (object)string.Empty;
@@ -204,7 +204,7 @@ namespace RalreMex.Forms.Common.Order
             this.txtOnayliAdet.Text = string.Empty;
             TextEdit txtFaturatutar = this.txtFaturatutar;
             TextEdit txtN11Indirim = this.txtN11Indirim;
-            this.txtKomisyon.EditValue = clearValue = this.txtMagazaIndirim.EditValue;
+            this.txtKomisyon.EditValue = clearValue = this.txtMagazaIndirim.EditValue = (object)emptyText;
             txtN11Indirim.EditValue = value = clearValue;
             txtFaturatutar.EditValue = value;
             this.txtSipNo.EditValue = (object)string.Empty;
