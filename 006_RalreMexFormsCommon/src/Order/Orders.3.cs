@@ -129,7 +129,7 @@ namespace RalreMex.Forms.Common.Order
                 MAINSTOCK rIscilik = null;
                 if ((stok.GAZTYPE.Where(x => x.MAINSTOKID == stok.ID) != null))
                 { if (stok.GAZTYPE.Where(x => x.MAINSTOKID == stok.ID).FirstOrDefault() != null) rIscilik = mainStok.Where(y => y.ID == stok.GAZTYPE.Where(x => x.MAINSTOKID == stok.ID).FirstOrDefault().GAZMAINSTOCK.FirstOrDefault().MAINSTOCK).FirstOrDefault();}
-                double? iscilik = 0;
+                double? iscilik = null;
                 if ((stok.SCALEDETAILS != null && stok.SCALEDETAILS.Where(x => x.MAINSTOCKID == rIscilik.ID).FirstOrDefault() != null)) iscilik = stok.SCALEDETAILS.Where(x => x.MAINSTOCKID == rIscilik.ID).FirstOrDefault().CALC;
                 if (rIscilik == null || !iscilik.HasValue) return null;
                 double r_iscilik = Convert.ToDouble(iscilik);
