@@ -75,6 +75,7 @@ namespace RalreMex.Forms.Common.Order
                             var body = new RejectOOder();
                             body.OrderIDs = idler;
                             rejectOrder rj = new rejectOrder();
+                            rj.ShowDialog();
                             // Cancel type index 0 sends OUT_OF_STOCK with an empty reason. Any
                             // other index sends OTHER with the memo text.
                             body.Reason = rj.comboCancelType.SelectedIndex == 0 ? "" : rj.memoEdit1.Text;
@@ -145,6 +146,7 @@ namespace RalreMex.Forms.Common.Order
                 fis.PROJECTNAME = main.PROJECTNAME;
 
                 MAINSTOCK mainStock = mainStok.FirstOrDefault(y => y.ID == order.MAINSTOKID);
+                if (mainStock is null) continue;
 
                 var gyaz = mainStock.GAZTYPE.ToList();
                 foreach (var gytyp in gyaz)
