@@ -283,6 +283,8 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                 Logger.AddLog(ex);
                 logop.DataErors((ex.Message + "\n" + ex.StackTrace), "StokKartEkle_Load", "object", this.Name);
                 gridViewBakiye.LoadingPanelVisible = false;
+                gridViewPricaAgreement.HideLoadingPanel();
+                gridViewTahsilat.HideLoadingPanel();
             }
         }
 
