@@ -165,7 +165,7 @@ public partial class BaglantiEkle : XtraForm
 					}
 				}
 				main.createdUserID = SingleSharedComplex.usrr.ID;
-				main.procurementDate = txtTeminSuresi.DateTime;
+				main.procurementDate = ((txtTeminSuresi.Text != "") ? new DateTime?(txtTeminSuresi.DateTime) : null);
 				main.CardGroupID = (int?)lookCardG.EditValue;
 				main.deliveryType = comboDeliveryType.SelectedIndex;
 				main.DELIVERYWAREHOUSE = (int?)lookWareHouse.EditValue;
