@@ -113,15 +113,16 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                 }
                 // This runs last, so an existing agreement price for the same product, main stock
                 // and selected currency wins over the computed price. Once the customer has any
-                // agreement entries, PRICE takes the matched entry's price, which is null when
-                // none matches.
+                // agreement entries, PRICE takes the matched entry's price, and is left as it is
+                // when none matches.
                 if (crdn != null)
                 {
                     if (crdn.PRICENOAGREEMENT != null && crdn.PRICENOAGREEMENT.Count > 0)
                     {
                         PRICENOAGREEMENT prc2 = (PRICENOAGREEMENT)crdn.PRICENOAGREEMENT.FirstOrDefault(y => y.PRODUCTID == selectedRow.PRICEGROUP && y.MainStockID == mainstockID && y.CURRENCYID == (int?)this.lookCurrency.EditValue);
                         double? dbl = prc2?.PRICE;
-                        gridViewPricaAgreement.SetRowCellValue(gridViewPricaAgreement.FocusedRowHandle, "PRICE", dbl);
+                        if (prc2 != null)
+                            gridViewPricaAgreement.SetRowCellValue(gridViewPricaAgreement.FocusedRowHandle, "PRICE", dbl);
                     }
                 }
 
