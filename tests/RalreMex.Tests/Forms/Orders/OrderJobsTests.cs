@@ -514,6 +514,33 @@ namespace RalreMex.Tests.Forms.Orders
                 var code = label.Bands.SelectMany(b => b.Controls.OfType<DevExpress.XtraReports.UI.XRBarCode>()).Single().ExpressionBindings.Single().Expression;
                 Assert.Equal("[FICHES.TxGUID]", code);
                 Assert.Equal(slip.TxGUID, ((List<FICHELINES>)label.fICHELINESBindingSource.DataSource).Single().FICHES.TxGUID);
+                // Made again in boxes of 12: the product line is 12 at one unit's cost (0,5 × 8), 48 in all.
+                db.MAINSTOCK.Find(product.ID).koliAdet = 12;
+                db.SaveChanges();
+            }
+            Run(() =>
+            {
+                using (Answer(messages, f => (f as RalreMex.Forms.Common.raporTasarim)?.Close()))
+                using (var production = new RalreMex.Forms.Common.Production.ProductionModel())
+                {
+                    production.Show();
+                    var save = Find<DevExpress.XtraEditors.SimpleButton>(production, "btvSave");
+                    PumpUntil(() => save.Text == "Barkod Hazır" && save.Enabled, "ProductionModel loads");
+                    Find<DevExpress.XtraEditors.LookUpEdit>(production, "lookBant").EditValue = band;
+                    Find<DevExpress.XtraEditors.ComboBoxEdit>(production, "comboUnit").SelectedIndex = 1;
+                    var barcode = Find<DevExpress.XtraEditors.ButtonEdit>(production, "btnProductBarcode");
+                    barcode.Text = product.EANCODE;
+                    Press(barcode, Keys.Enter);
+                    PumpUntil(() => Find<Label>(production, "lblProduct").Text.Trim() == "Mamul", "the scanned product is chosen");
+                    save.PerformClick();
+                    PumpUntil(() => barcode.Text == "" || messages.Count > 0, "the boxes are saved");
+                }
+            });
+            Assert.Empty(messages);
+            using (var db = new garleniaEntity())
+            {
+                var boxes = db.FICHES.Include(x => x.FICHELINES).Where(x => x.TRCODE == 14 && x.PAREAID == band).OrderByDescending(x => x.ID).First().FICHELINES.Single(x => x.IO == 0);
+                Assert.Equal(new double?[] { 12, 4, 48 }, new[] { boxes.QUANTITY, boxes.PRICE, boxes.LINEEXTENSIONAMOUNT });
             }
         }
         /// <summary>
