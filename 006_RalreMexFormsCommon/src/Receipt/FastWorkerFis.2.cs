@@ -21,8 +21,8 @@ namespace RalreMex.Forms.Common.Receipt
         /// Runs on the save background worker and fills the one document held in main (VOUCHER,
         /// ORDER, FICHES or INVOICE) from the form's controls, then inserts or updates it. e.Result carries
         /// the repository's insert or update return value. It is the string "update" when the
-        /// update lookup below finds a record. It stays unset if main is null or an exception is
-        /// caught.
+        /// update lookup below finds a record. It stays unset if main is null, and is cleared when
+        /// an exception is caught, so the completion handler reports the save as failed.
         /// </summary>
         private void backgroundWorkerSave_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -654,11 +654,11 @@ namespace RalreMex.Forms.Common.Receipt
             }
             catch (Exception ex)
             {
-                // The exception is logged and swallowed. The worker completes normally with
-                // e.Result unset, or already set if the document save succeeded before a later
-                // step failed.
+                // The exception is logged and e.Result cleared, also where the document was saved
+                // before a later step failed, so the completion handler reports the save as failed.
                 Logger.AddLog(ex);
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerSave_DoWork", "object", base.Name);
+                e.Result = null;
 
 
             }
