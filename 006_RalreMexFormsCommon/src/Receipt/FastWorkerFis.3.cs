@@ -17,6 +17,7 @@ namespace RalreMex.Forms.Common.Receipt
 {
     public partial class FastWorkerFis : DevExpress.XtraEditors.XtraForm
     {
+        private bool pendingLoad;
         private void backgroundWorkerSave_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             try
@@ -209,7 +210,10 @@ namespace RalreMex.Forms.Common.Receipt
 
                 groupControl1.Enabled = false;
                 progressPanel1.Visible = true;
-                backgroundWorkerLoad.RunWorkerAsync();
+                if (backgroundWorkerLoad.IsBusy)
+                    pendingLoad = true;
+                else
+                    backgroundWorkerLoad.RunWorkerAsync();
             }
         }
 
@@ -237,6 +241,12 @@ namespace RalreMex.Forms.Common.Receipt
 
         private void backgroundWorkerLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (pendingLoad)
+            {
+                pendingLoad = false;
+                backgroundWorkerLoad.RunWorkerAsync();
+                return;
+            }
             try
             {
                 tRCODEMODELSBindingSource.DataSource = models;
