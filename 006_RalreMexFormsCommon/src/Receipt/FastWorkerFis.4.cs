@@ -126,12 +126,11 @@ namespace RalreMex.Forms.Common.Receipt
                 add.txtVergiNo.EditValue = crdn?.VGN ?? crdn?.TCN;
                 add.btnName.EditValue = crdn?.NAME;
 
-                add.ShowDialog();
+                if (add.ShowDialog() != DialogResult.OK) return;
 
 
-                // Whatever the dialog returns, including a cancel, a fresh address is built from
-                // its fields and replaces EXTRAS as JSON, so any earlier EXTRAS content is
-                // replaced.
+                // When the dialog is confirmed, a fresh address is built from its fields and
+                // replaces EXTRAS as JSON, so any earlier EXTRAS content is replaced.
                 ORDER_EXTRA_MODEL extraPrimany = new ORDER_EXTRA_MODEL();
                 ORDER_EXTRA_ADDRESS extra = new ORDER_EXTRA_ADDRESS();
                 extraPrimany.addressExtra = extra;
