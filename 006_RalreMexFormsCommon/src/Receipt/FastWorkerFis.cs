@@ -283,7 +283,7 @@ namespace RalreMex.Forms.Common.Receipt
             {
                 if (vl.Count > 0)
                 {
-                    var f = vls.First();
+                    var f = vl.First();
                     remainingAmount = f.QUANTITY.Value;
                     remainingAmountTaxInclude = f.TAXINCLUDEDAMOUNT.Value;
                 }
