@@ -130,8 +130,8 @@ namespace RalreMex.Forms.Common.Receipt
                         fte.update = true;
                     else
                         fte.txtMiktar.EditValue = ((VOUCHER)main).TAXEXAMOUNT;
-                    // Unlike the cash path, PaymentCurrencyID is not set here, so the payment
-                    // currency is left to FastWorker's own default.
+                    // As in the cash path, the payment currency follows the document's currency.
+                    fte.PaymentCurrencyID = ((VOUCHER)main).CURRENCYID;
                     fte.irsaliye = (VOUCHER)main;
                     fte.ShowDialog();
                 }
@@ -148,6 +148,7 @@ namespace RalreMex.Forms.Common.Receipt
                         fte.update = true;
                     else
                         fte.txtMiktar.EditValue = ((INVOICE)main).TAXEXAMOUNT;
+                    fte.PaymentCurrencyID = ((INVOICE)main).CURRENCYID;
                     fte.fatura = (INVOICE)main;
                     fte.ShowDialog();
 
