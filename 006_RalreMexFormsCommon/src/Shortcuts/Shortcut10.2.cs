@@ -65,7 +65,7 @@ namespace RalreMex.Forms.Common.Shortcuts
 
                     List<INVOICE> faturalar = new List<INVOICE>();
                     Byte[] bytescoklu = Encoding.UTF8.GetBytes(str);
-                    str = new string(bytescoklu.Select(b => (char)b).ToArray());
+                    str = Encoding.UTF8.GetString(bytescoklu);
                     List<GztItemIade> itemo = await Task.Run(() => JsonConvert.DeserializeObject<List<GztItemIade>>(str));
 
                     List<GazeteIade> jObjects = new List<GazeteIade>();
