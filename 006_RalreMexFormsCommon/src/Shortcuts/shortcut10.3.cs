@@ -49,7 +49,7 @@ namespace RalreMex.Forms.Common.Shortcuts
             // Swapping the comma for a dot with the invariant culture accepts "12,50" as well as
             // "12.50". A KDV_ORAN of ".10" or ".1" means 10 percent; any other value, including
             // null, means 20.
-            line.PRICE = Convert.ToDouble("0" + groupedItem.FirstOrDefault()?.BIRIM_FIYAT.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) / (1 + (new TAXES { ID = 1, EXPLANATION = "0015", TAXPER = (new List<string> { ".10", ".1" }.Contains(groupedItem.First().KDV_ORAN) ? 10 : 20), TAXCODE = "KDV" }.TAXPER / 100));
+            line.PRICE = Convert.ToDouble("0" + groupedItem.FirstOrDefault()?.BIRIM_FIYAT?.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture) / (1 + (new TAXES { ID = 1, EXPLANATION = "0015", TAXPER = (new List<string> { ".10", ".1" }.Contains(groupedItem.First().KDV_ORAN) ? 10 : 20), TAXCODE = "KDV" }.TAXPER / 100));
             line.LINEEXTENSIONAMOUNT = line.QUANTITY * line.PRICE;
             line.TAXABLEAMOUNT = line.LINEEXTENSIONAMOUNT;
             line.TAXAMOUNT = (line.LINEEXTENSIONAMOUNT * (1 + (new TAXES { ID = 1, EXPLANATION = "0015", TAXPER = (new List<string> { ".10", ".1" }.Contains(groupedItem.First().KDV_ORAN) ? 10 : 20), TAXCODE = "KDV" }.TAXPER / 100))) - line.LINEEXTENSIONAMOUNT;
