@@ -54,10 +54,10 @@ public partial class shortcut10 : XtraForm
                 #region MUSAHEBE 12
 
                 List<VOUCHER> faturalar = new List<VOUCHER>();
-                // Each UTF-8 byte becomes one char, so any non-ASCII character in the input turns
-                // into several chars before deserialization.
+                // The input is encoded to UTF-8 and decoded back, so non-ASCII characters are kept
+                // as they are before deserialization.
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(str);
-                str = new string(bytes.Select(b => (char)b).ToArray());
+                str = System.Text.Encoding.UTF8.GetString(bytes);
                 List<GztItemVoucher> itemo =
                     await Task.Run(() => JsonConvert.DeserializeObject<List<GztItemVoucher>>(str));
                 List<GazeteVouch> jObjects = new List<GazeteVouch>();
