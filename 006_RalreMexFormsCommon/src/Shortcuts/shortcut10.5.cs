@@ -42,10 +42,10 @@ namespace RalreMex.Forms.Common.Shortcuts
                 if (KiviProfileManager.SelectedProfileConfig.MUSAHEBE == 12)
                 {
                     List<VOUCHER> faturalar = new List<VOUCHER>();
-                    // Each UTF-8 byte becomes its own char here, so a two-byte character such as
-                    // "ç" turns into two chars before the JSON is parsed.
+                    // The text is round-tripped through UTF-8, so a two-byte character such as
+                    // "ç" stays one char before the JSON is parsed.
                     var bytes = System.Text.Encoding.UTF8.GetBytes(str);
-                    str = new string(bytes.Select(b => (char)b).ToArray());
+                    str = System.Text.Encoding.UTF8.GetString(bytes);
 
                     // Parsing runs on a worker thread so the form stays responsive while the
                     // loading panels are shown.
