@@ -130,7 +130,7 @@ public partial class BarkodTekstilAdd : XtraForm
 						main.GUID = value;
 					}
 					// Every test result is reset to 0 before the item is written.
-					my.ForEach(delegate(MUAYENE x)
+					my?.ForEach(delegate(MUAYENE x)
 					{
 						x.SONUC = 0;
 					});
@@ -144,6 +144,7 @@ public partial class BarkodTekstilAdd : XtraForm
 						{
 							main.SERINO = txtSeriNo.Text;
 							main = garleniaRepository.updateBARCODESTOCK(main);
+							setBazarDetailData(garleniaRepository);
 							e.Result = "ok";
 						}
 						else
@@ -197,7 +198,7 @@ public partial class BarkodTekstilAdd : XtraForm
 				main.STATUS = comboStatus.SelectedIndex;
 				main.TakipNo = txtTakipNo.Text;
 				main.MUAYENE = my;
-				my.ForEach(delegate(MUAYENE x)
+				my?.ForEach(delegate(MUAYENE x)
 				{
 					x.SONUC = 0;
 				});
@@ -537,6 +538,7 @@ public partial class BarkodTekstilAdd : XtraForm
 			{
 				Logger.AddLog(ex);
 				logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerSetBundle_DoWork", "object", base.Name);
+				e.Result = "hata";
 			}
 		}
 
@@ -607,6 +609,7 @@ public partial class BarkodTekstilAdd : XtraForm
 			{
 				Logger.AddLog(ex);
 				logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerDelete_DoWork", "object", base.Name);
+				e.Result = "hata";
 			}
 		}
 
