@@ -162,7 +162,8 @@ namespace RalreMex.Forms.Common.Stock
         {
 
             gridControl3.RefreshDataSource();
-            gridView4.AddNewRow();
+            if (!gridView4.IsNewItemRow(e.RowHandle))
+                gridView4.AddNewRow();
         }
 
         private void gridView4_CellValueChanged(object sender, CellValueChangedEventArgs e)
