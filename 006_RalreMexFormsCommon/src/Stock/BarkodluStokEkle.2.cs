@@ -132,7 +132,7 @@ namespace RalreMex.Forms.Common.Stock
                     }
 
                     // Every inspection record is saved with SONUC set to 0.
-                    this.my.ForEach(x => x.SONUC = 0);
+                    this.my?.ForEach(x => x.SONUC = 0);
                     // Comparison ignores case, so a case-only change to the serial skips the
                     // duplicate check and updates directly.
                     if (main.SERINO.ToLower() != txtSeriNo.Text.ToLower())
@@ -200,7 +200,7 @@ namespace RalreMex.Forms.Common.Stock
                     main.STATUS = comboStatus.SelectedIndex;
                     main.TakipNo = txtTakipNo.Text;
                     main.MUAYENE = my;
-                    this.my.ForEach(x => x.SONUC = 0);
+                    this.my?.ForEach(x => x.SONUC = 0);
 
                     // Duplicate serials are rejected before insert; nothing is written in that
                     // case.
@@ -523,6 +523,7 @@ namespace RalreMex.Forms.Common.Stock
             {
                 RalreMex.Common.Shared.Logger.AddLog(ex);
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerSetBundle_DoWork", "object", this.Name);
+                e.Result = "hata";
             }
         }
 
@@ -602,6 +603,7 @@ namespace RalreMex.Forms.Common.Stock
             {
                 RalreMex.Common.Shared.Logger.AddLog(ex);
                 logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerDelete_DoWork", "object", this.Name);
+                e.Result = "hata";
             }
         }
 
