@@ -215,7 +215,8 @@ namespace RalreMex.Forms.Common.Stock
         private void gridView4_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
         {
             this.gridControl3.RefreshDataSource();
-            gridView4.AddNewRow();
+            if (!gridView4.IsNewItemRow(e.RowHandle))
+                gridView4.AddNewRow();
         }
 
         private void gridView4_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)

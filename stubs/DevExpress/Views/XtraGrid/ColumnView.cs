@@ -56,7 +56,7 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly Dictionary<GridColumn, UnboundExpression> expressions = new Dictionary<GridColumn, UnboundExpression>();
         DataGridView hooked;
         CurrencyManager manager;
-        int updateCount, lastFocused = InvalidRowHandle;
+        int updateCount, lastFocused = InvalidRowHandle, initialising = InvalidRowHandle;
         object focusedSource;
         bool bound;
 
@@ -544,6 +544,8 @@ namespace DevExpress.XtraGrid.Views.Base
         System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
         public System.Data.DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public int GetVisibleIndex(int rowHandle) => rowHandle;
+        // The line AddNewRow adds is the new item row while InitNewRow initialises it.
+        public bool IsNewItemRow(int rowHandle) => rowHandle == NewItemRowHandle || rowHandle == initialising;
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => GetRowCellValue(listSourceRowIndex, fieldName);
 
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -670,7 +672,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 RefreshData();
             }
             FocusedRowHandle = cm.Count - 1;
-            InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(cm.Count - 1));
+            int was = initialising;
+            initialising = cm.Count - 1;
+            try { InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(cm.Count - 1)); }
+            finally { initialising = was; }
         }
 
         public void DeleteRow(int rowHandle)

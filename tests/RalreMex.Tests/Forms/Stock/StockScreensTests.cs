@@ -104,6 +104,10 @@ namespace RalreMex.Tests.Forms.Stock
                     card.main = stock;
                     card.Show();
                     PumpUntil(() => Find<TextEdit>(card, "txtSeriNo").Text == "TX000901", "gas-cylinder stock card loads");
+                    // An inspection typed in the new row of its inspections grid makes one line.
+                    var inspections = Field<DevExpress.XtraGrid.GridControl>(card, "gridControl3");
+                    Type(inspections, 0, "ACIKLAMA", "İlk muayene");
+                    Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)inspections.MainView).RowCount);
                 }
             });
         }
