@@ -475,7 +475,7 @@ namespace RalreMex.Forms.Common.Stock
                     txtBakimAraligi.EditValue = turet.BAKIMARALIGI;
                     txtDolumBasinci.EditValue = turet.DOLUMBASINCI;
                     lookUretimSTD.EditValue = turet.URETIMSTDNO;
-                    comboUygunluk.SelectedIndex = turet.UYGUNLUKISARETI.Value;
+                    comboUygunluk.SelectedIndex = Convert.ToInt32(turet.UYGUNLUKISARETI);
                     txtSeriNo.Focus();
                 }
                 mUAYENEBindingSource.DataSource = my;
