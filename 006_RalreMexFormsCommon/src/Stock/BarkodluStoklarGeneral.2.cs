@@ -444,17 +444,21 @@ namespace RalreMex.Forms.Common.Stock
             {
                 // The grid asks for the first page again whenever its filter or sort changes. The
                 // query runs on a worker task so the UI thread stays free, and the cancellation
-                // token lets the grid drop a request it no longer needs. The true flag tells the
+                // token lets the grid drop a request it no longer needs. A full page tells the
                 // grid that more rows may follow.
                 e.RowsTask = Task.Factory.StartNew(
-                   () => new DevExpress.Data.VirtualServerModeRowsTaskResult(
-                      GetBarkods(
+                   () =>
+                   {
+                      var rows = GetBarkods(
                          2,
                          e.ConfigurationInfo.Filter,
                          e.ConfigurationInfo.SortInfo,
-                         e.CurrentRowCount),
-                      true,
-                      null),
+                         e.CurrentRowCount);
+                      return new DevExpress.Data.VirtualServerModeRowsTaskResult(
+                         rows,
+                         rows != null && rows.Count >= 50,
+                         null);
+                   },
                    e.CancellationToken);
             }
             catch (Exception ex)
@@ -475,14 +479,18 @@ namespace RalreMex.Forms.Common.Stock
                 // Same request as for a configuration change, with the current row count as the
                 // offset. This is what fetches the next 50 rows as the user scrolls.
                 e.RowsTask = Task.Factory.StartNew(
-                   () => new DevExpress.Data.VirtualServerModeRowsTaskResult(
-                      GetBarkods(
+                   () =>
+                   {
+                      var rows = GetBarkods(
                          2,
                          e.ConfigurationInfo.Filter,
                          e.ConfigurationInfo.SortInfo,
-                         e.CurrentRowCount),
-                      true,
-                      null),
+                         e.CurrentRowCount);
+                      return new DevExpress.Data.VirtualServerModeRowsTaskResult(
+                         rows,
+                         rows != null && rows.Count >= 50,
+                         null);
+                   },
                    e.CancellationToken);
             }
             catch (Exception ex)
