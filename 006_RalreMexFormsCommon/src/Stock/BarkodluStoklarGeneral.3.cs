@@ -90,7 +90,7 @@ namespace RalreMex.Forms.Common.Stock
 
                         // reqq refers to the same stored request object, so the changes made to it
                         // in the 404 path are the ones saved with the model.
-                        var reqq = barcodestockExtra.Model.BazaarProducts.TrendyolProduct.ProductRequest;
+                        var reqq = barcodestockExtra.Model?.BazaarProducts?.TrendyolProduct?.ProductRequest;
                         try
                         {
                             BatchResponse resp;
@@ -155,8 +155,12 @@ namespace RalreMex.Forms.Common.Stock
                                 // markup, and its currency is forced to TRY.
                                 if (ex.StatusCode == 404)
                                 {
-                                    // This runs before the zero-clamp below could take effect, so
-                                    // a negative or inactive stock quantity is sent as it stands.
+                                    // Inactive items and negative counts are sent as 0 here too,
+                                    // as in the update path.
+                                    if (barcodestockExtra.BARCODESTOCK.STATUS == 0 || barcodestockExtra.BARCODESTOCK.QUANTITY < 0)
+                                    {
+                                        barcodestockExtra.BARCODESTOCK.QUANTITY = 0;
+                                    }
                                     reqq.Quantity = barcodestockExtra.BARCODESTOCK.QUANTITY;
                                     reqq.CurrencyType = "TRY";
                                     resp = await baz.Trendyol_ProductCreate(reqq);
