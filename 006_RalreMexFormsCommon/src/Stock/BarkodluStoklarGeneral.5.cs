@@ -95,8 +95,8 @@ namespace RalreMex.Forms.Common.Stock
                                 var resp = await baz.TrendyolPortal_GetProductFromEan(eancode);
                                 // A null response means no match. Exactly one match is listed.
                                 // More than one is reported as ambiguous. An empty content list
-                                // adds no result at all, so that item is missing from the table.
-                                if (resp == null)
+                                // is reported the same way as no match.
+                                if (resp == null || resp.content.Count == 0)
                                 {
                                     resultList.Add(new ResultClass { Barcode = barcodestock.SERINO, Quantity = barcodestock.QUANTITY, Explanation = "EAN sorgulamasında eşleşen ürün bulunamadı.", IsFailed = true });
                                 }
