@@ -76,9 +76,8 @@ namespace RalreMex.Forms.Common.Stock
                     if (urun != null)
                     {
                         // A listing is matched only when its contentId equals the year of ETARIH;
-                        // ETARIH.Value throws if ETARIH is null, and that exception ends the whole
-                        // loop through the outer catch.
-                        var f = urun?.content?.FirstOrDefault(Y => Y.contentId == main.ETARIH.Value.Year);
+                        // an empty ETARIH matches no listing, so the item is skipped.
+                        var f = urun?.content?.FirstOrDefault(Y => Y.contentId == main.ETARIH?.Year);
                         if (f != null)
                         {
                             var images = new List<ProductImageRequest>();
