@@ -367,9 +367,15 @@ namespace RalreMex.Forms.Common.Stock
                             rgsProduct.ShippingPrice = 0;
                             rgsProduct.ProductName = item.PRODUCT;
                             // Stock quantity comes from the selected barcode whose SERINO equals
-                            // the main stock's EANCODE. If no such barcode exists, this throws and
-                            // stops the run.
-                            rgsProduct.Quantity = barcodeList.FirstOrDefault(x => x.SERINO == item.EANCODE).QUANTITY.ToString();
+                            // the main stock's EANCODE. If no such barcode exists, the product is
+                            // counted as not sent and skipped.
+                            BARCODESTOCK matchedBarcode = barcodeList.FirstOrDefault(x => x.SERINO == item.EANCODE);
+                            if (matchedBarcode == null)
+                            {
+                                uninsertedProdCount++;
+                                continue;
+                            }
+                            rgsProduct.Quantity = matchedBarcode.QUANTITY.ToString();
                             rgsProduct.PriceCode =
                                 item.PriceUnit == 2 ? "USD" :
                                 item.PriceUnit == 3 ? "EUR" :
@@ -434,7 +440,13 @@ namespace RalreMex.Forms.Common.Stock
                         else
                         {
                             // Existing product: only price and stock are compared and updated.
-                            // Both values are taken from the barcode whose SERINO equals EANCODE.
+                            // Both values are taken from the barcode whose SERINO equals EANCODE;
+                            // with no such barcode the product is counted as not sent and skipped.
+                            if (!barcodeList.Any(x => x.SERINO == item.EANCODE))
+                            {
+                                uninsertedProdCount++;
+                                continue;
+                            }
                             int qq = rgsproducts.FirstOrDefault(x => x.barcode == item.EANCODE).quantity;
                             if (qq != barcodeList.FirstOrDefault(x => x.SERINO == item.EANCODE).QUANTITY ||
                                 rgsproducts.FirstOrDefault(x => x.barcode == item.EANCODE).price !=
