@@ -498,37 +498,49 @@ namespace RalreMex.Forms.Common
                 }
                 else if (raporType == "irsaliye")
                 {
+                    var f = ((irsaliyeTasarim)rapor).objectDataSource1.DataSource;
                     ((irsaliyeTasarim)rapor).LoadLayout(gridView1.GetFocusedDataRow()["path"] + string.Empty);
+                    ((irsaliyeTasarim)rapor).objectDataSource1.DataSource = f;
                     ((irsaliyeTasarim)rapor).CreateDocument();
                     ((irsaliyeTasarim)rapor).ShowRibbonDesignerDialog();
                 }
                 else if (raporType == "fatura")
                 {
+                    var f = ((faturaTasarim)rapor).objectDataSource1.DataSource;
                     ((faturaTasarim)rapor).LoadLayout(gridView1.GetFocusedDataRow()["path"] + string.Empty);
+                    ((faturaTasarim)rapor).objectDataSource1.DataSource = f;
                     ((faturaTasarim)rapor).CreateDocument();
                     ((faturaTasarim)rapor).ShowRibbonDesignerDialog();
                 }
                 else if (raporType == "siparis")
                 {
+                    var f = ((irsaliyeTasarim)rapor).objectDataSource1.DataSource;
                     ((irsaliyeTasarim)rapor).LoadLayout(gridView1.GetFocusedDataRow()["path"] + string.Empty);
+                    ((irsaliyeTasarim)rapor).objectDataSource1.DataSource = f;
                     ((irsaliyeTasarim)rapor).CreateDocument();
                     ((irsaliyeTasarim)rapor).ShowRibbonDesignerDialog();
                 }
                 else if (raporType == "barkod")
                 {
+                    var f = ((BarkodStyle)rapor).bindingSourceBarkod.DataSource;
                     ((BarkodStyle)rapor).LoadLayout(gridView1.GetFocusedDataRow()["path"] + string.Empty);
+                    ((BarkodStyle)rapor).bindingSourceBarkod.DataSource = f;
                     ((BarkodStyle)rapor).CreateDocument();
                     ((BarkodStyle)rapor).ShowRibbonDesignerDialog();
                 }
                 else if (raporType == "barkodu")
                 {
+                    var f = ((ProductionBarkod)rapor).fICHELINESBindingSource.DataSource;
                     ((ProductionBarkod)rapor).LoadLayout(gridView1.GetFocusedDataRow()["path"] + string.Empty);
+                    ((ProductionBarkod)rapor).fICHELINESBindingSource.DataSource = f;
                     ((ProductionBarkod)rapor).CreateDocument();
                     ((ProductionBarkod)rapor).ShowRibbonDesignerDialog();
                 }
                 else if (raporType == "taksit")
                 {
+                    var f = ((payPlanInfo)rapor).paymentPlanLinesBindingSource.DataSource;
                     ((payPlanInfo)rapor).LoadLayout(gridView1.GetFocusedDataRow()["path"] + string.Empty);
+                    ((payPlanInfo)rapor).paymentPlanLinesBindingSource.DataSource = f;
                     ((payPlanInfo)rapor).CreateDocument();
                     ((payPlanInfo)rapor).ShowRibbonDesignerDialog();
                 }
@@ -604,7 +616,9 @@ namespace RalreMex.Forms.Common
                 }
                 else if (raporType == "siparis")
                 {
+                    var f = ((irsaliyeTasarim)rapor).objectDataSource1.DataSource;
                     ((irsaliyeTasarim)rapor).LoadLayout(gridView1.GetFocusedDataRow()["path"] + string.Empty);
+                    ((irsaliyeTasarim)rapor).objectDataSource1.DataSource = f;
                     ((irsaliyeTasarim)rapor).CreateDocument();
                     ((irsaliyeTasarim)rapor).Print(lookYazicilar.Text);
                 }
@@ -839,7 +853,7 @@ namespace RalreMex.Forms.Common
 
                     // The name joins the card name and the plan date as text with an underscore
                     // between them, so the PDF for each plan gets its own file name.
-                    var fileName = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/" + ((f as List<PaymentPlanLines>).First().CARDS.NAME + "_" + (f as List<PaymentPlanLines>).First().PaymentPlan.Date.ToString() + ".pdf");
+                    var fileName = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/" + ((f as List<PaymentPlanLines>).First().CARDS.NAME + "_" + string.Format("{0:yyyyMMdd_HHmmss}", (f as List<PaymentPlanLines>).First().PaymentPlan.Date) + ".pdf");
                     ((payPlanInfo)rapor).ExportToPdf(fileName);
                     btnPrint.Enabled = true;
 
