@@ -202,6 +202,16 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
             if (string.IsNullOrWhiteSpace(SingleSharedPrimal.tokeBazaar))
                 await loginBazaar();
 
+            if (string.IsNullOrWhiteSpace(SingleSharedPrimal.tokeBazaar))
+            {
+                // Without a token no marketplace product is fetched; the stored links stay
+                // editable.
+                MessageBox.Show("Pazaryeri Girişi Yapılamadı!");
+                idList = new List<ProductIdentification>();
+                HideLoading();
+                return;
+            }
+
             // The header applies to every request sent through this shared client.
             client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", SingleSharedPrimal.tokeBazaar);
             baz = new BazaarClient(client);
@@ -278,16 +288,26 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                 e.ErrorText = "Barkod Veya Model Seçilmelidir";
             }
 
-            // Duplicates are checked only for new rows and only by barcode; model rows are not
-            // checked.
-            if (bar.HasValue && dr.IsNew)
+            // Duplicates are checked by barcode and by model against every other row.
+            if (bar.HasValue)
             {
                 var existingData = data.Select($"BarcodeID = '{bar}'");
 
-                if (existingData != null && existingData.Length > 0)
+                if (existingData != null && existingData.Any(r => r != dr.Row))
                 {
                     e.Valid = false;
                     e.ErrorText = "Aynı Barkod Birden Fazla Kez Eklenemez! ";
+                }
+            }
+
+            if (!string.IsNullOrWhiteSpace(model))
+            {
+                var existingModel = data.Select($"ModelID = '{model.Replace("'", "''")}'");
+
+                if (existingModel != null && existingModel.Any(r => r != dr.Row))
+                {
+                    e.Valid = false;
+                    e.ErrorText = "Aynı Model Birden Fazla Kez Eklenemez! ";
                 }
             }
         }
@@ -312,8 +332,8 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
 
         /// <summary>
         /// Two-step login. The first call returns the public key, the second trades the encrypted
-        /// credentials for a token kept in a shared static. Errors are only logged, so the caller
-        /// always goes on, and the token can stay empty. `+ string.Empty` turns a missing "Token"
+        /// credentials for a token kept in a shared static. Errors are only logged, so the token
+        /// can stay empty and the caller checks it. `+ string.Empty` turns a missing "Token"
         /// into "" rather than null.
         /// </summary>
         private async Task loginBazaar()
@@ -436,9 +456,9 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                 if (selected == null)
                     continue;
 
-                // Only the stock's first existing link is compared, by ID or by its model; the
-                // product is skipped when that link is on this same marketplace.
-                StockMatches oldMatched = matches.FirstOrDefault(x => (x.BarcodeStockID.HasValue && x.BarcodeStockID == selected.ID) || (!string.IsNullOrWhiteSpace(x.ModelID) && x.ModelID == selected.MODEL));
+                // The stock's existing links on this same marketplace are searched, by ID or by its
+                // model; the product is skipped when one exists.
+                StockMatches oldMatched = matches.FirstOrDefault(x => x.BazaarID == identification.BazaarID && ((x.BarcodeStockID.HasValue && x.BarcodeStockID == selected.ID) || (!string.IsNullOrWhiteSpace(x.ModelID) && x.ModelID == selected.MODEL)));
                 if (oldMatched != null)
                 {
                     if (oldMatched.BazaarID == identification.BazaarID)
