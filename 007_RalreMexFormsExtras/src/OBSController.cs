@@ -156,12 +156,13 @@ namespace RalreMex.Forms.Extras
                 var noMalCode = -1;
                 var noMik = -1;
                 rapTable = new DataTable();
+                if (this.colos == null) this.colos = new List<Colonos>();
                 using (var workbook = new XLWorkbook(filePath))
                 {
                     const int firstColumnIndex = 1;
                     var first = workbook.Worksheets.First();
                     var colos = first.ColumnsUsed();
-                    foreach (var column in colos)
+                    foreach (var column in first.Columns(first.FirstColumnUsed().ColumnNumber(), first.LastColumnUsed().ColumnNumber()))
                     {
                         try
                         {
@@ -297,7 +298,7 @@ namespace RalreMex.Forms.Extras
                                 var cellVal = ((object) cell.Value).ToString();
                                 if (!string.IsNullOrWhiteSpace(cellVal))
                                     rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = ((object) cell.Value).ToString();
-                                else if (rowInd == firstColO.ColumnNumber() - 1 && !string.IsNullOrWhiteSpace(rapTable.Rows[rapTable.Rows.Count - 2][rowInd]?.ToString() ?? ""))
+                                else if (rowInd == firstColO.ColumnNumber() - 1 && rapTable.Rows.Count > 1 && !string.IsNullOrWhiteSpace(rapTable.Rows[rapTable.Rows.Count - 2][rowInd]?.ToString() ?? ""))
                                 {
                                     rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = rapTable.Rows[rapTable.Rows.Count - 2][rowInd];
                                 }
@@ -881,7 +882,7 @@ namespace RalreMex.Forms.Extras
                     {
                         foreach (var rowose in innerRowoss)
                         {
-                            var fikusu = selectedMa.Items.FirstOrDefault(x => rowose.colMalID.Contains(x.Mal));
+                            var fikusu = selectedMa.Items.FirstOrDefault(x => !string.IsNullOrWhiteSpace(x.Mal) && (rowose.colMalID ?? "").Trim() == x.Mal.Trim());
                             if (fikusu == null) continue;
                             fikusu.Added = true;
                             first +=
