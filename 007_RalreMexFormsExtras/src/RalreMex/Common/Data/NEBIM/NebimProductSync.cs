@@ -66,6 +66,7 @@ namespace RalreMex.Common.Data.NEBIM
                     return;
                 }
                 var changedProducts = new List<BARCODESTOCK>();
+                var newProducts = new List<BARCODESTOCK>();
                 // It logs in again on every run to refresh the bearer token. A login failure is
                 // only logged, and the run goes on with whatever header was set before.
                 await LoginBazaar();
@@ -201,6 +202,7 @@ namespace RalreMex.Common.Data.NEBIM
                                     SERINO = nebimProd.FirstOrDefault().Item1,
                                     BARCODESTOCK_Extras = new List<BARCODESTOCK_Extras> { Bozaz }
                                 };
+                                newProducts.Add(barcodestock);
 
                             }
                         }
@@ -253,9 +255,12 @@ namespace RalreMex.Common.Data.NEBIM
                         Common.Shared.Logger.AddLog(ex);
                     }
                 }
-                // All changed rows are saved in one call after the loop. A failure inside one
-                // product's block skips only that product, not the batch.
+                // All changed rows are saved in one call after the loop, and the new ones are
+                // inserted in another. A failure inside one product's block skips only that
+                // product, not the batch.
                 repository.UpdateBARCODESTOCKs(changedProducts);
+                if (newProducts.Any())
+                    repository.InsertBARCODESTOCKs(newProducts);
 
             }
             catch (Exception ex)
