@@ -187,6 +187,10 @@ namespace RalreMex.Forms.Extras
                     if (string.IsNullOrWhiteSpace(xcv))
                     {
                         this.webBrowser1.Document.GetElementById("users2").GetElementsByTagName("tr")["1"].InvokeMember("click");
+                        lbl_Msg.Text = "Dosya Seçilemedi, Tekrar Deneyin";
+                        CheckComplated?.Invoke(this, new CheckComplate { EndMessage = lbl_Msg.Text, EndResult = null });
+                        btn_Refresh_Click(null, null);
+                        IsLoading(false);
                     }
                     else
                     {
