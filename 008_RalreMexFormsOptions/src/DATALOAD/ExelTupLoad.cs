@@ -128,7 +128,9 @@ namespace RalreMex.Forms.Options.DATALOAD
 
                         var manpro = impurs.FirstOrDefault(p => p.AD == gridView1.GetRowCellValue(i, "Üretici")?.ToString() + string.Empty);
 
-                        x.MAINSTOCK = mainstok.FirstOrDefault(s => s.CODE == gridView1.GetRowCellValue(i, "Açıklama")?.ToString() + string.Empty).ID;
+                        var ana = mainstok.FirstOrDefault(s => s.CODE == gridView1.GetRowCellValue(i, "Açıklama")?.ToString() + string.Empty);
+                        if (ana != null)
+                            x.MAINSTOCK = ana.ID;
 
                         // GAZTYPE is set only when a main stock code equals the product group, and
                         // then to that stock's ID; otherwise it keeps its default.
