@@ -36,6 +36,7 @@ namespace RalreMex.Forms.Options
         private List<resultClass> sonucListesi;
         public List<VOUCHER> Despatchos { get; set; }
         int checklist = 0;
+        bool eksikBilgi = false;
         /// <summary>
         /// Static, so it is shared by every open instance of this form. It is true while a voucher
         /// is being sent, and a newly loaded form waits on it before it starts checking.
@@ -296,10 +297,10 @@ namespace RalreMex.Forms.Options
                         XtraMessageBox.Show(fatura.CARDS.NAME + " İrsaliye Serisi Hatalı");
                         this.Close();
                     }
-                    // Prefers VGN and falls back to TCN. At least one must be non-null, or the
-                    // Replace call throws and the exception is logged by the catch.
+                    // Prefers VGN and falls back to TCN. With neither, the check below reports
+                    // the missing data.
                     string vg = string.IsNullOrWhiteSpace(fatura.CARDS.VGN) ? fatura.CARDS.TCN : fatura.CARDS.VGN;
-                    vg = vg.Replace(" ", "");
+                    vg = (vg ?? "").Replace(" ", "");
                     // IL and ILCE are required only when ULKE is 1. FADRES and the tax id are
                     // always required.
                     if (fatura.CARDS.ULKE == null || string.IsNullOrWhiteSpace(vg) || (fatura.CARDS.ULKE == 1 && (fatura.CARDS.IL == null || fatura.CARDS.ILCE == null)) || string.IsNullOrWhiteSpace(fatura.CARDS.FADRES))
@@ -308,6 +309,7 @@ namespace RalreMex.Forms.Options
                         lblInfo.Text = ("Müşteri Bilgileri Eksik");
                         lblInfo.ForeColor = System.Drawing.Color.Red;
                         pictureEdit1.Image = Common.Shared.Properties.Resources.PROCESS_WRONG;
+                        eksikBilgi = true;
                         return;
                     }
                 }
@@ -316,10 +318,10 @@ namespace RalreMex.Forms.Options
                 pictureEdit1.Image = Common.Shared.Properties.Resources.PROCESS_RIGHT;
                 if (e + string.Empty != "0")
                 {
-                    // btnPrint is enabled only after the last voucher's check has passed. If the
-                    // last voucher fails its data check, the button stays disabled for the whole
+                    // btnPrint is enabled only after the last voucher's check has passed. If any
+                    // voucher fails its data check, the button stays disabled for the whole
                     // batch.
-                    if (checklist == Despatchos.Count)
+                    if (checklist == Despatchos.Count && !eksikBilgi)
                     {
                         lblInfo.Text = ("Kontrol Tamamlandı");
                         btnPrint.Enabled = true;
@@ -482,7 +484,7 @@ namespace RalreMex.Forms.Options
                             Receiver reiverEDM = new Receiver
                             {
                                 district = alici.FADRES,
-                                City = alici?.IL_TABLE.IL,
+                                City = alici?.IL_TABLE?.IL,
                                 Country = alici.COUNTRY.Country1,
                                 Email = alici.MAIL,
                                 Fax = alici.FAX,
@@ -622,10 +624,9 @@ namespace RalreMex.Forms.Options
                                 }
                                 Receiver reiverD = null;
                                 // A separate delivery party is built only when ADDRESSUSE is
-                                // non-zero and the extra address is not the empty string. A null
-                                // address still enters this branch.
+                                // non-zero and the extra address is neither null nor empty.
                                 if (fatura.ADDRESSUSE != null && fatura.ADDRESSUSE != 0)
-                                    if (fatura.getExtraAddress?.addressExtra?.address != "")
+                                    if (!string.IsNullOrEmpty(fatura.getExtraAddress?.addressExtra?.address))
                                     {
                                         reiverD = new Receiver();
                                         reiverD.district = fatura.getExtraAddress?.addressExtra?.address;
@@ -637,11 +638,11 @@ namespace RalreMex.Forms.Options
                                         reiverD.TaxOffice = fatura.getExtraAddress?.addressExtra?.taxOffice;
                                         reiverD.TaxNumber = fatura.getExtraAddress?.addressExtra?.vgnTCN?.Replace(" ", "");
 
-                                        // TaxNumber is used without a null check. The same
+                                        // A null TaxNumber is treated as not 10 long. The same
                                         // 10-character company rule applies here. Names are
                                         // trimmed first, and a single word leaves all name parts
                                         // empty without raising an error.
-                                        if (reiverD.TaxNumber.Length == 10)
+                                        if (reiverD.TaxNumber?.Length == 10)
                                         {
                                             reiverD.Name = fatura.getExtraAddress?.addressExtra?.name;
                                         }
@@ -741,9 +742,11 @@ namespace RalreMex.Forms.Options
                                 }
                                 else
                                 {
-                                    // A null result adds a row with no error text, and the voucher
-                                    // is not counted.
+                                    // A null result adds an error row, and the voucher is not
+                                    // counted.
                                     XtraMessageBox.Show("Fatura Gib E İşlenemedi HATA :  Geçmiş Olsun :D");
+                                    ress.hata = "Fatura Gib E İşlenemedi";
+                                    ress.durum = "HATA";
                                 }
                                 reiverD = null;
                                 senderD = null;
