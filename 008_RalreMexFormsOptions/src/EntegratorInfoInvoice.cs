@@ -39,6 +39,7 @@ namespace RalreMex.Forms.Options
         /// enable sending.
         /// </summary>
         private int checklist = 0;
+        private bool eksikBilgi = false;
         private logOperator logop = new logOperator();
 
         public List<INVOICE> faturalar { get; set; }
@@ -129,7 +130,7 @@ namespace RalreMex.Forms.Options
                         // VGN is preferred and TCN is used when VGN is blank. Spaces are removed
                         // before the lookup.
                         var vknmu = !string.IsNullOrWhiteSpace(item.CARDS.VGN) ? item.CARDS.VGN : item.CARDS.TCN;
-                        vknmu = vknmu.Replace(" ", "");
+                        vknmu = (vknmu ?? "").Replace(" ", "");
                         string usrstatus = "";
                         // Numbers containing these repeated digit runs skip the lookup, so
                         // usrstatus stays empty and the invoice goes the e-archive way.
@@ -395,9 +396,10 @@ namespace RalreMex.Forms.Options
                     }
 
                     var vknmu = string.IsNullOrWhiteSpace(fatura.CARDS.VGN) ? fatura.CARDS.TCN : fatura.CARDS.VGN;
-                    vknmu = vknmu.Replace(" ", "");
+                    vknmu = (vknmu ?? "").Replace(" ", "");
                     // Country, tax number and invoice address are required here. Missing data
-                    // returns before the green status, but the invoice still counts in checklist.
+                    // returns before the green status, and the flag it sets keeps sending off for
+                    // the batch; the invoice still counts in checklist.
                     if (fatura.CARDS.ULKE == null || string.IsNullOrWhiteSpace(vknmu) || string.IsNullOrWhiteSpace(fatura.CARDS.FADRES))
                     {
                         XtraMessageBox.Show(fatura.CARDS.NAME + " :" +
@@ -407,6 +409,7 @@ namespace RalreMex.Forms.Options
                         lblInfo.Text = "Müşteri Bilgileri Eksik";
                         lblInfo.ForeColor = System.Drawing.Color.Red;
                         pictureEdit1.Image = RalreMex.Common.Shared.Properties.Resources.PROCESS_WRONG;
+                        eksikBilgi = true;
                         return;
                     }
 
@@ -438,7 +441,7 @@ namespace RalreMex.Forms.Options
                 pictureEdit1.Image = RalreMex.Common.Shared.Properties.Resources.PROCESS_RIGHT;
 
 
-                if (e + string.Empty != "0" && checklist == faturalar.Count)
+                if (e + string.Empty != "0" && checklist == faturalar.Count && !eksikBilgi)
                 {
                     lblInfo.Text = "Kontrol Tamamlandı";
                     btnPrint.Enabled = true;
@@ -980,6 +983,8 @@ namespace RalreMex.Forms.Options
                                 else
                                 {
                                     XtraMessageBox.Show("Fatura Gib E İşlenemedi HATA :  Geçmiş Olsun :D");
+                                    ress.hata = "Fatura Gib E İşlenemedi";
+                                    ress.durum = "HATA";
                                 }
 
                             }
