@@ -17,6 +17,7 @@ namespace RalreMex.Forms.Options
 		public List<VOUCHER> Despatchos { get; set; }
 		List<resultClass> sonucListesi;
 		private int checklist = 0;
+		private bool eksikBilgi = false;
 		logOperator logop = new logOperator();
 
 		private int tamamlanan = 0;
@@ -173,7 +174,7 @@ namespace RalreMex.Forms.Options
 						// The VGN is used when present, otherwise the TCN. Spaces are removed, so
 						// "123 456 7890" becomes "1234567890". The same rule is used when sending.
 						string veknumber = string.IsNullOrWhiteSpace(fatura.CARDS.VGN) ? fatura.CARDS.TCN : fatura.CARDS.VGN;
-						veknumber = veknumber.Replace(" ", "");
+						veknumber = (veknumber ?? string.Empty).Replace(" ", "");
 						if ((fatura.CARDS.ULKE == null) || string.IsNullOrWhiteSpace(veknumber) || (fatura.CARDS.IL == null) ||
 						   (fatura.CARDS.ILCE == null) || string.IsNullOrWhiteSpace(fatura.CARDS.FADRES))
 						{
@@ -182,7 +183,8 @@ namespace RalreMex.Forms.Options
 							lblInfo.ForeColor = System.Drawing.Color.Red;
 							pictureEdit1.Image = Common.Shared.Properties.Resources.PROCESS_WRONG;
 							// Returning here keeps the send button disabled for the whole batch,
-							// because the enabling step below is never reached for this receipt.
+							// because the flag set here stops the enabling step below for every receipt.
+							eksikBilgi = true;
 							return;
 						}
 					}
@@ -191,7 +193,7 @@ namespace RalreMex.Forms.Options
 				lblInfo.ForeColor = System.Drawing.Color.DarkGreen;
 				pictureEdit1.Image = Common.Shared.Properties.Resources.PROCESS_RIGHT;
 				// With three receipts, the button turns on only when checklist reaches 3.
-				if (e + string.Empty != "0" && this.checklist == this.Despatchos.Count)
+				if (e + string.Empty != "0" && this.checklist == this.Despatchos.Count && !eksikBilgi)
 				{
 					lblInfo.Text = "Kontrol Tamamlandı";
 					btnPrint.Enabled = true;
@@ -362,7 +364,7 @@ namespace RalreMex.Forms.Options
                         };
 
                         string veknumber = string.IsNullOrWhiteSpace(fatura.CARDS.VGN) ? fatura.CARDS.TCN : fatura.CARDS.VGN;
-                        veknumber = veknumber.Replace(" ", "");
+                        veknumber = (veknumber ?? string.Empty).Replace(" ", "");
                         // A 10-digit tax number is sent as a single name. Any other length is
                         // split into person name parts.
                         if (veknumber.Length == 10)
@@ -517,6 +519,8 @@ namespace RalreMex.Forms.Options
                             else
                             {
                                 DevExpress.XtraEditors.XtraMessageBox.Show("Fatura Gib E İşlenemedi HATA :  Geçmiş Olsun :D");
+                                ress.hata = "Fatura Gib E İşlenemedi";
+                                ress.durum = "HATA";
                             }
                         }
                         else
