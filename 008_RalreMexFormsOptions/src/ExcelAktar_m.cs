@@ -232,7 +232,7 @@ namespace RalreMex.Forms.Options
                         PLK = "",
                         PROJECTNAME = "",
                         PUBLISHED = 0,
-                        CURRENCYRATE = Convert.ToDouble(itemNo.FirstOrDefault().CurrencyRate),
+                        CURRENCYRATE = Convert.ToDouble(itemNo.FirstOrDefault(x => x.BadRow.Count == 0)?.CurrencyRate),
                         BRANCHID = SingleSharedPrimal.subeID,
                         RECEIVERNO = "TL Grubu",
                         USERID = SingleSharedComplex.usrr.ID

@@ -111,6 +111,18 @@ namespace RalreMex.Tests.Options
             }
         }
 
+        /// <summary>A waybill whose first row has a rate that is no number is made of its other row.</summary>
+        [Fact]
+        public void Waybill_WhoseFirstRowHasABadRate_IsMadeOfItsGoodRow()
+        {
+            Sheet(new object[] { "No", "Ad Soyad", "VKN/TCKN", "Tutar", "Birim", "KDV", "İl", "İlçe", "Adres", "Stok", "Birim Fiyat", "Kur", "Muafiyet" },
+                new object[] { "1", "Deniz Yılmaz", "12345678901", "100", "TL", "20", "", "", "Kadıköy", "Çay", "10", "bir", "" },
+                new object[] { "1", "Deniz Yılmaz", "12345678901", "50", "TL", "20", "", "", "Kadıköy", "Çay", "10", "1", "" });
+            Import("ReadVoucherExcel", "tabNavigationPage3", "btnImportVoucher");
+            using (var db = new garleniaEntity())
+                Assert.Equal(5.0, db.VOUCHER.Include(x => x.VOUCHERLINES).Single().VOUCHERLINES.Single().QUANTITY);
+        }
+
         /// <summary>
         /// Three new accounts, one with an opening balance: all three are made, with consecutive
         /// padded codes, and the balance is on its account.
