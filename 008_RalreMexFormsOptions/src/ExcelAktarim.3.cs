@@ -75,6 +75,7 @@ namespace RalreMex.Forms.Options
                 if (messedList.Count < 1)
                 {
                     MessageBox.Show("Lütfen Önce Ürün Aktarın", "Hata");
+                    SetEnableBarcodeStock();
                     return;
                 }
 
@@ -95,9 +96,8 @@ namespace RalreMex.Forms.Options
                         for (int i = 0; i < filePaths.Length; i++)
                         {
                             var filePath = filePaths[i];
-                            // The match is a substring test. For example, a file "A1.jpg" matches
-                            // the image name "A10", so one file can attach to several rows.
-                            if (item.ImageNamesList.Any(x => x.Contains(Path.GetFileNameWithoutExtension(filePath))))
+                            // The match is exact, on the file name with or without its extension.
+                            if (item.ImageNamesList.Any(x => x == Path.GetFileNameWithoutExtension(filePath) || x == Path.GetFileName(filePath)))
                             {
                                 // The marketplace copy is uploaded at a fixed 1200x1800. The copy
                                 // stored on the stock record is uploaded below at the file's own
@@ -105,13 +105,17 @@ namespace RalreMex.Forms.Options
                                 // marketplace is on.
                                 if (isTrendyolChecked && SingleSharedComplex.bazaars.Any(x => x.TypeID == 2))
                                 {
-                                    var messedLink = await bazaarClient.UploadImageAsync(new Data.Bazaar.Entity.ImageFile
+                                    string messedLink;
+                                    using (var trendyolImage = Image.FromFile(filePath))
                                     {
-                                        Image = Image.FromFile(filePath),
-                                        FileName = Path.GetFileName(filePath),
-                                        FilePath = filePath,
-                                        FileExtension = Path.GetExtension(filePath)
-                                    }, 1200, 1800);
+                                        messedLink = await bazaarClient.UploadImageAsync(new Data.Bazaar.Entity.ImageFile
+                                        {
+                                            Image = trendyolImage,
+                                            FileName = Path.GetFileName(filePath),
+                                            FilePath = filePath,
+                                            FileExtension = Path.GetExtension(filePath)
+                                        }, 1200, 1800);
+                                    }
 
                                     if (!string.IsNullOrWhiteSpace(messedLink))
                                     {
@@ -121,13 +125,17 @@ namespace RalreMex.Forms.Options
                                     }
 
                                 }
-                                string specifiedLink = await bazaarClient.UploadImageAsync(new Data.Bazaar.Entity.ImageFile
+                                string specifiedLink;
+                                using (var specifiedImage = Image.FromFile(filePath))
                                 {
-                                    Image = Image.FromFile(filePath),
-                                    FileName = Path.GetFileName(filePath),
-                                    FilePath = filePath,
-                                    FileExtension = Path.GetExtension(filePath)
-                                }, Image.FromFile(filePath).Width, Image.FromFile(filePath).Height);
+                                    specifiedLink = await bazaarClient.UploadImageAsync(new Data.Bazaar.Entity.ImageFile
+                                    {
+                                        Image = specifiedImage,
+                                        FileName = Path.GetFileName(filePath),
+                                        FilePath = filePath,
+                                        FileExtension = Path.GetExtension(filePath)
+                                    }, specifiedImage.Width, specifiedImage.Height);
+                                }
 
                                 if (!string.IsNullOrWhiteSpace(specifiedLink))
                                 {
@@ -140,11 +148,10 @@ namespace RalreMex.Forms.Options
                     }
 
                     // The category lookups ignore case through ToUpper. A null category name
-                    // throws, which the catch below swallows, and then no stock record from this
-                    // run is saved.
-                    var messedSpec = messedSpecList.FirstOrDefault(x => x.SPEC.ToUpper() == item.SubCategoryName.ToUpper());
+                    // finds nothing.
+                    var messedSpec = item.SubCategoryName == null ? null : messedSpecList.FirstOrDefault(x => x.SPEC.ToUpper() == item.SubCategoryName.ToUpper());
 
-                    var messedKind = messedKindList.FirstOrDefault(x => x.KIND.ToUpper() == item.MainCategoryName.ToUpper());
+                    var messedKind = item.MainCategoryName == null ? null : messedKindList.FirstOrDefault(x => x.KIND.ToUpper() == item.MainCategoryName.ToUpper());
                     if (!string.IsNullOrWhiteSpace(item.MainCategoryName))
                     {
 
@@ -168,6 +175,7 @@ namespace RalreMex.Forms.Options
                                 // A subcategory is only created under a main category, because it
                                 // needs the kind's ID.
                                 messedSpec = repository.InsertMAINSTOCK_SPEC(new MAINSTOCK_SPEC { SPEC = item.SubCategoryName, KINDID = messedKind.ID });
+                                messedSpecList.Add(messedSpec);
                             }
                         }
                     }
@@ -233,7 +241,7 @@ namespace RalreMex.Forms.Options
                             messedKindList.Add(messedKind);
                         }
 
-                        var hhproductCodeList = productCodeList.FirstOrDefault(x => x.CODE == item.Barcode);
+                        var hhproductCodeList = productCodeList.FirstOrDefault(x => x.CODE == item.MainCategoryName);
                         if (hhproductCodeList == null)
                         {
                             // messedSpec.ID is read without a null check, so this path needs a
