@@ -834,7 +834,7 @@ namespace RalreMex.Forms.Options
             // Address
             // 
             Address.Caption = "Adres";
-            Address.FieldName = "SubCity";
+            Address.FieldName = "Address";
             Address.Name = "Address";
             Address.Visible = true;
             Address.VisibleIndex = 8;
