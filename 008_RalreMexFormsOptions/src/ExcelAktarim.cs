@@ -504,12 +504,26 @@ namespace RalreMex.Forms.Options
                     }
 
                     // vergi var mı kontorlü
-                    if (!SingleSharedComplex.taxs.Any(x => x.TAXPER == Convert.ToDouble(item.IncomeKdvRatio)))
+                    try
+                    {
+                        if (!SingleSharedComplex.taxs.Any(x => x.TAXPER == Convert.ToDouble(item.IncomeKdvRatio)))
+                        {
+                            item.BadRow.Add("IncomeKdvRatio");
+                        }
+                    }
+                    catch (Exception)
                     {
                         item.BadRow.Add("IncomeKdvRatio");
                     }
                     // vergi var mı kontorlü
-                    if (!SingleSharedComplex.taxs.Any(x => x.TAXPER == Convert.ToDouble(item.OutgoingKdvRatio)))
+                    try
+                    {
+                        if (!SingleSharedComplex.taxs.Any(x => x.TAXPER == Convert.ToDouble(item.OutgoingKdvRatio)))
+                        {
+                            item.BadRow.Add("OutgoingKdvRatio");
+                        }
+                    }
+                    catch (Exception)
                     {
                         item.BadRow.Add("OutgoingKdvRatio");
                     }
