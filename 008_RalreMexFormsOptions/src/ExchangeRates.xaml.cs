@@ -94,20 +94,25 @@ namespace RalreMex.Forms.Options
         private void txtPriceIn_TextChanged(object sender, TextChangedEventArgs e)
         {
             var component = sender as TextBox;
+            var caretIndex = component.CaretIndex;
             // Commas become dots so both decimal separators work and parsing with the invariant
             // culture stays consistent; the replacement raises TextChanged again, which then finds
             // no comma.
-            component.Text = component.Text.Replace(',', '.');
+            var text = component.Text.Replace(',', '.');
 
             // The pattern allows an optional leading minus, digits and at most one dot, and also
             // matches the empty string so the box can be cleared.
-            if (!IsInputValid(component.Text))
+            if (!IsInputValid(text))
             {
-                var caretIndex = component.CaretIndex;
                 // Assumes the rejected character is the one just typed, left of the caret;
                 // removing it re-raises TextChanged on the shorter text.
-                component.Text = component.Text.Remove(caretIndex - 1, 1);
-                component.CaretIndex = caretIndex - 1;
+                text = text.Remove(caretIndex - 1, 1);
+                caretIndex--;
+            }
+            if (text != component.Text)
+            {
+                component.Text = text;
+                component.CaretIndex = caretIndex;
             }
 
             CalculateEstimatedPrice(false);
@@ -116,13 +121,18 @@ namespace RalreMex.Forms.Options
         private void txtPriceOut_TextChanged(object sender, TextChangedEventArgs e)
         {
             var component = sender as TextBox;
-            component.Text = component.Text.Replace(',', '.');
+            var caretIndex = component.CaretIndex;
+            var text = component.Text.Replace(',', '.');
 
-            if (!IsInputValid(component.Text))
+            if (!IsInputValid(text))
             {
-                var caretIndex = component.CaretIndex;
-                component.Text = component.Text.Remove(caretIndex - 1, 1);
-                component.CaretIndex = caretIndex - 1;
+                text = text.Remove(caretIndex - 1, 1);
+                caretIndex--;
+            }
+            if (text != component.Text)
+            {
+                component.Text = text;
+                component.CaretIndex = caretIndex;
             }
 
             CalculateEstimatedPrice(true);
@@ -160,12 +170,12 @@ namespace RalreMex.Forms.Options
                 // Order matters: each selection raises a handler that reads the other combo boxes,
                 // and the ticker lists exist only after a source is chosen.
                 cmbCurrency.SelectedIndex = 0;
-                cmbMarginTypeIn.SelectedIndex = 0;
-                cmbMarginTypeOut.SelectedIndex = 0;
-                cmbUpdateSourceOut.SelectedIndex = 0;
-                cmbUpdateSourceIn.SelectedIndex = 0;
-                cmbUpdateTickerIn.SelectedIndex = 0;
-                cmbUpdateTickerOut.SelectedIndex = 0;
+                if (cmbMarginTypeIn.SelectedItem == null) cmbMarginTypeIn.SelectedIndex = 0;
+                if (cmbMarginTypeOut.SelectedItem == null) cmbMarginTypeOut.SelectedIndex = 0;
+                if (cmbUpdateSourceOut.SelectedItem == null) cmbUpdateSourceOut.SelectedIndex = 0;
+                if (cmbUpdateSourceIn.SelectedItem == null) cmbUpdateSourceIn.SelectedIndex = 0;
+                if (cmbUpdateTickerIn.SelectedItem == null) cmbUpdateTickerIn.SelectedIndex = 0;
+                if (cmbUpdateTickerOut.SelectedItem == null) cmbUpdateTickerOut.SelectedIndex = 0;
 
             }
             catch (Exception)
@@ -315,8 +325,8 @@ namespace RalreMex.Forms.Options
 
 
                 // The "invalid" marker is written to the estimate labels, not to this text box, so
-                // this test compares the box's own text.
-                if (txtPriceOut.Text == "Geçersiz Değer")
+                // this test reads the estimate label.
+                if ((lblEstimatedPriceOut.Content as string) == "Geçersiz Değer")
                     return;
 
                 List<ExRateInsertDto> insertList = new();
@@ -339,7 +349,7 @@ namespace RalreMex.Forms.Options
                 });
                 if (checkTogether.IsChecked.Value)
                 {
-                    if (txtPriceIn.Text == "Geçersiz Değer")
+                    if ((lblEstimatedPriceIn.Content as string) == "Geçersiz Değer")
                         return;
                     selectedSource = (Source)cmbUpdateSourceIn.SelectedItem;
                     selectedTicker = (Ticker)cmbUpdateTickerIn.SelectedItem;
