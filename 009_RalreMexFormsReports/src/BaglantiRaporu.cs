@@ -1616,7 +1616,7 @@ namespace RalreMex.Forms.Reports
             // 
             // xrTableCell56
             // 
-            xrTableCell56.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "Round((sumSum([STOCKAMOUNT])/sumSum([APROVEDSTOCK]))*(100),2 )+ ' % Tamamlandı'") });
+            xrTableCell56.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "Round(((sumSum([APROVEDSTOCK]) - sumSum([STOCKAMOUNT]))/sumSum([APROVEDSTOCK]))*(100),2 )+ ' % Tamamlandı'") });
             xrTableCell56.Font = new DXFont("Microsoft Sans Serif", 8.25F);
             xrTableCell56.Multiline = true;
             xrTableCell56.Name = "xrTableCell56";
@@ -1682,7 +1682,7 @@ namespace RalreMex.Forms.Reports
             // 
             // xrTableCell57
             // 
-            xrTableCell57.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "Round((sumSum([AMOUNT])/sumSum([APROVEDAMOUNT]))*100,2) + ' % Tamamlandı'") });
+            xrTableCell57.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "Round(((sumSum([APROVEDAMOUNT]) - sumSum([AMOUNT]))/sumSum([APROVEDAMOUNT]))*100,2) + ' % Tamamlandı'") });
             xrTableCell57.Font = new DXFont("Microsoft Sans Serif", 8.25F);
             xrTableCell57.Multiline = true;
             xrTableCell57.Name = "xrTableCell57";
@@ -1759,7 +1759,7 @@ namespace RalreMex.Forms.Reports
             // 
             // xrTableCell63
             // 
-            xrTableCell63.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "Round((sumSum([STOCKAMOUNT])/sumSum([APROVEDSTOCK]))*(100),2 )+ ' % Tamamlandı'") });
+            xrTableCell63.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "Round(((sumSum([APROVEDSTOCK]) - sumSum([STOCKAMOUNT]))/sumSum([APROVEDSTOCK]))*(100),2 )+ ' % Tamamlandı'") });
             xrTableCell63.Font = new DXFont("Arial", 9F, DXFontStyle.Bold, DXGraphicsUnit.Point, new DXFontAdditionalProperty[] { new DXFontAdditionalProperty("GdiCharSet", (byte)162) });
             xrTableCell63.Multiline = true;
             xrTableCell63.Name = "xrTableCell63";
