@@ -510,11 +510,11 @@ namespace RalreMex.Forms.Reports
                         e.DisplayText = "Müşteri Cevabı Bekleniyor. Gönderildi";
                     }
                 }
-                else if ((e.Column == gridColumn11) && gridViewHeader.GetRow(e.ListSourceRowIndex) is INVOICE invoiceHeader)
+                else if ((e.Column == gridColumn11) && gridViewHeader.GetRow(gridViewHeader.GetRowHandle(e.ListSourceRowIndex)) is INVOICE invoiceHeader)
                 {
                     // Negative handles are group or special rows and have no invoice behind them.
                     if (e.ListSourceRowIndex < 0) return;
-                    var invoice = (INVOICE)gridViewHeader.GetRow(e.ListSourceRowIndex);
+                    var invoice = (INVOICE)gridViewHeader.GetRow(gridViewHeader.GetRowHandle(e.ListSourceRowIndex));
                     if (invoice != null)
                     {
                         if (invoice.STATUS == 0)

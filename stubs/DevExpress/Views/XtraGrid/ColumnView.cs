@@ -544,6 +544,7 @@ namespace DevExpress.XtraGrid.Views.Base
         System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
         public System.Data.DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public int GetVisibleIndex(int rowHandle) => rowHandle;
+        public int GetRowHandle(int listSourceRowIndex) => listSourceRowIndex;
         // The line AddNewRow adds is the new item row while InitNewRow initialises it.
         public bool IsNewItemRow(int rowHandle) => rowHandle == NewItemRowHandle || rowHandle == initialising;
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => GetRowCellValue(listSourceRowIndex, fieldName);
