@@ -499,7 +499,7 @@ namespace RalreMex.Forms.Reports
                .GroupBy(x => new { x.IO, x.SAFEFICHIES.WAREHOUSEID, x.SAFEFICHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.SAFEID, x.SAFES, x.CURRENCYID, x.MODELID, x.TRCODEMODELS, x.CURRENCIES, x.CARDID, x.CARDS, x.EX1 })
               .Select(g => new
               {
-                  CARD = g.Key.CARDS.NAME,
+                  CARD = g.Key.CARDS?.NAME,
                   BRANCHID = g.Key.WAREHOUSEID,
                   BRANCHNAME = g.Key.WAREHOUSES?.WAREHOUSE,
                   VOUCHERTYPE = g.Key.TRCODES?.EX1,
@@ -593,7 +593,7 @@ namespace RalreMex.Forms.Reports
                .GroupBy(x => new { x.IO, x.BANKFICHIES.WAREHOUSEID, x.BANKFICHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.BANKACCOUNTID, x.BANKACCOUNTS, x.CURRENCYID, x.MODELID, x.TRCODEMODELS, x.CURRENCIES, x.VIRMANID, x.CARDS, x.EX1 })
               .Select(g => new
               {
-                  CARD = g.Key.CARDS.NAME,
+                  CARD = g.Key.CARDS?.NAME,
                   BRANCHID = g.Key.WAREHOUSEID,
                   BRANCHNAME = g.Key.WAREHOUSES?.WAREHOUSE,
                   VOUCHERTYPE = g.Key.TRCODES?.EX1,

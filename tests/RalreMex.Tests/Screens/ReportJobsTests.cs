@@ -132,6 +132,31 @@ namespace RalreMex.Tests.Screens
             });
         }
 
+        /// <summary>Genel Hareket of a day with a cash and a bank expense (no account) still fills its Cari tab.</summary>
+        [Fact]
+        public void GenelHareket_ExpensesWithoutAnAccount_LeaveTheOtherTabsFilled()
+        {
+            var day = new DateTime(2021, 12, 13);
+            using (var db = new garleniaEntity())
+            {
+                var cash = db.SAFEFICHIES.Add(new SAFEFICHIES { TRCODE = 61, DATE = day, BRANCHID = 1, WAREHOUSEID = depot.ID });
+                cash.SAFELINES.Add(new SAFELINES { TRCODE = 61, IO = 1, DATE = day, BRANCHID = 1, AMOUNT = 40, CURRENCYID = 1, EX1 = "Kırtasiye" });
+                var bank = db.BANKFICHIES.Add(new BANKFICHIES { TRCODE = 51, DATE = day, BRANCHID = 1, WAREHOUSEID = depot.ID });
+                bank.BANKLINES.Add(new BANKLINES { TRCODE = 51, IO = 1, DATE = day, BRANCHID = 1, AMOUNT = 15, CURRENCYID = 1, EX1 = "Masraf" });
+                var cardSlip = db.CARDFICHES.Add(new CARDFICHES { TRCODE = 42, DATE = day, BRANCHID = 1, WAREHOUSEID = depot.ID });
+                cardSlip.CARDFICHELINES.Add(new CARDFICHELINES { TRCODE = 42, DATE = day, CARDID = card.ID, IO = 1, DTYPE = 1, AMOUNT = 250, BRANCHID = 1, BRACNHID = 1 });
+                db.SaveChanges();
+            }
+            Run(() =>
+            {
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    main.Show();
+                    Assert.Contains(Values(Find<GridControl>(Found(main, day, "gridCari"), "gridCari"), "AMOUNT"), x => x == "250");
+                }
+            });
+        }
+
         /// <summary>The agreement screen's Rapor builds the agreement report from the agreement, its movements and its bank collections.</summary>
         [Fact]
         public void BaglantiEkle_RaporBuildsTheAgreementReport()
