@@ -291,8 +291,10 @@ namespace RalreMex.Forms.Reports
                 report.CreateDocument();
                 report.ShowRibbonPreviewDialog();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Logger.AddLog(ex);
+                logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnExcel_Click", "object", this.Name);
 
 
             }
