@@ -1,8 +1,0 @@
-using DevExpress.XtraBars.Ribbon;
-
-namespace RalreMex
-{
-    public partial class MainPage : RibbonForm
-    {
-    }
-}
