@@ -59,7 +59,7 @@ namespace RalreMex.Tests.Screens
         public void Dispose() => timer.Dispose();
     }
 
-    /// <summary>The accounts and finance jobs of issue 24, each through its screen as its opener creates it.</summary>
+    /// <summary>The accounts and finance jobs, each through its screen as its opener creates it.</summary>
     [Collection("Database")]
     public class AccountsFinanceJobsTests
     {

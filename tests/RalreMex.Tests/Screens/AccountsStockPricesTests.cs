@@ -27,7 +27,7 @@ using DebitLine = RalreMex.Data.Model.Model.DebitLines;
 namespace RalreMex.Tests.Screens
 {
     /// <summary>
-    /// The account, stock, slip, price and VAT screens of MainPage's menus (issue 15), opened as
+    /// The account, stock, slip, price and VAT screens of MainPage's menus, opened as
     /// MainPage opens them.
     /// </summary>
     [Collection("Database")]

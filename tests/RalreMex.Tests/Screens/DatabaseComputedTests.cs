@@ -22,7 +22,7 @@ namespace RalreMex.Tests.Screens
     /// <summary>
     /// What SQL Server's database computed for the program (its views, procedures and the
     /// numbers and balances it kept) and the data replacement computes from the rows the
-    /// program's writers store (issue 21), read as the screens read them.
+    /// program's writers store, read as the screens read them.
     /// </summary>
     [Collection("Database")]
     public class DatabaseComputedTests : IClassFixture<DatabaseComputedTests.Collections>

@@ -23,8 +23,8 @@ using static RalreMex.Tests.Reports.ScreenRunner;
 namespace RalreMex.Tests.Screens
 {
     /// <summary>
-    /// The definition, settings, portal and transfer screens MainPage names (issue 16, its first
-    /// half), opened as MainPage opens them.
+    /// The definition, settings, portal and transfer screens MainPage names, opened
+    /// as MainPage opens them.
     /// </summary>
     [Collection("Database")]
     public class DefinitionsSettingsTests

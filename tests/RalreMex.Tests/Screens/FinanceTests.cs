@@ -22,7 +22,7 @@ using static RalreMex.Tests.Reports.ScreenRunner;
 
 namespace RalreMex.Tests.Screens
 {
-    /// <summary>The finance screens of MainPage's Finance and B2B menus (issue 14), opened as MainPage opens them.</summary>
+    /// <summary>The finance screens of MainPage's Finance and B2B menus, opened as MainPage opens them.</summary>
     [Collection("Database")]
     public class FinanceTests
     {

@@ -24,7 +24,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace RalreMex.Tests.Screens
 {
-    /// <summary>The report jobs of issue 24, each through its screen as its opener creates it.</summary>
+    /// <summary>The report jobs, each through its screen as its opener creates it.</summary>
     [Collection("Database")]
     public class ReportJobsTests
     {

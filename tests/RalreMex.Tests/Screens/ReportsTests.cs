@@ -17,7 +17,7 @@ using static RalreMex.Tests.Reports.ScreenRunner;
 namespace RalreMex.Tests.Screens
 {
     /// <summary>
-    /// The report screens MainPage names (issue 16, its reports half), opened as MainPage opens them.
+    /// The report screens MainPage names, opened as MainPage opens them.
     /// </summary>
     [Collection("Database")]
     public class ReportsTests

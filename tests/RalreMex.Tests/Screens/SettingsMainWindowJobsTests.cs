@@ -31,7 +31,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace RalreMex.Tests.Screens
 {
     /// <summary>
-    /// The settings and main window jobs of issue 24, after the sign-in of the database's first
+    /// The settings and main window jobs, after the sign-in of the database's first
     /// user, each through its screen as the main window (or the screen before it) opens it.
     /// </summary>
     [Collection("Database")]

@@ -26,7 +26,7 @@ using static RalreMex.Tests.Reports.ScreenRunner;
 namespace RalreMex.Tests.Forms.Invoices
 {
     /// <summary>
-    /// Invoices and the prices on their lines (issue 25): the invoice editor and the quick slip as
+    /// Invoices and the prices on their lines: the invoice editor and the quick slip as
     /// the invoice lists open them, the agreement and direct prices on a line, and the price
     /// agreement screens.
     /// </summary>
@@ -414,7 +414,7 @@ namespace RalreMex.Tests.Forms.Invoices
 
         /// <summary>
         /// Every label the screen shows has its word, and its grids' columns show captions, not the
-        /// field names they bind (issue 34).
+        /// field names they bind.
         /// </summary>
         static void AssertCaptioned(Control screen)
         {

@@ -17,7 +17,7 @@ using static RalreMex.Tests.Reports.ScreenRunner;
 
 namespace RalreMex.Tests.Forms.Settings
 {
-    /// <summary>The settings and other screens of part 006 (issue 13), created as their openers create them.</summary>
+    /// <summary>The settings and other screens of part 006, created as their openers create them.</summary>
     [Collection("Database")]
     public class SettingsScreensTests
     {

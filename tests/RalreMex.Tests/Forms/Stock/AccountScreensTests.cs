@@ -15,7 +15,7 @@ using static RalreMex.Tests.Reports.ScreenRunner;
 
 namespace RalreMex.Tests.Forms.Stock
 {
-    /// <summary>The account screens of part 006 (issue 11), on the SQLite replacement of SQL Server.</summary>
+    /// <summary>The account screens of part 006, on the SQLite replacement of SQL Server.</summary>
     [Collection("Database")]
     public class AccountScreensTests
     {
