@@ -49,17 +49,17 @@ namespace RalreMex
             {
                 var subdirs = Directory.GetDirectories(folder);
 
-                string folder2 = "";
+                string latestVersion = "";
                 int v1 = 0;
                 int v2 = 0;
                 int v3 = 0;
                 int v4 = 0;
                 foreach (string s in subdirs)
                 {
-                    string dd = Path.GetFileName(s);
-                    var ddspts = dd.Split('.');
-                    if (ddspts.Length < 4) continue;
-                    int vi1 = Convert.ToInt32(ddspts[0]);
+                    string versionName = Path.GetFileName(s);
+                    var versionParts = versionName.Split('.');
+                    if (versionParts.Length < 4) continue;
+                    int vi1 = Convert.ToInt32(versionParts[0]);
                     if (vi1 >= v1 && vi1 < 3)
                     {
                         if (vi1 > v1) { v2 = 0; v3 = 0; v4 = 0; }
@@ -67,7 +67,7 @@ namespace RalreMex
                     }
                     else continue;
 
-                    int vi2 = Convert.ToInt32(ddspts[1]);
+                    int vi2 = Convert.ToInt32(versionParts[1]);
                     if (vi2 >= v2)
                     {
                         if (vi2 > v2) { v3 = 0; v4 = 0; }
@@ -75,7 +75,7 @@ namespace RalreMex
                     }
                     else continue;
 
-                    int vi3 = Convert.ToInt32(ddspts[2]);
+                    int vi3 = Convert.ToInt32(versionParts[2]);
                     if (vi3 >= v3)
                     {
                         if (vi3 > v3) v4 = 0;
@@ -83,17 +83,17 @@ namespace RalreMex
                     }
                     else continue;
 
-                    int vi4 = Convert.ToInt32(ddspts[3]);
+                    int vi4 = Convert.ToInt32(versionParts[3]);
                     if (vi4 >= v4)
                         v4 = vi4;
                     else continue;
 
-                    folder2 = $"{v1}.{v2}.{v3}.{v4}";
+                    latestVersion = $"{v1}.{v2}.{v3}.{v4}";
                 }
 
-                if (string.IsNullOrWhiteSpace(folder2)) continue;
+                if (string.IsNullOrWhiteSpace(latestVersion)) continue;
 
-                ralremexfolder = Path.Combine(folder, folder2, "user.config");
+                ralremexfolder = Path.Combine(folder, latestVersion, "user.config");
 
                 var kiviConfig = CreateKiviConfig(ralremexfolder);
                 if (kiviConfig == null) continue;
@@ -151,8 +151,8 @@ namespace RalreMex
             }
             else setting = appSettingRoot.OuterXml;
 
-            XmlDocument vv = new XmlDocument();
-            vv.LoadXml(setting);
+            XmlDocument settingsDoc = new XmlDocument();
+            settingsDoc.LoadXml(setting);
 
             var kiviConfig = new KiviConfig();
             Type t = typeof(KiviConfig);
@@ -160,7 +160,7 @@ namespace RalreMex
             // Each setting's name attribute must match a public KiviConfig property. Values go
             // through Convert.ChangeType, so "30" becomes an int, and a value that cannot convert
             // throws.
-            foreach (XmlNode xmlNode in vv.FirstChild.ChildNodes)
+            foreach (XmlNode xmlNode in settingsDoc.FirstChild.ChildNodes)
             {
                 if (xmlNode == null) continue;
                 string name = xmlNode.Attributes["name"].Value;
@@ -168,8 +168,8 @@ namespace RalreMex
                 if (string.IsNullOrWhiteSpace(val)) continue;
                 PropertyInfo prop = t.GetProperty(name);
                 if (prop == null) continue;
-                var vvv = Convert.ChangeType(val, prop.PropertyType);
-                prop.SetValue(kiviConfig, vvv);
+                var value = Convert.ChangeType(val, prop.PropertyType);
+                prop.SetValue(kiviConfig, value);
                 hadProp = true;
 
             }

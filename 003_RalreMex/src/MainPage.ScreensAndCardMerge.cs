@@ -234,11 +234,11 @@ namespace RalreMex
                         string appDat = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "GarleNia");
                         string folderpath = Path.Combine(appDat, "TelleVel");
                         DateTime lastDate = new DateTime(2023, 5, 1);
-                        FileInfo[] pj = new DirectoryInfo(folderpath).GetFiles("*.json", SearchOption.AllDirectories);
+                        FileInfo[] jsonFiles = new DirectoryInfo(folderpath).GetFiles("*.json", SearchOption.AllDirectories);
                         // Only files last written before the cutoff are read, oldest first. When
                         // cards share an identifier, a later file's phone or e-mail replaces an
                         // earlier one's.
-                        List<FileInfo> files = pj?.Where(x => x.LastWriteTime < lastDate)?.OrderBy(x => x.LastWriteTime)?.ToList();
+                        List<FileInfo> files = jsonFiles?.Where(x => x.LastWriteTime < lastDate)?.OrderBy(x => x.LastWriteTime)?.ToList();
                         // This is the total byte count that file progress is measured against.
                         long allJsonsSize = files.Sum(x => x.Length);
                         long processedJsonSize = 0;

@@ -54,16 +54,16 @@ namespace RalreMex
 
         private async void SetPerms()
         {
-            bool dirEx = !Directory.Exists(SingleSharedPrimal.GetProFiles);
+            bool dirMissing = !Directory.Exists(SingleSharedPrimal.GetProFiles);
 
-            var xrrrr = WindowsIdentity.GetCurrent();
+            var currentUser = WindowsIdentity.GetCurrent();
 
             bool hasPerm = true;
             bool found = false;
 
             string batSTR = "";
 
-            if (dirEx)
+            if (dirMissing)
             {
                 batSTR += $"@echo off{Environment.NewLine}chcp 65001{Environment.NewLine} mkdir \"{SingleSharedPrimal.GetProFiles.Replace("%", "%%")}\"{Environment.NewLine}";
                 hasPerm = false;
@@ -79,13 +79,13 @@ namespace RalreMex
                     hasPerm = false;
                 }
 
-                var secX = sec?.GetAccessRules(true, true, typeof(SecurityIdentifier));
+                var accessRules = sec?.GetAccessRules(true, true, typeof(SecurityIdentifier));
                 if (!hasPerm)
                 {
                     hasPerm = false;
                 }
 
-                foreach (FileSystemAccessRule rule in secX.Cast<FileSystemAccessRule>().Where(rule => xrrrr.User != null && xrrrr.User.Equals(rule.IdentityReference))
+                foreach (FileSystemAccessRule rule in accessRules.Cast<FileSystemAccessRule>().Where(rule => currentUser.User != null && currentUser.User.Equals(rule.IdentityReference))
                     .Where(rule => (rule.FileSystemRights & FileSystemRights.FullControl) == FileSystemRights.FullControl))
                 {
                     found = true;
@@ -101,7 +101,7 @@ namespace RalreMex
                 }
 
                 batSTR +=
-                    $"icacls \"{SingleSharedPrimal.GetProFiles.Replace("%", "%%")}\" /grant \"{xrrrr.Name.Replace("%", "%%")}\":(OI)(CI)F /T{Environment.NewLine}";
+                    $"icacls \"{SingleSharedPrimal.GetProFiles.Replace("%", "%%")}\" /grant \"{currentUser.Name.Replace("%", "%%")}\":(OI)(CI)F /T{Environment.NewLine}";
             }
 
             if (!string.IsNullOrWhiteSpace(batSTR))
@@ -135,18 +135,18 @@ namespace RalreMex
         }
         private async void CheckUpdate()
         {
-            bool checkX = false;
+            bool appOutdated = false;
             string programDizini = SingleSharedPrimal.LocalPath;
-            string pro = programDizini + @"\HYLauncher.exe";
+            string launcherPath = programDizini + @"\HYLauncher.exe";
 
             lblStatus.Content = "Güncelleyici Güncellemesi Kontrol Ediliyor";
             try
             {
 
 
-                bool checkY = await checkFile("HYLauncher.exe");
+                bool launcherOutdated = await checkFile("HYLauncher.exe");
                 if (!TestOption.NoUpdate)
-                if (checkY)
+                if (launcherOutdated)
                 {
                     lblStatus.Content = "Güncelleyici Güncelleniyor";
                     using (AsyncFtpClient client = new AsyncFtpClient(SingleSharedPrimal.Host))
@@ -155,17 +155,17 @@ namespace RalreMex
                         await client.AutoConnect();
                         lblStatus.Content = "Güncelleyici Güncelleniyor, Bağlantı Kuruldu!";
 
-                        var testX = await client.GetListing($"/{SingleSharedPrimal.RemoteFolder}");
+                        var remoteFiles = await client.GetListing($"/{SingleSharedPrimal.RemoteFolder}");
 
-                        var test = testX.FirstOrDefault(x => x.Name == "HYLauncher.exe");
+                        var remoteLauncher = remoteFiles.FirstOrDefault(x => x.Name == "HYLauncher.exe");
                         lblStatus.Content = "Güncelleyici Güncelleniyor, Dosya Bulundu!";
-                        if (test != null)
+                        if (remoteLauncher != null)
                         {
                             lblStatus.Content = "Güncelleyici Güncelleniyor, Dosya İndiriliyor.";
-                            var status = await client.DownloadFile(pro, $"/{SingleSharedPrimal.RemoteFolder}/HYLauncher.exe");
+                            var status = await client.DownloadFile(launcherPath, $"/{SingleSharedPrimal.RemoteFolder}/HYLauncher.exe");
                             if (status == FtpStatus.Success)
                             {
-                                File.SetLastWriteTimeUtc(SingleSharedPrimal.LocalPath + "/HYLauncher.exe", test.Modified.ToUniversalTime());
+                                File.SetLastWriteTimeUtc(SingleSharedPrimal.LocalPath + "/HYLauncher.exe", remoteLauncher.Modified.ToUniversalTime());
                                 lblStatus.Content = "Güncelleyici Güncellendi.";
                             }
                         }
@@ -173,17 +173,17 @@ namespace RalreMex
                 }
 
                 lblStatus.Content = "Uygulama Güncelliği Kontrol Ediliyor.";
-                checkX = await checkFile(SingleSharedPrimal.AppExe);
+                appOutdated = await checkFile(SingleSharedPrimal.AppExe);
             }
             catch (Exception)
             {
                 
             }
-            if (checkX)
+            if (appOutdated)
             {
                 lblStatus.Content = "Uygulama Güncelleniyor.";
                 Process installProcess = new Process();
-                installProcess.StartInfo.FileName = pro;
+                installProcess.StartInfo.FileName = launcherPath;
                 installProcess.StartInfo.Arguments = "CheckNew";
                 installProcess.Start();
                 installProcess.WaitForExit();
@@ -242,7 +242,7 @@ namespace RalreMex
             if (!TestOption.NoUpdate)
             {
 
-                bool checkX = false;
+                bool outdated = false;
 
                 using (AsyncFtpClient client = new AsyncFtpClient(SingleSharedPrimal.Host))
                 {
@@ -256,30 +256,30 @@ namespace RalreMex
                         await Logger.AddLogAsync(e);
                     }
                     var item = await client.GetObjectInfo($"/{SingleSharedPrimal.RemoteFolder}/{fileName}");
-                    string filo = $"{SingleSharedPrimal.LocalPath}{item.FullName.Replace("/" + SingleSharedPrimal.RemoteFolder, "")}";
-                    if (!File.Exists(filo))
+                    string localPath = $"{SingleSharedPrimal.LocalPath}{item.FullName.Replace("/" + SingleSharedPrimal.RemoteFolder, "")}";
+                    if (!File.Exists(localPath))
                     {
-                        checkX = true;
+                        outdated = true;
                     }
 
-                    FileInfo fileInfo = new FileInfo(filo);
-                    if (!checkX)
+                    FileInfo fileInfo = new FileInfo(localPath);
+                    if (!outdated)
                     {
                         if (fileInfo.Length != item.Size)
                         {
-                            checkX = true;
+                            outdated = true;
                         }
                     }
 
-                    if (!checkX)
+                    if (!outdated)
                     {
                         if ((fileInfo.LastWriteTimeUtc - item.Modified).Seconds != 0)
                         {
-                            checkX = true;
+                            outdated = true;
                         }
                     }
 
-                    return checkX;
+                    return outdated;
                 }
 
 

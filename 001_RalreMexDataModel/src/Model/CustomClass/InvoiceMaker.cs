@@ -426,26 +426,26 @@ namespace RalreMex.Data.Model.Model.CustomClass
             List<Tax> taxalls = f.InvoiceLines.Select(x => x.Taxo).ToList();
 
             // Tüm invoice line taxlarının altındaki subtaxlar toplanıyor
-            List<List<TaxSub>> sss = taxalls.Select(x => x.SubTax).ToList();
+            List<List<TaxSub>> lineSubTaxes = taxalls.Select(x => x.SubTax).ToList();
 
-            List<TaxSub> tt = new List<TaxSub>();
+            List<TaxSub> allSubTaxes = new List<TaxSub>();
 
             // Sub-taxes from every line are flattened into one list in line order. This order
             // decides which entry counts as "first" in each group below.
-            sss.ForEach(x => x.ForEach(c => tt.Add(c)));
-            List<TaxSub> d = new List<TaxSub>();
+            lineSubTaxes.ForEach(x => x.ForEach(c => allSubTaxes.Add(c)));
+            List<TaxSub> groupedSubTaxes = new List<TaxSub>();
 
-            var dd = tt.Select(x => x.taxScheme.TypeCode).Distinct();
-            foreach (var typocode in dd)
+            var typeCodes = allSubTaxes.Select(x => x.taxScheme.TypeCode).Distinct();
+            foreach (var typeCode in typeCodes)
             {
                 // Rates are grouped only within the same tax code, so two codes sharing a rate
                 // stay separate. Example: code A at 18 and 8, plus code B at 18, gives three
                 // groups.
-                var dddd = tt.Where(x => x.taxScheme.TypeCode == typocode).Select(x => x.Perc).Distinct();
+                var rates = allSubTaxes.Where(x => x.taxScheme.TypeCode == typeCode).Select(x => x.Perc).Distinct();
 
-                foreach (var perco in dddd)
+                foreach (var rate in rates)
                 {
-                    var asdasdasdasda = tt.Where(x => x.taxScheme.TypeCode == typocode && x.Perc == perco).ToList();
+                    var group = allSubTaxes.Where(x => x.taxScheme.TypeCode == typeCode && x.Perc == rate).ToList();
 
                     // The calculation sequence, exemption note, exemption code and scheme come
                     // from the first line in each group, so differing values on later lines are
@@ -453,17 +453,17 @@ namespace RalreMex.Data.Model.Model.CustomClass
                     // 18 and 36 over bases 100 and 200 give 54 over 300.
                     TaxSub subSubtax = new TaxSub()
                     {
-                        CalcSeq = asdasdasdasda.First().CalcSeq,
-                        TaxExemp = asdasdasdasda.First().TaxExemp,
-                        TaxExempCode = asdasdasdasda.First().TaxExempCode,
+                        CalcSeq = group.First().CalcSeq,
+                        TaxExemp = group.First().TaxExemp,
+                        TaxExempCode = group.First().TaxExempCode,
 
-                        TaxAmount = asdasdasdasda.Sum(x => x.TaxAmount),
-                        Matrah = asdasdasdasda.Sum(x => x.Matrah),
-                        Perc = perco,
-                        taxScheme = asdasdasdasda.First().taxScheme
+                        TaxAmount = group.Sum(x => x.TaxAmount),
+                        Matrah = group.Sum(x => x.Matrah),
+                        Perc = rate,
+                        taxScheme = group.First().taxScheme
                     };
 
-                    d.Add(subSubtax);
+                    groupedSubTaxes.Add(subSubtax);
                 }
             }
 
@@ -473,7 +473,7 @@ namespace RalreMex.Data.Model.Model.CustomClass
             Tax masterTax = new Tax()
             {
                 TaxAmount = taxalls.Sum(x => x.TaxAmount),
-                SubTax = d
+                SubTax = groupedSubTaxes
             };
 
             // Exactly one tax total is ever added, so TaxTotal in MakeInvoice always has one

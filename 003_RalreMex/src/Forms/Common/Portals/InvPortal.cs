@@ -60,15 +60,15 @@ namespace RalreMex.Forms.Common.Portals
             if (rows.Count == 0) return;
             try
             {
-                Form sender1;
+                Form sendWindow;
                 if (comboType.SelectedIndex == 0)
-                    sender1 = new EntegratorInfoInvoice { faturalar = rows.Cast<INVOICE>().ToList() };
+                    sendWindow = new EntegratorInfoInvoice { faturalar = rows.Cast<INVOICE>().ToList() };
                 else if (comboType.SelectedIndex == 1)
-                    sender1 = new EntegratorInfoDespatch { Despatchos = rows.Cast<VOUCHER>().ToList() };
+                    sendWindow = new EntegratorInfoDespatch { Despatchos = rows.Cast<VOUCHER>().ToList() };
                 else
-                    sender1 = new EntegratorInfoMM { Despatchos = rows.Cast<VOUCHER>().ToList() };
-                using (sender1)
-                    sender1.ShowDialog();
+                    sendWindow = new EntegratorInfoMM { Despatchos = rows.Cast<VOUCHER>().ToList() };
+                using (sendWindow)
+                    sendWindow.ShowDialog();
             }
             catch (Exception ex)
             {
