@@ -73,8 +73,8 @@ namespace RalreMex
         /// </summary>
         private void RepeatingUpdate()
         {
-            ggToken = new();
-            var token = ggToken.Token;
+            rateUpdateToken = new();
+            var token = rateUpdateToken.Token;
             ActionBlock<DateTimeOffset> block = null;
             block = new ActionBlock<DateTimeOffset>(async now =>
             {
@@ -82,8 +82,8 @@ namespace RalreMex
                 await Task.Delay(TimeSpan.FromMinutes(1), token);
                 block.Post(DateTimeOffset.Now);
             }, new ExecutionDataflowBlockOptions { CancellationToken = token });
-            ggTask = block;
-            ggTask.Post(DateTimeOffset.Now);
+            rateUpdateBlock = block;
+            rateUpdateBlock.Post(DateTimeOffset.Now);
         }
 
         private void timerSaat_Tick(object sender, EventArgs e)
@@ -106,7 +106,7 @@ namespace RalreMex
         /// <summary>The hidden start form owns the message loop: closing the main window ends the program.</summary>
         private void MainPage_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ggToken?.Cancel();
+            rateUpdateToken?.Cancel();
             if (e.CloseReason != CloseReason.ApplicationExitCall)
                 Application.Exit();
         }

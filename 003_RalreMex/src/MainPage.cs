@@ -379,8 +379,8 @@ namespace RalreMex
         RalreMex.Forms.Reports.FisRaporu fRapor { get; set; }
         Vouchers ftrAlis { get; set; }
         Vouchers ftrSatis { get; set; }
-        ITargetBlock<DateTimeOffset> ggTask { get; set; }
-        CancellationTokenSource ggToken { get; set; }
+        ITargetBlock<DateTimeOffset> rateUpdateBlock { get; set; }
+        CancellationTokenSource rateUpdateToken { get; set; }
        GazTanimlari gtanim { get; set; }
         ITHALURETIM ithalimpors { get; set; }
         KasaFisleri kasaFis { get; set; }
@@ -445,7 +445,7 @@ namespace RalreMex
 
         #endregion Create
 
-        #region Malzemeyyy
+        #region Malzeme
 
         public void foldersDrafts_Click(System.Object sender, System.EventArgs e)
         {
@@ -563,6 +563,6 @@ namespace RalreMex
             }
         }
 
-        #endregion Malzemeyyy
+        #endregion Malzeme
     }
 }
