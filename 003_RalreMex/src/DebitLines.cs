@@ -55,7 +55,7 @@ namespace RalreMex
                 using (garleniaRepository rp = new garleniaRepository())
                     list = new BindingList<DebitLine>(rp.GetDebitLines(-1, Convert.ToDateTime(date1.EditValue), Convert.ToDateTime(date2.EditValue), SingleSharedPrimal.subeID));
                 changed.Clear();
-                list.AddingNew += (s, a) => a.NewObject = new DebitLine { TRCODE = 90, Date = DateTime.Now.Date, Time = DateTime.Now.TimeOfDay, BranchID = SingleSharedPrimal.subeID, UserID = SingleSharedPrimal.userID, CreateDate = DateTime.Now };
+                list.AddingNew += (s, a) => a.NewObject = new DebitLine { TRCODE = (int)TRCODEENM.BORC_HAREKETI, Date = DateTime.Now.Date, Time = DateTime.Now.TimeOfDay, BranchID = SingleSharedPrimal.subeID, UserID = SingleSharedPrimal.userID, CreateDate = DateTime.Now };
                 list.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.ItemChanged) changed.Add(list[a.NewIndex]); };
                 gridControl1.DataSource = list;
             }

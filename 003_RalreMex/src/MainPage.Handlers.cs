@@ -125,17 +125,17 @@ namespace RalreMex
 
         public void accordionControlElement4_Click(object sender, EventArgs e)
         {
-            OpenVouchers(vrsSatis, 21, x => vrsSatis = x);
+            OpenVouchers(vrsSatis, (int)TRCODEENM.SATIS_IRSALIYESI, x => vrsSatis = x);
         }
 
         public void accordionControlElement5_Click(object sender, EventArgs e)
         {
-            OpenVouchers(ftrAlis, 30, x => ftrAlis = x);
+            OpenVouchers(ftrAlis, (int)TRCODEENM.ALIM_FATURASI, x => ftrAlis = x);
         }
 
         public void accordionControlElement15_Click(object sender, EventArgs e)
         {
-            OpenVouchers(ftrSatis, 31, x => ftrSatis = x);
+            OpenVouchers(ftrSatis, (int)TRCODEENM.SATIS_FATURASI, x => ftrSatis = x);
         }
 
         /// <summary>The pattern of accordionControlElement42_Click, for the other document lists.</summary>
@@ -163,27 +163,27 @@ namespace RalreMex
 
         private void accordionControlElement48_Click(object sender, EventArgs e)
         {
-            fisAcilis = OpenFiches(fisAcilis, 12);
+            fisAcilis = OpenFiches(fisAcilis, (int)TRCODEENM.ACILIS_FISI);
         }
 
         private void accordionControlElement57_Click(object sender, EventArgs e)
         {
-            fisGirisCikis = OpenFiches(fisGirisCikis, 10);
+            fisGirisCikis = OpenFiches(fisGirisCikis, (int)TRCODEENM.GIRIS_CIKIS_FISI);
         }
 
         private void accordionControlElement53_Click(object sender, EventArgs e)
         {
-            fisTransfer = OpenFiches(fisTransfer, 13);
+            fisTransfer = OpenFiches(fisTransfer, (int)TRCODEENM.TRANSFER_FISI);
         }
 
         private void accordionControlElement52_Click(object sender, EventArgs e)
         {
-            fisdolum = OpenFiches(fisdolum, 15);
+            fisdolum = OpenFiches(fisdolum, (int)TRCODEENM.DOLUM_FISI);
         }
 
         private void accordionControlElement54_Click(object sender, EventArgs e)
         {
-            uretimFisi = OpenFiches(uretimFisi, 14);
+            uretimFisi = OpenFiches(uretimFisi, (int)TRCODEENM.URETIM_FISI);
         }
 
         /// <summary>The pattern of accordionControlProductionPlan_Click, for the other slip lists.</summary>
@@ -564,7 +564,7 @@ namespace RalreMex
             else
             {
                 fOrder = new();
-                fOrder.trcode = 18;
+                fOrder.trcode = (int)TRCODEENM.SATIS_SIPARISI;
                 fOrder.MdiParent = this;
                 fOrder.Show();
             }
@@ -579,7 +579,7 @@ namespace RalreMex
             else
             {
                 bOrder = new();
-                bOrder.trcode = 19;
+                bOrder.trcode = (int)TRCODEENM.ALIS_SIPARISI;
                 bOrder.MdiParent = this;
                 bOrder.Show();
             }
@@ -766,7 +766,7 @@ namespace RalreMex
             else
             {
                 baForm = new();
-                baForm.trcode = 30;
+                baForm.trcode = (int)TRCODEENM.ALIM_FATURASI;
                 baForm.MdiParent = this;
                 baForm.Show();
             }
@@ -781,7 +781,7 @@ namespace RalreMex
             else
             {
                 bsForm = new();
-                bsForm.trcode = 31;
+                bsForm.trcode = (int)TRCODEENM.SATIS_FATURASI;
                 bsForm.MdiParent = this;
                 bsForm.Show();
             }

@@ -112,7 +112,7 @@ namespace RalreMex
             else
             {
                 prodplan = new Forms.Common.Receipt.Fiches();
-                prodplan.trcode = 9;
+                prodplan.trcode = (int)TRCODEENM.URETIM_PLANI;
                 prodplan.MdiParent = this;
                 prodplan.Show();
             }

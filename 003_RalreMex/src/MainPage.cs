@@ -547,7 +547,7 @@ namespace RalreMex
                 vrs = new Vouchers();
                 // trcode is assigned before Show so that it is already in place when the form
                 // loads.
-                vrs.trcode = 20;
+                vrs.trcode = (int)TRCODEENM.ALIM_IRSALIYESI;
                 // Handlers are attached only on creation. They let this window open other work
                 // windows through the main window's single-instance methods.
                 vrs.B2BSiparisClicked += accordionB2BSiparis_Click;

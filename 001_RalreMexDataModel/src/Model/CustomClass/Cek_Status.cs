@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Data.Model.Model.CustomClass
 {
@@ -27,12 +28,12 @@ namespace RalreMex.Data.Model.Model.CustomClass
             BindingList<Cek_Status> types = new BindingList<Cek_Status>();
             // IO is null for statuses with no in or out direction, 0 or 1 otherwise.
             types.Add(new Cek_Status { ID = 0, NAME = "AÇIK", TRCODE = 0, IO = null });
-            types.Add(new Cek_Status { ID = 1, NAME = "Kasa Tahsilinde", TRCODE = 70, IO = 0 });
-            types.Add(new Cek_Status { ID = 2, NAME = "Banka Tahsilinde", TRCODE = 70, IO = 0 });
-            types.Add(new Cek_Status { ID = 3, NAME = "Tahsil Edildi", TRCODE = 72, IO = null });
-            types.Add(new Cek_Status { ID = 4, NAME = "Karşılıksız", TRCODE = 71, IO = 1 });
-            types.Add(new Cek_Status { ID = 5, NAME = "Ciro Edildi", TRCODE = 71, IO = 1 });
-            types.Add(new Cek_Status { ID = 6, NAME = "İade Edildi", TRCODE = 72, IO = null });
+            types.Add(new Cek_Status { ID = 1, NAME = "Kasa Tahsilinde", TRCODE = (int)TRCODEENM.CEK_TAHSILAT, IO = 0 });
+            types.Add(new Cek_Status { ID = 2, NAME = "Banka Tahsilinde", TRCODE = (int)TRCODEENM.CEK_TAHSILAT, IO = 0 });
+            types.Add(new Cek_Status { ID = 3, NAME = "Tahsil Edildi", TRCODE = (int)TRCODEENM.CEK_KAPANIS, IO = null });
+            types.Add(new Cek_Status { ID = 4, NAME = "Karşılıksız", TRCODE = (int)TRCODEENM.CEK_ODEME, IO = 1 });
+            types.Add(new Cek_Status { ID = 5, NAME = "Ciro Edildi", TRCODE = (int)TRCODEENM.CEK_ODEME, IO = 1 });
+            types.Add(new Cek_Status { ID = 6, NAME = "İade Edildi", TRCODE = (int)TRCODEENM.CEK_KAPANIS, IO = null });
             return types;
         }
     }

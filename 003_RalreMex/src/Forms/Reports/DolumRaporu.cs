@@ -38,7 +38,7 @@ namespace RalreMex.Forms.Reports
                 // The cylinders below belong to the chosen slip of the range shown.
                 lines = null;
                 gridControl2.DataSource = null;
-                gridControl1.DataSource = rp.GetFICHES(15, Convert.ToDateTime(date1.EditValue), Convert.ToDateTime(date2.EditValue), -1, SingleSharedPrimal.subeID, null);
+                gridControl1.DataSource = rp.GetFICHES((int)TRCODEENM.DOLUM_FISI, Convert.ToDateTime(date1.EditValue), Convert.ToDateTime(date2.EditValue), -1, SingleSharedPrimal.subeID, null);
             }
             catch (Exception ex)
             {

@@ -21,7 +21,7 @@ namespace RalreMex.Forms.Common.Muhasebe
 
         private void BABS_Load(object sender, EventArgs e)
         {
-            Text = trcode == 31 ? "Form BS" : "Form BA";
+            Text = trcode == (int)TRCODEENM.SATIS_FATURASI ? "Form BS" : "Form BA";
             date1.EditValue = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             date2.EditValue = DateTime.Now.Date;
             btnYenile_Click(null, null);

@@ -43,7 +43,7 @@ namespace RalreMex.Forms.Common.Portals
                 rp?.Dispose();
                 rp = new garleniaRepository();
                 if (comboType.SelectedIndex == 0)
-                    gridControl1.DataSource = rp.GetINVOICE(31, date1.DateTime.Date, date2.DateTime.Date, -1, 0, SingleSharedPrimal.subeID, 0);
+                    gridControl1.DataSource = rp.GetINVOICE((int)TRCODEENM.SATIS_FATURASI, date1.DateTime.Date, date2.DateTime.Date, -1, 0, SingleSharedPrimal.subeID, 0);
                 else
                     gridControl1.DataSource = rp.GetVOUCHER(comboType.SelectedIndex == 1 ? 21 : 20, date1.DateTime.Date, date2.DateTime.Date, -1, 0, SingleSharedPrimal.subeID, 0, -1);
             }

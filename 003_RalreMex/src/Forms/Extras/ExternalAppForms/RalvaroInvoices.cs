@@ -34,7 +34,7 @@ namespace RalreMex.Forms.Extras.ExternalAppForms
             try
             {
                 // Null when the database can't be reached: the list is then empty.
-                gridControl1.DataSource = new RALVARO().GetINVOICE(31, date1.DateTime.Date, date2.DateTime.Date.AddDays(1).AddSeconds(-1), -1, -1, SingleSharedPrimal.subeID, 0) ?? new System.Collections.Generic.List<INVOICE>();
+                gridControl1.DataSource = new RALVARO().GetINVOICE((int)TRCODEENM.SATIS_FATURASI, date1.DateTime.Date, date2.DateTime.Date.AddDays(1).AddSeconds(-1), -1, -1, SingleSharedPrimal.subeID, 0) ?? new System.Collections.Generic.List<INVOICE>();
             }
             catch (Exception ex)
             {

@@ -36,8 +36,8 @@ namespace RalreMex.Forms.Options.DataMigration
             DateTime d1 = date1.DateTime.Date, d2 = date2.DateTime.Date;
             switch (comboType.SelectedIndex)
             {
-                case 0: return rp.GetVOUCHER(21, d1, d2, -1, -1, SingleSharedPrimal.subeID, 0, -1);
-                case 1: return rp.GetINVOICE(31, d1, d2, -1, -1, SingleSharedPrimal.subeID, 0);
+                case 0: return rp.GetVOUCHER((int)TRCODEENM.SATIS_IRSALIYESI, d1, d2, -1, -1, SingleSharedPrimal.subeID, 0, -1);
+                case 1: return rp.GetINVOICE((int)TRCODEENM.SATIS_FATURASI, d1, d2, -1, -1, SingleSharedPrimal.subeID, 0);
                 case 2: return rp.GetSAFELINES(d1, d2, SingleSharedPrimal.subeID, null);
                 default: return rp.GetBANKLINES(d1, d2, SingleSharedPrimal.subeID, null);
             }
