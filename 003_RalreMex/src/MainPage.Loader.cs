@@ -200,7 +200,7 @@ namespace RalreMex
                             // A type 2 user with a special code has the e-invoice item hidden and
                             // the page behind element68 opened at once. Element36 is set again
                             // later by the order and production permission check.
-                            if ((SingleSharedComplex.usrr.USERTYPE == 2) && !string.IsNullOrWhiteSpace(SingleSharedComplex.usrr.SPECIALCODE))
+                            if ((SingleSharedComplex.usrr.USERTYPE == UserType.SaleAssitant) && !string.IsNullOrWhiteSpace(SingleSharedComplex.usrr.SPECIALCODE))
                             {
                                 barEfatura.Visibility = BarItemVisibility.Never;
                                 accordionControlElement68_Click(null, null);
@@ -531,8 +531,8 @@ namespace RalreMex
 
                     // User types 3, 4, 5 and the KVKK admin get a reduced menu. Types 4 and 5 then
                     // lose further order elements below.
-                    if (SingleSharedComplex.usrr?.USERTYPE == 3 || SingleSharedComplex.usrr?.USERTYPE == 4 ||
-                        SingleSharedComplex.usrr?.USERTYPE == (int)UsrT.KVKKADMİN || SingleSharedComplex.usrr?.USERTYPE == 5)
+                    if (SingleSharedComplex.usrr?.USERTYPE == UserType.SalesPerson || SingleSharedComplex.usrr?.USERTYPE == UserType.StorageWorker ||
+                        SingleSharedComplex.usrr?.USERTYPE == (int)UsrT.KVKKADMİN || SingleSharedComplex.usrr?.USERTYPE == UserType.StorageManager)
                     {
                         accordionControlElement5.Visible = false;
                         accordionControlElement15.Visible = false;
@@ -557,13 +557,13 @@ namespace RalreMex
                         lookDepo.Visibility = BarItemVisibility.Never;
                         btnYearKDV.Visibility = BarItemVisibility.Never;
                         barKDVGuncel.Visibility = BarItemVisibility.Never;
-                        if (SingleSharedComplex.usrr?.USERTYPE == 5)
+                        if (SingleSharedComplex.usrr?.USERTYPE == UserType.StorageManager)
                         {
                             accordionControlElement64.Visible = false;
                             accordionControlElement72.Visible = false;
                             accordionControlElement73.Visible = false;
                         }
-                        if (SingleSharedComplex.usrr?.USERTYPE == 4)
+                        if (SingleSharedComplex.usrr?.USERTYPE == UserType.StorageWorker)
                         {
                             accordionControlElement74.Visible = false;
                             accordionControlElement72.Visible = false;
@@ -574,14 +574,14 @@ namespace RalreMex
                     {
                         accordionControlElement36.Visible = false;
                     }
-                    if (SingleSharedComplex.usrr?.USERTYPE == 4)
+                    if (SingleSharedComplex.usrr?.USERTYPE == UserType.StorageWorker)
                     {
                         // A type 4 user gets the production model form opened automatically next
                         // to the main window.
                         var productionModel = new RalreMex.Forms.Common.Production.ProductionModel();
                         productionModel.Show();
                     }
-                    if (SingleSharedComplex.usrr?.USERTYPE == 5)
+                    if (SingleSharedComplex.usrr?.USERTYPE == UserType.StorageManager)
                     {
                         var sevkiyat = new RalreMex.Forms.Common.B2B.SevkiyatYap();
                         // The shipment form's buttons are wired to the main page's own click
@@ -769,11 +769,11 @@ namespace RalreMex
                 // Program type 10 never gets the full finance menu. Cheques and notes stay hidden
                 // for user types 3, 4, 5 and the KVKK admin, as in the reduced-menu block.
                 if (SingleSharedComplex.usrr.HasPermission(PermissionSystem.ModuleFINANS) 
-                    && SingleSharedComplex.config?.PROGRAMTYPE != 10)
+                    && SingleSharedComplex.config?.PROGRAMTYPE != (int)KiviProgramType.KiviMuhasebe)
                 {
                     accordionFinanceTransactions.Visible = true;
 
-                    accordionCekSenet.Visible = SingleSharedComplex.usrr?.USERTYPE != 3 && SingleSharedComplex.usrr?.USERTYPE != 4 && SingleSharedComplex.usrr?.USERTYPE != (int)UsrT.KVKKADMİN && SingleSharedComplex.usrr?.USERTYPE != 5;
+                    accordionCekSenet.Visible = SingleSharedComplex.usrr?.USERTYPE != UserType.SalesPerson && SingleSharedComplex.usrr?.USERTYPE != UserType.StorageWorker && SingleSharedComplex.usrr?.USERTYPE != (int)UsrT.KVKKADMİN && SingleSharedComplex.usrr?.USERTYPE != UserType.StorageManager;
                 } else if (SingleSharedComplex.usrr.HasPermission(PermissionSystem.ModuleKvPay))
                 {
                     accordionFinanceTransactions.Visible = true;

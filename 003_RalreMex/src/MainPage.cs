@@ -497,7 +497,7 @@ namespace RalreMex
         {
             // PROGRAMTYPE 1 opens BarkodluStoklar; any other value, including 0, opens
             // BarkodluStoklarGeneral.
-            if (RalreMex.Common.SingleSharedComplex.config.PROGRAMTYPE == 1)
+            if (RalreMex.Common.SingleSharedComplex.config.PROGRAMTYPE == (int)KiviProgramType.KiviTupnet)
             {
                 if (bStoklar != null && bStoklar.Created)
                 {
