@@ -144,7 +144,7 @@ namespace RalreMex.Data.Model.Model.CustomClass
             InvOut.UUID = InvUUID;
             InvOut.InvoiceLine = InvoiceLines.Select(x => x.InvoiceLineType).ToArray();
             // The line count is taken from the same list as InvoiceLine, so the two always agree.
-            InvOut.LineCountNumeric = new LineCountNumericType() { Value = (decimal)InvoiceLines.Count };
+            InvOut.LineCountNumeric = new LineCountNumericType() { Value = InvoiceLines.Count };
             InvOut.TaxTotal = Taxes.Select(x => x.TaxTotal).ToArray();
 
             return InvOut;

@@ -66,7 +66,7 @@ namespace RalreMex.Data.Local
                                 {
                                     // Pages can only be added from another document when it was
                                     // opened in Import mode.
-                                    OutDoc.AddPage((PdfPage)x);
+                                    OutDoc.AddPage(x);
                                 }
                             }
                         }
