@@ -25,8 +25,8 @@ namespace RalreMex.Forms.Extras
         private Point MouseDownLocation;
         private DataTable rapTable;
 
-        private List<Colonos> colos;
-        private int intono;
+        private List<SheetColumn> columns;
+        private int firstHeaderColumn;
         public class ExoItem
         {
             public string Fis { get; set; }
@@ -70,11 +70,11 @@ namespace RalreMex.Forms.Extras
                 }
             }
         }
-        private ExoCompany selectedMa;
-        private List<Selectors> selectoros;
+        private ExoCompany selectedCompany;
+        private List<Selectors> selectors;
         private ExoItem lastSelectExoItem;
-        private List<Rowoss> iadeMainRowos;
-        private List<InnerRowos> innerRowoss;
+        private List<IadeRow> iadeRows;
+        private List<InnerRow> innerRows;
 
         private int selectingIndex = -1;
         public bool botAdding = false;
@@ -156,12 +156,12 @@ namespace RalreMex.Forms.Extras
                 var noMalCode = -1;
                 var noMik = -1;
                 rapTable = new DataTable();
-                if (this.colos == null) this.colos = new List<Colonos>();
+                if (this.columns == null) this.columns = new List<SheetColumn>();
                 using (var workbook = new XLWorkbook(filePath))
                 {
                     const int firstColumnIndex = 1;
                     var first = workbook.Worksheets.First();
-                    var colos = first.ColumnsUsed();
+                    var usedColumns = first.ColumnsUsed();
                     foreach (var column in first.Columns(first.FirstColumnUsed().ColumnNumber(), first.LastColumnUsed().ColumnNumber()))
                     {
                         try
@@ -174,8 +174,8 @@ namespace RalreMex.Forms.Extras
                         }
                     }
 
-                    var firstColO = first.FirstColumnUsed();
-                    var lastColo = first.LastColumnUsed();
+                    var firstUsedColumn = first.FirstColumnUsed();
+                    var lastUsedColumn = first.LastColumnUsed();
                     foreach (var row in first.Rows())
                     {
                         if (row.IsEmpty()) continue;
@@ -186,20 +186,20 @@ namespace RalreMex.Forms.Extras
                                 continue;
                             }
 
-                            var cOnt = row.Cells(cell => !cell.IsEmpty() || (cell.Value?.ToString() ?? "").ToUpper().Contains("FIS")).Count();
-                            this.colos = new List<Colonos>();
+                            var filledCellCount = row.Cells(cell => !cell.IsEmpty() || (cell.Value?.ToString() ?? "").ToUpper().Contains("FIS")).Count();
+                            this.columns = new List<SheetColumn>();
                             noRow = row.RowNumber();
-                            intono = row.FirstCellUsed().Address.ColumnNumber;
-                            if (intono > firstColumnIndex)
+                            firstHeaderColumn = row.FirstCellUsed().Address.ColumnNumber;
+                            if (firstHeaderColumn > firstColumnIndex)
                             {
-                                foreach (var column in colos)
+                                foreach (var column in usedColumns)
                                 {
-                                    if (column.ColumnNumber() == intono)
+                                    if (column.ColumnNumber() == firstHeaderColumn)
                                     {
                                         break;
                                     }
 
-                                    this.colos.Add(new Colonos(column.ColumnNumber(), column.ColumnLetter()));
+                                    this.columns.Add(new SheetColumn(column.ColumnNumber(), column.ColumnLetter()));
                                 }
                             }
 
@@ -208,44 +208,44 @@ namespace RalreMex.Forms.Extras
                                 var value = cell.Value?.ToString() ?? "";
                                 if (string.IsNullOrWhiteSpace(value))
                                 {
-                                    this.colos.Add(new Colonos(cell.Address.ColumnNumber, cell.Address.ColumnLetter));
+                                    this.columns.Add(new SheetColumn(cell.Address.ColumnNumber, cell.Address.ColumnLetter));
                                     continue;
                                 }
 
-                                if (this.colos.Any(x => x.Name == value)) value += " - 2";
+                                if (this.columns.Any(x => x.Name == value)) value += " - 2";
 
-                                this.colos.Add(new Colonos(cell.Address.ColumnNumber, value));
+                                this.columns.Add(new SheetColumn(cell.Address.ColumnNumber, value));
 
                                 value = value.ToUpper().Replace("Ğ","G");
 
                                 if (value.Contains("FIS") || value.Contains("IRSALIYE NO"))
                                 {
-                                    if (cOnt > 1 && value.Contains(" - 2"))
+                                    if (filledCellCount > 1 && value.Contains(" - 2"))
                                     {
                                         continue;
                                     }
-                                    noFis = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noFis = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 }
                                 else if (
                                     value.Contains("MALZEME ADI")
                                 )
-                                    noMalName = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noMalName = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 else if (
                                     value.Contains("MALZEME KOD")
                                     )
-                                    noMalCode = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noMalCode = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 else if (
                                     value.Contains("MAGAZA KOD")
                                     )
-                                    noCompCode = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noCompCode = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 else if (
                                     value.Contains("MAGAZA AD")
                                     )
-                                    noCompName = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noCompName = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 else if (
                                     value.Contains("TDP MIK")
                                     )
-                                    noMik = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noMik = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                             }
 
                         }
@@ -253,30 +253,30 @@ namespace RalreMex.Forms.Extras
                         if (noRow != -1) break;
 
                     }
-                    if (this.colos.Count > 0)
+                    if (this.columns.Count > 0)
                     {
                         cmb_CompCode.Properties.Items.Clear();
-                        cmb_CompCode.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_CompCode.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_CompCode.SelectedIndex = noCompCode;
 
                         cmb_CompName.Properties.Items.Clear();
-                        cmb_CompName.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_CompName.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_CompName.SelectedIndex = noCompName;
 
                         cmb_MalCode.Properties.Items.Clear();
-                        cmb_MalCode.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_MalCode.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_MalCode.SelectedIndex = noMalCode;
 
                         cmb_MalName.Properties.Items.Clear();
-                        cmb_MalName.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_MalName.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_MalName.SelectedIndex = noMalName;
 
                         cmb_Mik.Properties.Items.Clear();
-                        cmb_Mik.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_Mik.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_Mik.SelectedIndex = noMik;
 
                         cmb_fis.Properties.Items.Clear();
-                        cmb_fis.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_fis.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_fis.SelectedIndex = noFis;
                     }
 
@@ -293,12 +293,12 @@ namespace RalreMex.Forms.Extras
                         var rowInd = 0;
                         try
                         {
-                            foreach (var cell in row.Cells(firstColO.ColumnNumber(), lastColo.ColumnNumber()))
+                            foreach (var cell in row.Cells(firstUsedColumn.ColumnNumber(), lastUsedColumn.ColumnNumber()))
                             {
                                 var cellVal = ((object) cell.Value).ToString();
                                 if (!string.IsNullOrWhiteSpace(cellVal))
                                     rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = ((object) cell.Value).ToString();
-                                else if (rowInd == firstColO.ColumnNumber() - 1 && rapTable.Rows.Count > 1 && !string.IsNullOrWhiteSpace(rapTable.Rows[rapTable.Rows.Count - 2][rowInd]?.ToString() ?? ""))
+                                else if (rowInd == firstUsedColumn.ColumnNumber() - 1 && rapTable.Rows.Count > 1 && !string.IsNullOrWhiteSpace(rapTable.Rows[rapTable.Rows.Count - 2][rowInd]?.ToString() ?? ""))
                                 {
                                     rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = rapTable.Rows[rapTable.Rows.Count - 2][rowInd];
                                 }
@@ -367,7 +367,7 @@ namespace RalreMex.Forms.Extras
                 {
                     const int firstColumnIndex = 1;
                     var first = workbook.Worksheets.First();
-                    var colos = first.ColumnsUsed();
+                    var usedColumns = first.ColumnsUsed();
 
                     foreach (var row in first.Rows())
                     {
@@ -381,22 +381,22 @@ namespace RalreMex.Forms.Extras
                         {
 
 
-                            var cOnt = row.Cells(cell => !cell.IsEmpty() || (
+                            var filledCellCount = row.Cells(cell => !cell.IsEmpty() || (
                                 cell.Value?.ToString() ?? "").ToUpper().Contains("FIS")).Count();
-                            this.colos = new List<Colonos>();
+                            this.columns = new List<SheetColumn>();
 
                             noRow = row.RowNumber();
-                            intono = row.FirstCellUsed().Address.ColumnNumber;
-                            if (intono > firstColumnIndex)
+                            firstHeaderColumn = row.FirstCellUsed().Address.ColumnNumber;
+                            if (firstHeaderColumn > firstColumnIndex)
                             {
-                                foreach (var column in colos)
+                                foreach (var column in usedColumns)
                                 {
-                                    if (column.ColumnNumber() == intono)
+                                    if (column.ColumnNumber() == firstHeaderColumn)
                                     {
                                         break;
                                     }
 
-                                    this.colos.Add(new Colonos(column.ColumnNumber(), column.ColumnLetter()));
+                                    this.columns.Add(new SheetColumn(column.ColumnNumber(), column.ColumnLetter()));
                                 }
                             }
 
@@ -405,44 +405,44 @@ namespace RalreMex.Forms.Extras
                                 var value = cell.Value?.ToString() ?? "";
                                 if (string.IsNullOrWhiteSpace(value))
                                 {
-                                    this.colos.Add(new Colonos(cell.Address.ColumnNumber, cell.Address.ColumnLetter));
+                                    this.columns.Add(new SheetColumn(cell.Address.ColumnNumber, cell.Address.ColumnLetter));
                                     continue;
                                 }
 
-                                if (this.colos.Any(x => x.Name == value)) value += " - 2";
+                                if (this.columns.Any(x => x.Name == value)) value += " - 2";
 
-                                this.colos.Add(new Colonos(cell.Address.ColumnNumber, value));
+                                this.columns.Add(new SheetColumn(cell.Address.ColumnNumber, value));
 
                                 value = value.ToUpper().Replace("Ğ", "G");
 
                                 if (value.Contains("FIS") || value.Contains("IRSALIYE NO"))
                                 {
-                                    if (cOnt > 1 && value.Contains(" - 2"))
+                                    if (filledCellCount > 1 && value.Contains(" - 2"))
                                     {
                                         continue;
                                     }
-                                    noFis = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noFis = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 }
                                 else if (
                                     value.Contains("MALZEME ADI")
                                 )
-                                    noMalName = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noMalName = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 else if (
                                     value.Contains("MALZEME KOD")
                                     )
-                                    noMalCode = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noMalCode = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 else if (
                                     value.Contains("MAGAZA KOD")
                                     )
-                                    noCompCode = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noCompCode = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 else if (
                                     value.Contains("MAGAZA AD")
                                     )
-                                    noCompName = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noCompName = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                                 else if (
                                     value.Contains("TDP MIK")
                                     )
-                                    noMik = this.colos.FindIndex(x => x.Index == cell.Address.ColumnNumber);
+                                    noMik = this.columns.FindIndex(x => x.Index == cell.Address.ColumnNumber);
                             }
 
                         }
@@ -450,30 +450,30 @@ namespace RalreMex.Forms.Extras
                         if (noRow != -1) break;
 
                     }
-                    if (this.colos.Count > 0)
+                    if (this.columns.Count > 0)
                     {
                         cmb_CompCode.Properties.Items.Clear();
-                        cmb_CompCode.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_CompCode.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_CompCode.SelectedIndex = noCompCode;
 
                         cmb_CompName.Properties.Items.Clear();
-                        cmb_CompName.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_CompName.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_CompName.SelectedIndex = noCompName;
 
                         cmb_MalCode.Properties.Items.Clear();
-                        cmb_MalCode.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_MalCode.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_MalCode.SelectedIndex = noMalCode;
 
                         cmb_MalName.Properties.Items.Clear();
-                        cmb_MalName.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_MalName.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_MalName.SelectedIndex = noMalName;
 
                         cmb_Mik.Properties.Items.Clear();
-                        cmb_Mik.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_Mik.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_Mik.SelectedIndex = noMik;
 
                         cmb_fis.Properties.Items.Clear();
-                        cmb_fis.Properties.Items.AddRange(this.colos.ToArray());
+                        cmb_fis.Properties.Items.AddRange(this.columns.ToArray());
                         cmb_fis.SelectedIndex = noFis;
                     }
                 }
@@ -505,15 +505,15 @@ namespace RalreMex.Forms.Extras
                 {
                     var first = workbook.Worksheets.First();
 
-                    var noFis = (cmb_fis.SelectedItem as Colonos)?.Index;
-                    var noMalN = (cmb_MalName.SelectedItem as Colonos)?.Index;
-                    var noMal = (cmb_MalCode.SelectedItem as Colonos)?.Index;
-                    var noMik = (cmb_Mik.SelectedItem as Colonos)?.Index;
-                    var noCC = (cmb_CompCode.SelectedItem as Colonos)?.Index;
-                    var noCN = (cmb_CompName.SelectedItem as Colonos)?.Index;
-                    var colO = cmb_Caps.Value;
+                    var noFis = (cmb_fis.SelectedItem as SheetColumn)?.Index;
+                    var noMalN = (cmb_MalName.SelectedItem as SheetColumn)?.Index;
+                    var noMal = (cmb_MalCode.SelectedItem as SheetColumn)?.Index;
+                    var noMik = (cmb_Mik.SelectedItem as SheetColumn)?.Index;
+                    var noCC = (cmb_CompCode.SelectedItem as SheetColumn)?.Index;
+                    var noCN = (cmb_CompName.SelectedItem as SheetColumn)?.Index;
+                    var headerRow = cmb_Caps.Value;
                     if (noFis == null || noMal == null || noMik == null || noCC == null || noCN == null ||
-                        colO == 0 || noMalN == null)
+                        headerRow == 0 || noMalN == null)
                     {
                         XtraMessageBox.Show("Lütfen Bütün Sütunları Dogru Şekilde Seçtiğinize Emin Olunuz!");
                         return lstExoCompanies;
@@ -522,7 +522,7 @@ namespace RalreMex.Forms.Extras
                     var exoItems = new List<ExoItem>();
                     exoItems.AddRange(first.Rows()
                         .Where(row => !row.IsEmpty())
-                        .Where(row => row.RowNumber() >= colO + 1)
+                        .Where(row => row.RowNumber() >= headerRow + 1)
                         .Select(row => new ExoItem
                         {
                             Fis = row.Cell((int)noFis).Value?.ToString()??"",
@@ -560,9 +560,9 @@ namespace RalreMex.Forms.Extras
             }
         }
 
-        private class Colonos
+        private class SheetColumn
         {
-            public Colonos(int index, string name)
+            public SheetColumn(int index, string name)
             {
                 Index = index;
                 Name = name;
@@ -676,17 +676,17 @@ namespace RalreMex.Forms.Extras
 
         private void btn_Accept_Click(object sender, EventArgs e)
         {
-            var mas = LoadFromFile(txt_Browse.Text);
-            if (mas == null || !mas.Any())
+            var companies = LoadFromFile(txt_Browse.Text);
+            if (companies == null || !companies.Any())
             {
                 XtraMessageBox.Show("Veri Bulunamadı");
                 return;
             }
 
             lst_Magazas.Items.Clear();
-            foreach (var ma in mas)
+            foreach (var company in companies)
             {
-                lst_Magazas.Items.Add(ma);
+                lst_Magazas.Items.Add(company);
             }
 
             lst_Magazas.Enabled = true;
@@ -713,40 +713,40 @@ namespace RalreMex.Forms.Extras
                 await Task.Delay(100);
                 while (obsBrowser.IsLoading) await Task.Delay(100);
             }
-            selectedMa = lst_Magazas.SelectedItem as ExoCompany;
-            selectedMa?.Items.ForEach(x=>x.Added = false);
+            selectedCompany = lst_Magazas.SelectedItem as ExoCompany;
+            selectedCompany?.Items.ForEach(x=>x.Added = false);
 
 
             if (obsBrowser.Address == iadeURL)
             {
-                if (iadeMainRowos == null)
+                if (iadeRows == null)
                 {
                     obsBrowser.Load(iadeURL);
                     return;
                 }
-                var codee = selectedMa?.CompanyCode;
-                var ffrs = iadeMainRowos.FirstOrDefault(x=>x.rowComp.Contains(codee??".|."));
-                if (ffrs == null)
+                var companyCode = selectedCompany?.CompanyCode;
+                var companyRow = iadeRows.FirstOrDefault(x=>x.rowComp.Contains(companyCode??".|."));
+                if (companyRow == null)
                 {
                     XtraMessageBox.Show("Listede Bu Firma Bulunamadı");
                     HideLoadPanel();
                     return;
                 }
-                if (selectedMa != null) selectedMa.Typo = ffrs.rowType;
-                var tt = "setSelectedRowId('" + ffrs.rowID + "', '" + ffrs.rowComp + "'); ShowDetailIade('" + ffrs.rowID + "', '" + ffrs.rowType + "');";
-                obsBrowser.ExecuteScriptAsyncWhenPageLoaded(tt);
+                if (selectedCompany != null) selectedCompany.Typo = companyRow.rowType;
+                var showDetailScript = "setSelectedRowId('" + companyRow.rowID + "', '" + companyRow.rowComp + "'); ShowDetailIade('" + companyRow.rowID + "', '" + companyRow.rowType + "');";
+                obsBrowser.ExecuteScriptAsyncWhenPageLoaded(showDetailScript);
             }
         }
 
 
-        private class Rowoss
+        private class IadeRow
         {
             public string rowID { get; set; }
             public string rowComp { get; set; }
             public string rowType { get; set; }
         }
 
-        private class InnerRowos
+        private class InnerRow
         {
             public string colMalID { get; set; }
             public string colTxtID { get; set; }
@@ -770,11 +770,11 @@ namespace RalreMex.Forms.Extras
             ShowLoadPanel();
             if (!e.IsLoading)
             {
-                var st = await obsBrowser.GetSourceAsync();
-                if (st.Contains("Server Error in '/MDP' Application.") ||
-                    st.Contains("Sistem zaman aşımına uğramış. Lütfen yeniden"))
+                var pageSource = await obsBrowser.GetSourceAsync();
+                if (pageSource.Contains("Server Error in '/MDP' Application.") ||
+                    pageSource.Contains("Sistem zaman aşımına uğramış. Lütfen yeniden"))
                 {
-                    if (st.Contains("Sistem zaman aşımına uğramış. Lütfen yeniden"))
+                    if (pageSource.Contains("Sistem zaman aşımına uğramış. Lütfen yeniden"))
                         XtraMessageBox.Show("Zaman Aşımından Dolayı Yeniden Giriş Yapılıyor.");
                     LoadLoginPage();
                     return;
@@ -795,7 +795,7 @@ namespace RalreMex.Forms.Extras
 
                 if (obsBrowser.Address == iadeURL && !botAdding)
                 {
-                    var getrowos = @"var aaa = document.getElementById('pnlList').getElementsByTagName('table')[0];
+                    var getIadeRowsScript = @"var aaa = document.getElementById('pnlList').getElementsByTagName('table')[0];
                             var rowos = '';
                             var pattern =/setSelectedRowId\('(.*)', '(.*)'\);/i;
                             var pattern2 =/ShowDetailIade\('(.*)', '(.*)'\);/i;
@@ -815,7 +815,7 @@ namespace RalreMex.Forms.Extras
 	                            catch{}
                             }
                             console.log('iaderowos:'+JSON.stringify(jsonData));";
-                    obsBrowser.ExecuteScriptAsyncWhenPageLoaded(getrowos, true);
+                    obsBrowser.ExecuteScriptAsyncWhenPageLoaded(getIadeRowsScript, true);
                     HideLoadPanel();
                     return;
                 }
@@ -826,7 +826,7 @@ namespace RalreMex.Forms.Extras
                     return;
                 }
 
-                if (selectedMa == null)
+                if (selectedCompany == null)
                 {
                     LoadLoginPage();
                     return;
@@ -836,7 +836,7 @@ namespace RalreMex.Forms.Extras
                 {
                     var first =
                         "document.getElementById('TextBox2').value = " +
-                        JsonConvert.SerializeObject(selectedMa.Items.First().Fis) +
+                        JsonConvert.SerializeObject(selectedCompany.Items.First().Fis) +
                         ";";
                     var getGrid = "var ana = document.getElementById('pnlDetail').getElementsByTagName('table')[2];\r\n" +
                                   @"                                    var jsonData = {};
@@ -870,7 +870,7 @@ namespace RalreMex.Forms.Extras
                                     console.log('innerRows:'+JSON.stringify(jsonData));
                                     ";
                     obsBrowser.ExecuteScriptAsyncWhenPageLoaded(getGrid, true);
-                    for (int i = 0; i < 100 && innerRowoss == null; i++)
+                    for (int i = 0; i < 100 && innerRows == null; i++)
                     {
                         await Task.Delay(100);
                     }
@@ -878,35 +878,35 @@ namespace RalreMex.Forms.Extras
 
 
 
-                    if (innerRowoss != null)
+                    if (innerRows != null)
                     {
-                        foreach (var rowose in innerRowoss)
+                        foreach (var innerRow in innerRows)
                         {
-                            var fikusu = selectedMa.Items.FirstOrDefault(x => !string.IsNullOrWhiteSpace(x.Mal) && (rowose.colMalID ?? "").Trim() == x.Mal.Trim());
-                            if (fikusu == null) continue;
-                            fikusu.Added = true;
+                            var matchedItem = selectedCompany.Items.FirstOrDefault(x => !string.IsNullOrWhiteSpace(x.Mal) && (innerRow.colMalID ?? "").Trim() == x.Mal.Trim());
+                            if (matchedItem == null) continue;
+                            matchedItem.Added = true;
                             first +=
                                 Environment.NewLine +
-                                "document.getElementById('" + rowose.colTxtID + "').value = " +
-                                JsonConvert.SerializeObject(fikusu.Mik) + ";";
+                                "document.getElementById('" + innerRow.colTxtID + "').value = " +
+                                JsonConvert.SerializeObject(matchedItem.Mik) + ";";
                         }
 
 
                         obsBrowser.ExecuteScriptAsyncWhenPageLoaded(first, true);
-                        if (selectedMa.Typo == "D")
+                        if (selectedCompany.Typo == "D")
                         {
                             botAdding = true;
                             lastSelectExoItem = null;
                             LastWorkingID = 2;
-                            selectoros = new List<Selectors>();
+                            selectors = new List<Selectors>();
                         }
                     }
                     else
                     {
                         XtraMessageBox.Show("Gazete Listesi Alınamadı Lütfen Tekrar Deneyiniz!");
                         LoadLoginPage();
-                        innerRowoss = null;
-                        selectedMa = null;
+                        innerRows = null;
+                        selectedCompany = null;
                         return;
                     }
                 }
@@ -923,12 +923,12 @@ namespace RalreMex.Forms.Extras
                         currWId = LastWorkingID >= 10 ? LastWorkingID.ToString() : "0" + LastWorkingID.ToString();
                         if (lastSelectExoItem == null)
                         {
-                            var notadded = selectedMa.Items.FirstOrDefault(x => !x.Added);
+                            var notadded = selectedCompany.Items.FirstOrDefault(x => !x.Added);
                             if (notadded == null)
                             {
                                 botAdding = false;
                                 LastWorkingID = 2;
-                                selectoros = new List<Selectors>();
+                                selectors = new List<Selectors>();
                                 break;
                             }
 
@@ -947,31 +947,31 @@ namespace RalreMex.Forms.Extras
                         }
                         console.log('selectoros:'+JSON.stringify(jsonData));";
                             obsBrowser.ExecuteScriptAsyncWhenPageLoaded(locator, true);
-                            for (int i = 0;!(selectoros != null && selectoros.Any() && !selectoros.All(x=>x.IDO != currWId)) && i < 100; i++)
+                            for (int i = 0;!(selectors != null && selectors.Any() && !selectors.All(x=>x.IDO != currWId)) && i < 100; i++)
                             {
                                 
                                 await Task.Delay(100);
                             }
 
-                            var currWmik = selectoros?.FirstOrDefault(x => x.IDO == currWId);
-                            if (currWmik == null)
+                            var currentSelector = selectors?.FirstOrDefault(x => x.IDO == currWId);
+                            if (currentSelector == null)
                             {
                                 XtraMessageBox.Show("Dergi Ekeleme Listesi Alınamadı Tekrar Deneyiniz!");
                                 LoadLoginPage();
-                                innerRowoss = null;
-                                selectedMa = null;
+                                innerRows = null;
+                                selectedCompany = null;
                                 botAdding = false;
-                                innerRowoss = null;
+                                innerRows = null;
                                 lastSelectExoItem = null;
                                 return;
                             }
 
-                            var notavb = currWmik.Rowos.FirstOrDefault(x => x.colTxtID == notadded.MalName);
-                            if (notavb != null)
+                            var option = currentSelector.Rowos.FirstOrDefault(x => x.colTxtID == notadded.MalName);
+                            if (option != null)
                             {
                                 var selectScr =
                                     "document.getElementById('DataGrid1_ctl" + currWId +"_cboNewItem').value = " +
-                                    notavb.colMalID + ";" +
+                                    option.colMalID + ";" +
                                     Environment.NewLine;
                                 selectScr +=
                                     "document.getElementById('DataGrid1_ctl" + currWId +"_cboNewItem').onchange();";
@@ -992,11 +992,11 @@ namespace RalreMex.Forms.Extras
                         }
                         else
                         {
-                            var asfa = @"document.getElementById('DataGrid1_ctl"+currWId+@"_txtNewQuantity').value = " +
+                            var quantityScript = @"document.getElementById('DataGrid1_ctl"+currWId+@"_txtNewQuantity').value = " +
                                        JsonConvert.SerializeObject(lastSelectExoItem.Mik) + ";" +
                                        Environment.NewLine +
                                        @"document.getElementById('DataGrid1_ctl" + currWId + @"_btnAdd').click()";
-                            obsBrowser.ExecuteScriptAsyncWhenPageLoaded(asfa, true);
+                            obsBrowser.ExecuteScriptAsyncWhenPageLoaded(quantityScript, true);
                             lastSelectExoItem.Added = true;
                             lastSelectExoItem = null;
                             LastWorkingID += 1;
@@ -1007,23 +1007,23 @@ namespace RalreMex.Forms.Extras
 
                 if (!botAdding)
                 {
-                    StringBuilder strr = new StringBuilder();
-                    foreach (var item in selectedMa.Items.Where(x=>!x.Added))
+                    StringBuilder missingItems = new StringBuilder();
+                    foreach (var item in selectedCompany.Items.Where(x=>!x.Added))
                     {
-                        strr.Append(item.Mal).Append(" Kodundaki ").Append(item.Mik).Append(" Adet ").Append(item.MalName)
+                        missingItems.Append(item.Mal).Append(" Kodundaki ").Append(item.Mik).Append(" Adet ").Append(item.MalName)
                             .Append(" Bulunamadı!").AppendLine();
                     }
-                    selectedMa = null;
-                    var st1 = strr.ToString();
-                    if (!string.IsNullOrWhiteSpace(st1))
+                    selectedCompany = null;
+                    var missingText = missingItems.ToString();
+                    if (!string.IsNullOrWhiteSpace(missingText))
                     {
-                        XtraMessageBox.Show(st1);
+                        XtraMessageBox.Show(missingText);
                     }
                     else
                     {
                         XtraMessageBox.Show("Doldurma İşlemi Tamamlandı Kayıt Yapabilirsiniz!");
                     }
-                    strr.Clear();
+                    missingItems.Clear();
                 }
 
 
@@ -1035,12 +1035,12 @@ namespace RalreMex.Forms.Extras
         {
             obsBrowser.Load(iadeURL);
             obsBrowser.Enabled = true;
-            innerRowoss = null;
-            selectedMa = null;
+            innerRows = null;
+            selectedCompany = null;
             botAdding = false;
             lastSelectExoItem = null;
             LastWorkingID = 2;
-            selectoros = new List<Selectors>();
+            selectors = new List<Selectors>();
         }
 
         public void LoadLoginPage()
@@ -1063,19 +1063,19 @@ namespace RalreMex.Forms.Extras
             {
                 var side = e.Message.Replace("iaderowos:", "");
                 var jObject = JObject.Parse(side);
-                this.iadeMainRowos = JsonConvert.DeserializeObject<List<Rowoss>>(jObject.GetValue("roooowws")?.ToString() ?? "");
-                this.innerRowoss = null;
+                this.iadeRows = JsonConvert.DeserializeObject<List<IadeRow>>(jObject.GetValue("roooowws")?.ToString() ?? "");
+                this.innerRows = null;
             }else if (e.Message.Contains("innerRows"))
             {
                 var side = e.Message.Replace("innerRows:", "");
                 var jObject = JObject.Parse(side);
-                this.innerRowoss = JsonConvert.DeserializeObject<List<InnerRowos>>(jObject.GetValue("roooowws")?.ToString() ?? "");
+                this.innerRows = JsonConvert.DeserializeObject<List<InnerRow>>(jObject.GetValue("roooowws")?.ToString() ?? "");
             }
             else if (e.Message.Contains("selectoros"))
             {
                 var side = e.Message.Replace("selectoros:", "");
-                var selectoro = JsonConvert.DeserializeObject<Selectors>(side);
-                selectoros.Add(selectoro);
+                var selector = JsonConvert.DeserializeObject<Selectors>(side);
+                selectors.Add(selector);
             }
             HideLoadPanel();
         }
@@ -1083,7 +1083,7 @@ namespace RalreMex.Forms.Extras
         private class Selectors
         {
             public string IDO { get; set; }
-            public List<InnerRowos> Rowos { get; set; }
+            public List<InnerRow> Rowos { get; set; }
         }
 
         public void ShowLoadPanel()

@@ -57,12 +57,12 @@ namespace RalreMex.Forms.Extras
                         btn_Refresh_Click(null, null);
                         return;
                     }
-                    RalreMex.Data.Model.Model.Extras use;
+                    RalreMex.Data.Model.Model.Extras tkpUser;
                     try
                     {
                         // The first stored TKP_Login entry is used. Name is the login ID and Data
                         // is the password.
-                        use = new garleniaRepository().GetExtras(ExtraTypes.TKPUser).FirstOrDefault();
+                        tkpUser = new garleniaRepository().GetExtras(ExtraTypes.TKPUser).FirstOrDefault();
                     }
                     catch (Exception ex)
                     {
@@ -70,14 +70,14 @@ namespace RalreMex.Forms.Extras
                         return;
                     }
 
-                    if (use == null)
+                    if (tkpUser == null)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Kullanıcı Bilgisi Bulunamadı Lütfen TKP Kullanıcı Bilgilerini Ekleyin.");
                         return;
                     }
 
-                    var user = use.Name;
-                    var pass = use.Data;
+                    var user = tkpUser.Name;
+                    var pass = tkpUser.Data;
                     // Only the user name is required. A null password is sent as an empty string.
                     if (string.IsNullOrWhiteSpace(user))
                     {
@@ -99,19 +99,19 @@ namespace RalreMex.Forms.Extras
                     this.webBrowser1.Document.GetElementById("mainNavContainer").OuterHtml = "";
                     this.webBrowser1.Document.GetElementById("footer").OuterHtml = "";
                     this.webBrowser1.Document.GetElementsByTagName("body")[0].Style = "background:\"\";";
-                    var dx = webBrowser1.Document.GetElementById("subPageContent");
-                    dx.GetElementsByTagName("table")[0].SetAttribute("width", "100");
-                    var datoo = webBrowser1.Document.GetElementById("login-box");
-                    datoo.Style = "background:none; padding:0;";
+                    var subPageContent = webBrowser1.Document.GetElementById("subPageContent");
+                    subPageContent.GetElementsByTagName("table")[0].SetAttribute("width", "100");
+                    var loginBox = webBrowser1.Document.GetElementById("login-box");
+                    loginBox.Style = "background:none; padding:0;";
                     // This relies on the page layout, where the ninth row of login-box holds the
                     // captcha image. If the layout changes, the outer catch reports the exception.
-                    var ddd = datoo.GetElementsByTagName("tr")[8];
-                    var c = ddd.GetElementsByTagName("img")[0];
+                    var captchaRow = loginBox.GetElementsByTagName("tr")[8];
+                    var captchaImage = captchaRow.GetElementsByTagName("img")[0];
 
                     // These are document coordinates summed along the offsetParent chain, so they
                     // index straight into the full-page bitmap.
-                    int CaptchaWidth = getXoffset(c);
-                    int CaptchaHeight = getYoffset(c);
+                    int captchaLeft = getXoffset(captchaImage);
+                    int captchaTop = getYoffset(captchaImage);
 
                     int width = this.webBrowser1.Document.Body.ScrollRectangle.Width;
                     int height = this.webBrowser1.Document.Body.ScrollRectangle.Height;
@@ -119,7 +119,7 @@ namespace RalreMex.Forms.Extras
                     // the captcha sits. The browser is hidden, but DrawToBitmap still renders it.
                     System.Drawing.Bitmap allBit = new System.Drawing.Bitmap(width, height);
                     this.webBrowser1.DrawToBitmap(allBit, new System.Drawing.Rectangle(0, 0, width, height));
-                    var bitmap = CropImage(allBit, new System.Drawing.Rectangle(CaptchaWidth, CaptchaHeight, 100, 35));
+                    var bitmap = CropImage(allBit, new System.Drawing.Rectangle(captchaLeft, captchaTop, 100, 35));
 
                     using (System.IO.MemoryStream mem = new System.IO.MemoryStream())
                     {
@@ -165,11 +165,11 @@ namespace RalreMex.Forms.Extras
                     // The page script has no completion signal, so fixed delays give it time to
                     // fill the users2 table before it is read.
                     await System.Threading.Tasks.Task.Delay(1000);
-                    string datoo = this.webBrowser1.Document.GetElementById("users2").GetElementsByTagName("tr")["1"].GetElementsByTagName("td")[2].InnerHtml.Trim();
+                    string latestFilePeriod = this.webBrowser1.Document.GetElementById("users2").GetElementsByTagName("tr")["1"].GetElementsByTagName("td")[2].InnerHtml.Trim();
                     // Row 1 of users2 is the latest file, shown as year/month with a two-digit
                     // month. For month "3" it must read DatoYear + "/03"; otherwise a new file is
                     // created for that month.
-                    if (datoo != DatoYear + "/" + DatoMonth.PadLeft(2, '0'))
+                    if (latestFilePeriod != DatoYear + "/" + DatoMonth.PadLeft(2, '0'))
                     {
                         this.webBrowser1.Document.GetElementById("ay").SetAttribute("value", DatoMonth);
                         this.webBrowser1.Document.GetElementById("yil").SetAttribute("value", DatoYear);
@@ -183,8 +183,8 @@ namespace RalreMex.Forms.Extras
                     await System.Threading.Tasks.Task.Delay(100);
                     // Clicking the row fills bildirgeId. The file is opened and queried only when
                     // that value is set.
-                    string xcv = this.webBrowser1.Document.GetElementById("bildirgeId").GetAttribute("value");
-                    if (string.IsNullOrWhiteSpace(xcv))
+                    string bildirgeId = this.webBrowser1.Document.GetElementById("bildirgeId").GetAttribute("value");
+                    if (string.IsNullOrWhiteSpace(bildirgeId))
                     {
                         this.webBrowser1.Document.GetElementById("users2").GetElementsByTagName("tr")["1"].InvokeMember("click");
                         lbl_Msg.Text = "Dosya Seçilemedi, Tekrar Deneyin";

@@ -159,10 +159,10 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                 newRow[$"BarcodeID"] = match.Key;
                 foreach (var stockMatch in match)
                 {
-                    var bazz = $"{(BazaarTypes)stockMatch.BazaarID}";
-                    if (data.Columns.Contains(bazz))
+                    var bazaarColumn = $"{(BazaarTypes)stockMatch.BazaarID}";
+                    if (data.Columns.Contains(bazaarColumn))
                     {
-                        newRow[bazz] = stockMatch.Value;
+                        newRow[bazaarColumn] = stockMatch.Value;
                     }
                 }
 
@@ -175,10 +175,10 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                 newRow[$"ModelID"] = match.Key;
                 foreach (var stockMatch in match)
                 {
-                    var bazz = $"{(BazaarTypes)stockMatch.BazaarID}";
-                    if (data.Columns.Contains(bazz))
+                    var bazaarColumn = $"{(BazaarTypes)stockMatch.BazaarID}";
+                    if (data.Columns.Contains(bazaarColumn))
                     {
-                        newRow[bazz] = stockMatch.Value;
+                        newRow[bazaarColumn] = stockMatch.Value;
                     }
                 }
 
@@ -469,7 +469,7 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                 // grid lookups use.
                 var isModel = !string.IsNullOrWhiteSpace(selected.MODEL);
 
-                var mtch = new StockMatches()
+                var newMatch = new StockMatches()
                 {
                     BarcodeStockID = isModel ? null : (int?)selected.ID,
                     ModelID = isModel ? selected.MODEL : null,
@@ -477,10 +477,10 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                     Value = identification.BazaarID == 2 ? identification.Barcode : identification.SKU
                 };
 
-                listToAdd.Add(mtch);
+                listToAdd.Add(newMatch);
                 // New links also go into `matches` so later products in the same pass see them in
                 // both skip checks, which prevents duplicate links within one run.
-                matches.Add(mtch);
+                matches.Add(newMatch);
             }
             progressPanel1.Caption = "Eşleşmeler Kayıt Ediliyor...";
 
@@ -507,10 +507,10 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                 newRow[$"BarcodeID"] = match.Key;
                 foreach (var stockMatch in match)
                 {
-                    var bazz = $"{(BazaarTypes)stockMatch.BazaarID}";
-                    if (data.Columns.Contains(bazz))
+                    var bazaarColumn = $"{(BazaarTypes)stockMatch.BazaarID}";
+                    if (data.Columns.Contains(bazaarColumn))
                     {
-                        newRow[bazz] = stockMatch.Value;
+                        newRow[bazaarColumn] = stockMatch.Value;
                     }
                 }
 
@@ -524,10 +524,10 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                 newRow[$"ModelID"] = match.Key;
                 foreach (var stockMatch in match)
                 {
-                    var bazz = $"{(BazaarTypes)stockMatch.BazaarID}";
-                    if (data.Columns.Contains(bazz))
+                    var bazaarColumn = $"{(BazaarTypes)stockMatch.BazaarID}";
+                    if (data.Columns.Contains(bazaarColumn))
                     {
-                        newRow[bazz] = stockMatch.Value;
+                        newRow[bazaarColumn] = stockMatch.Value;
                     }
                 }
 
@@ -560,14 +560,14 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                 return;
             }
 
-            List<StockMatches> mtchs;
+            List<StockMatches> rowMatches;
             if (barId.HasValue)
             {
-                mtchs = barcodeMatches?.FirstOrDefault(x => x.Key == barId)?.ToList();
+                rowMatches = barcodeMatches?.FirstOrDefault(x => x.Key == barId)?.ToList();
             }
             else
             {
-                mtchs = modelsMatches?.FirstOrDefault(x => x.Key == modelId)?.ToList();
+                rowMatches = modelsMatches?.FirstOrDefault(x => x.Key == modelId)?.ToList();
             }
 
             var willDelete = new List<long>();
@@ -576,7 +576,7 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
             foreach (var col in suggestors.Keys)
             {
                 string match = row[$"{col}"] as string;
-                var stockMatch = mtchs?.FirstOrDefault(x => x.BazaarID == (int)col);
+                var stockMatch = rowMatches?.FirstOrDefault(x => x.BazaarID == (int)col);
 
                 if (stockMatch != null)
                 {

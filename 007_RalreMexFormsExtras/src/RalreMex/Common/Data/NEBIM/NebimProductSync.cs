@@ -93,10 +93,10 @@ namespace RalreMex.Common.Data.NEBIM
                             // until a later run.
                             if (product != null && product.content.Count == 1)
                             {
-                                var pval = product.content.FirstOrDefault();
-                                var categoryName = GetTrendyolCategoryName(categories, pval.categoryId);
-                                var genderAttr = pval.productAttributes.FirstOrDefault(x => x.id == 346);
-                                var category = pval.productAttributes.FirstOrDefault(x => x.id == 343);
+                                var catalogProduct = product.content.FirstOrDefault();
+                                var categoryName = GetTrendyolCategoryName(categories, catalogProduct.categoryId);
+                                var genderAttr = catalogProduct.productAttributes.FirstOrDefault(x => x.id == 346);
+                                var category = catalogProduct.productAttributes.FirstOrDefault(x => x.id == 343);
                                 var prefix = "";
                                 if (genderAttr != null)
                                 {
@@ -146,24 +146,24 @@ namespace RalreMex.Common.Data.NEBIM
                                     Quantity = nebimProd.FirstOrDefault().Item4.ToString() ?? "",
                                     SalePrice = Convert.ToString(nebimProd.FirstOrDefault().Item3, CultureInfo.InvariantCulture),
                                     ListPrice = Convert.ToString(nebimProd.FirstOrDefault().Item3, CultureInfo.InvariantCulture),
-                                    Images = pval.images.Select(x => x.originalImageUrl.Contains("_org_zoom") ? x.originalImageUrl : x.originalImageUrl.Replace(".jpg", "_org_zoom.jpg")).ToList(),
-                                    ProductName = pval.title,
+                                    Images = catalogProduct.images.Select(x => x.originalImageUrl.Contains("_org_zoom") ? x.originalImageUrl : x.originalImageUrl.Replace(".jpg", "_org_zoom.jpg")).ToList(),
+                                    ProductName = catalogProduct.title,
                                     IsDisabledBuyButton = nebimProd.FirstOrDefault().Item4 == 0,
                                     isEnabled = true,
                                     Commission = 0.ToString() ?? "",
                                     CurrencyType = "TRY",
-                                    Brand = pval.brandName,
+                                    Brand = catalogProduct.brandName,
                                     CategoryNames = categoryName,
-                                    Description = pval.description,
+                                    Description = catalogProduct.description,
                                     CurrID = 1,
                                     TaxID = 18,
-                                    Attributes = pval.productAttributes.Select(x => new RalreMex.Data.Model.CustomModels.Bazaar.CommonAttribute
+                                    Attributes = catalogProduct.productAttributes.Select(x => new RalreMex.Data.Model.CustomModels.Bazaar.CommonAttribute
                                     {
                                         AttributeName = x.name ?? "",
                                         CustomAttributeValue = string.IsNullOrWhiteSpace(x.valueName ?? "") ? x.valueName ?? "" : x.valueName ?? ""
                                     }).ToList()
                                 };
-                                var Bozaz = new BARCODESTOCK_Extras();
+                                var extras = new BARCODESTOCK_Extras();
                                 var model = new StockExtras
                                 {
                                     BazaarProducts = new BazaarProducts
@@ -172,7 +172,7 @@ namespace RalreMex.Common.Data.NEBIM
                                     },
                                 };
 
-                                Bozaz.Model = model;
+                                extras.Model = model;
 
                                 var barcodestock = new BARCODESTOCK()
                                 {
@@ -200,7 +200,7 @@ namespace RalreMex.Common.Data.NEBIM
                                     OWNER = SingleSharedComplex.config.COMPANYCARDID,
                                     CREATEDATE = DateTime.Now,
                                     SERINO = nebimProd.FirstOrDefault().Item1,
-                                    BARCODESTOCK_Extras = new List<BARCODESTOCK_Extras> { Bozaz }
+                                    BARCODESTOCK_Extras = new List<BARCODESTOCK_Extras> { extras }
                                 };
                                 newProducts.Add(barcodestock);
 
@@ -208,15 +208,15 @@ namespace RalreMex.Common.Data.NEBIM
                         }
                         else
                         {
-                            var bazaar = mainstock.BARCODESTOCK.FirstOrDefault();
-                            if (bazaar == null)
+                            var barcodeStock = mainstock.BARCODESTOCK.FirstOrDefault();
+                            if (barcodeStock == null)
                                 continue;
                             // This assumes the barcode stock has at least one extras row. If it
                             // has none, the exception is caught per product and logged, and the
                             // loop moves on.
-                            var Bozaz = bazaar.BARCODESTOCK_Extras.FirstOrDefault().Model;
+                            var stockExtras = barcodeStock.BARCODESTOCK_Extras.FirstOrDefault().Model;
 
-                            if (bazaar != null)
+                            if (barcodeStock != null)
                             {
                                 var isChanged = false;
                                 // Both sides are rounded to 2 decimals before comparing, so float
@@ -224,28 +224,28 @@ namespace RalreMex.Common.Data.NEBIM
                                 // on decimal uses banker's rounding by default, so a stored 12.345
                                 // becomes 12.34 and equals an incoming 12.34, and nothing is
                                 // written.
-                                if (bazaar.OUTPRICE.HasValue && Math.Round(Convert.ToDecimal(bazaar.OUTPRICE.Value), 2) != Math.Round(nebimProd.FirstOrDefault().Item3, 2))
+                                if (barcodeStock.OUTPRICE.HasValue && Math.Round(Convert.ToDecimal(barcodeStock.OUTPRICE.Value), 2) != Math.Round(nebimProd.FirstOrDefault().Item3, 2))
                                 {
-                                    Bozaz.BazaarProducts.NopProduct.SalePrice = Convert.ToString(nebimProd.FirstOrDefault().Item3, CultureInfo.InvariantCulture);
-                                    Bozaz.BazaarProducts.NopProduct.ListPrice = Convert.ToString(nebimProd.FirstOrDefault().Item3, CultureInfo.InvariantCulture);
-                                    bazaar.OUTPRICE = Convert.ToDouble(nebimProd.FirstOrDefault().Item3);
+                                    stockExtras.BazaarProducts.NopProduct.SalePrice = Convert.ToString(nebimProd.FirstOrDefault().Item3, CultureInfo.InvariantCulture);
+                                    stockExtras.BazaarProducts.NopProduct.ListPrice = Convert.ToString(nebimProd.FirstOrDefault().Item3, CultureInfo.InvariantCulture);
+                                    barcodeStock.OUTPRICE = Convert.ToDouble(nebimProd.FirstOrDefault().Item3);
                                     isChanged = true;
 
                                 }
-                                if (bazaar.QUANTITY != nebimProd.FirstOrDefault().Item4)
+                                if (barcodeStock.QUANTITY != nebimProd.FirstOrDefault().Item4)
                                 {
-                                    Bozaz.BazaarProducts.NopProduct.Quantity = nebimProd.FirstOrDefault().Item4.ToString() ?? "";
+                                    stockExtras.BazaarProducts.NopProduct.Quantity = nebimProd.FirstOrDefault().Item4.ToString() ?? "";
 
-                                    bazaar.QUANTITY = nebimProd.FirstOrDefault().Item4;
+                                    barcodeStock.QUANTITY = nebimProd.FirstOrDefault().Item4;
                                     isChanged = true;
                                 }
                                 // Only rows whose price or quantity actually changed are queued,
                                 // so unchanged stock causes no database write.
                                 if (isChanged)
                                 {
-                                    bazaar.BARCODESTOCK_Extras.FirstOrDefault().Model = Bozaz;
+                                    barcodeStock.BARCODESTOCK_Extras.FirstOrDefault().Model = stockExtras;
 
-                                    changedProducts.Add(bazaar);
+                                    changedProducts.Add(barcodeStock);
                                 }
                             }
                         }
