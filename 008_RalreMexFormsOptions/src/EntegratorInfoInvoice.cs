@@ -65,14 +65,14 @@ namespace RalreMex.Forms.Options
                 btnPrint.Enabled = false;
                 lblAdet.Text = "0/" + faturalar.Count;
 
-                var xx = new coreEngine();
+                var engine = new coreEngine();
                 int yeter = 0;
                 // Only the first invoice decides which credit is read for the whole batch: E-SMM
                 // credit when its sentType is 4, e-invoice credit otherwise.
                 if (faturalar.FirstOrDefault()?.sentType == 4)
-                    yeter = await xx.GetCreditESMM();
+                    yeter = await engine.GetCreditESMM();
                 else
-                    yeter = await xx.GetCredit();
+                    yeter = await engine.GetCredit();
                 // Zero or negative credit only changes the labels here; the checks below still
                 // run.
                 if (yeter <= 0)
@@ -106,8 +106,8 @@ namespace RalreMex.Forms.Options
                     XtraMessageBox.Show("SMS Kontör Alınamadı! SMSler Gönderilemeyebilir!!!");
                 }
 
-                var aa = new coreEngine();
-                var serviceserials = await aa.GetSerials();
+                var serialEngine = new coreEngine();
+                var serviceserials = await serialEngine.GetSerials();
                 // Without any configured series no invoice is checked, so the print button stays
                 // disabled.
                 if (serviceserials == null || !serviceserials.Any())
@@ -140,7 +140,7 @@ namespace RalreMex.Forms.Options
                             // falls back to now.
                             DateTime Finaldate = item.DATE ?? DateTime.Now;
                             if (item.TIME.HasValue) Finaldate = Finaldate.Add(item.TIME.Value);
-                            usrstatus = await xx.GetInvoiceUserStatus(vknmu, Finaldate);
+                            usrstatus = await engine.GetInvoiceUserStatus(vknmu, Finaldate);
                         }
 
                         lblCari.Text = "Efatura Cari Başlık : " + usrstatus;
@@ -664,13 +664,13 @@ namespace RalreMex.Forms.Options
                     // The link is built from the seller tax number, the buyer TCN (or VGN when TCN
                     // is blank) and the invoice ETTN. RunSync blocks, but this method is started
                     // through Task.Run, so the UI thread is not blocked.
-                    var gg = AsyncHelper.RunSync<string>(() => SingleSharedPrimal.getShortLink("https://fatura.portal.example/TheViewer/" + uDetail.Vkn + "/" + (!string.IsNullOrWhiteSpace(fatura.CARDS.TCN?.Replace(" ", "")) ? fatura.CARDS.TCN?.Replace(" ", "") : fatura.CARDS.VGN?.Replace(" ", "")) + "/" + fatura.invoiceETTN));
-                    msg += gg;
+                    var shortLink = AsyncHelper.RunSync<string>(() => SingleSharedPrimal.getShortLink("https://fatura.portal.example/TheViewer/" + uDetail.Vkn + "/" + (!string.IsNullOrWhiteSpace(fatura.CARDS.TCN?.Replace(" ", "")) ? fatura.CARDS.TCN?.Replace(" ", "") : fatura.CARDS.VGN?.Replace(" ", "")) + "/" + fatura.invoiceETTN));
+                    msg += shortLink;
 
                     // Without a short link no message is sent.
-                    if (string.IsNullOrWhiteSpace(gg))
+                    if (string.IsNullOrWhiteSpace(shortLink))
                         return false;
-                    gg = null;
+                    shortLink = null;
 
                 }
 
@@ -1190,26 +1190,26 @@ namespace RalreMex.Forms.Options
 
             if (e.Column == colGUID)
             {
-                var vv = Convert.ToInt32(e.Value);
-                if (vv == 0)
+                var sentType = Convert.ToInt32(e.Value);
+                if (sentType == 0)
                     e.DisplayText = "E-Fatura";
-                else if (vv == 1)
+                else if (sentType == 1)
                     e.DisplayText = "E-Arşiv";
-                else if (vv == 2)
+                else if (sentType == 2)
                     e.DisplayText = "İnternetten Satış";
-                else if (vv == 3)
+                else if (sentType == 3)
                     e.DisplayText = "Matba Koçanı";
-                else if (vv == 4)
+                else if (sentType == 4)
                     e.DisplayText = "E-SMM";
             }
             else if (e.Column == gridColumn1)
             {
-                var ee = Convert.ToInt32(e.Value);
-                if (ee == 0)
+                var profile = Convert.ToInt32(e.Value);
+                if (profile == 0)
                     e.DisplayText = "TEMEL";
-                else if (ee == 1)
+                else if (profile == 1)
                     e.DisplayText = "E-Arşiv";
-                else if (ee == 2)
+                else if (profile == 2)
                     e.DisplayText = "TİCARİ";
             }
         }

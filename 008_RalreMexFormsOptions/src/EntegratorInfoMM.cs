@@ -76,8 +76,8 @@ namespace RalreMex.Forms.Options
 						// the source, later receipts are skipped, but a check that is already
 						// running finishes.
 						var token = source.Token;
-						string e_ = await Task.Run(() => CheckDB(fatura), token);
-						RunWorkerTaskAsync(e_, fatura);
+						string checkResult = await Task.Run(() => CheckDB(fatura), token);
+						RunWorkerTaskAsync(checkResult, fatura);
 					}
 				}
 			}
@@ -101,16 +101,16 @@ namespace RalreMex.Forms.Options
 		/// </summary>
 		private string CheckDB(VOUCHER fatura)
 		{
-			string e = string.Empty;
+			string result = string.Empty;
 			garleniaRepository hr = new garleniaRepository();
 			if (!KiviProfileManager.SelectedProfileConfig.PASTINVOICECANCEL)
 			{
-				if (hr.CheckVoucherIPublishedOLD(fatura) != 1) { e = "0"; }
+				if (hr.CheckVoucherIPublishedOLD(fatura) != 1) { result = "0"; }
 			}
 
-			if (hr.CheckVoucherPublished(fatura) == 1) { e = "1"; }
+			if (hr.CheckVoucherPublished(fatura) == 1) { result = "1"; }
 
-			return e;
+			return result;
 		}
 
 		/// <summary>
@@ -132,7 +132,7 @@ namespace RalreMex.Forms.Options
 				pictureEdit1.Image = Common.Shared.Properties.Resources.PROCESS_PROCESSING;
 				// Adding string.Empty turns a null result into "", so the comparisons below never
 				// see null.
-				var e1 = new Tuple<string, VOUCHER>(e + string.Empty, fatura);
+				var result = new Tuple<string, VOUCHER>(e + string.Empty, fatura);
 
 
 
@@ -141,14 +141,14 @@ namespace RalreMex.Forms.Options
 				this.checklist++;
 				lblAdet.Text = this.checklist.ToString() + "/" + Despatchos.Count.ToString();
 
-				if (e1.Item1 == "hata")
+				if (result.Item1 == "hata")
 				{
 					lblInfo.Text = "HATA! E Fatura";
 					lblInfo.ForeColor = System.Drawing.Color.Red;
 					pictureEdit1.Image = Common.Shared.Properties.Resources.PROCESS_WRONG;
 					btnPrint.Enabled = false;
 				}
-				else if (e1.Item1 == "0")
+				else if (result.Item1 == "0")
 				{
 					DevExpress.XtraEditors.XtraMessageBox.Show(fatura.CARDS.NAME + " Lütfen bu tarihden önceki kesilmeyen mustahsil makbuzlarını kesiniz.");
 					this.Close();

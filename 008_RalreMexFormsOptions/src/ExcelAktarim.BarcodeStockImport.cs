@@ -48,11 +48,11 @@ namespace RalreMex.Forms.Options
                 // user picked.
                 gridViewBarcodeStock.SelectAll();
 
-                List<InsertBarcodeStockWithExcelModel> messedList = new List<InsertBarcodeStockWithExcelModel>();
+                List<InsertBarcodeStockWithExcelModel> stockRows = new List<InsertBarcodeStockWithExcelModel>();
 
                 var productCodeList = repository.GetMainStok((int?)null);
-                List<MAINSTOCK_KIND> messedKindList = repository.GetMainStokKind();
-                List<MAINSTOCK_SPEC> messedSpecList = repository.GetMainStokSPEC();
+                List<MAINSTOCK_KIND> kindList = repository.GetMainStokKind();
+                List<MAINSTOCK_SPEC> specList = repository.GetMainStokSPEC();
 
                 if (isTrendyolChecked && SingleSharedComplex.bazaars.Any(x => x.TypeID == 2))
                 {
@@ -68,18 +68,18 @@ namespace RalreMex.Forms.Options
 
                 foreach (var item in selectedRows)
                 {
-                    messedList.Add(gridViewBarcodeStock.GetRow(item) as InsertBarcodeStockWithExcelModel);
+                    stockRows.Add(gridViewBarcodeStock.GetRow(item) as InsertBarcodeStockWithExcelModel);
 
                 }
                 // An empty grid ends here before anything is written.
-                if (messedList.Count < 1)
+                if (stockRows.Count < 1)
                 {
                     MessageBox.Show("Lütfen Önce Ürün Aktarın", "Hata");
                     SetEnableBarcodeStock();
                     return;
                 }
 
-                foreach (var item in messedList)
+                foreach (var item in stockRows)
                 {
                     // Skips rows whose barcode already exists as a main stock code, and rows with
                     // validation errors. The list grows when main stock is created below, so later
@@ -105,10 +105,10 @@ namespace RalreMex.Forms.Options
                                 // marketplace is on.
                                 if (isTrendyolChecked && SingleSharedComplex.bazaars.Any(x => x.TypeID == 2))
                                 {
-                                    string messedLink;
+                                    string trendyolLink;
                                     using (var trendyolImage = Image.FromFile(filePath))
                                     {
-                                        messedLink = await bazaarClient.UploadImageAsync(new Data.Bazaar.Entity.ImageFile
+                                        trendyolLink = await bazaarClient.UploadImageAsync(new Data.Bazaar.Entity.ImageFile
                                         {
                                             Image = trendyolImage,
                                             FileName = Path.GetFileName(filePath),
@@ -117,11 +117,11 @@ namespace RalreMex.Forms.Options
                                         }, 1200, 1800);
                                     }
 
-                                    if (!string.IsNullOrWhiteSpace(messedLink))
+                                    if (!string.IsNullOrWhiteSpace(trendyolLink))
                                     {
                                         if (item.TrendyolImageLinks == null) item.TrendyolImageLinks = new List<string>();
 
-                                        item.TrendyolImageLinks.Add(messedLink);
+                                        item.TrendyolImageLinks.Add(trendyolLink);
                                     }
 
                                 }
@@ -149,33 +149,33 @@ namespace RalreMex.Forms.Options
 
                     // The category lookups ignore case through ToUpper. A null category name
                     // finds nothing.
-                    var messedSpec = item.SubCategoryName == null ? null : messedSpecList.FirstOrDefault(x => x.SPEC.ToUpper() == item.SubCategoryName.ToUpper());
+                    var spec = item.SubCategoryName == null ? null : specList.FirstOrDefault(x => x.SPEC.ToUpper() == item.SubCategoryName.ToUpper());
 
-                    var messedKind = item.MainCategoryName == null ? null : messedKindList.FirstOrDefault(x => x.KIND.ToUpper() == item.MainCategoryName.ToUpper());
+                    var kind = item.MainCategoryName == null ? null : kindList.FirstOrDefault(x => x.KIND.ToUpper() == item.MainCategoryName.ToUpper());
                     if (!string.IsNullOrWhiteSpace(item.MainCategoryName))
                     {
 
-                        if (messedKind == null)
+                        if (kind == null)
                         {
-                            messedKind = repository.InsertMAINSTOCK_KIND(new MAINSTOCK_KIND
+                            kind = repository.InsertMAINSTOCK_KIND(new MAINSTOCK_KIND
                             {
                                 KIND = item.MainCategoryName,
                                 BRANCHID = SingleSharedComplex.usrr.BRANCHID
                             });
                             // Adding the new kind lets later rows with the same main category
                             // reuse it instead of inserting it again.
-                            messedKindList.Add(messedKind);
+                            kindList.Add(kind);
                         }
 
                         if (!string.IsNullOrWhiteSpace(item.SubCategoryName))
                         {
 
-                            if (messedSpec == null)
+                            if (spec == null)
                             {
                                 // A subcategory is only created under a main category, because it
                                 // needs the kind's ID.
-                                messedSpec = repository.InsertMAINSTOCK_SPEC(new MAINSTOCK_SPEC { SPEC = item.SubCategoryName, KINDID = messedKind.ID });
-                                messedSpecList.Add(messedSpec);
+                                spec = repository.InsertMAINSTOCK_SPEC(new MAINSTOCK_SPEC { SPEC = item.SubCategoryName, KINDID = kind.ID });
+                                specList.Add(spec);
                             }
                         }
                     }
@@ -188,7 +188,7 @@ namespace RalreMex.Forms.Options
                         BARCODESTOCK_PROP = item.SpecseList?.Select(x => new BARCODESTOCK_PROP { TITLE = x.Key, VALUE = x.Value, BRANCHID = SingleSharedComplex.usrr.BRANCHID.Value }).ToList(),
 
                         MAINSTOCK_PICTURE = item.GarleniaImageLinks?.Select(x => new MAINSTOCK_PICTURE { PinLink = x }).ToList(),
-                        SPEC = messedSpec?.ID,
+                        SPEC = spec?.ID,
                         QUANTITY = (int)(Convert.ToInt16(item.StockAmount)),
                         SERINO = item.EanCode,
                         STATUS = 1,
@@ -211,46 +211,46 @@ namespace RalreMex.Forms.Options
                     // main stock keyed by category, and stores gross prices.
                     if (SingleSharedComplex.config.PROGRAMTYPE == 2)
                     {
-                        string barcodeDescriptionMessedForHeadHunter = @"<div style=""text-align: center;"">
+                        string descriptionHtmlTemplate = @"<div style=""text-align: center;"">
   <p>a123a</p>
   <a>Bu ürün</a>
   <a href=""https://www.vendor.example/""> RalreMex </a>
   <a>tarafından gönderilmiştir.</a>
 </div>";
 
-                        string barcodeDescriptionMessedForHeadHunter2 = "Ürünün barkod numarası barcode'dır. Ürün gold altındır. Ürün weightdır.";
+                        string descriptionTemplate = "Ürünün barkod numarası barcode'dır. Ürün gold altındır. Ürün weightdır.";
                         // The placeholders are replaced in this order: barcode, then gold, then
                         // weight. Text that an earlier step inserts is searched by the later steps
                         // too. For example, a barcode containing "gold" gets the gold content
                         // spliced into it.
-                        string barcodeDescriptionMessed = barcodeDescriptionMessedForHeadHunter2.Replace("barcode", item.Barcode).Replace("gold", item.GoldContent).Replace("weight", item.Weight + " " + item.WeightUnit);
+                        string barcodeDescription = descriptionTemplate.Replace("barcode", item.Barcode).Replace("gold", item.GoldContent).Replace("weight", item.Weight + " " + item.WeightUnit);
                         // The sentence is placed into the HTML template at its placeholder.
-                        barcodeDescriptionMessed = barcodeDescriptionMessedForHeadHunter.Replace("a123a", barcodeDescriptionMessed);
+                        barcodeDescription = descriptionHtmlTemplate.Replace("a123a", barcodeDescription);
 
                         // In this edition every record goes under the "Pazaryeri" kind, whatever
                         // the sheet's main category was. It is created once and cached in the
                         // list.
-                        messedKind = messedKindList.FirstOrDefault(x => x.KIND == "Pazaryeri");
-                        if (messedKind == null)
+                        kind = kindList.FirstOrDefault(x => x.KIND == "Pazaryeri");
+                        if (kind == null)
                         {
-                            messedKind = repository.InsertMAINSTOCK_KIND(new MAINSTOCK_KIND
+                            kind = repository.InsertMAINSTOCK_KIND(new MAINSTOCK_KIND
                             {
                                 KIND = "Pazaryeri",
                                 BRANCHID = SingleSharedComplex.usrr.BRANCHID,
                             });
-                            messedKindList.Add(messedKind);
+                            kindList.Add(kind);
                         }
 
-                        var hhproductCodeList = productCodeList.FirstOrDefault(x => x.CODE == item.MainCategoryName);
-                        if (hhproductCodeList == null)
+                        var categoryMainStock = productCodeList.FirstOrDefault(x => x.CODE == item.MainCategoryName);
+                        if (categoryMainStock == null)
                         {
-                            // messedSpec.ID is read without a null check, so this path needs a
+                            // spec.ID is read without a null check, so this path needs a
                             // subcategory. Without one it throws, and the whole run is abandoned
                             // in the catch.
-                            var readyToDBmessed = repository.InsertMAINSTOCKC(new MAINSTOCK
+                            var newCategoryMainStock = repository.InsertMAINSTOCKC(new MAINSTOCK
                             {
-                                MAINSTOCK_KIND = new MAINSTOCK_KIND { ID = messedKind.ID },
-                                MAINSTOCK_SPEC = new MAINSTOCK_SPEC { ID = messedSpec.ID },
+                                MAINSTOCK_KIND = new MAINSTOCK_KIND { ID = kind.ID },
+                                MAINSTOCK_SPEC = new MAINSTOCK_SPEC { ID = spec.ID },
                                 UNIT = 1,
                                 QUANTITY = 0,
                                 PriceUnit = (int)SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == "TL").ID,
@@ -270,14 +270,14 @@ namespace RalreMex.Forms.Options
                             });
                             // Keeping the new main stock in the list lets later rows in the same
                             // run find it instead of inserting it again.
-                            productCodeList.Add(readyToDBmessed);
+                            productCodeList.Add(newCategoryMainStock);
 
-                            readyToDB.MAINSTOCK = readyToDBmessed.ID;
+                            readyToDB.MAINSTOCK = newCategoryMainStock.ID;
 
                         }
                         else
                         {
-                            readyToDB.MAINSTOCK = hhproductCodeList.ID;
+                            readyToDB.MAINSTOCK = categoryMainStock.ID;
                         }
 
                         // These overwrite the net prices set above with the gross sheet price. For
@@ -376,7 +376,7 @@ namespace RalreMex.Forms.Options
                                                             ? 1474 : (long?)null
                                                             }
                                                         },
-                                                        Description = barcodeDescriptionMessed,
+                                                        Description = barcodeDescription,
                                                     },
                                                     Commission = "20",
                                                     CurrID = SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == "TL").ID,
@@ -424,8 +424,8 @@ namespace RalreMex.Forms.Options
                         readyToDB.MAINSTOCK1.UNIT = string.IsNullOrWhiteSpace(item.Weight) ? (int?)null : SingleSharedComplex.units.FirstOrDefault(x => x.UNIT == item.WeightUnit).ID;
                         readyToDB.MAINSTOCK1.MAINSTOCK_PROP = item.SpecseList?.Select(x => new MAINSTOCK_PROP { TITLE = x.Key, VALUE = x.Value, BRANCHID = SingleSharedComplex.usrr.BRANCHID.Value }).ToList();
                         readyToDB.MAINSTOCK1.MAINSTOCK_PICTURE = item.GarleniaImageLinks?.Select(x => new MAINSTOCK_PICTURE { PinLink = x }).ToList();
-                        readyToDB.MAINSTOCK1.SPEC = messedSpec?.ID;
-                        readyToDB.MAINSTOCK1.KIND = messedKind?.ID;
+                        readyToDB.MAINSTOCK1.SPEC = spec?.ID;
+                        readyToDB.MAINSTOCK1.KIND = kind?.ID;
                         readyToDB.MAINSTOCK1.OUTKDV = Convert.ToDouble(item.OutgoingKdvRatio);
                     }
                     dbReadyToInsert.Add(readyToDB);

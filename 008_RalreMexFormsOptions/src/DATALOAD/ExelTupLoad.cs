@@ -21,7 +21,7 @@ namespace RalreMex.Forms.Options.DATALOAD
         private List<WAREHOUSES> depolar;
         public string filename;
         private List<GAZTYPE> gazs;
-        private List<IMPORTERPRODUCER> impurs;
+        private List<IMPORTERPRODUCER> producers;
 
         private List<BARCODESTOCK> kayitliTupler;
         private List<MAINSTOCK_KIND> kinds;
@@ -50,7 +50,7 @@ namespace RalreMex.Forms.Options.DATALOAD
                 units = helper.GetUnits();
                 mainstok = helper.GetMainStok();
                 gazs = helper.GetGazTypes();
-                impurs = helper.GetIMPORTERPRODUCER(-1);
+                producers = helper.GetIMPORTERPRODUCER(-1);
                 pStd = helper.GetPRODUCESTDS();
                 cariler = helper.GetCards();
                 tests = helper.GetTESTS();
@@ -88,23 +88,23 @@ namespace RalreMex.Forms.Options.DATALOAD
                 for (var i = 0; i < gridView1.RowCount; i++)
                     if (kayitliTupler.FirstOrDefault(x => x.SERINO == (gridView1.GetRowCellValue(i, "Tüp Seri No")?.ToString() + string.Empty)) == null)
                     {
-                        var x = new BARCODESTOCK();
-                        x.AKTIF = 1;
-                        x.BAKIMARALIGI = 10;
-                        x.BOSAGIRLIK = Convert.ToDouble(gridView1.GetRowCellValue(i, "Boş Ağırlık (Kg)"));
-                        x.CALISMABASINCI = Convert.ToDouble(gridView1.GetRowCellValue(i, "İşletme Basıncı"));
-                        x.DOLUAGIRLIK = Convert.ToDouble(gridView1.GetRowCellValue(i, "Dolu Ağırlık (Kg)"));
+                        var cylinder = new BARCODESTOCK();
+                        cylinder.AKTIF = 1;
+                        cylinder.BAKIMARALIGI = 10;
+                        cylinder.BOSAGIRLIK = Convert.ToDouble(gridView1.GetRowCellValue(i, "Boş Ağırlık (Kg)"));
+                        cylinder.CALISMABASINCI = Convert.ToDouble(gridView1.GetRowCellValue(i, "İşletme Basıncı"));
+                        cylinder.DOLUAGIRLIK = Convert.ToDouble(gridView1.GetRowCellValue(i, "Dolu Ağırlık (Kg)"));
                         // Filling pressure takes the same column as working pressure; the sheet
                         // has no separate filling pressure.
-                        x.DOLUMBASINCI = Convert.ToDouble(gridView1.GetRowCellValue(i, "İşletme Basıncı"));
-                        x.ETKALINLIK = Convert.ToDouble(gridView1.GetRowCellValue(i, "Et Kalınlığı"));
-                        x.TESTBASINCI = Convert.ToDouble(gridView1.GetRowCellValue(i, "Test Basıncı"));
-                        x.EXPLANATION = gridView1.GetRowCellValue(i, "Ürün Adı")?.ToString() + string.Empty;
-                        x.FULLNESS = false;
-                        x.GAZAMOUNT = 0.0;
-                        x.TakipNo = gridView1.GetRowCellValue(i, "Takip No")?.ToString() + string.Empty;
-                        x.SERINO = gridView1.GetRowCellValue(i, "Tüp Seri No")?.ToString() + string.Empty;
-                        x.PRODUCEDATE = Convert.ToDateTime(gridView1.GetRowCellValue(i, "Üretim Tarihi"));
+                        cylinder.DOLUMBASINCI = Convert.ToDouble(gridView1.GetRowCellValue(i, "İşletme Basıncı"));
+                        cylinder.ETKALINLIK = Convert.ToDouble(gridView1.GetRowCellValue(i, "Et Kalınlığı"));
+                        cylinder.TESTBASINCI = Convert.ToDouble(gridView1.GetRowCellValue(i, "Test Basıncı"));
+                        cylinder.EXPLANATION = gridView1.GetRowCellValue(i, "Ürün Adı")?.ToString() + string.Empty;
+                        cylinder.FULLNESS = false;
+                        cylinder.GAZAMOUNT = 0.0;
+                        cylinder.TakipNo = gridView1.GetRowCellValue(i, "Takip No")?.ToString() + string.Empty;
+                        cylinder.SERINO = gridView1.GetRowCellValue(i, "Tüp Seri No")?.ToString() + string.Empty;
+                        cylinder.PRODUCEDATE = Convert.ToDateTime(gridView1.GetRowCellValue(i, "Üretim Tarihi"));
 
                         var hacim = Convert.ToDouble(gridView1.GetRowCellValue(i, "Hacim"));
 
@@ -114,52 +114,52 @@ namespace RalreMex.Forms.Options.DATALOAD
                         // Group names must match exactly, Turkish letters included. Any other
                         // group maps to spec 1, or to 19 when the type is not exactly "Tüp".
                         if (islemUrunGurubu == "TÜPIÇI-O2-M")
-                            x.SPEC = 2;
+                            cylinder.SPEC = 2;
                         else if (islemUrunGurubu == "TÜPIÇI-ABC")
-                            x.SPEC = 9;
+                            cylinder.SPEC = 9;
                         else if (islemUrunGurubu == "MANIFOLD02")
-                            x.SPEC = 5;
+                            cylinder.SPEC = 5;
                         else
                         {
-                            x.SPEC = 1;
+                            cylinder.SPEC = 1;
                             if (tipi != "Tüp")
-                                x.SPEC = 19;
+                                cylinder.SPEC = 19;
                         }
 
-                        var manpro = impurs.FirstOrDefault(p => p.AD == gridView1.GetRowCellValue(i, "Üretici")?.ToString() + string.Empty);
+                        var producer = producers.FirstOrDefault(p => p.AD == gridView1.GetRowCellValue(i, "Üretici")?.ToString() + string.Empty);
 
-                        var ana = mainstok.FirstOrDefault(s => s.CODE == gridView1.GetRowCellValue(i, "Açıklama")?.ToString() + string.Empty);
-                        if (ana != null)
-                            x.MAINSTOCK = ana.ID;
+                        var mainStock = mainstok.FirstOrDefault(s => s.CODE == gridView1.GetRowCellValue(i, "Açıklama")?.ToString() + string.Empty);
+                        if (mainStock != null)
+                            cylinder.MAINSTOCK = mainStock.ID;
 
                         // GAZTYPE is set only when a main stock code equals the product group, and
                         // then to that stock's ID; otherwise it keeps its default.
-                        var gen = mainstok.FirstOrDefault(s => s.CODE == islemUrunGurubu);
-                        if (gen != null)
-                            x.GAZTYPE = mainstok.FirstOrDefault(s => s.CODE == islemUrunGurubu).ID;
+                        var gasStock = mainstok.FirstOrDefault(s => s.CODE == islemUrunGurubu);
+                        if (gasStock != null)
+                            cylinder.GAZTYPE = mainstok.FirstOrDefault(s => s.CODE == islemUrunGurubu).ID;
 
-                        if (manpro != null)
-                            x.PRODUCER = impurs.FirstOrDefault(p => p.AD == gridView1.GetRowCellValue(i, "Üretici")?.ToString() + string.Empty).ID;
+                        if (producer != null)
+                            cylinder.PRODUCER = producers.FirstOrDefault(p => p.AD == gridView1.GetRowCellValue(i, "Üretici")?.ToString() + string.Empty).ID;
                         else if ((gridView1.GetRowCellValue(i, "Üretici")?.ToString() + string.Empty) != string.Empty)
                         {
                             {
-                                var h = new garleniaRepository();
-                                var m = new IMPORTERPRODUCER();
-                                m.AD = gridView1.GetRowCellValue(i, "Üretici")?.ToString() + string.Empty;
-                                m.SICILNO = string.Empty;
-                                m.VERGINO = string.Empty;
-                                m.UNVAN = string.Empty;
-                                m.ADRESS = string.Empty;
-                                m.TEL = string.Empty;
-                                m.WEB = string.Empty;
-                                m.TYPE = 1;
+                                var repository = new garleniaRepository();
+                                var newProducer = new IMPORTERPRODUCER();
+                                newProducer.AD = gridView1.GetRowCellValue(i, "Üretici")?.ToString() + string.Empty;
+                                newProducer.SICILNO = string.Empty;
+                                newProducer.VERGINO = string.Empty;
+                                newProducer.UNVAN = string.Empty;
+                                newProducer.ADRESS = string.Empty;
+                                newProducer.TEL = string.Empty;
+                                newProducer.WEB = string.Empty;
+                                newProducer.TYPE = 1;
 
-                                m = h.InsertIMPORTERPRODUCER(m);
-                                x.PRODUCER = m.ID;
+                                newProducer = repository.InsertIMPORTERPRODUCER(newProducer);
+                                cylinder.PRODUCER = newProducer.ID;
                                 // Adding the inserted manufacturer to the cached list makes later
                                 // rows with the same name find it and reuse its ID instead of
                                 // inserting it again.
-                                impurs.Add(m);
+                                producers.Add(newProducer);
                             }
                         }
 
@@ -167,16 +167,16 @@ namespace RalreMex.Forms.Options.DATALOAD
                         var cari = cariler.FirstOrDefault(c => c.NAME == gridView1.GetRowCellValue(i, "Tüp Sahibi")?.ToString() + string.Empty);
                         if (cari != null)
                         {
-                            x.OWNER = cari.ID;
+                            cylinder.OWNER = cari.ID;
                         }
 
-                        x.IMPORTER = null;
-                        x.URETIMSTDNO = null;
-                        x.UYGUNLUKISARETI = 0;
-                        x.STATUS = 1;
-                        x.WAREHOUSE = 1;
+                        cylinder.IMPORTER = null;
+                        cylinder.URETIMSTDNO = null;
+                        cylinder.UYGUNLUKISARETI = 0;
+                        cylinder.STATUS = 1;
+                        cylinder.WAREHOUSE = 1;
 
-                        tupler.Add(x);
+                        tupler.Add(cylinder);
                     }
 
                 // The form closes only when every row converts. After an exception it stays open
