@@ -495,7 +495,7 @@ namespace RalreMex.Forms.Reports
                     // separate rows. PRODUCT joins the safe name and EX1 with a space. A null on
                     // either side concatenates as empty, so a missing safe still yields a space
                     // followed by EX1.
-                    var gs = s
+                    var safeCardGroups = s
                .GroupBy(x => new { x.IO, x.SAFEFICHIES.WAREHOUSEID, x.SAFEFICHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.SAFEID, x.SAFES, x.CURRENCYID, x.MODELID, x.TRCODEMODELS, x.CURRENCIES, x.CARDID, x.CARDS, x.EX1 })
               .Select(g => new
               {
@@ -517,7 +517,7 @@ namespace RalreMex.Forms.Reports
                .ThenBy(a => a.CURRENCIES)
                .ThenBy(a => a.PRODUCT)
                .ToList();
-                    foreach (var item in gs)
+                    foreach (var item in safeCardGroups)
                     {
                         // Tur carries IO as text, which is empty when IO is null. TRCODE.Value
                         // throws InvalidOperationException when TRCODE is null, and that ends the
@@ -589,7 +589,7 @@ namespace RalreMex.Forms.Reports
                     }
                     // The key carries VIRMANID next to CARDS, where the cash block uses CARDID. IO
                     // and EX1 split rows the same way they do for cash.
-                    var bg = b
+                    var bankCardGroups = b
                .GroupBy(x => new { x.IO, x.BANKFICHIES.WAREHOUSEID, x.BANKFICHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.BANKACCOUNTID, x.BANKACCOUNTS, x.CURRENCYID, x.MODELID, x.TRCODEMODELS, x.CURRENCIES, x.VIRMANID, x.CARDS, x.EX1 })
               .Select(g => new
               {
@@ -611,7 +611,7 @@ namespace RalreMex.Forms.Reports
                .ThenBy(a => a.CURRENCIES)
                .ThenBy(a => a.PRODUCT)
                .ToList();
-                    foreach (var item in bg)
+                    foreach (var item in bankCardGroups)
                     {
                         // As with cash, TRCODE.Value requires a TRCODE on every line, and Tur is
                         // IO as text.
@@ -681,7 +681,7 @@ namespace RalreMex.Forms.Reports
                     }
                     // Cheque detail rows set neither Tur nor TRCODE, so they keep whatever default
                     // those properties have.
-                    var gg = cek
+                    var cekCardGroups = cek
                .GroupBy(x => new { x.CEKFISCHIES.WAREHOUSEID, x.CEKFISCHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.CEKSENET, x.CURRENCYID, x.TRCODEMODELS, x.CURRENCIES, x.CARDID, x.CARDS })
              .Select(g => new
              {
@@ -701,7 +701,7 @@ namespace RalreMex.Forms.Reports
               .ThenBy(a => a.CURRENCIES)
               .ThenBy(a => a.PRODUCT)
               .ToList();
-                    foreach (var item in gg)
+                    foreach (var item in cekCardGroups)
                     {
                         gdHareket.Add(new()
                         {
@@ -762,7 +762,7 @@ namespace RalreMex.Forms.Reports
                     }
                     // CARDID and CARDS join the key, so each account gets its own row per
                     // warehouse, type and kind. QUANTITY is again a line count.
-                    var cc = cariLines
+                    var cariCardGroups = cariLines
             .GroupBy(x => new { x.CARDFICHES.WAREHOUSEID, x.CARDFICHES.WAREHOUSES, x.TRCODE, x.TRCODES, x.DTYPE, x.CARDID, x.CARDS })
            .Select(g => new
            {
@@ -778,7 +778,7 @@ namespace RalreMex.Forms.Reports
         .ThenBy(a => a.VOUCHERTYPE)
         .ThenBy(a => a.CURRENCIES)
         .ToList();
-                    foreach (var item in cc)
+                    foreach (var item in cariCardGroups)
                     {
                         gdHareket.Add(new()
                         {
