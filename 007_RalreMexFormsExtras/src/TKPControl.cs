@@ -444,7 +444,7 @@ namespace RalreMex.Forms.Extras
                 IntPtr hdcBitmap = gfxBmp.GetHdc();
                 try
                 {
-                    bool succeeded = PrintWindow(ctl.Handle, hdcBitmap, 0);
+                    PrintWindow(ctl.Handle, hdcBitmap, 0);
                 }
                 finally
                 {

@@ -249,8 +249,7 @@ namespace RalreMex.Forms.Options
 
                     // CheckDB runs on the thread pool so the database checks do not block the
                     // window. The token only prevents the start if the form was already closed.
-                    var t = Task.Run<string>(() => CheckDB(item), source.Token);
-                    var res = await t;
+                    var res = await Task.Run<string>(() => CheckDB(item), source.Token);
                     // This runs back on the UI thread after the await. isSkip is passed by ref so
                     // the missing-mail notice is shown only once per batch.
                     RunWorkerTaskAsync(res, item, ref isSkip);

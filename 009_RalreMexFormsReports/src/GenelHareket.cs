@@ -31,14 +31,13 @@ namespace RalreMex.Forms.Reports
                 // carry over into the report.
                 gHareket = new List<Genel_Hareket_Class>();
                 gdHareket = new List<Genel_Hareket_Class>();
-                var vouchers = irsaliyeler;
-                if (vouchers != null)
+                if (irsaliyeler != null)
                 {
                     // The navigation objects sit in the key beside their ids so that the Select
                     // can read names straight from g.Key. As members of an anonymous type they
                     // compare through their own Equals. Rows that differ only in DEBTTYPE or in a
                     // navigation object still form separate groups here.
-                    var gridvoucher = vouchers
+                    var gridvoucher = irsaliyeler
                     .GroupBy(x => new { x.WAREHOUSE, x.WAREHOUSES, x.CURRENCYID, x.UNIT, x.MAINSTOKID, x.MAINSTOCK, x.VOUCHERTYPE, x.UNITS, x.CURRENCIES, x.DEBTTYPE, x.DEBITTYPES })
                 .Select(g => new
                 {
@@ -192,13 +191,12 @@ namespace RalreMex.Forms.Reports
                     gridVoucher.DataSource = null;
 
                 }
-                var inv = invoices;
-                if (inv != null)
+                if (invoices != null)
                 {
                     // Invoices take their type from TRCODE and have no DEBIT column to sort on.
                     // DEBTTYPE is in the key but not in the projection, so two rows that differ
                     // only in DEBTTYPE look identical in the grid.
-                    var gridInvoice = inv
+                    var gridInvoice = invoices
                     .GroupBy(x => new { x.WAREHOUSE, x.WAREHOUSES, x.CURRENCYID, x.UNIT, x.MAINSTOKID, x.MAINSTOCK, x.TRCODE, x.UNITS, x.CURRENCIES, x.DEBTTYPE })
                 .Select(g => new
                 {
@@ -232,7 +230,7 @@ namespace RalreMex.Forms.Reports
                             RaporTarih = DateTime.Now
                         });
                     }
-                    var gridDInvoice = inv
+                    var gridDInvoice = invoices
         .GroupBy(x => new { x.WAREHOUSE, x.WAREHOUSES, x.PRICE, x.CURRENCYID, x.UNIT, x.MAINSTOKID, x.MAINSTOCK, x.TRCODE, x.UNITS, x.CURRENCIES, x.DEBTTYPE, x.CARDID, x.CARDS })
                .Select(g => new
                {
@@ -274,12 +272,11 @@ namespace RalreMex.Forms.Reports
                     gridINVOICE.DataSource = null;
 
                 }
-                var fis = fisler;
-                if (fis != null)
+                if (fisler != null)
                 {
                     // Stock slips group by the source warehouse, WAREHOUSESOURCE. Their total sums
                     // LINEEXTENSIONAMOUNT, whereas vouchers and invoices sum TAXINCLUDEDAMOUNT.
-                    var gridFisch = fis
+                    var gridFisch = fisler
                     .GroupBy(x => new { x.WAREHOUSESOURCE, x.WAREHOUSES, x.CURRENCYID, x.UNIT, x.MAINSTOKID, x.MAINSTOCK, x.TRCODE, x.UNITS, x.CURRENCIES })
                 .Select(g => new
                 {
@@ -316,7 +313,7 @@ namespace RalreMex.Forms.Reports
                     }
                     // BRANCH is in the key but not projected, so detail rows that differ only by
                     // BRANCH show the same columns.
-                    var gridDFisch = fis
+                    var gridDFisch = fisler
         .GroupBy(x => new { x.WAREHOUSESOURCE, x.WAREHOUSES, x.PRICE, x.BRANCH, x.CURRENCYID, x.UNIT, x.MAINSTOKID, x.MAINSTOCK, x.TRCODE, x.UNITS, x.CURRENCIES, x.CARDID, x.CARDS })
                .Select(g => new
                {
@@ -360,12 +357,11 @@ namespace RalreMex.Forms.Reports
 
                 }
 
-                var orders = siparisler;
-                if (orders != null)
+                if (siparisler != null)
                 {
                     // Order lines have no voucher type. Every row is labelled "Sipariş", and
                     // totals sum LINEEXTENSIONAMOUNT.
-                    var gridorder = orders
+                    var gridorder = siparisler
                     .GroupBy(x => new { x.WAREHOUSE, x.WAREHOUSES, x.CURRENCYID, x.UNIT, x.MAINSTOKID, x.MAINSTOCK, x.UNITS, x.CURRENCIES })
                 .Select(g => new
                 {
@@ -400,7 +396,7 @@ namespace RalreMex.Forms.Reports
                     }
                     // PAYSTATUS is read through x.ORDER, so every line needs its ORDER loaded.
                     // BRANCH is in the key but not projected, as with stock slips.
-                    var grid = orders
+                    var grid = siparisler
               .GroupBy(x => new { x.WAREHOUSE, x.WAREHOUSES, x.PRICE, x.ORDER.PAYSTATUS, x.BRANCH, x.CURRENCYID, x.UNIT, x.MAINSTOKID, x.MAINSTOCK, x.UNITS, x.CURRENCIES, x.CARDID, x.CARDS })
              .Select(g => new
              {
@@ -448,14 +444,13 @@ namespace RalreMex.Forms.Reports
                     gridOrder.DataSource = null;
                 }
 
-                var s = slines;
-                if (s != null)
+                if (slines != null)
                 {
                     // For cash lines, QUANTITY counts lines, not units: four receipts of 100 each
                     // give QUANTITY 4 and AMOUNT 400. UNIT repeats the currency name, and PRODUCT
                     // is the safe name. Branch and warehouse come from the parent SAFEFICHIES, so
                     // every line needs that loaded.
-                    var safeGroups = s
+                    var safeGroups = slines
                     .GroupBy(x => new { x.SAFEFICHIES.WAREHOUSEID, x.SAFEFICHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.SAFEID, x.SAFES, x.CURRENCYID, x.MODELID, x.TRCODEMODELS, x.CURRENCIES })
                 .Select(g => new
                 {
@@ -495,7 +490,7 @@ namespace RalreMex.Forms.Reports
                     // separate rows. PRODUCT joins the safe name and EX1 with a space. A null on
                     // either side concatenates as empty, so a missing safe still yields a space
                     // followed by EX1.
-                    var safeCardGroups = s
+                    var safeCardGroups = slines
                .GroupBy(x => new { x.IO, x.SAFEFICHIES.WAREHOUSEID, x.SAFEFICHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.SAFEID, x.SAFES, x.CURRENCYID, x.MODELID, x.TRCODEMODELS, x.CURRENCIES, x.CARDID, x.CARDS, x.EX1 })
               .Select(g => new
               {
@@ -545,13 +540,12 @@ namespace RalreMex.Forms.Reports
                     gridSafe.DataSource = null;
                 }
 
-                var b = blines;
-                if (b != null)
+                if (blines != null)
                 {
                     // Bank lines follow the cash rules. QUANTITY is a line count, UNIT is the
                     // currency name, and PRODUCT is the account name. The warehouse comes from the
                     // parent BANKFICHIES.
-                    var bankGroups = b
+                    var bankGroups = blines
                     .GroupBy(x => new { x.BANKFICHIES.WAREHOUSEID, x.BANKFICHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.BANKACCOUNTID, x.BANKACCOUNTS, x.CURRENCYID, x.MODELID, x.TRCODEMODELS, x.CURRENCIES })
                     .Select(g => new
                     {
@@ -589,7 +583,7 @@ namespace RalreMex.Forms.Reports
                     }
                     // The key carries VIRMANID next to CARDS, where the cash block uses CARDID. IO
                     // and EX1 split rows the same way they do for cash.
-                    var bankCardGroups = b
+                    var bankCardGroups = blines
                .GroupBy(x => new { x.IO, x.BANKFICHIES.WAREHOUSEID, x.BANKFICHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.BANKACCOUNTID, x.BANKACCOUNTS, x.CURRENCYID, x.MODELID, x.TRCODEMODELS, x.CURRENCIES, x.VIRMANID, x.CARDS, x.EX1 })
               .Select(g => new
               {
@@ -637,12 +631,11 @@ namespace RalreMex.Forms.Reports
                     gridBank.DataSource = null;
                 }
 
-                var cek = cekLines;
-                if (cek != null)
+                if (cekLines != null)
                 {
                     // A CEKSENET of 0 reads "CEK", and every other value reads "SENET". QUANTITY
                     // counts lines, not amounts.
-                    var cekGroups = cek
+                    var cekGroups = cekLines
                     .GroupBy(x => new { x.CEKFISCHIES.WAREHOUSEID, x.CEKFISCHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.CEKSENET, x.CURRENCYID, x.TRCODEMODELS, x.CURRENCIES })
                 .Select(g => new
                 {
@@ -681,7 +674,7 @@ namespace RalreMex.Forms.Reports
                     }
                     // Cheque detail rows set neither Tur nor TRCODE, so they keep whatever default
                     // those properties have.
-                    var cekCardGroups = cek
+                    var cekCardGroups = cekLines
                .GroupBy(x => new { x.CEKFISCHIES.WAREHOUSEID, x.CEKFISCHIES.WAREHOUSES, x.TRCODE, x.TRCODES, x.CEKSENET, x.CURRENCYID, x.TRCODEMODELS, x.CURRENCIES, x.CARDID, x.CARDS })
              .Select(g => new
              {
@@ -723,13 +716,12 @@ namespace RalreMex.Forms.Reports
                     gridCEK.DataSource = null;
 
                 }
-                var cariLines = cari_hareket;
-                if (cariLines != null)
+                if (cari_hareket != null)
                 {
                     // Here the Döviz column carries the movement kind, not a currency. A DTYPE of
                     // 1 reads "Nakit", and any other value reads "Ürün". Aciklama is never set for
                     // account rows.
-                    var cari = cariLines
+                    var cari = cari_hareket
                  .GroupBy(x => new { x.CARDFICHES.WAREHOUSEID, x.CARDFICHES.WAREHOUSES, x.TRCODE, x.TRCODES, x.DTYPE })
                 .Select(g => new
                 {
@@ -762,7 +754,7 @@ namespace RalreMex.Forms.Reports
                     }
                     // CARDID and CARDS join the key, so each account gets its own row per
                     // warehouse, type and kind. QUANTITY is again a line count.
-                    var cariCardGroups = cariLines
+                    var cariCardGroups = cari_hareket
             .GroupBy(x => new { x.CARDFICHES.WAREHOUSEID, x.CARDFICHES.WAREHOUSES, x.TRCODE, x.TRCODES, x.DTYPE, x.CARDID, x.CARDS })
            .Select(g => new
            {

@@ -44,7 +44,6 @@ namespace RalreMex.Forms.Extras.Api
                 urlBuilder_.Replace("{page}", System.Uri.EscapeDataString(ConvertToString(page, System.Globalization.CultureInfo.InvariantCulture)));
                 urlBuilder_.Replace("{size}", System.Uri.EscapeDataString(ConvertToString(size, System.Globalization.CultureInfo.InvariantCulture)));
 
-                var client_ = _httpClient;
                
                     using (var request_ = new System.Net.Http.HttpRequestMessage())
                     {
@@ -59,7 +58,7 @@ namespace RalreMex.Forms.Extras.Api
                         // Headers-only completion returns as soon as headers arrive; the body is
                         // read only on the branches that need it, and the response is disposed in
                         // the finally block.
-                        var response_ = await client_.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                        var response_ = await _httpClient.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
                     try
                         {
 
@@ -124,7 +123,6 @@ namespace RalreMex.Forms.Extras.Api
             urlBuilder_.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/api/Shipment/ProcessOrders");
 
 
-            var client_ = _httpClient;
            
                 using (var request_ = new System.Net.Http.HttpRequestMessage())
                 {
@@ -136,7 +134,7 @@ namespace RalreMex.Forms.Extras.Api
 
                     // Processing is started by a plain GET; repeating the call asks the server to
                     // process again.
-                    var response_ = await client_.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var response_ = await _httpClient.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
 
                 try
                     {
