@@ -295,15 +295,15 @@ namespace RalreMex.Forms.Extras
                         {
                             foreach (var cell in row.Cells(firstUsedColumn.ColumnNumber(), lastUsedColumn.ColumnNumber()))
                             {
-                                var cellVal = ((object) cell.Value).ToString();
+                                var cellVal = cell.Value.ToString();
                                 if (!string.IsNullOrWhiteSpace(cellVal))
-                                    rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = ((object) cell.Value).ToString();
+                                    rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = cell.Value.ToString();
                                 else if (rowInd == firstUsedColumn.ColumnNumber() - 1 && rapTable.Rows.Count > 1 && !string.IsNullOrWhiteSpace(rapTable.Rows[rapTable.Rows.Count - 2][rowInd]?.ToString() ?? ""))
                                 {
                                     rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = rapTable.Rows[rapTable.Rows.Count - 2][rowInd];
                                 }
                                 else
-                                    rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = ((object) cell.Value).ToString();
+                                    rapTable.Rows[rapTable.Rows.Count - 1][rowInd] = cell.Value.ToString();
                                 rowInd++;
                             }
                         }

@@ -189,7 +189,7 @@ namespace RalreMex.Forms.Options
 
                         MAINSTOCK_PICTURE = item.GarleniaImageLinks?.Select(x => new MAINSTOCK_PICTURE { PinLink = x }).ToList(),
                         SPEC = spec?.ID,
-                        QUANTITY = (int)(Convert.ToInt16(item.StockAmount)),
+                        QUANTITY = Convert.ToInt16(item.StockAmount),
                         SERINO = item.EanCode,
                         STATUS = 1,
                         PRODUCEDATE = DateTime.Now,
@@ -253,7 +253,7 @@ namespace RalreMex.Forms.Options
                                 MAINSTOCK_SPEC = new MAINSTOCK_SPEC { ID = spec.ID },
                                 UNIT = 1,
                                 QUANTITY = 0,
-                                PriceUnit = (int)SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == "TL").ID,
+                                PriceUnit = SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == "TL").ID,
                                 RNAME = item.MainCategoryName,
                                 PRODUCT = item.MainCategoryName,
                                 CODE = item.MainCategoryName,
@@ -314,11 +314,11 @@ namespace RalreMex.Forms.Options
                                                         ProductMainId = item.Barcode,
                                                         CurrencyType = "TRY",
                                                         BrandId = trendyolBrands.FirstOrDefault(x => x.Name.Trim().ToUpper() == item.BrandName?.Trim().ToUpper()).Id,
-                                                        Quantity = (int)(Convert.ToInt16(item.StockAmount)),
+                                                        Quantity = Convert.ToInt16(item.StockAmount),
                                                         StockCode = item.Barcode,
                                                         SalePrice = item.SellPriceUnit == "XAU" ? Convert.ToDouble(item.SellPrice, numberFormat) * Convert.ToDouble(GarleNia.Common.HakKur.ExchangeRatesClass.GLDGR.satis) * 1.2 : item.SellPriceUnit == "EUR" ? Convert.ToDouble(item.SellPrice, numberFormat) * euroRate * 1.2 : item.SellPriceUnit == "USD" ? Convert.ToDouble(item.SellPrice, numberFormat) * usdRate * 1.2 : item.SellPriceUnit == "TL" ? Convert.ToDouble(item.SellPrice, numberFormat) * 1.2 : (double?)null,
                                                         ListPrice = item.SellPriceUnit == "XAU" ? Convert.ToDouble(item.SellPrice, numberFormat) * Convert.ToDouble(GarleNia.Common.HakKur.ExchangeRatesClass.GLDGR.satis) * 1.2 : item.SellPriceUnit == "EUR" ? Convert.ToDouble(item.SellPrice, numberFormat) * euroRate * 1.2 : item.SellPriceUnit == "USD" ? Convert.ToDouble(item.SellPrice, numberFormat) * usdRate * 1.2 : item.SellPriceUnit == "TL" ? Convert.ToDouble(item.SellPrice, numberFormat) * 1.2 : (double?)null,
-                                                        VatRate = (int)(Convert.ToInt16(item.OutgoingKdvRatio)),
+                                                        VatRate = Convert.ToInt16(item.OutgoingKdvRatio),
                                                         Images = item.TrendyolImageLinks?.Select(x => new ProductImageRequest { Url = x }).ToList(),
                                                         CategoryId =
                                                                  item.MainCategoryName.Trim().ToUpper() == "BİLEKLİK" ||
@@ -409,7 +409,7 @@ namespace RalreMex.Forms.Options
                         readyToDB.MAINSTOCK1.CODE = item.Barcode;
                         readyToDB.MAINSTOCK1.INPrice = Convert.ToDouble(item.Cost, numberFormat);
                         // The cost unit must match a known currency, or reading .ID throws.
-                        readyToDB.MAINSTOCK1.PriceUnit = (int)SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == item.CostUnit).ID;
+                        readyToDB.MAINSTOCK1.PriceUnit = SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == item.CostUnit).ID;
                         readyToDB.MAINSTOCK1.QUANTITY = 0;
                         // The tax rows are matched by description text. For example, an income
                         // ratio of "18" looks for "18 KDVLİ ALIŞ", and no match leaves the ID
