@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using static RalreMex.Common.Shared.Bazaar;
 using RalreMex.Data.Bazaar;
 using RalreMex.Data.Bazaar.Entity.Trendyol;
 using RalreMex.Data.eDOCUMENT;
@@ -54,7 +55,7 @@ namespace RalreMex.Forms.Options
                 List<MAINSTOCK_KIND> kindList = repository.GetMainStokKind();
                 List<MAINSTOCK_SPEC> specList = repository.GetMainStokSPEC();
 
-                if (isTrendyolChecked && SingleSharedComplex.bazaars.Any(x => x.TypeID == 2))
+                if (isTrendyolChecked && SingleSharedComplex.bazaars.Any(x => x.TypeID == (int)BazaarTypes.Trendyol))
                 {
                     trendyolBrands = await bazaarClient.Trendyol_GetBrandsAsync();
                 }
@@ -103,7 +104,7 @@ namespace RalreMex.Forms.Options
                                 // stored on the stock record is uploaded below at the file's own
                                 // size, so each matched file is uploaded twice when the
                                 // marketplace is on.
-                                if (isTrendyolChecked && SingleSharedComplex.bazaars.Any(x => x.TypeID == 2))
+                                if (isTrendyolChecked && SingleSharedComplex.bazaars.Any(x => x.TypeID == (int)BazaarTypes.Trendyol))
                                 {
                                     string trendyolLink;
                                     using (var trendyolImage = Image.FromFile(filePath))
@@ -289,7 +290,7 @@ namespace RalreMex.Forms.Options
 
                         // The brand list is only loaded under this same condition, so it is never
                         // null here.
-                        if (isTrendyolChecked && SingleSharedComplex.bazaars.Any(x => x.TypeID == 2))
+                        if (isTrendyolChecked && SingleSharedComplex.bazaars.Any(x => x.TypeID == (int)BazaarTypes.Trendyol))
                         {
                             readyToDB.BARCODESTOCK_Extras = new List<BARCODESTOCK_Extras>
                                 {

@@ -4,6 +4,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using GarleNia.Common.HakKur;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using static RalreMex.Common.Shared.Bazaar;
 using RalreMex.Data.Model;
 using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.Model;
@@ -570,7 +571,7 @@ namespace RalreMex.Forms.Options
 
                     // The cargo carrier is checked only when a bazaar with TypeID 2 exists and the
                     // cell is filled. Otherwise any value, including an empty one, passes.
-                    if (SingleSharedComplex.bazaars.Any(x => x.TypeID == 2))
+                    if (SingleSharedComplex.bazaars.Any(x => x.TypeID == (int)BazaarTypes.Trendyol))
                     {
                         // eğer trendyol ile entegrasyon var ise trendyolun kargolarını çekiyoruz ve reception işleminden oluşturduğumuz listeye dahil etmeye çalışıyoruz eğer yoksa kargo girmek zorun da kalmıyoruz
                         if (!string.IsNullOrWhiteSpace(item.Cargo))

@@ -474,7 +474,7 @@ namespace RalreMex.Forms.Extras.Bazaar.BazaarMatch
                     BarcodeStockID = isModel ? null : (int?)selected.ID,
                     ModelID = isModel ? selected.MODEL : null,
                     BazaarID = identification.BazaarID,
-                    Value = identification.BazaarID == 2 ? identification.Barcode : identification.SKU
+                    Value = identification.BazaarID == (int)BazaarTypes.Trendyol ? identification.Barcode : identification.SKU
                 };
 
                 listToAdd.Add(newMatch);
