@@ -1,5 +1,5 @@
 // The replacement of SQL Server for runs and tests here: the stored procedures the repository calls
-// (garleniaRepositoryEnt.31.cs), each an SQLite query computing the columns of the class the
+// (garleniaRepositoryEnt.ReportsAndFiches.cs), each an SQLite query computing the columns of the class the
 // repository reads from the rows the program writes (through the views of garleniaViews.sql),
 // with the parameters the call sends; and the T-SQL of the other given queries in SQLite's form.
 using System;

@@ -6,7 +6,7 @@
 -- Conventions of the rows the program writes: IO 0 is in (stock received, money collected), IO 1
 -- is out; TRCODE 20/21 purchase/sales despatch, 30/31 purchase/sales invoice, 5x bank and 6x cash
 -- slips; an account's balance is its debit (BORC) less its credit (ALACAK), as the account
--- movement report (garleniaRepositoryEnt.29.cs) sums it.
+-- movement report (garleniaRepositoryEnt.CardMovementReport.cs) sums it.
 
 DROP TABLE IF EXISTS "BrachStokList";
 DROP TABLE IF EXISTS "DEBITS";
