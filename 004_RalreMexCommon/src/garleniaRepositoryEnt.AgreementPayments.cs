@@ -35,7 +35,7 @@ namespace RalreMex.Common
                     (dt2 == null ? DateTime.Now : x.DATE) <= (dt2 ?? DateTime.Now)).ToList();
 
             // Cheque lines use the same card, agreement and date rules as the safe lines.
-            List<CEKFICHELINES> cariBank3 = contex.CEKFICHELINES.Include(x => x.CEKFISCHIES)
+            List<CEKFICHELINES> cariCheques = contex.CEKFICHELINES.Include(x => x.CEKFISCHIES)
                 .Include(y => y.CEKFISCHIES.CEKFICHELINES).Where(x => x.CARDID == cardID &&
                                     x.AGREEMENTID == (agreementID == -1 ? null : agreementID) &&
                                 (dt1 == null ? DateTime.Now : x.DATE) >= (dt1 ?? DateTime.Now) && 
@@ -216,7 +216,7 @@ namespace RalreMex.Common
                 });
 
             // Cari Çek Ödeme İşlemleri // IO = 1
-            var CekOdeme = cariBank3
+            var CekOdeme = cariCheques
                 .Where(contents => contents.IO == 1)
                  .Select(contents => new Cari_Hareket_Rapor_Class()
                  {
@@ -260,7 +260,7 @@ namespace RalreMex.Common
                  });
 
             // Cari Çek İşlemleri Cek Tahsilat
-            var CekTahsilat = cariBank3
+            var CekTahsilat = cariCheques
                 .Where(contents => contents.IO == 0)
                 .Select(contents => new Cari_Hareket_Rapor_Class()
                 {

@@ -23,9 +23,9 @@ namespace RalreMex.Common
 {
                   // Copies only IL and ILCE onto the tracked row. It returns the caller's object,
                   // not the tracked entity.
-                  ILCE_TABLE _Uretici_RalreMex_Data_Model_ILCE = contex.ILCE_TABLE.FirstOrDefault(x => x.ID == fatura.ID);
-                    _Uretici_RalreMex_Data_Model_ILCE.IL = fatura.IL;
-                    _Uretici_RalreMex_Data_Model_ILCE.ILCE = fatura.ILCE;
+                  ILCE_TABLE stored = contex.ILCE_TABLE.FirstOrDefault(x => x.ID == fatura.ID);
+                    stored.IL = fatura.IL;
+                    stored.ILCE = fatura.ILCE;
              contex.SaveChanges();
                 return fatura;
     }
@@ -48,17 +48,17 @@ namespace RalreMex.Common
 
                 // Add returns the same instance it is given. After SaveChanges, the
                 // database-generated ID is filled in on that instance.
-                BANKS _BANKS = contex.BANKS.Add(fatura);
+                BANKS added = contex.BANKS.Add(fatura);
                 contex.SaveChanges();
-                return _BANKS;
+                return added;
         }
 
         public bool deleteBANKS(BANKS fatura)
 {
                 // Looks up the tracked row by ID before removing it, because Remove needs an
                 // entity attached to this context.
-                BANKS _Uretici_RalreMex_Data_Model_BANKS = contex.BANKS.FirstOrDefault(x => x.ID == fatura.ID);
-                contex.BANKS.Remove(_Uretici_RalreMex_Data_Model_BANKS);
+                BANKS stored = contex.BANKS.FirstOrDefault(x => x.ID == fatura.ID);
+                contex.BANKS.Remove(stored);
                 contex.SaveChanges();
             return true;
         }
@@ -68,12 +68,12 @@ namespace RalreMex.Common
 
                     // Only the fields listed here are written, and any other column keeps its
                     // stored value. The method returns the argument, not the saved entity.
-                    BANKS _Uretici_RalreMex_Data_Model_BANKS = contex.BANKS.FirstOrDefault(x => x.ID == fatura.ID);
-                    _Uretici_RalreMex_Data_Model_BANKS.AKTIVE = fatura.AKTIVE;
-                    _Uretici_RalreMex_Data_Model_BANKS.BANKNAME = fatura.BANKNAME;
-                    _Uretici_RalreMex_Data_Model_BANKS.CODE = fatura.CODE;
-                    _Uretici_RalreMex_Data_Model_BANKS.EX = fatura.EX;
-                    _Uretici_RalreMex_Data_Model_BANKS.SPECCODE = fatura.SPECCODE;
+                    BANKS stored = contex.BANKS.FirstOrDefault(x => x.ID == fatura.ID);
+                    stored.AKTIVE = fatura.AKTIVE;
+                    stored.BANKNAME = fatura.BANKNAME;
+                    stored.CODE = fatura.CODE;
+                    stored.EX = fatura.EX;
+                    stored.SPECCODE = fatura.SPECCODE;
              contex.SaveChanges();
                 return fatura;
     }
@@ -126,15 +126,15 @@ namespace RalreMex.Common
 
         public BANKACCOUNTS InsertBANKACCOUNTS(BANKACCOUNTS fatura)
         {
-            BANKACCOUNTS _BANKACCOUNTS = contex.BANKACCOUNTS.Add(fatura);
+            BANKACCOUNTS added = contex.BANKACCOUNTS.Add(fatura);
             contex.SaveChanges();
-            return _BANKACCOUNTS;
+            return added;
         }
 
         public bool deleteBANKACCOUNTS(BANKACCOUNTS fatura)
 {
-                BANKACCOUNTS _Uretici_RalreMex_Data_Model_BANKACCOUNTS = contex.BANKACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
-                contex.BANKACCOUNTS.Remove(_Uretici_RalreMex_Data_Model_BANKACCOUNTS);
+                BANKACCOUNTS stored = contex.BANKACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
+                contex.BANKACCOUNTS.Remove(stored);
                 contex.SaveChanges();
             return true;
         }
@@ -144,19 +144,19 @@ namespace RalreMex.Common
 
                     // Only the listed columns are copied. WAREHOUSEID is among them, so an edit
                     // can move an account out of a type-3 user's view.
-                    BANKACCOUNTS _Uretici_RalreMex_Data_Model_BANKACCOUNTS = contex.BANKACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.AKTIVE = fatura.AKTIVE;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.ACCOUNTNAME = fatura.ACCOUNTNAME;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.CODE = fatura.CODE;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.EX = fatura.EX;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.SPECCODE = fatura.SPECCODE;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.BANKID = fatura.BANKID;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.CURRENCYID = fatura.CURRENCYID;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.CURRENCYMODEL = fatura.CURRENCYMODEL;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.WAREHOUSEID = fatura.WAREHOUSEID;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.ACCOUNTBRANCH = fatura.ACCOUNTBRANCH;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.ACCOUNTNO = fatura.ACCOUNTNO;
-                    _Uretici_RalreMex_Data_Model_BANKACCOUNTS.IBAN = fatura.IBAN;
+                    BANKACCOUNTS stored = contex.BANKACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
+                    stored.AKTIVE = fatura.AKTIVE;
+                    stored.ACCOUNTNAME = fatura.ACCOUNTNAME;
+                    stored.CODE = fatura.CODE;
+                    stored.EX = fatura.EX;
+                    stored.SPECCODE = fatura.SPECCODE;
+                    stored.BANKID = fatura.BANKID;
+                    stored.CURRENCYID = fatura.CURRENCYID;
+                    stored.CURRENCYMODEL = fatura.CURRENCYMODEL;
+                    stored.WAREHOUSEID = fatura.WAREHOUSEID;
+                    stored.ACCOUNTBRANCH = fatura.ACCOUNTBRANCH;
+                    stored.ACCOUNTNO = fatura.ACCOUNTNO;
+                    stored.IBAN = fatura.IBAN;
              contex.SaveChanges();
                 return fatura;
     }
@@ -189,11 +189,11 @@ namespace RalreMex.Common
 
                 // Fetches only the agreements referenced by the loaded payments, in a single
                 // query, rather than one query per payment.
-                var qu = contex.AGREEMENTS.Where(y => ids.Contains(y.ID));
+                var agreementQuery = contex.AGREEMENTS.Where(y => ids.Contains(y.ID));
 
                 // Projects to ID and explanation only, so agreements are not loaded as full
                 // tracked entities.
-                var agreements = qu.Select(p => new { ID = p.ID, EXPLANATION = p.EXPLANATION }).ToList();
+                var agreements = agreementQuery.Select(p => new { ID = p.ID, EXPLANATION = p.EXPLANATION }).ToList();
 
                 // Matching runs in memory against the small projected list. Payments with no lines
                 // or no agreement id get a null name.
@@ -218,9 +218,9 @@ namespace RalreMex.Common
             else
             {
                 // Local-only path. The added entity receives its generated ID from SaveChanges.
-                POSPAYMENTS _POSPAYMENTS = contex.POSPAYMENTS.Add(fatura);
+                POSPAYMENTS added = contex.POSPAYMENTS.Add(fatura);
                 contex.SaveChanges();
-                return _POSPAYMENTS;
+                return added;
             }
         }
 
@@ -228,21 +228,21 @@ namespace RalreMex.Common
         public bool deletePOSPAYMENTS(POSPAYMENTS fatura)
         {
 
-                POSPAYMENTS _Uretici_RalreMex_Data_Model_POSPAYMENTS = contex.POSPAYMENTS.FirstOrDefault(x => x.ID == fatura.ID);
+                POSPAYMENTS stored = contex.POSPAYMENTS.FirstOrDefault(x => x.ID == fatura.ID);
 
                 // The fiche is reached through the first bank line only. The lines and the fiche
                 // are removed before the payment itself, so a single SaveChanges deletes the
                 // dependents together with the parent.
-                var bakkmfiche = _Uretici_RalreMex_Data_Model_POSPAYMENTS.BANKLINES.FirstOrDefault()?.BANKFICHIES;
+                var bankFiche = stored.BANKLINES.FirstOrDefault()?.BANKFICHIES;
                 // A payment with no bank lines, or whose first line has no fiche, is deleted on
                 // its own.
-                if(bakkmfiche !=null)
+                if(bankFiche !=null)
                 {
-                    contex.BANKLINES.RemoveRange(_Uretici_RalreMex_Data_Model_POSPAYMENTS.BANKLINES);
-                    contex.BANKFICHIES.Remove(bakkmfiche);
+                    contex.BANKLINES.RemoveRange(stored.BANKLINES);
+                    contex.BANKFICHIES.Remove(bankFiche);
                 }
 
-                contex.POSPAYMENTS.Remove(_Uretici_RalreMex_Data_Model_POSPAYMENTS);
+                contex.POSPAYMENTS.Remove(stored);
                 contex.SaveChanges();
                 return true;
         }
@@ -252,34 +252,34 @@ namespace RalreMex.Common
 
                     // Copies the listed payment fields onto the tracked row. Bank lines and fiches
                     // attached to the payment are left unchanged.
-                    POSPAYMENTS _Uretici_RalreMex_Data_Model_POSPAYMENTS = contex.POSPAYMENTS.FirstOrDefault(x => x.ID == fatura.ID);
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.AGREEMENTID = fatura.AGREEMENTID;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.AMOUNT = fatura.AMOUNT;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.APROVEDDATE = fatura.APROVEDDATE;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.BANKACCOUNTID = fatura.BANKACCOUNTID;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.BANKID = fatura.BANKID;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.BANKKOD = fatura.BANKKOD;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.CardGroupID = fatura.CardGroupID;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.CARDID = fatura.CARDID;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.CARDNAME = fatura.CARDNAME;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.CARDNO = fatura.CARDNO;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.CARIKOD = fatura.CARIKOD;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.CURRENCYID = fatura.CURRENCYID;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.CURRENCYPRICE = fatura.CURRENCYPRICE;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.CURRENCYRATE = fatura.CURRENCYRATE;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.DOVIZGRUP = fatura.DOVIZGRUP;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.EX1 = fatura.EX1;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.EX2 = fatura.EX2;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.EX3 = fatura.EX3;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.FICHENO = fatura.FICHENO;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.POSACCOUNTID = fatura.POSACCOUNTID;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.POSORDERNO = fatura.POSORDERNO;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.POSTAKSITKIND = fatura.POSTAKSITKIND;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.STATUS = fatura.STATUS;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.TAKSIT = fatura.TAKSIT;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.TAKSITNAME = fatura.TAKSITNAME;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.USERID = fatura.USERID;
-                    _Uretici_RalreMex_Data_Model_POSPAYMENTS.VADEGUN = fatura.VADEGUN;
+                    POSPAYMENTS stored = contex.POSPAYMENTS.FirstOrDefault(x => x.ID == fatura.ID);
+                    stored.AGREEMENTID = fatura.AGREEMENTID;
+                    stored.AMOUNT = fatura.AMOUNT;
+                    stored.APROVEDDATE = fatura.APROVEDDATE;
+                    stored.BANKACCOUNTID = fatura.BANKACCOUNTID;
+                    stored.BANKID = fatura.BANKID;
+                    stored.BANKKOD = fatura.BANKKOD;
+                    stored.CardGroupID = fatura.CardGroupID;
+                    stored.CARDID = fatura.CARDID;
+                    stored.CARDNAME = fatura.CARDNAME;
+                    stored.CARDNO = fatura.CARDNO;
+                    stored.CARIKOD = fatura.CARIKOD;
+                    stored.CURRENCYID = fatura.CURRENCYID;
+                    stored.CURRENCYPRICE = fatura.CURRENCYPRICE;
+                    stored.CURRENCYRATE = fatura.CURRENCYRATE;
+                    stored.DOVIZGRUP = fatura.DOVIZGRUP;
+                    stored.EX1 = fatura.EX1;
+                    stored.EX2 = fatura.EX2;
+                    stored.EX3 = fatura.EX3;
+                    stored.FICHENO = fatura.FICHENO;
+                    stored.POSACCOUNTID = fatura.POSACCOUNTID;
+                    stored.POSORDERNO = fatura.POSORDERNO;
+                    stored.POSTAKSITKIND = fatura.POSTAKSITKIND;
+                    stored.STATUS = fatura.STATUS;
+                    stored.TAKSIT = fatura.TAKSIT;
+                    stored.TAKSITNAME = fatura.TAKSITNAME;
+                    stored.USERID = fatura.USERID;
+                    stored.VADEGUN = fatura.VADEGUN;
              contex.SaveChanges();
                 return fatura;
     }
@@ -305,15 +305,15 @@ namespace RalreMex.Common
 
         public POSTAKSIT InsertPOSTAKSIT(POSTAKSIT fatura)
         {
-            POSTAKSIT _POSTAKSIT = contex.POSTAKSIT.Add(fatura);
+            POSTAKSIT added = contex.POSTAKSIT.Add(fatura);
             contex.SaveChanges();
-            return _POSTAKSIT;
+            return added;
         }
 
         public bool deletePOSTAKSIT(POSTAKSIT fatura)
         {
-                POSTAKSIT _Uretici_RalreMex_Data_Model_POSTAKSIT = contex.POSTAKSIT.FirstOrDefault(x => x.ID == fatura.ID);
-                contex.POSTAKSIT.Remove(_Uretici_RalreMex_Data_Model_POSTAKSIT);
+                POSTAKSIT stored = contex.POSTAKSIT.FirstOrDefault(x => x.ID == fatura.ID);
+                contex.POSTAKSIT.Remove(stored);
                 contex.SaveChanges();
             return true;
         }
@@ -323,17 +323,17 @@ namespace RalreMex.Common
 
                     // Copies the listed instalment fields, including KOMISYON and VADEGUN, onto
                     // the tracked row before saving.
-                    POSTAKSIT _Uretici_RalreMex_Data_Model_POSTAKSIT = contex.POSTAKSIT.FirstOrDefault(x => x.ID == fatura.ID);
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.BANKACCOUNTID = fatura.BANKACCOUNTID;
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.AKTIF = fatura.AKTIF;
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.BANKID = fatura.BANKID;
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.BANK_KOD = fatura.BANK_KOD;
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.BANKPOOLID = fatura.BANKPOOLID;
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.KOMISYON = fatura.KOMISYON;
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.POSACCOUNTID = fatura.POSACCOUNTID;
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.TAKSIT = fatura.TAKSIT;
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.TAKSITNAME = fatura.TAKSITNAME;
-                    _Uretici_RalreMex_Data_Model_POSTAKSIT.VADEGUN = fatura.VADEGUN;
+                    POSTAKSIT stored = contex.POSTAKSIT.FirstOrDefault(x => x.ID == fatura.ID);
+                    stored.BANKACCOUNTID = fatura.BANKACCOUNTID;
+                    stored.AKTIF = fatura.AKTIF;
+                    stored.BANKID = fatura.BANKID;
+                    stored.BANK_KOD = fatura.BANK_KOD;
+                    stored.BANKPOOLID = fatura.BANKPOOLID;
+                    stored.KOMISYON = fatura.KOMISYON;
+                    stored.POSACCOUNTID = fatura.POSACCOUNTID;
+                    stored.TAKSIT = fatura.TAKSIT;
+                    stored.TAKSITNAME = fatura.TAKSITNAME;
+                    stored.VADEGUN = fatura.VADEGUN;
              contex.SaveChanges();
                 return fatura;
     }

@@ -41,8 +41,8 @@ namespace RalreMex.Common
                     {
                         // Bundle serial numbers are read into memory first. They are then sent to
                         // the database as a Contains list.
-                        var zz = contex.BUNDLES.Select(x => x.SERINO).ToList();
-                        var aa = contex
+                        var bundleSerials = contex.BUNDLES.Select(x => x.SERINO).ToList();
+                        var unbundled = contex
                          .BARCODESTOCK
                          .Include(c => c.MAINSTOCK_SPEC)
                         .Include(c => c.MAINSTOCK1)
@@ -51,12 +51,12 @@ namespace RalreMex.Common
                         .Include(c => c.WAREHOUSES) 
                         .Include(c => c.MAINSTOCK2)
                          
-                         .Where(x => !zz.Contains(x.SERINO))
+                         .Where(x => !bundleSerials.Contains(x.SERINO))
                          .ToListAsync();
 
 
 
-                        return aa;
+                        return unbundled;
                     }
             }
             // Any filter other than 0 or 1 returns null rather than a task, so callers must check
@@ -69,7 +69,7 @@ namespace RalreMex.Common
         /// </summary>
         public List<BARCODESTOCK> GetBarcodeStockAllDatawithPic(List<int> list)
         {
-            var aa = contex
+            var stocks = contex
                  .BARCODESTOCK
                   .Include(c => c.MAINSTOCK_SPEC)
                   .Include(c => c.MAINSTOCK1)
@@ -79,7 +79,7 @@ namespace RalreMex.Common
                   .Include(c => c.MAINSTOCK1.MAINSTOCK_PROP)
                   .Include(c => c.MAINSTOCK1.MAINSTOCK_PICTURE)
                   .Where(x => list.Contains(x.ID)).ToList();
-            return aa;
+            return stocks;
         }
         public async Task<List<BARCODESTOCK>> GetBarcodeStockFiltered(
             int page = 0,
@@ -96,12 +96,12 @@ namespace RalreMex.Common
             if (skipCount)
                 skip = page;
 
-            List<BARCODESTOCK> xxx = new List<BARCODESTOCK>();
+            List<BARCODESTOCK> stocks = new List<BARCODESTOCK>();
 
             // Pinned IDs are loaded only for the first page, ordered by ID, and placed ahead of
             // the paged rows. The first page can therefore hold more than size items.
             if (IDs != null && page == 0)
-                xxx = contex.BARCODESTOCK.Where(x => IDs.Contains(x.ID)).OrderBy(x => x.ID).ToList();
+                stocks = contex.BARCODESTOCK.Where(x => IDs.Contains(x.ID)).OrderBy(x => x.ID).ToList();
             
             IQueryable<BARCODESTOCK> query = contex.BARCODESTOCK;
             
@@ -116,37 +116,37 @@ namespace RalreMex.Common
             
             // Sorting is applied first and the filter is added to the ordered query. Skip and Take
             // below then page the filtered, sorted rows.
-            var xcv = query.MakeOrderBy(new CriteriaToEFExpressionConverter(typeof(BARCODESTOCK)), shorter);
+            var sorted = query.MakeOrderBy(new CriteriaToEFExpressionConverter(typeof(BARCODESTOCK)), shorter);
             
             if (!CriteriaProcessingExtensions.ReferenceEqualsNull(filter))
             {
-                xcv = xcv.AppendWhere(new CriteriaToEFExpressionConverter(typeof(BARCODESTOCK)), filter);
+                sorted = sorted.AppendWhere(new CriteriaToEFExpressionConverter(typeof(BARCODESTOCK)), filter);
             }
 
-            xcv = xcv.Skip(skip);
-            xcv = xcv.Take(size);
+            sorted = sorted.Skip(skip);
+            sorted = sorted.Take(size);
 
-            xcv.Load();
-
-
-
-            var aaaa = await xcv.ToListAsync();
+            sorted.Load();
 
 
-            foreach (object obj in aaaa)
+
+            var pageRows = await sorted.ToListAsync();
+
+
+            foreach (object obj in pageRows)
             {
-                var xx = obj as BARCODESTOCK;
+                var stock = obj as BARCODESTOCK;
                 // A paged row whose ID is already among the pinned rows is skipped, so each ID
                 // appears at most once.
-                if (!xxx.Select(c => c.ID).Contains(xx.ID))
+                if (!stocks.Select(c => c.ID).Contains(stock.ID))
                 {
-                    xxx.Add(xx);
+                    stocks.Add(stock);
                 }
             }
 
 
 
-            return xxx;
+            return stocks;
         }
 
 
@@ -169,11 +169,11 @@ namespace RalreMex.Common
                 shorter = ServerModeCore.GetSortingDescriptors("[ID] desc");
             }
 
-            var xcv = query.MakeOrderBy(new CriteriaToEFExpressionConverter(typeof(BARCODESTOCK)), shorter);
+            var sorted = query.MakeOrderBy(new CriteriaToEFExpressionConverter(typeof(BARCODESTOCK)), shorter);
 
             if (!CriteriaProcessingExtensions.ReferenceEqualsNull(filter))
             {
-                xcv = xcv.AppendWhere(new CriteriaToEFExpressionConverter(typeof(BARCODESTOCK)), filter);
+                sorted = sorted.AppendWhere(new CriteriaToEFExpressionConverter(typeof(BARCODESTOCK)), filter);
             }
 
             try
@@ -181,8 +181,8 @@ namespace RalreMex.Common
 
                 // The cast exposes the generated SQL. The count re-runs that SQL through SqlQuery,
                 // so it reflects the same filter.
-                var aaa = (DbQuery<BARCODESTOCK>)xcv;
-                var qq = aaa.Sql;
+                var dbQuery = (DbQuery<BARCODESTOCK>)sorted;
+                var sql = dbQuery.Sql;
                 Dictionary<ServerModeSummaryDescriptor, object> dic = new Dictionary<ServerModeSummaryDescriptor, object>();
                 // Only Count and Sum descriptors are filled. Other summary types get no entry. A
                 // null summerr or a repeated descriptor throws, which also yields null.
@@ -190,7 +190,7 @@ namespace RalreMex.Common
                 {
                     if (q.SummaryType == DevExpress.Data.Filtering.Aggregate.Count)
                     {
-                        var xCount = contex.BARCODESTOCK.SqlQuery(qq).Count();
+                        var xCount = contex.BARCODESTOCK.SqlQuery(sql).Count();
                         dic.Add(q, xCount);
                     }
 
@@ -200,17 +200,17 @@ namespace RalreMex.Common
                         // This builds an accessor from a dotted path. For example, "MAINSTOCK1.X"
                         // becomes p => p.MAINSTOCK1.X.
                         var prm = System.Linq.Expressions.Expression.Parameter(typeof(BARCODESTOCK));
-                        System.Linq.Expressions.Expression mmm = prm;
+                        System.Linq.Expressions.Expression member = prm;
                         foreach (string m in q.SummaryPropertyName.Split(new Char[] { '.' }))
-                            mmm = System.Linq.Expressions.Expression.PropertyOrField(mmm, m);
+                            member = System.Linq.Expressions.Expression.PropertyOrField(member, m);
 
                         // The final member must be of type double?. Any other type throws here,
                         // and the whole result becomes null.
-                        var lambda = System.Linq.Expressions.Expression.Lambda<Func<BARCODESTOCK, double?>>(mmm, prm);
+                        var lambda = System.Linq.Expressions.Expression.Lambda<Func<BARCODESTOCK, double?>>(member, prm);
 
 
-                        var xxs = aaa.Sum(lambda);
-                        dic.Add(q, xxs);
+                        var sum = dbQuery.Sum(lambda);
+                        dic.Add(q, sum);
                     }
                 }
 
@@ -235,9 +235,9 @@ namespace RalreMex.Common
         }
         public BARCODESTOCK InsertBARCODESTOCK(BARCODESTOCK fatura)
         {
-            var xx = contex.BARCODESTOCK.Add(fatura);
+            var added = contex.BARCODESTOCK.Add(fatura);
             contex.SaveChanges();
-            return xx;
+            return added;
         }
         /// <summary>
         /// The returned sequence holds the same entities that were passed in.
@@ -246,9 +246,9 @@ namespace RalreMex.Common
         {
             // An empty list returns null without touching the context.
             if (!fatura.Any()) return null;
-            var xx = contex.BARCODESTOCK.AddRange(fatura);
+            var added = contex.BARCODESTOCK.AddRange(fatura);
             contex.BulkSaveChanges();
-            return xx;
+            return added;
         }
         public void UpdateBARCODESTOCKs(List<BARCODESTOCK> fatura)
         {

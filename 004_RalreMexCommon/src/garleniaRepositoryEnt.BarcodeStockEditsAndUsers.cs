@@ -20,15 +20,15 @@ namespace RalreMex.Common
 
             List<MAINSTOCK> mainstocks = new List<MAINSTOCK>();
             List<MAINSTOCK_SPEC> mainstockspecs = new List<MAINSTOCK_SPEC>();
-            var baskaBarkodsoc = new HashSet<BARCODESTOCK>(contex.BARCODESTOCK.ToList());
-            var baskaBarkodsoc3 = new HashSet<MAINSTOCK>(contex.MAINSTOCK.ToList());
+            var storedBarcodeStocks = new HashSet<BARCODESTOCK>(contex.BARCODESTOCK.ToList());
+            var storedMainStocks = new HashSet<MAINSTOCK>(contex.MAINSTOCK.ToList());
             var oldmss= contex.MAINSTOCK_SPEC.ToList();
-            DateTime bbb = DateTime.Now;
+            DateTime importTime = DateTime.Now;
             foreach (MAINSTOCK item in fatura)
             {
                 MAINSTOCK mainstock;
                 MAINSTOCK_SPEC mss;
-                BARCODESTOCK bs = baskaBarkodsoc.FirstOrDefault(x => x.SERINO.Trim() == item.EXPLAIN.Trim());
+                BARCODESTOCK bs = storedBarcodeStocks.FirstOrDefault(x => x.SERINO.Trim() == item.EXPLAIN.Trim());
                 if (bs != null)
                 {
                     contex.BARCODESTOCK_Extras.RemoveRange(bs.BARCODESTOCK_Extras);
@@ -37,7 +37,7 @@ namespace RalreMex.Common
                     bs.CALISMABASINCI = item.OUTPrice;
                     bs.ETKALINLIK = item.INPrice;
                     bs.BOSAGIRLIK = item.TERMPrice;
-                    bs.PRODUCEDATE = bbb;
+                    bs.PRODUCEDATE = importTime;
                     if (bs.QUANTITY <= 0)
                     {
                         bs.STATUS = 0;
@@ -45,7 +45,7 @@ namespace RalreMex.Common
                     bs.BARCODESTOCK_Extras = new List<BARCODESTOCK_Extras>() { new BARCODESTOCK_Extras() { Model = item.MAINSTOCK_Extras.FirstOrDefault().Model } };
 
 
-                   mainstock = baskaBarkodsoc3.FirstOrDefault(x => x.CODE?.Trim() == item.CODE.Trim());
+                   mainstock = storedMainStocks.FirstOrDefault(x => x.CODE?.Trim() == item.CODE.Trim());
                     if (!mainstocks.Any(x => x.CODE?.Trim() == item.CODE.Trim()))
                     {
                         mainstocks.Add(mainstock);
@@ -81,7 +81,7 @@ namespace RalreMex.Common
 
                         var CUNIT = "";
                     CUNIT = item.CUNIT;
-                    mainstock = baskaBarkodsoc3.FirstOrDefault(x => x.CODE == item.CODE);
+                    mainstock = storedMainStocks.FirstOrDefault(x => x.CODE == item.CODE);
 
                     if (mainstock == null)
                     {
@@ -95,7 +95,7 @@ namespace RalreMex.Common
                         {
                             mainstock = contex.MAINSTOCK.Add(item);
                             mainstocks.Add(mainstock);
-                            baskaBarkodsoc3.Add(mainstock);
+                            storedMainStocks.Add(mainstock);
                         }
                         else
                         {
@@ -154,12 +154,12 @@ namespace RalreMex.Common
 
         public bool deleteBARCODESTOCK(BARCODESTOCK fatura)
         {
-            BARCODESTOCK factureII = contex.BARCODESTOCK.Include(x => x.MAINSTOCK_PICTURE).Include(x => x.BARCODESTOCK_PROP).Where(x => x.ID == fatura.ID).FirstOrDefault();
-            contex.BARCODESTOCK_Extras.RemoveRange(factureII.BARCODESTOCK_Extras.ToList());
-            contex.MUAYENE.RemoveRange(factureII.MUAYENE.ToList());
-            contex.MAINSTOCK_PICTURE.RemoveRange(factureII.MAINSTOCK_PICTURE.ToList());
-            contex.BARCODESTOCK_PROP.RemoveRange(factureII.BARCODESTOCK_PROP.ToList());
-            contex.BARCODESTOCK.Remove(factureII);
+            BARCODESTOCK stored = contex.BARCODESTOCK.Include(x => x.MAINSTOCK_PICTURE).Include(x => x.BARCODESTOCK_PROP).Where(x => x.ID == fatura.ID).FirstOrDefault();
+            contex.BARCODESTOCK_Extras.RemoveRange(stored.BARCODESTOCK_Extras.ToList());
+            contex.MUAYENE.RemoveRange(stored.MUAYENE.ToList());
+            contex.MAINSTOCK_PICTURE.RemoveRange(stored.MAINSTOCK_PICTURE.ToList());
+            contex.BARCODESTOCK_PROP.RemoveRange(stored.BARCODESTOCK_PROP.ToList());
+            contex.BARCODESTOCK.Remove(stored);
             contex.SaveChanges();
             return true;
         }
@@ -281,25 +281,25 @@ namespace RalreMex.Common
 
         public USERS InsertUSERS(USERS fatura)
         {
-            USERS a = contex.USERS.Add(fatura);
+            USERS added = contex.USERS.Add(fatura);
             contex.SaveChanges(); ;
-            return a;
+            return added;
 
         }
         public bool deleteUSERS(USERS fatura)
         {
 
-            USERS factureII = contex.USERS.FirstOrDefault(x => x.ID == fatura.ID);
+            USERS stored = contex.USERS.FirstOrDefault(x => x.ID == fatura.ID);
             var p = contex.Permissions.Where(x => x.UserID == fatura.ID);
             contex.Permissions.RemoveRange(p);
-            contex.USERS.Remove(factureII);
+            contex.USERS.Remove(stored);
             contex.SaveChanges();
             return true;
         }
         public USERS updateUSERSParea(USERS user)
         {
-            var mf = contex.USERS.FirstOrDefault(x => x.ID == user.ID);
-            mf.PAREAID = user.PAREAID;
+            var stored = contex.USERS.FirstOrDefault(x => x.ID == user.ID);
+            stored.PAREAID = user.PAREAID;
 
             contex.SaveChanges(); ;
 
@@ -310,31 +310,31 @@ namespace RalreMex.Common
 
         public USERS updateUSERS(USERS user)
         {
-            var mf = contex.USERS.FirstOrDefault(x => x.ID == user.ID);
-            mf.DEFAULTDEPO = user.DEFAULTDEPO;
-            mf.BRANCHID = user.BRANCHID;
-            mf.CARIID = user.CARIID;
-            mf.EXP1 = user.EXP1;
-            mf.IsBazaar = user.IsBazaar;
-            mf.MAIL = user.MAIL;
-            mf.NAME = user.NAME;
-            mf.PAREAID = user.PAREAID;
-            mf.PASSWORD = user.PASSWORD;
-            mf.SPECIALCODE = user.SPECIALCODE;
-            mf.STATUS = user.STATUS;
-            mf.TEL = user.TEL;
-            mf.USERNAME = user.USERNAME;
-            mf.USERTYPE = user.USERTYPE;
-            mf.PAREAID = user.PAREAID;
-            mf.PASSWORD = user.PASSWORD;
-            mf.SPECIALCODE = user.SPECIALCODE;
+            var stored = contex.USERS.FirstOrDefault(x => x.ID == user.ID);
+            stored.DEFAULTDEPO = user.DEFAULTDEPO;
+            stored.BRANCHID = user.BRANCHID;
+            stored.CARIID = user.CARIID;
+            stored.EXP1 = user.EXP1;
+            stored.IsBazaar = user.IsBazaar;
+            stored.MAIL = user.MAIL;
+            stored.NAME = user.NAME;
+            stored.PAREAID = user.PAREAID;
+            stored.PASSWORD = user.PASSWORD;
+            stored.SPECIALCODE = user.SPECIALCODE;
+            stored.STATUS = user.STATUS;
+            stored.TEL = user.TEL;
+            stored.USERNAME = user.USERNAME;
+            stored.USERTYPE = user.USERTYPE;
+            stored.PAREAID = user.PAREAID;
+            stored.PASSWORD = user.PASSWORD;
+            stored.SPECIALCODE = user.SPECIALCODE;
 
-            var mpermissions = mf.Permissions.Select(x => x.Permission);
+            var mpermissions = stored.Permissions.Select(x => x.Permission);
             var npermissions = user.Permissions.Select(x => x.Permission);
             if (!mpermissions.SequenceEqual(npermissions))
             {
-                contex.Permissions.RemoveRange(mf.Permissions);
-                mf.Permissions = user.Permissions;
+                contex.Permissions.RemoveRange(stored.Permissions);
+                stored.Permissions = user.Permissions;
             }
 
             contex.SaveChanges(); ;

@@ -60,15 +60,15 @@ namespace RalreMex.Common
             // card, stock and quantity, where the net weight becomes the slip quantity.
             if (resmiF.FICHELINES != null && resmiF.FICHELINES.Count != 0)
             {
-                var aa = resmiF.FICHELINES.First().ID;
-                var a = contex.FICHELINES.FirstOrDefault(y=>y.ID == aa);
-                if (a != null)
+                var firstLineID = resmiF.FICHELINES.First().ID;
+                var ficheLine = contex.FICHELINES.FirstOrDefault(y=>y.ID == firstLineID);
+                if (ficheLine != null)
                 {
-                    a.WAREHOUSEDESTINATION = fatura.WAREHOUSEDESID;
-                    a.WAREHOUSESOURCE = fatura.WAREHOUSEID;
-                    a.CARDID = fatura.CARDID;
-                    a.MAINSTOKID = fatura.MAINSTOCKID;
-                    a.QUANTITY = fatura.NET;
+                    ficheLine.WAREHOUSEDESTINATION = fatura.WAREHOUSEDESID;
+                    ficheLine.WAREHOUSESOURCE = fatura.WAREHOUSEID;
+                    ficheLine.CARDID = fatura.CARDID;
+                    ficheLine.MAINSTOKID = fatura.MAINSTOCKID;
+                    ficheLine.QUANTITY = fatura.NET;
                 }
             }
             // One SaveChanges writes the weighing and its slip line together.
@@ -258,9 +258,9 @@ namespace RalreMex.Common
 
                     // Bundle serial numbers are loaded first so Contains can run as an IN list in
                     // the SQL.
-                    var litm = contex.BUNDLES.Select(x => x.SERINO).ToList();
+                    var bundleSerials = contex.BUNDLES.Select(x => x.SERINO).ToList();
                     var veri = new List<BARCODESTOCK>();
-                    veri = contex.BARCODESTOCK.Include(x => x.MAINSTOCK_SPEC).Include(x => x.MAINSTOCK1).Include(x => x.MAINSTOCK1.MAINSTOCK_KIND).Include(x => x.IMPORTERPRODUCER).Include(x => x.WAREHOUSES).Include(x => x.MAINSTOCK2).Where(x => litm.Contains(x.SERINO) == false).ToList();
+                    veri = contex.BARCODESTOCK.Include(x => x.MAINSTOCK_SPEC).Include(x => x.MAINSTOCK1).Include(x => x.MAINSTOCK1.MAINSTOCK_KIND).Include(x => x.IMPORTERPRODUCER).Include(x => x.WAREHOUSES).Include(x => x.MAINSTOCK2).Where(x => bundleSerials.Contains(x.SERINO) == false).ToList();
                     return veri;
 
 

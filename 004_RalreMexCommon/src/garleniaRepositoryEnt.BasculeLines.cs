@@ -178,11 +178,11 @@ namespace RalreMex.Common
                                     // left-padding with zeros. For example "0041" becomes "0042".
                                     // A longer result is not cut, so "99" becomes "100".
                                     SIRANO = SIRANO + 1;
-                                    string s = string.Empty;
+                                    string padding = string.Empty;
                                     for (int i = 0; i < sayi.ToString().Length - SIRANO.ToString().Length; i++)
-                                        s = s + "0";
+                                        padding = padding + "0";
 
-                                    fatura.DOCUMENTNO = s + SIRANO.ToString();
+                                    fatura.DOCUMENTNO = padding + SIRANO.ToString();
                                 }
                             }
                         }

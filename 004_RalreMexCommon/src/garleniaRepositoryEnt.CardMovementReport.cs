@@ -21,7 +21,7 @@ namespace RalreMex.Common
         {
             // The card is read only for its code and name. Those are stamped on the opening row
             // and on every movement row.
-            CARDS c = contex.CARDS.FirstOrDefault(x => x.ID == cardID);
+            CARDS card = contex.CARDS.FirstOrDefault(x => x.ID == cardID);
             #region Evraklar
             // Invoices are materialised here so that the loop below can drop entries from this
             // list before the rows are built.
@@ -88,19 +88,19 @@ namespace RalreMex.Common
 
             // These are delivery-note IDs referenced directly by invoices dated before dt1. Such
             // notes were already billed, so they are excluded from the opening voucher sums.
-            var aa = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.DATE < dt1).SelectMany(x => x.INVOICELINES).Select(y => y.VOUCHERID).ToList();
+            var billedVoucherIDs = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.DATE < dt1).SelectMany(x => x.INVOICELINES).Select(y => y.VOUCHERID).ToList();
             // This is the same exclusion through the invoice line's own delivery-note line. The
             // null entries from lines with no such link do no harm in Contains.
-            var bb = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.DATE < dt1).SelectMany(x => x.INVOICELINES).Select(y => y.VOUCHERLINES.VOUCHERID).ToList();
+            var billedLineVoucherIDs = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.DATE < dt1).SelectMany(x => x.INVOICELINES).Select(y => y.VOUCHERLINES.VOUCHERID).ToList();
 
             // This is the sign convention used for every opening sum. TRCODE 20 and 30 and IO 0
             // are credits and are negated. TRCODE 21 and 31 and IO 1 are debits and are kept
             // positive. CURRENCYID 1 marks local-currency records. Sum over an empty set returns
             // null, which is why each total checks for null before use.
-            var v20 = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
+            var v20 = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
             var v20Toplam = v20 == null ? 0 : v20.Value * -1;
 
-            var v21 = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
+            var v21 = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
             var v21Toplam = v21 == null ? 0 : v21.Value;
 
             var i30 = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
@@ -141,9 +141,9 @@ namespace RalreMex.Common
             // Foreign-currency records are added to the local total at their own rate. For
             // example, 100 at a rate of 20 adds 2000. Each query runs twice, once for the null
             // test and once for the value.
-            v20Toplam += contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value * -1;
+            v20Toplam += contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value * -1;
 
-            v21Toplam += contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value;
+            v21Toplam += contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value;
 
             i30Toplam += contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value * -1;
 
@@ -170,9 +170,9 @@ namespace RalreMex.Common
 
             // These foreign totals stay in each record's own currency with no conversion. Amounts
             // in different foreign currencies are therefore added together as raw numbers.
-            var v20Doviz = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value * -1;
+            var v20Doviz = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value * -1;
 
-            var v21Doviz = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value;
+            var v21Doviz = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value;
 
             var i30Doviz = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value * -1;
 
@@ -200,10 +200,10 @@ namespace RalreMex.Common
             // Local-currency records are converted into the foreign total by dividing by their
             // rate. For example, 1000 at a rate of 20 adds 50. A null or zero rate is treated as 1
             // so the division never fails, and the amount then passes through unchanged.
-            var v20Tl = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
+            var v20Tl = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
             v20Doviz += v20Tl == null ? 0 : v20Tl.Value * -1;
 
-            var v21Tl = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !aa.Contains(x.ID) && !bb.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
+            var v21Tl = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
             v21Doviz += v21Tl == null ? 0 : v21Tl.Value;
 
             var i30Tl = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
@@ -642,8 +642,8 @@ namespace RalreMex.Common
             devirSatir.RaporBaslangic = dt1;
             devirSatir.RaporBitis = dt2;
             devirSatir.RaporTarih = DateTime.Now;
-            devirSatir.CariKod = c.CODE;
-            devirSatir.CariUnvan = c.NAME;
+            devirSatir.CariKod = card.CODE;
+            devirSatir.CariUnvan = card.NAME;
             // A local balance of exactly zero leaves Alacak, Borc and Bakiye null on the opening
             // row.
             if (genelTlIrsa < 0)
@@ -673,8 +673,8 @@ namespace RalreMex.Common
             liste.Add(devirSatir);
 
             // The running balances start from the opening totals rather than from zero.
-            double ttsay = genelDovIrsa;
-            double ttsay2 = genelTlIrsa;
+            double currencyBalance = genelDovIrsa;
+            double localBalance = genelTlIrsa;
 
             // The rows are sorted by date and then time before the balances are accumulated.
             // Changing this order changes every running balance. Union uses the row type's
@@ -687,21 +687,21 @@ namespace RalreMex.Common
                 // Each row's own amount is replaced by the cumulative balance, and a null amount
                 // counts as zero. For example, an opening of 500 followed by rows of 200 and -300
                 // gives 700 and then 400.
-                contents.DovizBakiye = ttsay += contents.DovizBakiye ?? 0;
+                contents.DovizBakiye = currencyBalance += contents.DovizBakiye ?? 0;
                 // The same accumulation is applied to the local balance.
-                contents.Bakiye = ttsay2 += contents.Bakiye ?? 0;
+                contents.Bakiye = localBalance += contents.Bakiye ?? 0;
                 contents.RaporBaslangic = dt1;
                 contents.RaporBitis = dt2;
                 contents.RaporTarih = DateTime.Now;
-                contents.CariKod = c.CODE;
-                contents.CariUnvan = c.NAME;
+                contents.CariKod = card.CODE;
+                contents.CariUnvan = card.NAME;
             }
 
             // This re-sort uses the date only. OrderBy is stable, so the opening row, which was
             // added first and is dated dt1, stays ahead of the same-day movements, and those keep
             // their time order.
-            var li = liste.Union(son).ToList().OrderBy(x => x.Tarih);
-            return li.ToList();
+            var ordered = liste.Union(son).ToList().OrderBy(x => x.Tarih);
+            return ordered.ToList();
         }
         #endregion
     }

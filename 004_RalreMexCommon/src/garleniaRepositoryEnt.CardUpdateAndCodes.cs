@@ -190,7 +190,7 @@ namespace RalreMex.Common
         public async System.Threading.Tasks.Task<string> GetLastCardCode(string code)
         {
             var cardCode = "";
-            int temp = 0;
+            int highestSegment = 0;
             // Only cards of the current user's branch are considered.
             var cardCodeList = await contex.CARDS.Where(y => y.CODE.StartsWith(code) && y.BRANCH.ID == SingleSharedComplex.usrr.BRANCHID).Select(x => x.CODE).ToListAsync();
             foreach (var item in cardCodeList)
@@ -202,9 +202,9 @@ namespace RalreMex.Common
                     var codeSpl = item.Split(Convert.ToChar('.'));
                     // The third segment is parsed as a 16-bit integer. Non-numeric values or
                     // values above 32767 throw, and the catch below ignores that code.
-                    if (codeSpl.Count() > 2 && Convert.ToInt16(codeSpl[2]) > temp)
+                    if (codeSpl.Count() > 2 && Convert.ToInt16(codeSpl[2]) > highestSegment)
                     {
-                        temp = Convert.ToInt16(codeSpl[2]);
+                        highestSegment = Convert.ToInt16(codeSpl[2]);
                         cardCode = item;
                     }
                 }
@@ -324,9 +324,9 @@ namespace RalreMex.Common
             }
             // The candidate is the longest matching code, ties broken by the highest string value.
             // This result replaces whatever was chosen above.
-            var dataTypealt = contex.CARDS.Where(s => s.CODE.StartsWith(started)).OrderByDescending(s => s.CODE.Length).ThenByDescending(s => s.CODE).Select(s => s.CODE);
-            var srractlTypes = dataTypealt.Take(1).ToList();
-            if (srractlTypes.Count == 0)
+            var matchingCodes = contex.CARDS.Where(s => s.CODE.StartsWith(started)).OrderByDescending(s => s.CODE.Length).ThenByDescending(s => s.CODE).Select(s => s.CODE);
+            var topCodes = matchingCodes.Take(1).ToList();
+            if (topCodes.Count == 0)
             {
                 // With no matching card, for example a prefix of "120.", the candidate becomes
                 // "120.000", which leads to "001".
@@ -334,7 +334,7 @@ namespace RalreMex.Common
             }
             else
             {
-                type = srractlTypes.First();
+                type = topCodes.First();
             }
             int cnt = 1;
             if (type.Contains("."))

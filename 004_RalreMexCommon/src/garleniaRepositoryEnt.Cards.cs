@@ -18,17 +18,17 @@ namespace RalreMex.Common
         {
             // With skipCount true, page is taken as a row offset, not a page number; e.g.
             // page=3,size=10 skips 30 rows normally but only 3 rows here.
-            int xx = page * size;
+            int skip = page * size;
             if (skipCount)
-                xx = page;
+                skip = page;
 
-            List<CARDS> rvv = new List<CARDS>();
+            List<CARDS> cards = new List<CARDS>();
             
             // A non-empty ID list on the first page returns exactly those accounts in the branch,
             // unpaged, and ignores the filter.
             if (IDs!=null && IDs.Count>0 && page==0)
             {
-                rvv = contex.CARDS
+                cards = contex.CARDS
                        .Include(x => x.IMPORTERPRODUCER)
                        .Include(x => x.PRICENOAGREEMENT)
                        .Include(x => x.PRICEDISCOUNT)
@@ -36,26 +36,26 @@ namespace RalreMex.Common
                        .Include(x => x.IL_TABLE)
                        .Include(x => x.ILCE_TABLE)
                        .Where(x => x.SUBEID == branchID && IDs.Contains(x.ID)).OrderBy(x => x.NAME).ToList();
-                return rvv;
+                return cards;
             }
             else
             {
                 if (string.IsNullOrWhiteSpace(filter))
                 {
-                    var rzz = contex.CARDS
+                    var pageRows = contex.CARDS
                          .Include(x => x.IMPORTERPRODUCER)
                          .Include(x => x.PRICEDISCOUNT)
                          .Include(x => x.CARDGROUP)
                          .Include(x => x.IL_TABLE)
                          .Include(x => x.ILCE_TABLE)
                          .Include(x => x.PRICENOAGREEMENT)
-                         .Where(x => x.SUBEID == branchID).OrderBy(x => x.NAME).Skip(xx).Take(size).ToList();
+                         .Where(x => x.SUBEID == branchID).OrderBy(x => x.NAME).Skip(skip).Take(size).ToList();
 
-                    // rvv is still empty here, so every fetched row is kept; the ID check only
-                    // matters if rvv is filled first.
-                    rvv.AddRange(rzz.Where(x => !rvv.Select(c => c.ID).Contains(x.ID)));
+                    // cards is still empty here, so every fetched row is kept; the ID check only
+                    // matters if cards is filled first.
+                    cards.AddRange(pageRows.Where(x => !cards.Select(c => c.ID).Contains(x.ID)));
 
-                    return rvv;
+                    return cards;
                 }
                 else
                 {
@@ -66,7 +66,7 @@ namespace RalreMex.Common
                     // contains, so all branch accounts are paged.
                     if (filter == "NODATASENT")
                         filter = "";
-                    var rzz = contex.CARDS
+                    var pageRows = contex.CARDS
                         .Include(x => x.IMPORTERPRODUCER)
                         .Include(x => x.CARDGROUP)
                         .Include(x => x.IL_TABLE)
@@ -77,11 +77,11 @@ namespace RalreMex.Common
                            ((x.TCN + "").ToUpper().Contains(filter) ||
                             (x.VGN + "").ToUpper().Contains(filter) ||
                             (x.MAIL + "").ToUpper().Contains(filter) ||
-                            (x.NAME + "").ToUpper().Contains(filter))).OrderBy(x => x.NAME).Skip(xx).Take(size).ToList();
+                            (x.NAME + "").ToUpper().Contains(filter))).OrderBy(x => x.NAME).Skip(skip).Take(size).ToList();
 
-                    rvv.AddRange(rzz.Where(x => !rvv.Select(c => c.ID).Contains(x.ID)));
+                    cards.AddRange(pageRows.Where(x => !cards.Select(c => c.ID).Contains(x.ID)));
 
-                    return rvv;
+                    return cards;
                 }
             }
         }
@@ -108,18 +108,18 @@ namespace RalreMex.Common
         {
             List<CardIdentifierDto> cardIdentifierDtos = await GetCardIdentifier();
             var allCodes = cardIdentifierDtos;
-            var chng = false;
+            var changed = false;
             // An account is skipped when either its non-empty VGN or its non-empty TCN equals one
             // already stored; new items are not checked against each other, so duplicates inside
             // the list are all added.
             foreach (var cardse in fatura.Where(cardse => !allCodes.Any(x => (!string.IsNullOrWhiteSpace(cardse.VGN) && x.Vgn == cardse.VGN) || (!string.IsNullOrWhiteSpace(cardse.TCN) && x.Tcn == cardse.TCN))))
             {
                 contex.CARDS.Add(cardse);
-                chng = true;
+                changed = true;
             }
 
             // Nothing new means no save and a false result.
-            if (!chng)
+            if (!changed)
                 return false;
 
             await contex.SaveChangesAsync();
@@ -154,7 +154,7 @@ namespace RalreMex.Common
         }
         public bool deleteCARDS(CARDS fatura)
         {
-            var elmn = contex.CARDS.FirstOrDefault(x => x.ID == fatura.ID);
+            var stored = contex.CARDS.FirstOrDefault(x => x.ID == fatura.ID);
             // Dependent rows are marked for removal before the account so one SaveChanges deletes
             // them together.
             contex.DEBITS.RemoveRange(contex.DEBITS.Where(x => x.CARDID == fatura.ID));
@@ -162,7 +162,7 @@ namespace RalreMex.Common
             contex.Pictures.RemoveRange(contex.Pictures.Where(x=>x.CardID == fatura.ID));
             contex.SALESPERSON.RemoveRange(contex.SALESPERSON.Where(x => x.CARDID == fatura.ID));
             contex.PRICENOAGREEMENT.RemoveRange(contex.PRICENOAGREEMENT.Where(x => x.CARDID == fatura.ID));
-            contex.CARDS.Remove(elmn); 
+            contex.CARDS.Remove(stored); 
             contex.SaveChanges();
             return true;
         }

@@ -51,9 +51,9 @@ namespace RalreMex.Common
         {
             // Add returns the same entity it was given; after SaveChanges its generated ID is
             // filled in.
-            var FaturaID = contex.CEKFISCHIES.Add(fatura);
+            var added = contex.CEKFISCHIES.Add(fatura);
             contex.SaveChanges();
-            return FaturaID;
+            return added;
         }
         public List<CEKFICHELINES> GetCEKFICHELINES(DateTime dt1, DateTime dt2, int cardID)
         {
@@ -117,13 +117,13 @@ namespace RalreMex.Common
             // ID, so line IDs change on every update and any row pointing at an old line ID loses
             // its target.
             contex.CEKFICHELINES.RemoveRange(update.CEKFICHELINES.ToList());
-            List<CEKFICHELINES> CFL = new List<CEKFICHELINES>();
+            List<CEKFICHELINES> newLines = new List<CEKFICHELINES>();
             foreach (var item in fatura.CEKFICHELINES)
             {
                 // Fresh line objects are built instead of attaching the incoming ones, so only the
                 // properties copied here survive and the lines are tracked as new rows of this
                 // slip.
-                CFL.Add(new CEKFICHELINES()
+                newLines.Add(new CEKFICHELINES()
                 {
                     DATE = item.DATE,
                     TIME = item.TIME,
@@ -151,7 +151,7 @@ namespace RalreMex.Common
                     BRANCHID = item.BRANCHID
                 });
             }
-            update.CEKFICHELINES = CFL;
+            update.CEKFICHELINES = newLines;
 
             contex.SaveChanges();
             // The incoming object is returned, not the tracked entity, so generated values of the
@@ -187,9 +187,9 @@ namespace RalreMex.Common
 
         public CEKSAFES InsertCEKSAFES(CEKSAFES fatura)
         {
-            var FaturaID = contex.CEKSAFES.Add(fatura);
+            var added = contex.CEKSAFES.Add(fatura);
             contex.SaveChanges();
-            return FaturaID;
+            return added;
         }
 
         public bool deleteCEKSAFES(CEKSAFES fatura)
@@ -257,9 +257,9 @@ namespace RalreMex.Common
         }
         public CEKSENETLIST InsertCEKSENETLIST(CEKSENETLIST fatura)
         {
-            var FaturaID = contex.CEKSENETLIST.Add(fatura);
+            var added = contex.CEKSENETLIST.Add(fatura);
             contex.SaveChanges();
-            return FaturaID;
+            return added;
         }
 
         public bool deleteCEKSENETLIST(CEKSENETLIST fatura)

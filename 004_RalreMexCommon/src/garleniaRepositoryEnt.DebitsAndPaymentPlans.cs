@@ -75,11 +75,11 @@ namespace RalreMex.Common
             var list = GetCardRisk(cardID);
             var debits = contex.DEBITS.Where(x => x.CARDID == cardID && x.TYPE != 1).ToList();
             List<int> ids = debits.Select(x => (int)x.STOCKID).ToList();
-            var qu = contex.MAINSTOCK.Where(x => ids.Contains(x.ID)).ToList();
+            var stocks = contex.MAINSTOCK.Where(x => ids.Contains(x.ID)).ToList();
             list.AddRange(debits.Select(contents => new DebitModel()
             {
                 ID = contents.ID,
-                StockName = qu.FirstOrDefault(x => x.ID == (int)contents.STOCKID)?.PRODUCT,
+                StockName = stocks.FirstOrDefault(x => x.ID == (int)contents.STOCKID)?.PRODUCT,
                 amount = Convert.ToDouble(contents.AMOUNT),
                 StockID = (int)contents.STOCKID,
                 typeofStock = (int)contents.TYPE,
@@ -163,37 +163,37 @@ namespace RalreMex.Common
         /// </summary>
         public SAFEFICHIES updateSAFEFICHIES(SAFEFICHIES fatura)
         {
-            var c = contex.SAFEFICHIES.FirstOrDefault(x => x.ID == fatura.ID);
+            var stored = contex.SAFEFICHIES.FirstOrDefault(x => x.ID == fatura.ID);
             var lines = fatura.SAFELINES.ToList();
-            c.SAFEID = fatura.SAFEID;
-            c.TRCODE = fatura.TRCODE;
-            c.DATE = fatura.DATE;
-            c.TIME = fatura.TIME;
-            c.DOCUMENTNO = fatura.DOCUMENTNO;
-            c.EX1 = fatura.EX1;
-            c.EX2 = fatura.EX2;
-            c.AMOUNT = fatura.AMOUNT;
-            c.CURRENCYRATE = fatura.CURRENCYRATE;
-            c.CURRENCYID = fatura.CURRENCYID;
-            c.CURRENCYPRICE = fatura.CURRENCYPRICE;
-            c.IO = fatura.IO;
-            c.LOCK = fatura.LOCK;
-            c.LASTUPDATE = fatura.LASTUPDATE;
-            c.UPDATEDUSER = fatura.UPDATEDUSER;
-            c.BRANCHID = fatura.BRANCHID;
-            c.SERI = fatura.SERI;
-            c.CardGroupID = fatura.CardGroupID;
-            c.InvoiceID = fatura.InvoiceID;
-            c.VoucherID = fatura.VoucherID;
-            c.OrderID = fatura.OrderID;
-            c.WAREHOUSEID = fatura.WAREHOUSEID;
-            c.SPECCODE1 = fatura.SPECCODE1;
-            c.SPECCODE2 = fatura.SPECCODE2;
-            c.SPECCODE3 = fatura.SPECCODE3;
-            contex.SAFELINES.RemoveRange(c.SAFELINES.ToList());
-            List<SAFELINES> fatter = new List<SAFELINES>();
+            stored.SAFEID = fatura.SAFEID;
+            stored.TRCODE = fatura.TRCODE;
+            stored.DATE = fatura.DATE;
+            stored.TIME = fatura.TIME;
+            stored.DOCUMENTNO = fatura.DOCUMENTNO;
+            stored.EX1 = fatura.EX1;
+            stored.EX2 = fatura.EX2;
+            stored.AMOUNT = fatura.AMOUNT;
+            stored.CURRENCYRATE = fatura.CURRENCYRATE;
+            stored.CURRENCYID = fatura.CURRENCYID;
+            stored.CURRENCYPRICE = fatura.CURRENCYPRICE;
+            stored.IO = fatura.IO;
+            stored.LOCK = fatura.LOCK;
+            stored.LASTUPDATE = fatura.LASTUPDATE;
+            stored.UPDATEDUSER = fatura.UPDATEDUSER;
+            stored.BRANCHID = fatura.BRANCHID;
+            stored.SERI = fatura.SERI;
+            stored.CardGroupID = fatura.CardGroupID;
+            stored.InvoiceID = fatura.InvoiceID;
+            stored.VoucherID = fatura.VoucherID;
+            stored.OrderID = fatura.OrderID;
+            stored.WAREHOUSEID = fatura.WAREHOUSEID;
+            stored.SPECCODE1 = fatura.SPECCODE1;
+            stored.SPECCODE2 = fatura.SPECCODE2;
+            stored.SPECCODE3 = fatura.SPECCODE3;
+            contex.SAFELINES.RemoveRange(stored.SAFELINES.ToList());
+            List<SAFELINES> newLines = new List<SAFELINES>();
             foreach (var item in lines)
-                fatter.Add(new SAFELINES
+                newLines.Add(new SAFELINES
                 {
                     DATE = item.DATE,
                     TIME = item.TIME,
@@ -221,7 +221,7 @@ namespace RalreMex.Common
                     BankAccountID = item.BankAccountID,
                     BankLineID = item.BankLineID,
                 });
-            c.SAFELINES = fatter;
+            stored.SAFELINES = newLines;
             contex.SaveChanges();
             return fatura;
         }
@@ -245,28 +245,28 @@ namespace RalreMex.Common
 
         public IL_TABLE InsertIL_TABLE(IL_TABLE fatura)
         {
-            IL_TABLE _IL_TABLE = contex.IL_TABLE.Add(fatura);
+            IL_TABLE added = contex.IL_TABLE.Add(fatura);
             contex.SaveChanges();
-            return _IL_TABLE;
+            return added;
         }
 
         public bool deleteIL_TABLE(IL_TABLE fatura)
         {
-            IL_TABLE _IL_TABLE = contex.IL_TABLE.FirstOrDefault(x => x.ID == fatura.ID);
-            contex.IL_TABLE.Remove(_IL_TABLE);
+            IL_TABLE stored = contex.IL_TABLE.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.IL_TABLE.Remove(stored);
             contex.SaveChanges();
             return true;
         }
 
         public IL_TABLE updateIL_TABLE(IL_TABLE fatura)
         {
-            IL_TABLE _IL_TABLE = contex.IL_TABLE.FirstOrDefault(x => x.ID == fatura.ID);
-            _IL_TABLE.ILID = fatura.ILID;
-            _IL_TABLE.ULKEID = fatura.ULKEID;
-            _IL_TABLE.IL = fatura.IL;
-            _IL_TABLE.PLKNO = fatura.PLKNO;
-            _IL_TABLE.TELKOD = fatura.TELKOD;
-            _IL_TABLE.PostalZone = fatura.PostalZone;
+            IL_TABLE stored = contex.IL_TABLE.FirstOrDefault(x => x.ID == fatura.ID);
+            stored.ILID = fatura.ILID;
+            stored.ULKEID = fatura.ULKEID;
+            stored.IL = fatura.IL;
+            stored.PLKNO = fatura.PLKNO;
+            stored.TELKOD = fatura.TELKOD;
+            stored.PostalZone = fatura.PostalZone;
             contex.SaveChanges();
             return fatura;
         }
@@ -278,15 +278,15 @@ namespace RalreMex.Common
 
         public ILCE_TABLE InsertILCE_TABLE(ILCE_TABLE fatura)
         {
-            ILCE_TABLE _ILCE_TABLE = contex.ILCE_TABLE.Add(fatura);
+            ILCE_TABLE added = contex.ILCE_TABLE.Add(fatura);
             contex.SaveChanges();
-            return _ILCE_TABLE;
+            return added;
         }
 
         public bool deleteILCE_TABLE(ILCE_TABLE fatura)
         {
-            ILCE_TABLE _ILCE_TABLE = contex.ILCE_TABLE.FirstOrDefault(x => x.ID == fatura.ID);
-            contex.ILCE_TABLE.Remove(_ILCE_TABLE);
+            ILCE_TABLE stored = contex.ILCE_TABLE.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.ILCE_TABLE.Remove(stored);
             contex.SaveChanges();
             return true;
         }
@@ -352,16 +352,16 @@ namespace RalreMex.Common
         /// </summary>
         public PaymentPlan InsertPaymentPlan(PaymentPlan fatura, bool checkFis)
         {
-            PaymentPlan _PaymentPlan = contex.PaymentPlan.Add(fatura);
+            PaymentPlan added = contex.PaymentPlan.Add(fatura);
             contex.SaveChanges();
-            return _PaymentPlan;
+            return added;
         }
 
         public bool deletePaymentPlan(PaymentPlan fatura)
         {
-            PaymentPlan c = contex.PaymentPlan.FirstOrDefault(x => x.ID == fatura.ID);
-            contex.PaymentPlanLines.RemoveRange(c.PaymentPlanLines.ToList());
-            contex.PaymentPlan.Remove(c);
+            PaymentPlan stored = contex.PaymentPlan.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.PaymentPlanLines.RemoveRange(stored.PaymentPlanLines.ToList());
+            contex.PaymentPlan.Remove(stored);
             contex.SaveChanges();
             return true;
         }
@@ -372,32 +372,32 @@ namespace RalreMex.Common
         /// </summary>
         public PaymentPlan updatePaymentPlan(PaymentPlan fatura, bool cardFis)
         {
-            PaymentPlan c = contex.PaymentPlan.FirstOrDefault(x => x.ID == fatura.ID);
+            PaymentPlan stored = contex.PaymentPlan.FirstOrDefault(x => x.ID == fatura.ID);
             var lines = fatura.PaymentPlanLines.ToList();
-            c.Date = fatura.Date;
-            c.Time = fatura.Time;
-            c.TotalAmount = fatura.TotalAmount;
-            c.Amount = fatura.Amount;
-            c.DocNo = fatura.DocNo;
-            c.Exp1 = fatura.Exp1;
-            c.Exp2 = fatura.Exp2;
-            c.Exp3 = fatura.Exp3;
-            c.TRCODE = fatura.TRCODE;
-            c.VoucherID = fatura.VoucherID;
-            c.OrderID = fatura.OrderID;
-            c.InvoiceID = fatura.InvoiceID;
-            c.CardID = fatura.CardID;
-            c.CardName = fatura.CardName;
-            c.CardCode = fatura.CardCode;
-            c.AgreementID = fatura.AgreementID;
-            c.CLOSED = fatura.CLOSED;
-            c.UpdateDate = fatura.UpdateDate;
-            c.UpdateUser = fatura.UpdateUser;
-            c.BranchID = fatura.BranchID;
-            contex.PaymentPlanLines.RemoveRange(c.PaymentPlanLines.ToList());
-            List<PaymentPlanLines> fatter = new List<PaymentPlanLines>();
+            stored.Date = fatura.Date;
+            stored.Time = fatura.Time;
+            stored.TotalAmount = fatura.TotalAmount;
+            stored.Amount = fatura.Amount;
+            stored.DocNo = fatura.DocNo;
+            stored.Exp1 = fatura.Exp1;
+            stored.Exp2 = fatura.Exp2;
+            stored.Exp3 = fatura.Exp3;
+            stored.TRCODE = fatura.TRCODE;
+            stored.VoucherID = fatura.VoucherID;
+            stored.OrderID = fatura.OrderID;
+            stored.InvoiceID = fatura.InvoiceID;
+            stored.CardID = fatura.CardID;
+            stored.CardName = fatura.CardName;
+            stored.CardCode = fatura.CardCode;
+            stored.AgreementID = fatura.AgreementID;
+            stored.CLOSED = fatura.CLOSED;
+            stored.UpdateDate = fatura.UpdateDate;
+            stored.UpdateUser = fatura.UpdateUser;
+            stored.BranchID = fatura.BranchID;
+            contex.PaymentPlanLines.RemoveRange(stored.PaymentPlanLines.ToList());
+            List<PaymentPlanLines> newLines = new List<PaymentPlanLines>();
             foreach (var item in lines)
-                fatter.Add(new PaymentPlanLines
+                newLines.Add(new PaymentPlanLines
                 {
                     PaymentIdentifier = item.PaymentIdentifier,
                     CreateDate = item.CreateDate,
@@ -424,7 +424,7 @@ namespace RalreMex.Common
                     TxGUID = item.TxGUID,
                     RefGUID = item.RefGUID,
                 });
-            c.PaymentPlanLines = fatter;
+            stored.PaymentPlanLines = newLines;
             contex.SaveChanges();
             return fatura;
         }

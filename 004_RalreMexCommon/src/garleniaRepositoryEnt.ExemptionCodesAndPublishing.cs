@@ -54,8 +54,8 @@ namespace RalreMex.Common
                 var sourceModelid = contex.TRCODEMODELS.FirstOrDefault(z => z.TRCODE == line.VOUCHERLINES.VOUCHERTYPE && z.ModelNo == lineModel.ModelNo)?.ID;
                 var source=contex.VOUCHERLINES.FirstOrDefault(y => y.ID == line.SOURCEID);
                 source.ModelID = sourceModelid;
-                var ss = contex.VOUCHER.FirstOrDefault(y => y.ID == source.VOUCHERID);
-                ss.ModelID = sourceModelid;
+                var sourceVoucher = contex.VOUCHER.FirstOrDefault(y => y.ID == source.VOUCHERID);
+                sourceVoucher.ModelID = sourceModelid;
                 source.PRICE = 0;
                 source.TAXABLEAMOUNT = 0;
                 source.TAXINCLUDEDAMOUNT = 0;
@@ -158,9 +158,9 @@ namespace RalreMex.Common
                 // Returns 0 when any unpublished document of the same TRCODE has an earlier DATE,
                 // so documents are published in date order. A null PUBLISHED counts as
                 // unpublished.
-                var c = contex.VOUCHER.FirstOrDefault(x => ((x.PUBLISHED == null || x.PUBLISHED == 0)) && x.TRCODE == fatura.TRCODE && x.DATE < fatura.DATE);
+                var earlier = contex.VOUCHER.FirstOrDefault(x => ((x.PUBLISHED == null || x.PUBLISHED == 0)) && x.TRCODE == fatura.TRCODE && x.DATE < fatura.DATE);
 
-                if (c != null) return 0;
+                if (earlier != null) return 0;
                 else return 1;
             }
             catch (Exception ex)
@@ -174,9 +174,9 @@ namespace RalreMex.Common
         {
             try
             {
-                var c = contex.INVOICE.FirstOrDefault(x => ((x.PUBLISHED == null || x.PUBLISHED == 0)) && x.TRCODE == fatura.TRCODE && x.DATE < fatura.DATE);
+                var earlier = contex.INVOICE.FirstOrDefault(x => ((x.PUBLISHED == null || x.PUBLISHED == 0)) && x.TRCODE == fatura.TRCODE && x.DATE < fatura.DATE);
 
-                if (c != null) return 0;
+                if (earlier != null) return 0;
                 else return 1;
             }
             catch (Exception ex)
@@ -192,9 +192,9 @@ namespace RalreMex.Common
             {
                 // Returns 0 unless the stored invoice has PUBLISHED equal to 1. Query errors also
                 // return 0.
-                var c = contex.INVOICE.FirstOrDefault(x => x.PUBLISHED != 1 && x.ID == fatura.ID);
+                var unpublished = contex.INVOICE.FirstOrDefault(x => x.PUBLISHED != 1 && x.ID == fatura.ID);
 
-                if (c != null) return 0;
+                if (unpublished != null) return 0;
                 else return 1;
             }
             catch (Exception ex)
@@ -249,8 +249,8 @@ namespace RalreMex.Common
             // the same SaveChanges as the invoice.
             if (fatura.sentType==0)
             {
-                var c=contex.CARDS.FirstOrDefault(x=>x.ID== fatura.RECEIVERID);
-                c.EFATURA = true;
+                var card=contex.CARDS.FirstOrDefault(x=>x.ID== fatura.RECEIVERID);
+                card.EFATURA = true;
             }
             contex.SaveChanges();
             return true;

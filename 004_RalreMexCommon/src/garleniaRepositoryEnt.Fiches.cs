@@ -86,11 +86,11 @@ namespace RalreMex.Common
         }
         public bool deleteFICHES(FICHES fatura)
         {
-            FICHES ff = contex.FICHES.Where(x => x.ID == fatura.ID).FirstOrDefault();
+            FICHES stored = contex.FICHES.Where(x => x.ID == fatura.ID).FirstOrDefault();
             // Lines are removed before the header so that no line is left pointing to the deleted
             // document. Throws if the ID is not found.
-            contex.FICHELINES.RemoveRange(ff.FICHELINES.ToList());
-            contex.FICHES.Remove(ff);
+            contex.FICHELINES.RemoveRange(stored.FICHELINES.ToList());
+            contex.FICHES.Remove(stored);
             contex.SaveChanges();
 
             return true;
@@ -160,42 +160,42 @@ namespace RalreMex.Common
             // replacement.
             contex.FICHELINES.RemoveRange(resmiF.FICHELINES.ToList());
 
-            List<FICHELINES> temp = new List<FICHELINES>();
-            foreach (FICHELINES irb in fatura.FICHELINES)
+            List<FICHELINES> newLines = new List<FICHELINES>();
+            foreach (FICHELINES incoming in fatura.FICHELINES)
             {
                 // Only scalar fields are copied. This keeps navigation objects and the ID on the
                 // incoming lines from being attached to the context.
-                temp.Add(new FICHELINES()
+                newLines.Add(new FICHELINES()
                 {
-                    TRCODE = irb.TRCODE,
-                    IO = irb.IO,
-                    FICHEID = irb.FICHEID,
-                    BARKODID = irb.BARKODID,
-                    SERINO = irb.SERINO,
-                    MAINSTOKID = irb.MAINSTOKID,
-                    DEBIT = irb.DEBIT,
-                    QUANTITY = irb.QUANTITY,
-                    UNIT = irb.UNIT,
-                    PRICE = irb.PRICE,
-                    CURRENCYPRICE = irb.CURRENCYPRICE,
-                    CURRENCYRATE = irb.CURRENCYRATE,
-                    CURRENCYID = irb.CURRENCYID,
-                    LINEEXTENSIONAMOUNT = irb.LINEEXTENSIONAMOUNT,
-                    LINEINFO = irb.LINEINFO,
-                    WAREHOUSESOURCE = irb.WAREHOUSESOURCE,
-                    WAREHOUSEDESTINATION = irb.WAREHOUSEDESTINATION,
-                    EX1 = irb.EX1,
-                    CARDID = irb.CARDID,
-                    FULLNESS = irb.FULLNESS,
-                    DATE = irb.DATE,
-                    TIME = irb.TIME,
-                    BAR = irb.BAR,
-                    BRANCHID = irb.BRANCHID,
-                    CardGroupID = irb.CardGroupID,
+                    TRCODE = incoming.TRCODE,
+                    IO = incoming.IO,
+                    FICHEID = incoming.FICHEID,
+                    BARKODID = incoming.BARKODID,
+                    SERINO = incoming.SERINO,
+                    MAINSTOKID = incoming.MAINSTOKID,
+                    DEBIT = incoming.DEBIT,
+                    QUANTITY = incoming.QUANTITY,
+                    UNIT = incoming.UNIT,
+                    PRICE = incoming.PRICE,
+                    CURRENCYPRICE = incoming.CURRENCYPRICE,
+                    CURRENCYRATE = incoming.CURRENCYRATE,
+                    CURRENCYID = incoming.CURRENCYID,
+                    LINEEXTENSIONAMOUNT = incoming.LINEEXTENSIONAMOUNT,
+                    LINEINFO = incoming.LINEINFO,
+                    WAREHOUSESOURCE = incoming.WAREHOUSESOURCE,
+                    WAREHOUSEDESTINATION = incoming.WAREHOUSEDESTINATION,
+                    EX1 = incoming.EX1,
+                    CARDID = incoming.CARDID,
+                    FULLNESS = incoming.FULLNESS,
+                    DATE = incoming.DATE,
+                    TIME = incoming.TIME,
+                    BAR = incoming.BAR,
+                    BRANCHID = incoming.BRANCHID,
+                    CardGroupID = incoming.CardGroupID,
                 });
             }
 
-            resmiF.FICHELINES = temp;
+            resmiF.FICHELINES = newLines;
             contex.SaveChanges();
             // The document is reloaded with cards, production area, lines and their stock and unit
             // graph, so callers get the same shape that InsertFICHES returns.

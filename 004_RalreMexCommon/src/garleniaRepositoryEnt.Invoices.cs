@@ -99,10 +99,10 @@ namespace RalreMex.Common
         {
             // The voucher's line IDs are matched against SOURCEID on invoice lines, so
             // VOUCHERLINES must already be loaded on the passed voucher.
-            List<int> srcs = voucher.VOUCHERLINES.Select(x => x.ID).ToList();
+            List<int> lineIDs = voucher.VOUCHERLINES.Select(x => x.ID).ToList();
             return contex.INVOICELINES
                 .Include(x => x.INVOICE)
-                .Where(x => x.SOURCEID.HasValue && srcs.Contains(x.SOURCEID.Value))
+                .Where(x => x.SOURCEID.HasValue && lineIDs.Contains(x.SOURCEID.Value))
                 .Select(x => x.INVOICE)
                 .Distinct()
                 .ToList();

@@ -34,9 +34,9 @@ namespace RalreMex.Common
             var lstType = contex.MAINSTOCK.Where(x => x.COLORMAIN != null && x.COLORMAIN != "").GroupBy(m => m.COLORMAIN).Select(m => new { T = m.Key }).ToList();
 
             var lstTypes = new List<String>();
-            foreach (var a in lstType)
+            foreach (var color in lstType)
 
-                lstTypes.Add(a.T ?? "");
+                lstTypes.Add(color.T ?? "");
 
 
             return lstTypes;
@@ -65,66 +65,66 @@ namespace RalreMex.Common
                 // taken back out of the context and nothing is saved.
                 try
                 {
-                    FICHES mainCopy = new FICHES();
-                    mainCopy.TRCODE = 12;
-                    mainCopy.DATE = DateTime.Now;
-                    mainCopy.TIME = DateTime.Now.TimeOfDay;
-                    mainCopy.WAREHOUSESOURCE = SingleSharedComplex.usrr.DEFAULTDEPO;
-                    mainCopy.USERID = SingleSharedPrimal.userID;
-                    mainCopy.BRANCHID = SingleSharedPrimal.subeID;
-                    mainCopy.STATUS = 0;
-                    mainCopy.AMOUNT = 0;
-                    mainCopy.CURRENCYID = 1;
-                    mainCopy.CURRENCYRATE = Convert.ToDouble(usdSatis);
-                    mainCopy.EXPLANATION = "Stok Üzerinden Açılış";
-                    mainCopy.LOCK = false;
-                    mainCopy.DOCUMENTNUMBER = "000001";
-                    mainCopy.SERI = "OTO";
-                    mainCopy.AMOUNT = 0;
-                    mainCopy.CREATETIME = DateTime.Now;
-                    mainCopy.CARGO = "";
-                    mainCopy.CARGOTRACKING = "";
+                    FICHES openingFiche = new FICHES();
+                    openingFiche.TRCODE = 12;
+                    openingFiche.DATE = DateTime.Now;
+                    openingFiche.TIME = DateTime.Now.TimeOfDay;
+                    openingFiche.WAREHOUSESOURCE = SingleSharedComplex.usrr.DEFAULTDEPO;
+                    openingFiche.USERID = SingleSharedPrimal.userID;
+                    openingFiche.BRANCHID = SingleSharedPrimal.subeID;
+                    openingFiche.STATUS = 0;
+                    openingFiche.AMOUNT = 0;
+                    openingFiche.CURRENCYID = 1;
+                    openingFiche.CURRENCYRATE = Convert.ToDouble(usdSatis);
+                    openingFiche.EXPLANATION = "Stok Üzerinden Açılış";
+                    openingFiche.LOCK = false;
+                    openingFiche.DOCUMENTNUMBER = "000001";
+                    openingFiche.SERI = "OTO";
+                    openingFiche.AMOUNT = 0;
+                    openingFiche.CREATETIME = DateTime.Now;
+                    openingFiche.CARGO = "";
+                    openingFiche.CARGOTRACKING = "";
                     // The receiver is the configured company card, else the first card found; with
                     // no cards at all the receiver fields stay null.
-                    var cxx = contex.CARDS.FirstOrDefault(y => y.ID == config.COMPANYCARDID);
-                    if(cxx==null)
+                    var receiverCard = contex.CARDS.FirstOrDefault(y => y.ID == config.COMPANYCARDID);
+                    if(receiverCard==null)
                     {
-                        cxx = contex.CARDS.FirstOrDefault();
+                        receiverCard = contex.CARDS.FirstOrDefault();
                     }
-                    mainCopy.RECEIVERID = cxx?.ID;
-                    mainCopy.RECEIVERNAME = cxx?.NAME;
-                    mainCopy.RECEIVERNO = cxx?.CODE;
+                    openingFiche.RECEIVERID = receiverCard?.ID;
+                    openingFiche.RECEIVERNAME = receiverCard?.NAME;
+                    openingFiche.RECEIVERNO = receiverCard?.CODE;
                     // Picks the card group matching the voucher currency (1); null when the card
                     // has none in that currency.
-                    mainCopy.CardGroupID = cxx?.CARDGROUP?.FirstOrDefault(y => y.CURRENCYID == mainCopy.CURRENCYID)?.ID;
-                    List<FICHELINES> bnr = new List<FICHELINES>();
-                    FICHELINES br = new FICHELINES();
+                    openingFiche.CardGroupID = receiverCard?.CARDGROUP?.FirstOrDefault(y => y.CURRENCYID == openingFiche.CURRENCYID)?.ID;
+                    List<FICHELINES> lines = new List<FICHELINES>();
+                    FICHELINES line = new FICHELINES();
                     // Line value is purchase price times opening quantity, e.g. 12.5 × 8 = 100.
-                    br.LINEEXTENSIONAMOUNT = fatura.INPrice * openAmount;
+                    line.LINEEXTENSIONAMOUNT = fatura.INPrice * openAmount;
                     // The item has no database ID yet before SaveChanges; the voucher line is also
                     // tied to it through the shared context, and both are written in the single
                     // save below.
-                    br.MAINSTOKID = fatura.ID;
-                    br.PRICE = fatura.INPrice;
-                    br.QUANTITY = openAmount;
-                    br.UNIT = fatura.UNIT;
-                    br.IO = 0;
-                    br.DEBIT = false;
-                    br.WAREHOUSESOURCE = mainCopy.WAREHOUSESOURCE;
-                    br.TRCODE = mainCopy.TRCODE;
-                    br.CURRENCYID = mainCopy.CURRENCYID;
-                    br.CURRENCYRATE = mainCopy.CURRENCYRATE;
-                    br.CURRENCYPRICE = br.PRICE;
-                    br.CARDID = mainCopy.RECEIVERID;
-                    br.DATE = mainCopy.DATE;
-                    br.TIME = mainCopy.TIME;
-                    br.BRANCHID = mainCopy.BRANCHID;
-                    br.CardGroupID = mainCopy.CardGroupID;
-                    br.TIME = mainCopy.TIME;
-                    br.CURRENCYID = mainCopy.CURRENCYID;
-                    bnr.Add(br);
-                    mainCopy.FICHELINES = bnr;
-                    contex.FICHES.Add(mainCopy);
+                    line.MAINSTOKID = fatura.ID;
+                    line.PRICE = fatura.INPrice;
+                    line.QUANTITY = openAmount;
+                    line.UNIT = fatura.UNIT;
+                    line.IO = 0;
+                    line.DEBIT = false;
+                    line.WAREHOUSESOURCE = openingFiche.WAREHOUSESOURCE;
+                    line.TRCODE = openingFiche.TRCODE;
+                    line.CURRENCYID = openingFiche.CURRENCYID;
+                    line.CURRENCYRATE = openingFiche.CURRENCYRATE;
+                    line.CURRENCYPRICE = line.PRICE;
+                    line.CARDID = openingFiche.RECEIVERID;
+                    line.DATE = openingFiche.DATE;
+                    line.TIME = openingFiche.TIME;
+                    line.BRANCHID = openingFiche.BRANCHID;
+                    line.CardGroupID = openingFiche.CardGroupID;
+                    line.TIME = openingFiche.TIME;
+                    line.CURRENCYID = openingFiche.CURRENCYID;
+                    lines.Add(line);
+                    openingFiche.FICHELINES = lines;
+                    contex.FICHES.Add(openingFiche);
                    
 
                 }
@@ -156,13 +156,13 @@ namespace RalreMex.Common
         /// </summary>
         public MAINSTOCK_Extras GetMainStokExtra(int ID)
         {
-            var ddf = contex.MAINSTOCK_Extras.Include(x => x.MAINSTOCK).FirstOrDefault(z => z.MainStockID == ID);
-            if (ddf == null)
+            var extras = contex.MAINSTOCK_Extras.Include(x => x.MAINSTOCK).FirstOrDefault(z => z.MainStockID == ID);
+            if (extras == null)
             {
-                ddf = new MAINSTOCK_Extras();
-                ddf.MainStockID = ID;
+                extras = new MAINSTOCK_Extras();
+                extras.MainStockID = ID;
             }
-            return ddf;
+            return extras;
         }
         public MAINSTOCK_Extras UpdateMainstockExtras(MAINSTOCK_Extras extro)
         {
@@ -254,9 +254,9 @@ namespace RalreMex.Common
             contex.MAINSTOCK_PICTURE.RemoveRange(updt.MAINSTOCK_PICTURE);
             if (fatura.MAINSTOCK_PICTURE != null)
             {
-                foreach (var a in fatura.MAINSTOCK_PICTURE)
+                foreach (var picture in fatura.MAINSTOCK_PICTURE)
                 {
-                    updt.MAINSTOCK_PICTURE.Add(new MAINSTOCK_PICTURE { MainStockID = updt.ID, PicData = a.PicData });
+                    updt.MAINSTOCK_PICTURE.Add(new MAINSTOCK_PICTURE { MainStockID = updt.ID, PicData = picture.PicData });
                 }
             }
             else
@@ -266,9 +266,9 @@ namespace RalreMex.Common
                 contex.MAINSTOCK_RELATIONS.RemoveRange(updt.MAINSTOCK_RELATIONS);
             if (fatura.MAINSTOCK_RELATIONS != null)
             {
-                foreach (var a in fatura.MAINSTOCK_RELATIONS)
+                foreach (var relation in fatura.MAINSTOCK_RELATIONS)
                 {
-                    updt.MAINSTOCK_RELATIONS.Add(new MAINSTOCK_RELATIONS { ROOTSTOCK = updt.ID, SUBSTOCK = a.SUBSTOCK, PERCENTAGE = a.PERCENTAGE });
+                    updt.MAINSTOCK_RELATIONS.Add(new MAINSTOCK_RELATIONS { ROOTSTOCK = updt.ID, SUBSTOCK = relation.SUBSTOCK, PERCENTAGE = relation.PERCENTAGE });
 
                 }
             }

@@ -105,7 +105,7 @@ namespace RalreMex.Common
 
                 // The four tax fields total line taxes only for rates 0, 1, 8 and 18; lines with
                 // any other rate still post on their stock row but appear in none of these totals.
-                CARI_HESAP_HAREKETLERI chp = new CARI_HESAP_HAREKETLERI
+                CARI_HESAP_HAREKETLERI accountMovement = new CARI_HESAP_HAREKETLERI
                 {
                     cha_vergi1 = fatura.INVOICELINES.Where(y => y.TAXPER == 0).Sum(y => y.TAXAMOUNT),
                     cha_vergi2= fatura.INVOICELINES.Where(y => y.TAXPER == 1).Sum(y => y.TAXAMOUNT),
@@ -260,16 +260,16 @@ namespace RalreMex.Common
                 // 49-character text.
                 if (acklma.Length > 39)
                 {
-                    chp.cha_aciklama = acklma.Substring(0, 39);
+                    accountMovement.cha_aciklama = acklma.Substring(0, 39);
                 }
 
                 // The current account is found by the card's CODE; a card with no matching account
                 // makes hm null and the next line throws.
-                var hm = mikro.CARI_HESAPLAR.FirstOrDefault(x => x.cari_kod == cards.CODE);
+                var mikroAccount = mikro.CARI_HESAPLAR.FirstOrDefault(x => x.cari_kod == cards.CODE);
 
-                var dovizturu = hm.cari_doviz_cinsi;
-                var dovizturu1 = hm.cari_doviz_cinsi1;
-                var dovizturu2 = hm.cari_doviz_cinsi2;
+                var dovizturu = mikroAccount.cari_doviz_cinsi;
+                var dovizturu1 = mikroAccount.cari_doviz_cinsi1;
+                var dovizturu2 = mikroAccount.cari_doviz_cinsi2;
                 int dovizVal = 0;
                 // Each currency field is parsed leniently: null or non-numeric text counts as 0.
                 int.TryParse((dovizturu ?? "").ToString(), out dovizVal);
@@ -299,19 +299,19 @@ namespace RalreMex.Common
                 // rate and grpno.
                 if (fatura.CURRENCYID - 1 == 0)
                 {
-                    chp.cha_d_cins = 0;
-                    chp.cha_d_kur = 1;
-                    chp.cha_grupno = Convert.ToByte(dovizKur);
+                    accountMovement.cha_d_cins = 0;
+                    accountMovement.cha_d_kur = 1;
+                    accountMovement.cha_grupno = Convert.ToByte(dovizKur);
                 }
 
                 // Each line reads its stock item and warehouse by ID; either one missing throws on
                 // the first member access.
                 foreach (var order in fatura.INVOICELINES)
                 {
-                    var stk = contex.MAINSTOCK.FirstOrDefault(x => x.ID == order.MAINSTOKID);
-                    var ww = contex.WAREHOUSES.FirstOrDefault(x => x.ID == order.WAREHOUSE);
+                    var stock = contex.MAINSTOCK.FirstOrDefault(x => x.ID == order.MAINSTOKID);
+                    var warehouse = contex.WAREHOUSES.FirstOrDefault(x => x.ID == order.WAREHOUSE);
 
-                    string strcode = stk.ExternalCode;
+                    string strcode = stock.ExternalCode;
                     byte hrcstk = 0;
                     double esya = (double)order.QUANTITY.Value;
                     double mblg = 0;
@@ -323,22 +323,22 @@ namespace RalreMex.Common
                     // ExternalID must hold an integer, otherwise Convert.ToInt32 throws. The
                     // warehouse becomes the issuing warehouse, and its ExternalCode is used as
                     // both responsibility centre codes.
-                    int waresid = Convert.ToInt32(ww.ExternalID);
+                    int waresid = Convert.ToInt32(warehouse.ExternalID);
                     string cari_srm_med = "";
-                    string stok_srm_med = cari_srm_med = ww.ExternalCode;
+                    string stok_srm_med = cari_srm_med = warehouse.ExternalCode;
                     // Falls back to RCODE when the item has no external code, so the stock code is
                     // never blank unless RCODE is blank too.
                     if (string.IsNullOrWhiteSpace(strcode))
                     {
-                        strcode = stk.RCODE;
+                        strcode = stock.RCODE;
                     }
 
 
                     // sth_fat_uid links each line to the account row through the GUID set earlier;
-                    // it must be assigned before chp is added.
-                    STOK_HAREKETLERI srth = new STOK_HAREKETLERI()
+                    // it must be assigned before accountMovement is added.
+                    STOK_HAREKETLERI stockMovement = new STOK_HAREKETLERI()
                     {
-                        sth_fat_uid = chp.cha_Guid,
+                        sth_fat_uid = accountMovement.cha_Guid,
                         sth_belge_no = fatura.SERI + fatura.DOCUMENTNUMBER,
                         sth_cins = ch_op_sthr_typ,
                         sth_satirno = order.LINEINFO,
@@ -478,11 +478,11 @@ namespace RalreMex.Common
                     // Unlike the header, grpno itself is not replaced by the currency slot.
                     if (grpno == 0)
                     {
-                        srth.sth_har_doviz_cinsi = grpno;
-                        srth.sth_har_doviz_kuru = 1;
+                        stockMovement.sth_har_doviz_cinsi = grpno;
+                        stockMovement.sth_har_doviz_kuru = 1;
                     }
 
-                    mikro.STOK_HAREKETLERI.Add(srth);
+                    mikro.STOK_HAREKETLERI.Add(stockMovement);
 
                 }
 
@@ -490,7 +490,7 @@ namespace RalreMex.Common
 
                 // The header row is added after its lines; the single SaveChanges writes them
                 // together.
-                mikro.CARI_HESAP_HAREKETLERI.Add(chp);
+                mikro.CARI_HESAP_HAREKETLERI.Add(accountMovement);
                 mikro.SaveChanges();
                 #endregion
                 return 1;

@@ -67,12 +67,12 @@ namespace RalreMex.Common
                     // dcins stays 0 unless the account exists, its first currency parses to a
                     // nonzero number and its second parses to 0; then it becomes 1. A value that
                     // does not parse counts as 0. dcins is used only in the DOVIZGRUP block below.
-                    var cctest = mikroctx.CARI_HESAPLAR.Where(x => x.cari_kod == pos.CARIKOD).FirstOrDefault();
-                    if (cctest != null)
+                    var mikroAccount = mikroctx.CARI_HESAPLAR.Where(x => x.cari_kod == pos.CARIKOD).FirstOrDefault();
+                    if (mikroAccount != null)
                     {
-                        var dcins1 = cctest.cari_doviz_cinsi;
-                        var dcins2 = cctest.cari_doviz_cinsi1;
-                        var dcins3 = cctest.cari_doviz_cinsi2;
+                        var dcins1 = mikroAccount.cari_doviz_cinsi;
+                        var dcins2 = mikroAccount.cari_doviz_cinsi1;
+                        var dcins3 = mikroAccount.cari_doviz_cinsi2;
                         var dcins11 = 0;
                         int.TryParse(dcins1 + "", out dcins11);
                         var dcins22 = 0;
@@ -114,10 +114,10 @@ namespace RalreMex.Common
                             string caridesc1 = "V.D." + taxOff + " " + TCVKN;
                             if (caridesc1.Length > 39)
                             {
-                                var cs = TCVKN.Length + 1;
+                                var reserved = TCVKN.Length + 1;
                                 // A TCVKN longer than 38 characters makes the Substring length
                                 // negative, and this throws.
-                                caridesc1 = ("V.D." + taxOff).Substring(0, 39 - cs) + " " + TCVKN;
+                                caridesc1 = ("V.D." + taxOff).Substring(0, 39 - reserved) + " " + TCVKN;
                             }
                             // The next number in series "PX" for document type 1 is the current
                             // maximum plus one. A null or unparsable maximum is treated as 0, so
@@ -127,7 +127,7 @@ namespace RalreMex.Common
                             var vardsirano1 = 0;
                             int.TryParse(vardsirano + "", out vardsirano1);
                             var vardsirano2 = vardsirano1 + 1;
-                            var cod = "PX";
+                            var series = "PX";
                             // Every created row records user 1 as creator, and the rows built
                             // before the journal lines also record user 1 as last updater.
                             var lastUserId = (short)1;
@@ -202,7 +202,7 @@ namespace RalreMex.Common
                             odemeemri.sck_nerede_cari_kodu = des_kodu + "";
                             odemeemri.sck_nerede_cari_grupno = 7;
                             odemeemri.sck_ilk_hareket_tarihi = evrakdateOfTahsilat;
-                            odemeemri.sck_ilk_evrak_seri = cod;
+                            odemeemri.sck_ilk_evrak_seri = series;
                             // The payment order, the movement, the journal detail and both journal
                             // lines all carry the same series and number, which ties them
                             // together.
@@ -258,7 +258,7 @@ namespace RalreMex.Common
                             caritran.cha_firmano = 0;
                             caritran.cha_subeno = 0;
                             caritran.cha_evrak_tip = 1;
-                            caritran.cha_evrakno_seri = cod;
+                            caritran.cha_evrakno_seri = series;
                             caritran.cha_evrakno_sira = vardsirano2;
                             caritran.cha_satir_no = 0;
                             caritran.cha_tarihi = evrakdateOfTahsilat;
@@ -418,7 +418,7 @@ namespace RalreMex.Common
                             fisdetay.mfd_special3 = "";
                             fisdetay.mfd_ticari_tip = 2;
                             fisdetay.mfd_evraktip = 1;
-                            fisdetay.mfd_evrak_seri = cod;
+                            fisdetay.mfd_evrak_seri = series;
                             fisdetay.mfd_evrak_sira = vardsirano2;
                             fisdetay.mfd_cariunvan = desc;
                             fisdetay.mfd_carivergidaireadi = taxOff;
@@ -484,7 +484,7 @@ namespace RalreMex.Common
                             // The description combines the document number, the date as
                             // day.month.year without zero padding, the text, the card code and the
                             // name. It is cut to 126 characters.
-                            muhasebefisi.fis_aciklama1 = "Tah.mak. :" + cod + vardsirano2 + "/" + evrakdateOfTahsilat.Day + "." + evrakdateOfTahsilat.Month + "." + evrakdateOfTahsilat.Year + "/" + extdesc + "/" + sah_kodu + "/" + desc;
+                            muhasebefisi.fis_aciklama1 = "Tah.mak. :" + series + vardsirano2 + "/" + evrakdateOfTahsilat.Day + "." + evrakdateOfTahsilat.Month + "." + evrakdateOfTahsilat.Year + "/" + extdesc + "/" + sah_kodu + "/" + desc;
                             if (muhasebefisi.fis_aciklama1.Length > 126)
                             {
                                 muhasebefisi.fis_aciklama1 = muhasebefisi.fis_aciklama1.Substring(0, 126);
@@ -508,7 +508,7 @@ namespace RalreMex.Common
                             muhasebefisi.fis_ticari_uid = caritran.cha_Guid;
                             muhasebefisi.fis_kurfarkifl = false;
                             muhasebefisi.fis_ticari_evraktip = 1;
-                            muhasebefisi.fis_tic_evrak_seri = cod;
+                            muhasebefisi.fis_tic_evrak_seri = series;
                             muhasebefisi.fis_tic_evrak_sira = vardsirano2;
                             muhasebefisi.fis_tic_belgeno = "";
                             muhasebefisi.fis_tic_belgetarihi = evrakdateOfTahsilat;
@@ -553,7 +553,7 @@ namespace RalreMex.Common
                             muhasebefisi1.fis_hesap_kod = bank_mus + "";
                             muhasebefisi1.fis_satir_no = 1;
                             muhasebefisi1.fis_tur = 1;
-                            muhasebefisi1.fis_aciklama1 = "Tah.mak. :" + cod + vardsirano2 + "/" + evrakdateOfTahsilat.Day + "."
+                            muhasebefisi1.fis_aciklama1 = "Tah.mak. :" + series + vardsirano2 + "/" + evrakdateOfTahsilat.Day + "."
                                 + evrakdateOfTahsilat.Month + "."
                                 + evrakdateOfTahsilat.Year + "/" + extdesc + "/" + bank_mus + "/" + bName;
                             if (muhasebefisi1.fis_aciklama1.Length > 126)
@@ -575,7 +575,7 @@ namespace RalreMex.Common
                             muhasebefisi1.fis_ticari_uid = caritran.cha_Guid;
                             muhasebefisi1.fis_kurfarkifl = false;
                             muhasebefisi1.fis_ticari_evraktip = 1;
-                            muhasebefisi1.fis_tic_evrak_seri = cod;
+                            muhasebefisi1.fis_tic_evrak_seri = series;
                             muhasebefisi1.fis_tic_evrak_sira = vardsirano2;
                             muhasebefisi1.fis_tic_belgeno = "";
                             muhasebefisi1.fis_tic_belgetarihi = evrakdateOfTahsilat;
@@ -646,8 +646,8 @@ namespace RalreMex.Common
                                     if (pos?.BANKLINES?.FirstOrDefault() != null)
                                     {
                                         var line = pos.BANKLINES.FirstOrDefault();
-                                        var hbb = contex.BANKLINES.Where(x => x.ID == line.ID).FirstOrDefault() ?? line;
-                                        hbb.FICHENO = refkod;
+                                        var storedLine = contex.BANKLINES.Where(x => x.ID == line.ID).FirstOrDefault() ?? line;
+                                        storedLine.FICHENO = refkod;
                                     }
 
                                 }
@@ -662,9 +662,9 @@ namespace RalreMex.Common
                                     edit.FICHENO = refkod;
                                     if (edit?.BANKLINES?.FirstOrDefault() != null)
                                     {
-                                        var lino = edit.BANKLINES.FirstOrDefault();
-                                        var h = contex.BANKLINES.Where(x => x.ID == lino.ID).FirstOrDefault();
-                                        h.FICHENO = refkod;
+                                        var line = edit.BANKLINES.FirstOrDefault();
+                                        var storedLine = contex.BANKLINES.Where(x => x.ID == line.ID).FirstOrDefault();
+                                        storedLine.FICHENO = refkod;
                                     }
 
                                 }

@@ -21,8 +21,8 @@ namespace RalreMex.Common
 
             using (mikroEntity c = new mikroEntity())
             {
-                var _c = from x in c.STOK_HAREKETLERI where x.sth_cari_kodu == kod && x.sth_evrakno_sira == sira && x.sth_evrakno_seri == seri select x;
-                return _c.FirstOrDefault() == null ? true : false;
+                var matches = from x in c.STOK_HAREKETLERI where x.sth_cari_kodu == kod && x.sth_evrakno_sira == sira && x.sth_evrakno_seri == seri select x;
+                return matches.FirstOrDefault() == null ? true : false;
             }
 
 
@@ -37,8 +37,8 @@ namespace RalreMex.Common
 
             using (mikroEntity c = new mikroEntity())
             {
-                var _c = from x in c.ODEME_EMIRLERI where x.sck_sahip_cari_kodu == kod && x.sck_refno == referans select x;
-                return _c.FirstOrDefault() == null ? true : false;
+                var matches = from x in c.ODEME_EMIRLERI where x.sck_sahip_cari_kodu == kod && x.sck_refno == referans select x;
+                return matches.FirstOrDefault() == null ? true : false;
             }
 
 
@@ -53,8 +53,8 @@ namespace RalreMex.Common
 
             using (mikroEntity c = new mikroEntity())
             {
-                var _c = from x in c.CARI_HESAP_HAREKETLERI where x.cha_kod == kod && x.cha_belge_no == referans && x.cha_evrak_tip == 1 select x;
-                return _c.FirstOrDefault() == null ? true : false;
+                var matches = from x in c.CARI_HESAP_HAREKETLERI where x.cha_kod == kod && x.cha_belge_no == referans && x.cha_evrak_tip == 1 select x;
+                return matches.FirstOrDefault() == null ? true : false;
             }
 
 
@@ -82,7 +82,7 @@ namespace RalreMex.Common
                 var depoNo = contex.WAREHOUSES.FirstOrDefault(x => x.ID == order.WAREHOUSE);
                 string Mikartkodu = sipemikarto.ExternalCode;
                 string Micarikodu = sipemicari.CODE;
-                List<vw_GendataVergi> vts = c.vw_GendataVergi.ToList();
+                List<vw_GendataVergi> taxes = c.vw_GendataVergi.ToList();
 
 
                 byte doveztipi = 0;//tl ile başlıyorsak
@@ -108,10 +108,10 @@ namespace RalreMex.Common
 
                 int depono = Convert.ToInt32(depoNo.ExternalID);
                 string eklenecekBirim = "";
-                string upchnc = eklenecekBirim = depoNo.ExternalCode;
+                string responsibilityCenter = eklenecekBirim = depoNo.ExternalCode;
                 // The external series is the voucher series with the delivery year appended. For
                 // example, "A" in 2023 gives "A2023".
-                string rrr = order.VOUCHER.SERI + orjtarih.Year;
+                string series = order.VOUCHER.SERI + orjtarih.Year;
                 // Removes the leading year (the delivery year, else the line date's year) from the
                 // document number to get the sequence. For example, "2023000123" in 2023 gives
                 // 123. If the remaining text is not numeric, Convert.ToInt32 throws.
@@ -160,7 +160,7 @@ namespace RalreMex.Common
                 row.sth_normal_iade = 0;
                 row.sth_evraktip = 1;
 
-                row.sth_evrakno_seri = rrr;
+                row.sth_evrakno_seri = series;
                 row.sth_evrakno_sira = HareketSIRANO;
                 row.sth_satirno = 0;
                 row.sth_belge_no = order.VOUCHER.SERI + order.VOUCHER.DOCUMENTNUMBER;
@@ -223,7 +223,7 @@ namespace RalreMex.Common
                 // This overwrites the 4 set just above. The tax pointer is the VERGI_NO of the
                 // view row whose rate equals TAXPER. If no rate matches, FirstOrDefault returns
                 // null and this line throws.
-                row.sth_vergi_pntr = (Convert.ToByte(vts.FirstOrDefault(y => y.vryuzde == order.TAXPER.Value).VERGI_NO));
+                row.sth_vergi_pntr = (Convert.ToByte(taxes.FirstOrDefault(y => y.vryuzde == order.TAXPER.Value).VERGI_NO));
                 row.sth_vergi = KDV;
                 row.sth_masraf_vergi_pntr = 0;
                 row.sth_masraf_vergi = 0;
@@ -240,7 +240,7 @@ namespace RalreMex.Common
                 // Both the account and stock responsibility centre come from the warehouse's
                 // ExternalCode.
                 row.sth_cari_srm_merkezi = eklenecekBirim;
-                row.sth_stok_srm_merkezi = upchnc;
+                row.sth_stok_srm_merkezi = responsibilityCenter;
                 // 1899-12-30 is used as the empty-date value for the accounting slip date. Number
                 // 0 means no slip is linked.
                 row.sth_fis_tarihi = Convert.ToDateTime("1899-12-30 00:00:00.000");

@@ -49,7 +49,7 @@ namespace RalreMex.Common
                
                 // The whole VAT table is loaded once so each line can be matched to its VAT code
                 // in memory.
-                List<vw_GendataVergi> venergi = mikro.vw_GendataVergi.ToList();
+                List<vw_GendataVergi> taxes = mikro.vw_GendataVergi.ToList();
 
                 double dovizKuru = (double)fatura.CURRENCYRATE;
                 int odeme_op = 0;
@@ -201,7 +201,7 @@ namespace RalreMex.Common
                         sth_masraf2 = 0,
                         sth_masraf3 = 0,
                         sth_masraf4 = 0,
-                        sth_vergi_pntr = Convert.ToByte(venergi.FirstOrDefault(y => y.vryuzde == (double)(satirlar.TAXPER)).VERGI_NO), // kdv oran
+                        sth_vergi_pntr = Convert.ToByte(taxes.FirstOrDefault(y => y.vryuzde == (double)(satirlar.TAXPER)).VERGI_NO), // kdv oran
                         sth_vergi = sth_vergi,// satrım bazında kdv
                         sth_masraf_vergi_pntr = 0,
                         sth_masraf_vergi = 0.0,
@@ -286,7 +286,7 @@ namespace RalreMex.Common
                 double payableAmount = (double)fatura.AMOUNT;
                 byte _tip = 1;
                 byte _evraktip = 0;
-                List<vw_GendataVergi> venergi = mikro.vw_GendataVergi.ToList();
+                List<vw_GendataVergi> taxes = mikro.vw_GendataVergi.ToList();
                 byte alislektup = 0;
                 byte doviz_cinsi = Convert.ToByte(fatura.CURRENCYID - 1);
                 // This check runs before any movement is added, so an early return leaves the
@@ -429,7 +429,7 @@ namespace RalreMex.Common
                         sth_masraf2 = 0,
                         sth_masraf3 = 0,
                         sth_masraf4 = 0,
-                        sth_vergi_pntr = Convert.ToByte(venergi.FirstOrDefault(y => y.vryuzde == (double)(satirlar.MAINSTOCK.TAXES.TAXPER)).VERGI_NO), // kdv oran
+                        sth_vergi_pntr = Convert.ToByte(taxes.FirstOrDefault(y => y.vryuzde == (double)(satirlar.MAINSTOCK.TAXES.TAXPER)).VERGI_NO), // kdv oran
                         sth_vergi = sth_vergi,// satrım bazında kdv
                         sth_masraf_vergi_pntr = 0,
                         sth_masraf_vergi = 0.0,

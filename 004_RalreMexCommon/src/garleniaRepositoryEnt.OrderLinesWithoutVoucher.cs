@@ -31,7 +31,7 @@ namespace RalreMex.Common
             warehouse = SingleSharedComplex.usrr.USERTYPE != 2 || SingleSharedComplex.usrr.HasPermission(PermissionSystem.OrderWarehouse)
                 ? null
                 : warehouse;
-            var _ORDERLINES = contex.ORDERLINES
+            var lines = contex.ORDERLINES
                 .Include(x => x.CURRENCIES)
                 .Include(x => x.CARDS)
                 .Include(x => x.CARDGROUP)
@@ -52,12 +52,12 @@ namespace RalreMex.Common
                 .Include(x => x.VOUCHERLINES)
                 .ToList();
             // A CONNECTEDPRICEID of 0 means no linked agreement, so it is left out of the lookup.
-            var ids = _ORDERLINES.Where(y => y.CONNECTEDPRICEID != 0).Select(y => y.CONNECTEDPRICEID);
+            var ids = lines.Where(y => y.CONNECTEDPRICEID != 0).Select(y => y.CONNECTEDPRICEID);
             var agreements = contex.AGREEMENTS.Where(y => ids.Contains(y.ID)).ToList();
             // Lines whose agreement is not found get a null AgreementName.
-            _ORDERLINES.ForEach(y => y.AgreementName = agreements.FirstOrDefault(z => z.ID == y.CONNECTEDPRICEID)?.EXPLANATION);
+            lines.ForEach(y => y.AgreementName = agreements.FirstOrDefault(z => z.ID == y.CONNECTEDPRICEID)?.EXPLANATION);
 
-            return _ORDERLINES;
+            return lines;
         }
     }
 }

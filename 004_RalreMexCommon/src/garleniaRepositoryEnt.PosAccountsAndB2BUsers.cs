@@ -128,43 +128,43 @@ namespace RalreMex.Common
 
         public bool deleteB2BUSERS(B2BUSERS fatura)
         {
-            var B2BUSERS = contex.B2BUSERS.FirstOrDefault(x => x.ID == fatura.ID);
+            var stored = contex.B2BUSERS.FirstOrDefault(x => x.ID == fatura.ID);
             var B2BASPNETUsers = contex.AspNetUsers.FirstOrDefault(x => x.Id == fatura.B2BGUID + "");
 
             if (B2BASPNETUsers != null)
                 contex.AspNetUsers.Remove(B2BASPNETUsers);
-            contex.B2BUSERS.Remove(B2BUSERS);
+            contex.B2BUSERS.Remove(stored);
             contex.SaveChanges();
             return true;
         }
 
         public B2BUSERS updateB2BUSERS(B2BUSERS fatura)
         {
-            var B2BUSERS = contex.B2BUSERS.FirstOrDefault(x => x.ID == fatura.ID);
+            var stored = contex.B2BUSERS.FirstOrDefault(x => x.ID == fatura.ID);
 
-            B2BUSERS.USERNAME = fatura.USERNAME;
-            B2BUSERS.PASSWORD = fatura.PASSWORD;
-            B2BUSERS.YETKI = fatura.YETKI;
-            B2BUSERS.EMAIL = fatura.EMAIL;
-            B2BUSERS.TEL = fatura.TEL;
-            B2BUSERS.CARIKOD = fatura.CARIKOD;
-            B2BUSERS.CARIADI = fatura.CARIADI;
-            B2BUSERS.SORUMLUMERKEZ = fatura.SORUMLUMERKEZ;
-            B2BUSERS.CARIGRUPID = fatura.CARIGRUPID;
-            B2BUSERS.GUNLUK_TON = fatura.GUNLUK_TON;
-            B2BUSERS.HAFTALIK_TON = fatura.HAFTALIK_TON;
-            B2BUSERS.AYLIK_TON = fatura.AYLIK_TON;
-            B2BUSERS.KREDI = fatura.KREDI;
-            B2BUSERS.EFATURA = fatura.EFATURA;
-            B2BUSERS.OTOFATURA = fatura.OTOFATURA;
-            B2BUSERS.USERTYPE = fatura.USERTYPE;
-            B2BUSERS.EX1 = fatura.EX1;
-            B2BUSERS.STATUS = fatura.STATUS;
-            B2BUSERS.CARIID = fatura.CARIID;
-            B2BUSERS.B2BACCESS = fatura.B2BACCESS;
-            B2BUSERS.MOBILACCESS = fatura.MOBILACCESS;
-            if (B2BUSERS.UserCommission != null)
-                contex.UserCommission.RemoveRange(B2BUSERS.UserCommission);
+            stored.USERNAME = fatura.USERNAME;
+            stored.PASSWORD = fatura.PASSWORD;
+            stored.YETKI = fatura.YETKI;
+            stored.EMAIL = fatura.EMAIL;
+            stored.TEL = fatura.TEL;
+            stored.CARIKOD = fatura.CARIKOD;
+            stored.CARIADI = fatura.CARIADI;
+            stored.SORUMLUMERKEZ = fatura.SORUMLUMERKEZ;
+            stored.CARIGRUPID = fatura.CARIGRUPID;
+            stored.GUNLUK_TON = fatura.GUNLUK_TON;
+            stored.HAFTALIK_TON = fatura.HAFTALIK_TON;
+            stored.AYLIK_TON = fatura.AYLIK_TON;
+            stored.KREDI = fatura.KREDI;
+            stored.EFATURA = fatura.EFATURA;
+            stored.OTOFATURA = fatura.OTOFATURA;
+            stored.USERTYPE = fatura.USERTYPE;
+            stored.EX1 = fatura.EX1;
+            stored.STATUS = fatura.STATUS;
+            stored.CARIID = fatura.CARIID;
+            stored.B2BACCESS = fatura.B2BACCESS;
+            stored.MOBILACCESS = fatura.MOBILACCESS;
+            if (stored.UserCommission != null)
+                contex.UserCommission.RemoveRange(stored.UserCommission);
             if (fatura.UserCommission != null && fatura.UserCommission.Count != 0)
             {
                 var UserCommission = new List<UserCommission>();
@@ -178,7 +178,7 @@ namespace RalreMex.Common
                         PosTaksitID = item.PosTaksitID,
                     });
                 }
-                B2BUSERS.UserCommission = UserCommission;
+                stored.UserCommission = UserCommission;
             }
             var B2BASPNETUsers = contex.AspNetUsers.FirstOrDefault(x => x.Id == fatura.B2BGUID + "");
 
@@ -203,7 +203,7 @@ namespace RalreMex.Common
                 Guid tempGUID = new Guid();
                 Guid.TryParse(B2BASPNETUsers.Id, out tempGUID);
 
-                B2BUSERS.B2BGUID = tempGUID;
+                stored.B2BGUID = tempGUID;
                 contex.AspNetUsers.Add(B2BASPNETUsers);
             }
             else
@@ -229,7 +229,7 @@ namespace RalreMex.Common
         }
         public B2BUSERS InsertB2BUSERS(B2BUSERS fatura)
         {
-            var Cari = contex.B2BUSERS.Add(fatura);
+            var added = contex.B2BUSERS.Add(fatura);
             var B2BASPNETUsers = new AspNetUsers();
             B2BASPNETUsers.Id = (Guid.NewGuid().ToString() ?? "");
             B2BASPNETUsers.AccessFailedCount = 0;
@@ -249,54 +249,54 @@ namespace RalreMex.Common
 
             Guid.TryParse(B2BASPNETUsers.Id, out tempGUID);
 
-            Cari.B2BGUID = tempGUID;
+            added.B2BGUID = tempGUID;
             contex.AspNetUsers.Add(B2BASPNETUsers);
             contex.SaveChanges();
-            return Cari;
+            return added;
         }
         #endregion
         #region fastposAcocunt
         public POSACCOUNTS InsertPOSACCOUNTS(POSACCOUNTS fatura)
         {
-            var Cari = contex.POSACCOUNTS.Add(fatura);
+            var added = contex.POSACCOUNTS.Add(fatura);
             contex.SaveChanges();
-            return Cari;
+            return added;
         }
 
         public POSACCOUNTS updatePOSACCOUNTS(POSACCOUNTS fatura)
         {
-            var Cari = contex.POSACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
-            Cari.BANKNAME = fatura.BANKNAME;
-            Cari.BCLIENTID = fatura.BCLIENTID;
-            Cari.BEX = fatura.BEX;
-            Cari.BPASSWORD = fatura.BPASSWORD;
-            Cari.BPOSURL = fatura.BPOSURL;
-            Cari.BUSERNAME = fatura.BUSERNAME;
+            var stored = contex.POSACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
+            stored.BANKNAME = fatura.BANKNAME;
+            stored.BCLIENTID = fatura.BCLIENTID;
+            stored.BEX = fatura.BEX;
+            stored.BPASSWORD = fatura.BPASSWORD;
+            stored.BPOSURL = fatura.BPOSURL;
+            stored.BUSERNAME = fatura.BUSERNAME;
 
             contex.SaveChanges();
-            return Cari;
+            return stored;
         }
         public bool deletePOSACCOUNTS(POSACCOUNTS fatura)
         {
-            var ftr = contex.POSACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
-            contex.POSACCOUNTS.Remove(ftr);
+            var stored = contex.POSACCOUNTS.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.POSACCOUNTS.Remove(stored);
             contex.SaveChanges();
             return true;
         }
         public bool updatePOSACCOUNTS(List<POSACCOUNTS> fatura)
         {
-            POSACCOUNTS Cari;
+            POSACCOUNTS stored;
             foreach (var item in fatura)
             {
                 if (item.ID != 0)
                 {
-                    Cari = contex.POSACCOUNTS.FirstOrDefault(x => x.ID == item.ID);
-                    Cari.BANKNAME = item.BANKNAME;
-                    Cari.BCLIENTID = item.BCLIENTID;
-                    Cari.BEX = item.BEX;
-                    Cari.BPASSWORD = item.BPASSWORD;
-                    Cari.BPOSURL = item.BPOSURL;
-                    Cari.BUSERNAME = item.BUSERNAME;
+                    stored = contex.POSACCOUNTS.FirstOrDefault(x => x.ID == item.ID);
+                    stored.BANKNAME = item.BANKNAME;
+                    stored.BCLIENTID = item.BCLIENTID;
+                    stored.BEX = item.BEX;
+                    stored.BPASSWORD = item.BPASSWORD;
+                    stored.BPOSURL = item.BPOSURL;
+                    stored.BUSERNAME = item.BUSERNAME;
 
                 }
                 else
@@ -321,9 +321,9 @@ namespace RalreMex.Common
         }
         public ExRate InsertExRate(ExRate fatura)
         {
-            var returnFatura = contex.ExRate.Add(fatura);
+            var added = contex.ExRate.Add(fatura);
             contex.SaveChanges();
-            return returnFatura;
+            return added;
         }
         #endregion
 

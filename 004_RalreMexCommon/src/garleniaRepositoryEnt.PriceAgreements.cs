@@ -59,34 +59,34 @@ namespace RalreMex.Common
             // or an unknown ID becomes a new row.
             foreach (var item in fatura.PRICEAGREEMENT)
             {
-                PRICEAGREEMENT invoiceLines = contex.PRICEAGREEMENT.FirstOrDefault(x => x.ID == item.ID);
+                PRICEAGREEMENT line = contex.PRICEAGREEMENT.FirstOrDefault(x => x.ID == item.ID);
 
-                if (invoiceLines == null)
+                if (line == null)
                 {
-                    invoiceLines = new PRICEAGREEMENT();
+                    line = new PRICEAGREEMENT();
                 }
 
-                invoiceLines.AGREEMENTID = item.AGREEMENTID;
-                invoiceLines.CARDID = item.CARDID;
-                invoiceLines.ACTIVE = item.ACTIVE;
-                invoiceLines.BRANCHID = item.BRANCHID;
-                invoiceLines.CURRENCYID = item.CURRENCYID;
-                invoiceLines.PRICE = item.PRICE;
-                invoiceLines.PRODUCTID = item.PRODUCTID;
-                invoiceLines.Quantity = item.Quantity;
-                invoiceLines.TAXID = item.TAXID;
-                invoiceLines.TAXPER = item.TAXPER;
-                invoiceLines.APROVEDAMOUNT = item.APROVEDAMOUNT;
-                invoiceLines.APROVEDSTOCK = item.APROVEDSTOCK;
-                invoiceLines.MAINSTOCKID = item.MAINSTOCKID;
-                invoiceLines.DELIVERYCOST = item.DELIVERYCOST;
-                invoiceLines.EX = item.EX;
+                line.AGREEMENTID = item.AGREEMENTID;
+                line.CARDID = item.CARDID;
+                line.ACTIVE = item.ACTIVE;
+                line.BRANCHID = item.BRANCHID;
+                line.CURRENCYID = item.CURRENCYID;
+                line.PRICE = item.PRICE;
+                line.PRODUCTID = item.PRODUCTID;
+                line.Quantity = item.Quantity;
+                line.TAXID = item.TAXID;
+                line.TAXPER = item.TAXPER;
+                line.APROVEDAMOUNT = item.APROVEDAMOUNT;
+                line.APROVEDSTOCK = item.APROVEDSTOCK;
+                line.MAINSTOCKID = item.MAINSTOCKID;
+                line.DELIVERYCOST = item.DELIVERYCOST;
+                line.EX = item.EX;
 
                 // Only new rows are added; matched rows are already tracked, so changing their
                 // fields is enough to save them.
-                if (invoiceLines.ID == 0)
+                if (line.ID == 0)
                 {
-                    contex.PRICEAGREEMENT.Add(invoiceLines);
+                    contex.PRICEAGREEMENT.Add(line);
                 }
             }
 
@@ -97,8 +97,8 @@ namespace RalreMex.Common
 
             foreach (var item in control.PRICEAGREEMENT)
             {
-                var a = fatura.PRICEAGREEMENT.FirstOrDefault(x => x.ID == item.ID);
-                if (a == null)
+                var incoming = fatura.PRICEAGREEMENT.FirstOrDefault(x => x.ID == item.ID);
+                if (incoming == null)
                     removedLines.Add(item);
             }
 
@@ -321,8 +321,8 @@ namespace RalreMex.Common
         /// <returns>Rutren Mesajı Dönerç</returns>
         public bool deletePRICEAGREEMENT(PRICEAGREEMENT fatura)
         {
-            var f = contex.PRICEAGREEMENT.FirstOrDefault(x => x.ID == fatura.ID);
-            contex.PRICEAGREEMENT.Remove(f);
+            var stored = contex.PRICEAGREEMENT.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.PRICEAGREEMENT.Remove(stored);
             contex.SaveChanges();
             return true;
         }
@@ -336,13 +336,13 @@ namespace RalreMex.Common
             // Only active flag, agreement, card, price, product and currency are copied; tax,
             // quantity, branch and other fields keep their stored values. The passed object is
             // returned, not the stored row.
-            var f = contex.PRICEAGREEMENT.FirstOrDefault(x => x.ID == fatura.ID);
-            f.ACTIVE = fatura.ACTIVE;
-            f.AGREEMENTID = fatura.AGREEMENTID;
-            f.CARDID = fatura.CARDID;
-            f.PRICE = fatura.PRICE;
-            f.PRODUCTID = fatura.PRODUCTID;
-            f.CURRENCYID = fatura.CURRENCYID;
+            var stored = contex.PRICEAGREEMENT.FirstOrDefault(x => x.ID == fatura.ID);
+            stored.ACTIVE = fatura.ACTIVE;
+            stored.AGREEMENTID = fatura.AGREEMENTID;
+            stored.CARDID = fatura.CARDID;
+            stored.PRICE = fatura.PRICE;
+            stored.PRODUCTID = fatura.PRODUCTID;
+            stored.CURRENCYID = fatura.CURRENCYID;
             contex.SaveChanges();
             return fatura;
         }
@@ -398,8 +398,8 @@ namespace RalreMex.Common
         /// <returns>True geri Dönderir</returns>
         public bool deletePRICENOAGREEMENT(PRICENOAGREEMENT fatura)
         {
-            var f = contex.PRICENOAGREEMENT.FirstOrDefault(x => x.ID == fatura.ID);
-            contex.PRICENOAGREEMENT.Remove(f);
+            var stored = contex.PRICENOAGREEMENT.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.PRICENOAGREEMENT.Remove(stored);
             contex.SaveChanges();
             return true;
         }
@@ -412,15 +412,15 @@ namespace RalreMex.Common
         {
             // Only currency, price group, EX1, card, price, product, SFID and tax are copied; the
             // passed object is returned, not the stored row.
-            var f = contex.PRICENOAGREEMENT.FirstOrDefault(x => x.ID == fatura.ID);
-            f.CURRENCYID = fatura.CURRENCYID;
-            f.PRICEGROUP = fatura.PRICEGROUP;
-            f.EX1 = fatura.EX1;
-            f.CARDID = fatura.CARDID;
-            f.PRICE = fatura.PRICE;
-            f.PRODUCTID = fatura.PRODUCTID;
-            f.SFID = fatura.SFID;
-            f.TAXID = fatura.TAXID;
+            var stored = contex.PRICENOAGREEMENT.FirstOrDefault(x => x.ID == fatura.ID);
+            stored.CURRENCYID = fatura.CURRENCYID;
+            stored.PRICEGROUP = fatura.PRICEGROUP;
+            stored.EX1 = fatura.EX1;
+            stored.CARDID = fatura.CARDID;
+            stored.PRICE = fatura.PRICE;
+            stored.PRODUCTID = fatura.PRODUCTID;
+            stored.SFID = fatura.SFID;
+            stored.TAXID = fatura.TAXID;
             contex.SaveChanges();
             return fatura;
         }

@@ -122,9 +122,9 @@ namespace RalreMex.Common
 
         public TAXES InsertTAXES(TAXES fatura)
         {
-            var x = contex.TAXES.Add(fatura);
+            var added = contex.TAXES.Add(fatura);
             contex.SaveChanges();
-            return x;
+            return added;
         }
         public bool deleteTAXES(TAXES fatura)
         {

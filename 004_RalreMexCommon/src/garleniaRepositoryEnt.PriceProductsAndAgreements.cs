@@ -17,7 +17,7 @@ namespace RalreMex.Common
         {
             // One row per distinct SFID and PRICEGROUP pair, so a branch with two list types gives
             // two rows.
-            var q = contex.PRICEMODEL
+            var pairs = contex.PRICEMODEL
              .GroupBy(x => new { x.SFID, x.PRICEGROUP }).Select(m => new { m.Key.SFID, m.Key.PRICEGROUP }).ToList();
 
             System.Data.DataTable table = new System.Data.DataTable();
@@ -26,20 +26,20 @@ namespace RalreMex.Common
             table.Columns.Add("PRICEGROUP", typeof(int));
             table.Columns.Add("FiyatGrup");
 
-            int sayt = 0;
+            int rowNumber = 0;
 
 
-            foreach (var item in q)
+            foreach (var item in pairs)
             {
                 // ID is a 1-based row counter for the grid, not a database key.
-                sayt++;
-                string fg = "";
+                rowNumber++;
+                string groupName = "";
                 // Only groups 0 to 3 get a display name; any other value leaves FiyatGrup empty.
-                if (item.PRICEGROUP == 0) fg = "Perakende Fiyat Listesi";
-                else if (item.PRICEGROUP == 1) fg = "Toptan Fiyat Listesi";
-                else if (item.PRICEGROUP == 2) fg = "B2B Fiyat Listesi";
-                else if (item.PRICEGROUP == 3) fg = "B2C Fiyat Listesi";
-                table.Rows.Add(sayt, item.SFID, item.PRICEGROUP, fg);
+                if (item.PRICEGROUP == 0) groupName = "Perakende Fiyat Listesi";
+                else if (item.PRICEGROUP == 1) groupName = "Toptan Fiyat Listesi";
+                else if (item.PRICEGROUP == 2) groupName = "B2B Fiyat Listesi";
+                else if (item.PRICEGROUP == 3) groupName = "B2C Fiyat Listesi";
+                table.Rows.Add(rowNumber, item.SFID, item.PRICEGROUP, groupName);
             }
 
             return table;

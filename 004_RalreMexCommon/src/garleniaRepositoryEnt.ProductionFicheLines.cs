@@ -53,8 +53,8 @@ internal partial class garleniaRepositoryEnt : IDisposable
                 line = dt;
             }
 
-            var dttt = line?.Select(z => z.MAINSTOKID)?.Distinct()?.ToList();
-            var ret = contex.MAINSTOCK.Where(y => dttt.Contains(y.ID))
+            var stockIDs = line?.Select(z => z.MAINSTOKID)?.Distinct()?.ToList();
+            var ret = contex.MAINSTOCK.Where(y => stockIDs.Contains(y.ID))
                          .Include(x => x.MAINSTOCK_SPEC).Include(x => x.MAINSTOCK_KIND).Include(x => x.MAINSTOCK_PICTURE).Include(x => x.GAZTYPE).Include(x => x.GAZTYPE.Select(y => y.GAZMAINSTOCK.Select(yy => yy.MAINSTOCK1))).AsNoTracking()?.ToList();
             ret?.ForEach(y =>
             {

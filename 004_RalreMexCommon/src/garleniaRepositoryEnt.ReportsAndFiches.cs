@@ -20,17 +20,17 @@ namespace RalreMex.Common
         {
             // Each source is read into memory first, so the three projections and the merge below
             // run in .NET, not in SQL. The date bounds are inclusive at both ends.
-            List<INVOICELINES> iNVOICELINES =
+            List<INVOICELINES> invoiceLines =
                 contex.INVOICELINES.Where(x => x.SERINO == seriNo && x.DATE >= dt1 && x.DATE <= dt2).ToList();
             List<VOUCHERLINES>
-                vOUCHERLINEs = contex.VOUCHERLINES.Where(x => x.SERINO == seriNo && x.DATE >= dt1 && x.DATE <= dt2)
+                voucherLines = contex.VOUCHERLINES.Where(x => x.SERINO == seriNo && x.DATE >= dt1 && x.DATE <= dt2)
                     .ToList();
             List<FICHELINES>
-                fICHELINEs = contex.FICHELINES.Where(x => x.SERINO == seriNo && x.DATE >= dt1 && x.DATE <= dt2).ToList();
+                ficheLines = contex.FICHELINES.Where(x => x.SERINO == seriNo && x.DATE >= dt1 && x.DATE <= dt2).ToList();
 
             // The casts on DATE and TIME throw InvalidOperationException for any line whose DATE
             // or TIME is null.
-            var t = iNVOICELINES.Select(contents => new Tup_Movement
+            var movements = invoiceLines.Select(contents => new Tup_Movement
                     {
                         CariKod = contents.CARDS.CODE,
                         CariUnvan = contents.CARDS.NAME,
@@ -49,7 +49,7 @@ namespace RalreMex.Common
                         WAREHOUSE = contents.WAREHOUSES?.WAREHOUSE,
                         Time = (TimeSpan)contents.TIME
                     }).ToList()
-                    .Union(vOUCHERLINEs.Select(contents => new Tup_Movement
+                    .Union(voucherLines.Select(contents => new Tup_Movement
                     {
                         CariKod = contents.CARDS.CODE,
                         CariUnvan = contents.CARDS.NAME,
@@ -68,7 +68,7 @@ namespace RalreMex.Common
                         WAREHOUSE = contents.WAREHOUSES?.WAREHOUSE,
                         Time = (TimeSpan)contents.TIME
                     }))
-                    .Union(fICHELINEs.Select(contents => new Tup_Movement
+                    .Union(ficheLines.Select(contents => new Tup_Movement
                     {
                         CariKod = contents.CARDS.CODE,
                         CariUnvan = contents.CARDS.NAME,
@@ -89,7 +89,7 @@ namespace RalreMex.Common
                     }))
                     .OrderBy(x => x.DATE);
 
-            return t.ToList();
+            return movements.ToList();
         }
 
         public List<MAINSTOCK> SP_GetEnvanterReport(DateTime dt2, bool fisDahil = true, int resmi = -1)
@@ -110,46 +110,46 @@ namespace RalreMex.Common
             {
                 // Each procedure row is copied into a new MAINSTOCK. These objects are not
                 // attached to the context, so saving the context does not write them.
-                List<MAINSTOCK> l = new List<MAINSTOCK>();
+                List<MAINSTOCK> stocks = new List<MAINSTOCK>();
                 foreach (var contents in list)
                 {
-                    MAINSTOCK mAINSTOCK = new MAINSTOCK();
+                    MAINSTOCK stock = new MAINSTOCK();
 
-                    mAINSTOCK.ACTIVE = contents.ACTIVE;
-                    mAINSTOCK.CAPACITY = contents.CAPACITY;
-                    mAINSTOCK.CODE = contents.CODE;
-                    mAINSTOCK.CUNIT = contents.CUNIT;
-                    mAINSTOCK.EXPLAIN = contents.EXPLAIN;
-                    mAINSTOCK.INKDV = contents.INKDV;
-                    mAINSTOCK.INOTV = contents.INOTV;
-                    mAINSTOCK.INTEVKIFAT = contents.INTEVKIFAT;
-                    mAINSTOCK.KIND = contents.KIND;
-                    mAINSTOCK.MIX = contents.MIX;
-                    mAINSTOCK.OUTKDV = contents.OUTKDV;
-                    mAINSTOCK.OUTOTV = contents.OUTOTV;
-                    mAINSTOCK.OUTTEVKIFAT = contents.OUTTEVKIFAT;
-                    mAINSTOCK.PRICEGROUP = contents.PRICEGROUP;
-                    mAINSTOCK.PRODUCT = contents.PRODUCT;
-                    mAINSTOCK.QUANTITY = contents.QUANTITY;
-                    mAINSTOCK.SPECIALCODE = contents.SPECIALCODE;
+                    stock.ACTIVE = contents.ACTIVE;
+                    stock.CAPACITY = contents.CAPACITY;
+                    stock.CODE = contents.CODE;
+                    stock.CUNIT = contents.CUNIT;
+                    stock.EXPLAIN = contents.EXPLAIN;
+                    stock.INKDV = contents.INKDV;
+                    stock.INOTV = contents.INOTV;
+                    stock.INTEVKIFAT = contents.INTEVKIFAT;
+                    stock.KIND = contents.KIND;
+                    stock.MIX = contents.MIX;
+                    stock.OUTKDV = contents.OUTKDV;
+                    stock.OUTOTV = contents.OUTOTV;
+                    stock.OUTTEVKIFAT = contents.OUTTEVKIFAT;
+                    stock.PRICEGROUP = contents.PRICEGROUP;
+                    stock.PRODUCT = contents.PRODUCT;
+                    stock.QUANTITY = contents.QUANTITY;
+                    stock.SPECIALCODE = contents.SPECIALCODE;
                     // The procedure names the branch column SUBEID, and it maps to BRANCHID.
-                    mAINSTOCK.BRANCHID = contents.SUBEID;
-                    mAINSTOCK.UNIT = contents.UNIT;
-                    mAINSTOCK.GUID = contents.GUID;
-                    mAINSTOCK.MIXING = contents.MIXING;
-                    mAINSTOCK.COLOR = contents.COLOR;
-                    mAINSTOCK.RNAME = contents.RNAME;
-                    mAINSTOCK.RCODE = contents.RCODE;
-                    mAINSTOCK.DYNAMICCOST = contents.DYNAMICCOST;
-                    mAINSTOCK.TAXOUTID = contents.TAXOUTID;
-                    mAINSTOCK.TAXINID = contents.TAXINID;
-                    mAINSTOCK.INPrice = contents.INPrice;
-                    mAINSTOCK.OUTPrice = contents.OUTPrice;
-                    mAINSTOCK.Extras = contents.Extras;
-                    l.Add(mAINSTOCK);
+                    stock.BRANCHID = contents.SUBEID;
+                    stock.UNIT = contents.UNIT;
+                    stock.GUID = contents.GUID;
+                    stock.MIXING = contents.MIXING;
+                    stock.COLOR = contents.COLOR;
+                    stock.RNAME = contents.RNAME;
+                    stock.RCODE = contents.RCODE;
+                    stock.DYNAMICCOST = contents.DYNAMICCOST;
+                    stock.TAXOUTID = contents.TAXOUTID;
+                    stock.TAXINID = contents.TAXINID;
+                    stock.INPrice = contents.INPrice;
+                    stock.OUTPrice = contents.OUTPrice;
+                    stock.Extras = contents.Extras;
+                    stocks.Add(stock);
 
                 }
-                return l;
+                return stocks;
             }
         }
 
@@ -313,7 +313,7 @@ namespace RalreMex.Common
             dt1 = Convert.ToDateTime(dt1.ToShortDateString());
             dt2 = Convert.ToDateTime(dt2.ToShortDateString());
 
-            var d = contex.FICHELINES.Where(x =>
+            var lines = contex.FICHELINES.Where(x =>
               x.DATE >= dt1
               && x.DATE <= dt2
               && (branchid.HasValue ? x.BRANCHID : 1) == (branchid ?? 1)
@@ -322,7 +322,7 @@ namespace RalreMex.Common
               && (warehouseID.HasValue ? x.WAREHOUSESOURCE : 1) == (warehouseID ?? 1)
               )
                 .ToList();
-            return d;
+            return lines;
         }
         public List<FICHELINES> GetFICHESLINES(int trcode, DateTime dt1, DateTime dt2)
         {

@@ -39,10 +39,10 @@ namespace RalreMex.Common
         }
         public bool deleteSAFES(SAFES fatura)
         {
-            SAFES ORDER = contex.SAFES.Where(x => x.ID == fatura.ID).FirstOrDefault();
+            SAFES stored = contex.SAFES.Where(x => x.ID == fatura.ID).FirstOrDefault();
 
 
-            contex.SAFES.Remove(ORDER);
+            contex.SAFES.Remove(stored);
             contex.SaveChanges();
 
             return true;
@@ -54,16 +54,16 @@ namespace RalreMex.Common
         /// </summary>
         public SAFES updateSAFES(SAFES fatura)
         {
-            SAFES ORDER = contex.SAFES.Where(x => x.ID == fatura.ID).FirstOrDefault();
-            ORDER.AKTIVE = fatura.AKTIVE;
-            ORDER.BRANCHID = fatura.BRANCHID;
-            ORDER.CODE = fatura.CODE;
-            ORDER.CURRENCYID = fatura.CURRENCYID;
-            ORDER.CURRENCYMODEL = fatura.CURRENCYMODEL;
-            ORDER.EX = fatura.EX;
-            ORDER.SAFENAME = fatura.SAFENAME;
-            ORDER.SPECCODE = fatura.SPECCODE;
-            ORDER.WAREHOUSEID = fatura.WAREHOUSEID;
+            SAFES stored = contex.SAFES.Where(x => x.ID == fatura.ID).FirstOrDefault();
+            stored.AKTIVE = fatura.AKTIVE;
+            stored.BRANCHID = fatura.BRANCHID;
+            stored.CODE = fatura.CODE;
+            stored.CURRENCYID = fatura.CURRENCYID;
+            stored.CURRENCYMODEL = fatura.CURRENCYMODEL;
+            stored.EX = fatura.EX;
+            stored.SAFENAME = fatura.SAFENAME;
+            stored.SPECCODE = fatura.SPECCODE;
+            stored.WAREHOUSEID = fatura.WAREHOUSEID;
             contex.SaveChanges();
             return fatura;
         }
@@ -89,16 +89,16 @@ namespace RalreMex.Common
 
         public DebitLines InsertDebitLines(DebitLines fatura)
         {
-            DebitLines DebitLines = contex.DebitLines.Add(fatura);
+            DebitLines added = contex.DebitLines.Add(fatura);
             contex.SaveChanges();
-            return DebitLines;
+            return added;
         }
         public bool deleteDebitLines(DebitLines fatura)
         {
-            DebitLines ORDER = contex.DebitLines.Where(x => x.ID == fatura.ID).FirstOrDefault();
+            DebitLines stored = contex.DebitLines.Where(x => x.ID == fatura.ID).FirstOrDefault();
 
 
-            contex.DebitLines.Remove(ORDER);
+            contex.DebitLines.Remove(stored);
             contex.SaveChanges();
 
             return true;
@@ -112,24 +112,24 @@ namespace RalreMex.Common
         /// </summary>
         public DebitLines updateDebitLines(DebitLines fatura)
         {
-            DebitLines ORDER = contex.DebitLines.Where(x => x.ID == fatura.ID).FirstOrDefault();
-            contex.DebitLines.Remove(ORDER);
-            DebitLines ORDER1 = new DebitLines();
-            ORDER1.CardID = fatura.CardID;
-            ORDER1.BranchID = fatura.BranchID;
-            ORDER1.CurrencyInID = fatura.CurrencyInID;
-            ORDER1.CurrencyOutID = fatura.CurrencyOutID;
-            ORDER1.Date = fatura.Date;
-            ORDER1.Ex1 = fatura.Ex1;
-            ORDER1.InAmount = fatura.InAmount;
-            ORDER1.MainstockInID = fatura.MainstockInID;
-            ORDER1.MainstockOutID = fatura.MainstockOutID;
-            ORDER1.OutAmount = fatura.OutAmount;
-            ORDER1.Time = fatura.Time;
-            ORDER1.TRCODE = fatura.TRCODE;
-            ORDER1.UpdateDate = fatura.UpdateDate;
-            ORDER1.UpdateUser = fatura.UpdateUser;
-            contex.DebitLines.Add(ORDER1);
+            DebitLines stored = contex.DebitLines.Where(x => x.ID == fatura.ID).FirstOrDefault();
+            contex.DebitLines.Remove(stored);
+            DebitLines replacement = new DebitLines();
+            replacement.CardID = fatura.CardID;
+            replacement.BranchID = fatura.BranchID;
+            replacement.CurrencyInID = fatura.CurrencyInID;
+            replacement.CurrencyOutID = fatura.CurrencyOutID;
+            replacement.Date = fatura.Date;
+            replacement.Ex1 = fatura.Ex1;
+            replacement.InAmount = fatura.InAmount;
+            replacement.MainstockInID = fatura.MainstockInID;
+            replacement.MainstockOutID = fatura.MainstockOutID;
+            replacement.OutAmount = fatura.OutAmount;
+            replacement.Time = fatura.Time;
+            replacement.TRCODE = fatura.TRCODE;
+            replacement.UpdateDate = fatura.UpdateDate;
+            replacement.UpdateUser = fatura.UpdateUser;
+            contex.DebitLines.Add(replacement);
             contex.SaveChanges();
             // Returns the argument, not the newly added row, so the caller does not see the new
             // row's key.
@@ -182,13 +182,13 @@ namespace RalreMex.Common
             var added = contex.SAFEFICHIES.Add(fatura);
             if(fatura.InvoiceID!=null)
             {
-                var faturaa =contex.INVOICE.Where(y => y.ID == fatura.InvoiceID).FirstOrDefault();
+                var invoice =contex.INVOICE.Where(y => y.ID == fatura.InvoiceID).FirstOrDefault();
                 // Only an exact match marks the invoice; a partial amount, say 40 against 100,
                 // leaves the invoice unchanged.
-                if(faturaa.TAXEXAMOUNT==fatura.AMOUNT)
+                if(invoice.TAXEXAMOUNT==fatura.AMOUNT)
                 {
-                    faturaa.PAYMENTTYPE = (int)InvController.ODEMETIPI.PEŞİN;
-                    faturaa.STATUS = (int)InvController.FATURADURUM.ONAYLI;
+                    invoice.PAYMENTTYPE = (int)InvController.ODEMETIPI.PEŞİN;
+                    invoice.STATUS = (int)InvController.FATURADURUM.ONAYLI;
                 }
             }    
             contex.SaveChanges();
@@ -200,22 +200,22 @@ namespace RalreMex.Common
         /// </summary>
         public bool deleteSAFEFICHIES(SAFEFICHIES fatura)
         {
-            SAFEFICHIES ORDER = contex.SAFEFICHIES.Where(x => x.ID == fatura.ID).FirstOrDefault();
+            SAFEFICHIES stored = contex.SAFEFICHIES.Where(x => x.ID == fatura.ID).FirstOrDefault();
 
-            if (ORDER.InvoiceID != null)
+            if (stored.InvoiceID != null)
             {
-                var faturaa = contex.INVOICE.Where(y => y.ID == fatura.InvoiceID).FirstOrDefault();
+                var invoice = contex.INVOICE.Where(y => y.ID == fatura.InvoiceID).FirstOrDefault();
             
-                    faturaa.PAYMENTTYPE = -1;
-                    faturaa.STATUS = (int)InvController.FATURADURUM.KAYITDISI;
+                    invoice.PAYMENTTYPE = -1;
+                    invoice.STATUS = (int)InvController.FATURADURUM.KAYITDISI;
                 
             }
 
             // Lines are removed explicitly before the header so the single SaveChanges deletes
             // children and parent together; ToList copies the collection so it is not changed
             // while being enumerated.
-            contex.SAFELINES.RemoveRange(ORDER.SAFELINES.ToList());
-            contex.SAFEFICHIES.Remove(ORDER);
+            contex.SAFELINES.RemoveRange(stored.SAFELINES.ToList());
+            contex.SAFEFICHIES.Remove(stored);
             contex.SaveChanges();
 
             return true;

@@ -72,8 +72,8 @@ namespace RalreMex.Common
         {
             // Loads each spec's kind eagerly, so callers can read it after the query without
             // further lookups.
-            var qury = contex.MAINSTOCK_SPEC.Include("MAINSTOCK_KIND").ToList();
-            return qury;
+            var specs = contex.MAINSTOCK_SPEC.Include("MAINSTOCK_KIND").ToList();
+            return specs;
         }
         public MAINSTOCK_KIND InsertMAINSTOCK_KIND(MAINSTOCK_KIND fatura)
         {
@@ -88,8 +88,8 @@ namespace RalreMex.Common
         public bool deleteMAINSTOCK_KIND(MAINSTOCK_KIND fatura)
         {
             // If no row has this ID, Remove receives null and throws.
-            var addedFatura = contex.MAINSTOCK_KIND.FirstOrDefault(x => x.ID == fatura.ID);
-            contex.MAINSTOCK_KIND.Remove(addedFatura);
+            var stored = contex.MAINSTOCK_KIND.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.MAINSTOCK_KIND.Remove(stored);
             contex.SaveChanges();
             return true;
 
@@ -97,12 +97,12 @@ namespace RalreMex.Common
 
         public MAINSTOCK_KIND updateMAINSTOCK_KIND(MAINSTOCK_KIND fatura)
         {
-            var addedFatura = contex.MAINSTOCK_KIND.FirstOrDefault(x => x.ID == fatura.ID);
-            addedFatura.CODE = fatura.CODE ;
-            addedFatura.IO = fatura.IO;
-            addedFatura.KIND = fatura.KIND;
+            var stored = contex.MAINSTOCK_KIND.FirstOrDefault(x => x.ID == fatura.ID);
+            stored.CODE = fatura.CODE ;
+            stored.IO = fatura.IO;
+            stored.KIND = fatura.KIND;
             contex.SaveChanges();
-            return addedFatura;
+            return stored;
         }
         public MAINSTOCK_SPEC InsertMAINSTOCK_SPEC(MAINSTOCK_SPEC fatura)
         {
@@ -115,8 +115,8 @@ namespace RalreMex.Common
         public bool deleteMAINSTOCK_SPEC(MAINSTOCK_SPEC fatura)
         {
             // If no row has this ID, Remove receives null and throws.
-            var addedFatura = contex.MAINSTOCK_SPEC.FirstOrDefault(x => x.ID == fatura.ID);
-            contex.MAINSTOCK_SPEC.Remove(addedFatura);
+            var stored = contex.MAINSTOCK_SPEC.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.MAINSTOCK_SPEC.Remove(stored);
             contex.SaveChanges();
             return true;
 
@@ -124,9 +124,9 @@ namespace RalreMex.Common
 
         public MAINSTOCK_SPEC updateMAINSTOCK_SPEC(MAINSTOCK_SPEC fatura)
         {
-            var addedFatura = contex.MAINSTOCK_SPEC.FirstOrDefault(x => x.ID == fatura.ID);
-            addedFatura.KINDID = fatura.KINDID;
-            addedFatura.SPEC = fatura.SPEC;
+            var stored = contex.MAINSTOCK_SPEC.FirstOrDefault(x => x.ID == fatura.ID);
+            stored.KINDID = fatura.KINDID;
+            stored.SPEC = fatura.SPEC;
             contex.SaveChanges();
             // Returns the caller's object, not the tracked entity, so database-generated values
             // are not reflected in the result.
@@ -146,8 +146,8 @@ namespace RalreMex.Common
                 }
                 else
                 {
-                    var qury = contex.MAINSTOCK_KIND.FirstOrDefault(x => x.ID == item.ID);
-                    qury.KIND = item.KIND;
+                    var stored = contex.MAINSTOCK_KIND.FirstOrDefault(x => x.ID == item.ID);
+                    stored.KIND = item.KIND;
  
 
                 }
@@ -161,9 +161,9 @@ namespace RalreMex.Common
                 }
                 else
                 {
-                    var qury = contex.MAINSTOCK_SPEC.FirstOrDefault(x => x.ID == item.ID);
-                    qury.KINDID = item.KINDID;
-                    qury.SPEC = item.SPEC;
+                    var stored = contex.MAINSTOCK_SPEC.FirstOrDefault(x => x.ID == item.ID);
+                    stored.KINDID = item.KINDID;
+                    stored.SPEC = item.SPEC;
 
                 }
             }
@@ -188,8 +188,8 @@ namespace RalreMex.Common
         public bool deleteBazaars(Bazaars fatura)
         {
             // If no row has this ID, Remove receives null and throws.
-            var addedFatura = contex.Bazaars.FirstOrDefault(x => x.ID == fatura.ID);
-            contex.Bazaars.Remove(addedFatura);
+            var stored = contex.Bazaars.FirstOrDefault(x => x.ID == fatura.ID);
+            contex.Bazaars.Remove(stored);
             contex.SaveChanges();
             return true;
 
@@ -205,22 +205,22 @@ namespace RalreMex.Common
 
         public Bazaars updateBazaars(Bazaars fatura)
         {
-            var addedFatura = contex.Bazaars.FirstOrDefault(x => x.ID == fatura.ID);
-            addedFatura.ShortCode = fatura.ShortCode;
-            addedFatura.TypeID = fatura.TypeID;
-            addedFatura.ApiKey = fatura.ApiKey;
-            addedFatura.BranchID = fatura.BranchID;
-            addedFatura.cardID = fatura.cardID;
-            addedFatura.Commission = fatura.Commission;
-            addedFatura.DevID = fatura.DevID;
-            addedFatura.Name = fatura.Name;
-            addedFatura.Parent = fatura.Parent;
-            addedFatura.Password = fatura.Password;
-            addedFatura.Secret = fatura.Secret;
-            addedFatura.RefGUID = fatura.RefGUID;
-            addedFatura.UserName = fatura.UserName;
-            addedFatura.Vade = fatura.Vade;
-            addedFatura.WAREHOUSEID = fatura.WAREHOUSEID;
+            var stored = contex.Bazaars.FirstOrDefault(x => x.ID == fatura.ID);
+            stored.ShortCode = fatura.ShortCode;
+            stored.TypeID = fatura.TypeID;
+            stored.ApiKey = fatura.ApiKey;
+            stored.BranchID = fatura.BranchID;
+            stored.cardID = fatura.cardID;
+            stored.Commission = fatura.Commission;
+            stored.DevID = fatura.DevID;
+            stored.Name = fatura.Name;
+            stored.Parent = fatura.Parent;
+            stored.Password = fatura.Password;
+            stored.Secret = fatura.Secret;
+            stored.RefGUID = fatura.RefGUID;
+            stored.UserName = fatura.UserName;
+            stored.Vade = fatura.Vade;
+            stored.WAREHOUSEID = fatura.WAREHOUSEID;
             contex.SaveChanges();
             // Returns the caller's object, not the tracked entity.
             return fatura;

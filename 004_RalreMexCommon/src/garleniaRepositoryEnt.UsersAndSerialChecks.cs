@@ -31,8 +31,8 @@ namespace RalreMex.Common
         /// </summary>
         public bool CheckBARCODESTOCK(string serino)
         {
-            var b = contex.BARCODESTOCK.FirstOrDefault(x => x.SERINO == serino);
-            if (b == null)
+            var stock = contex.BARCODESTOCK.FirstOrDefault(x => x.SERINO == serino);
+            if (stock == null)
                 return true;
             return false;
         }

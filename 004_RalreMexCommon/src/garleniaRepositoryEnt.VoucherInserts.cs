@@ -97,20 +97,20 @@ namespace RalreMex.Common
             fatura.VOUCHERLINES.ToList().ForEach(x => x.BARCODESTOCK = null);
             if (contex.VOUCHER.FirstOrDefault(x => x.SERI == fatura.SERI && x.DOCUMENTNUMBER == fatura.DOCUMENTNUMBER && x.RECEIVERID == fatura.RECEIVERID) == null)
             {
-                VOUCHER vor = contex.VOUCHER.Add(fatura);
+                VOUCHER added = contex.VOUCHER.Add(fatura);
                 // Expects the invoice to exist; a missing one makes the loop throw after the
                 // voucher is already added to the context but before saving.
                 INVOICE invoice = contex.INVOICE.FirstOrDefault(x => x.ID == asilFatura.ID);
-                foreach ( INVOICELINES ınvoicelınes  in  invoice.INVOICELINES)
+                foreach ( INVOICELINES invoiceLine  in  invoice.INVOICELINES)
                 {
                     // Before SaveChanges the new voucher ID is still the store placeholder, so the
                     // lines are linked by the navigation fix-up at save time rather than by this
                     // value.
-                    ınvoicelınes.VOUCHERID = vor.ID;
-                    ınvoicelınes.VDOCUMENTNO = vor.DOCUMENTNUMBER;
+                    invoiceLine.VOUCHERID = added.ID;
+                    invoiceLine.VDOCUMENTNO = added.DOCUMENTNUMBER;
                 }
                 contex.SaveChanges();
-                return vor;
+                return added;
             }
             else
             {
@@ -159,16 +159,16 @@ namespace RalreMex.Common
             fatura.VOUCHERLINES.ToList().ForEach(x => x.CURRENCIES = null);
             int count = 0;
 
-            using (DbContextTransaction a = contex.Database.BeginTransaction())
+            using (DbContextTransaction transaction = contex.Database.BeginTransaction())
             {
                 try
                 {
                     if (contex.VOUCHER.AsNoTracking().FirstOrDefault(x => x.SERI == fatura.SERI && x.DOCUMENTNUMBER == fatura.DOCUMENTNUMBER && x.TRCODE == fatura.TRCODE) != null)
                     {
-                        List<DOCUMENTNOS> xx = contex.DOCUMENTNOS.Where(x => x.TRCODE == fatura.TRCODE).ToList();
-                        if (xx != null)
+                        List<DOCUMENTNOS> documentNos = contex.DOCUMENTNOS.Where(x => x.TRCODE == fatura.TRCODE).ToList();
+                        if (documentNos != null)
                         {
-                            object giris = xx.FirstOrDefault(x => x.SERINO == fatura.SERI);
+                            object giris = documentNos.FirstOrDefault(x => x.SERINO == fatura.SERI);
                             if (giris == null)
                             {
                                 // With no number record for this series the voucher falls back to
@@ -179,7 +179,7 @@ namespace RalreMex.Common
                             }
                             else
                             {
-                                giris = xx.OrderByDescending(x => x.DATE).FirstOrDefault(x => x.SERINO == fatura.SERI).SIRANO;
+                                giris = documentNos.OrderByDescending(x => x.DATE).FirstOrDefault(x => x.SERINO == fatura.SERI).SIRANO;
                                 int result = 0;
                                 if (giris != null)
                                 {
@@ -187,7 +187,7 @@ namespace RalreMex.Common
                                     // SIRANO 000000041 parses to 41, becomes 42, and is padded
                                     // back to nine characters as 000000042. A number that does not
                                     // parse, or parses to 0, leaves the clashing number as it was.
-                                    Int32.TryParse(xx.OrderByDescending(x => x.DATE).FirstOrDefault(x => x.SERINO == fatura.SERI).SIRANO, out result);
+                                    Int32.TryParse(documentNos.OrderByDescending(x => x.DATE).FirstOrDefault(x => x.SERINO == fatura.SERI).SIRANO, out result);
                                     if (result != 0)
                                     {
                                         result++;
@@ -215,15 +215,15 @@ namespace RalreMex.Common
                     fatura.CARDGROUP = null;
                     fatura.CARDS = null;
                     fatura.WAREHOUSES = null;
-                    VOUCHER voucherr = contex.VOUCHER.Add(fatura);
-                    Bazaars bd = null;
+                    VOUCHER added = contex.VOUCHER.Add(fatura);
+                    Bazaars bazaar = null;
                     if (fatura.BazaarID != null)
                     {
                         // The marketplace is found in the cached shared list, not the database, so
                         // a marketplace added after that list was filled is not found here.
-                        bd = SingleSharedComplex.bazaars.FirstOrDefault(y => y.ID == fatura.BazaarID);
+                        bazaar = SingleSharedComplex.bazaars.FirstOrDefault(y => y.ID == fatura.BazaarID);
                     }
-                    if (bd != null && bd.cardID != null)
+                    if (bazaar != null && bazaar.cardID != null)
                     {
                         // Slip type 44 with two equal lines in currency 1 at the current USD
                         // selling rate: IO 0 on the customer card and IO 1 on the marketplace
@@ -231,18 +231,18 @@ namespace RalreMex.Common
                         // excluding tax.
                         CARDFICHES cardFiche = new CARDFICHES
                         {
-                            SERI = voucherr.SERI,
-                            DOCUMENTNO = voucherr.DOCUMENTNUMBER,
-                            DATE = voucherr.DATE,
-                            TIME = voucherr.TIME,
-                            EX1 = voucherr.EXPLANATION,
+                            SERI = added.SERI,
+                            DOCUMENTNO = added.DOCUMENTNUMBER,
+                            DATE = added.DATE,
+                            TIME = added.TIME,
+                            EX1 = added.EXPLANATION,
                             LOCK = false,
                             BRANCHID = SingleSharedPrimal.subeID,
                             DEBITTYPE = 1,
                             CREATETIME = DateTime.Now,
                             USERID = SingleSharedComplex.usrr.ID,
                             TRCODE = 44,
-                            RefGUID = voucherr.TxGUID
+                            RefGUID = added.TxGUID
                         };
                         // A newly created slip has no lines, so both lines are always added here.
                         CARDFICHELINES cardFicheLines = cardFiche.CARDFICHELINES.FirstOrDefault();
@@ -250,10 +250,10 @@ namespace RalreMex.Common
                         {
                             cardFicheLines = new CARDFICHELINES()
                             {
-                                AMOUNT = voucherr.TAXEXAMOUNT,
-                                CurrencyPrice = voucherr.TAXEXAMOUNT,
+                                AMOUNT = added.TAXEXAMOUNT,
+                                CurrencyPrice = added.TAXEXAMOUNT,
                                 CurrencyRate = Convert.ToDouble(SingleSharedPrimal.usdSatis),
-                                CARDID = voucherr.RECEIVERID,
+                                CARDID = added.RECEIVERID,
                                 IO = 0,
                                 BRACNHID = cardFiche.BRANCHID,
                                 CardGroupID = null,
@@ -269,17 +269,17 @@ namespace RalreMex.Common
                             cardFiche.CARDFICHELINES.Add(cardFicheLines);
                             CARDFICHELINES cardFicheLines1 = new CARDFICHELINES()
                             {
-                                AMOUNT = voucherr.TAXEXAMOUNT,
-                                CurrencyPrice = voucherr.TAXEXAMOUNT,
+                                AMOUNT = added.TAXEXAMOUNT,
+                                CurrencyPrice = added.TAXEXAMOUNT,
                                 CurrencyRate = Convert.ToDouble(SingleSharedPrimal.usdSatis),
-                                CARDID = bd.cardID,
+                                CARDID = bazaar.cardID,
                                 IO = 1,
                                 BRACNHID = cardFiche.BRANCHID,
                                 CardGroupID = null,
                                 DATE = cardFiche.DATE,
                                 DEBITID = 1,
                                 DTYPE = cardFiche.DEBITTYPE,
-                                EX1 = bd.ExternalDBCardCode,
+                                EX1 = bazaar.ExternalDBCardCode,
                                 LINEINFO = 1,
                                 TRCODE = cardFiche.TRCODE,
                                 TIME = cardFiche.TIME,
@@ -295,22 +295,22 @@ namespace RalreMex.Common
                         {
                             // Strings that are not valid GUIDs are skipped; a valid GUID with no
                             // matching slip throws and rolls back the whole save.
-                            if (Guid.TryParse(item, out Guid xx))
+                            if (Guid.TryParse(item, out Guid txGuid))
                             {
-                                FICHES fiches = contex.FICHES.FirstOrDefault(y => y.TxGUID == xx);
-                                fiches.VoucherID = voucherr.ID;
+                                FICHES fiches = contex.FICHES.FirstOrDefault(y => y.TxGUID == txGuid);
+                                fiches.VoucherID = added.ID;
                             }
                         }
                     }
                     contex.SaveChanges();
-                    a.Commit();
-                    return voucherr;
+                    transaction.Commit();
+                    return added;
                 }
                 catch (Exception Ex)
                 {
                     // Rolling back undoes the voucher, the card slip and the slip links together;
                     // rethrowing with throw Ex replaces the original stack trace.
-                    a.Rollback();
+                    transaction.Rollback();
                     throw Ex;
                 }
             }

@@ -29,25 +29,25 @@ namespace RalreMex.Common
                     // delete. Removing the voucher then cannot cascade into or be blocked by these
                     // rows, and weighbridge rows survive the deletion.
                     var resmiFiches = resmiF.FICHES.ToList();
-                    foreach (FICHES f in resmiFiches)
+                    foreach (FICHES linkedFiche in resmiFiches)
                     {
-                        f.VoucherID = null;
+                        linkedFiche.VoucherID = null;
                     }
 
-                    foreach (BASCULELINES f in resmiF.BASCULELINES)
+                    foreach (BASCULELINES weighing in resmiF.BASCULELINES)
                     {
-                        f.VOUCHERID = null;
+                        weighing.VOUCHERID = null;
                     }
 
-                    foreach (BASCULELINESDELETED f in resmiF.BASCULELINESDELETED)
+                    foreach (BASCULELINESDELETED weighing in resmiF.BASCULELINESDELETED)
                     {
-                        f.VOUCHERID = null;
+                        weighing.VOUCHERID = null;
                     }
 
                     // The log entry goes into the same SaveChanges as the deletes, so it exists
                     // only if the deletion commits.
-                    var alllogsH = contex.GENERALLOG;
-                    alllogsH.Add(new GENERALLOG
+                    var logs = contex.GENERALLOG;
+                    logs.Add(new GENERALLOG
                     {
 
                         DATE = DateTime.Now,

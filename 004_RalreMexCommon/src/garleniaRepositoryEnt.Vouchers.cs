@@ -169,18 +169,18 @@ namespace RalreMex.Common
             // means the changes were saved.
             try
             {
-                VOUCHER ekle = contex.VOUCHER.FirstOrDefault(x => x.ID == fUpdate.ID);
+                VOUCHER stored = contex.VOUCHER.FirstOrDefault(x => x.ID == fUpdate.ID);
                 // Only vouchers with TRCODE 24 can have their publication withdrawn; a missing
                 // voucher or any other code returns 0 without saving.
-                if (ekle == null || ekle.TRCODE != 24)
+                if (stored == null || stored.TRCODE != 24)
                     return 0;
                 // Clears the publication flag, the electronic-document status and the document
                 // number together, so the voucher reads as never published.
-                ekle.PUBLISHED = 0;
-                ekle.EStatus = "";
-                ekle.DOCUMENTNUMBER = "";
+                stored.PUBLISHED = 0;
+                stored.EStatus = "";
+                stored.DOCUMENTNUMBER = "";
                 contex.SaveChanges();
-                return ekle == null ? 0 : 1;
+                return stored == null ? 0 : 1;
             }
             catch (Exception ex)
             {

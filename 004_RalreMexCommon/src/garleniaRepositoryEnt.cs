@@ -41,11 +41,11 @@ namespace RalreMex.Common
         {
             // This treats branch and type as one record. If several rows exist, only the first one
             // found is updated.
-            var extt = await contex.Extras.FirstOrDefaultAsync(x => x.BranchID == ext.BranchID && x.TypeID == ext.TypeID);
-            if (extt != null)
+            var stored = await contex.Extras.FirstOrDefaultAsync(x => x.BranchID == ext.BranchID && x.TypeID == ext.TypeID);
+            if (stored != null)
             {
-                extt.Name = ext.Name;
-                extt.Data = ext.Data;
+                stored.Name = ext.Name;
+                stored.Data = ext.Data;
             }
             else
                 contex.Extras.Add(ext);
@@ -54,11 +54,11 @@ namespace RalreMex.Common
 
         public void AddOrUpdateOneTypeExtra(Extras ext)
         {
-            var extt = contex.Extras.FirstOrDefault(x => x.BranchID == ext.BranchID && x.TypeID == ext.TypeID);
-            if (extt != null)
+            var stored = contex.Extras.FirstOrDefault(x => x.BranchID == ext.BranchID && x.TypeID == ext.TypeID);
+            if (stored != null)
             {
-                extt.Name = ext.Name;
-                extt.Data = ext.Data;
+                stored.Name = ext.Name;
+                stored.Data = ext.Data;
             }
             else
                 contex.Extras.Add(ext);
@@ -69,9 +69,9 @@ namespace RalreMex.Common
         {
             // Here the name is part of the key, so only Data is overwritten and the name is never
             // changed.
-            var extt = contex.Extras.FirstOrDefault(x => x.BranchID == ext.BranchID && x.TypeID == ext.TypeID && x.Name == ext.Name);
-            if (extt != null)
-                extt.Data = ext.Data;
+            var stored = contex.Extras.FirstOrDefault(x => x.BranchID == ext.BranchID && x.TypeID == ext.TypeID && x.Name == ext.Name);
+            if (stored != null)
+                stored.Data = ext.Data;
             else
                 contex.Extras.Add(ext);
             contex.SaveChanges();
@@ -228,10 +228,10 @@ namespace RalreMex.Common
             // period 3 on the 15th includes only lines dated from the 15th three months ago, so
             // the oldest month is partial. Rows are grouped per item, month and year and come
             // newest first.
-            var xx = contex.FICHELINES.Where(x => x.TRCODE == trcode && x.DATE.Value >= mounth && x.IO == io).GroupBy(m => new { MAINSTOKID = m.MAINSTOKID, Month = m.DATE.Value.Month, Year = m.DATE.Value.Year }).Select(m => new { AY = m.Key.Month, ID = m.Key.MAINSTOKID, QUANTITY = m.Sum(y => y.QUANTITY), YEAR = m.Key.Year }).OrderByDescending(x => x.YEAR).ThenByDescending(x => x.AY).ToList();
+            var monthlySums = contex.FICHELINES.Where(x => x.TRCODE == trcode && x.DATE.Value >= mounth && x.IO == io).GroupBy(m => new { MAINSTOKID = m.MAINSTOKID, Month = m.DATE.Value.Month, Year = m.DATE.Value.Year }).Select(m => new { AY = m.Key.Month, ID = m.Key.MAINSTOKID, QUANTITY = m.Sum(y => y.QUANTITY), YEAR = m.Key.Year }).OrderByDescending(x => x.YEAR).ThenByDescending(x => x.AY).ToList();
 
             var res = new List<Tuple<int, int, double, int>>();
-            foreach(var item in xx)
+            foreach(var item in monthlySums)
             {
                 // The tuple holds month, item ID, summed quantity and year in that order. A line
                 // with no item ID is counted under ID 0, and a null sum becomes 0.
