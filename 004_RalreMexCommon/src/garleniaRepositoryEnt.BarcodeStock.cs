@@ -105,8 +105,6 @@ namespace RalreMex.Common
             
             IQueryable<BARCODESTOCK> query = contex.BARCODESTOCK;
             
-            query = contex.BARCODESTOCK;
-            
             if (shorter == null)
             {
                 // Without a caller sort, rows are ordered newest ID first, so the paging stays

@@ -144,12 +144,10 @@ namespace RalreMex.Common
             }
             else if (plk == null && orderID != null)
             {
-                orderID = Convert.ToInt32(orderID);
                 veri = contex.BASCULELINES.FirstOrDefault(x => x.ORDERLINEID == orderID && x.SCALED==1);
             }
             else if (orderID != null)
             {
-                orderID = Convert.ToInt32(orderID);
                 veri = contex.BASCULELINES.FirstOrDefault(x => (x.PLK == plk || x.ORDERLINEID == orderID) && x.SCALED == 0);
             }
             

@@ -199,7 +199,7 @@ namespace RalreMex.Common
                 {
                     // For example, "120.01.015" splits into three parts and yields 15. Codes with
                     // fewer than three segments are skipped.
-                    var codeSpl = item.Split(Convert.ToChar('.'));
+                    var codeSpl = item.Split('.');
                     // The third segment is parsed as a 16-bit integer. Non-numeric values or
                     // values above 32767 throw, and the catch below ignores that code.
                     if (codeSpl.Count() > 2 && Convert.ToInt16(codeSpl[2]) > highestSegment)

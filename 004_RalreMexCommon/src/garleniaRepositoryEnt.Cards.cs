@@ -107,12 +107,11 @@ namespace RalreMex.Common
         public async Task<bool> AddCards(List<CARDS> fatura)
         {
             List<CardIdentifierDto> cardIdentifierDtos = await GetCardIdentifier();
-            var allCodes = cardIdentifierDtos;
             var changed = false;
             // An account is skipped when either its non-empty VGN or its non-empty TCN equals one
             // already stored; new items are not checked against each other, so duplicates inside
             // the list are all added.
-            foreach (var cardse in fatura.Where(cardse => !allCodes.Any(x => (!string.IsNullOrWhiteSpace(cardse.VGN) && x.Vgn == cardse.VGN) || (!string.IsNullOrWhiteSpace(cardse.TCN) && x.Tcn == cardse.TCN))))
+            foreach (var cardse in fatura.Where(cardse => !cardIdentifierDtos.Any(x => (!string.IsNullOrWhiteSpace(cardse.VGN) && x.Vgn == cardse.VGN) || (!string.IsNullOrWhiteSpace(cardse.TCN) && x.Tcn == cardse.TCN))))
             {
                 contex.CARDS.Add(cardse);
                 changed = true;
@@ -143,7 +142,7 @@ namespace RalreMex.Common
         {
             try
             {
-                var resp = contex.CARDS.AddRange(cards);
+                contex.CARDS.AddRange(cards);
                 await contex.SaveChangesAsync();
                 return true;
             }

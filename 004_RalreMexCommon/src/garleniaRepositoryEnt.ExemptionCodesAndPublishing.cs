@@ -69,8 +69,7 @@ namespace RalreMex.Common
             // One SaveChanges commits the invoice, its lines and the changed sources together, so
             // a failure leaves none of them saved.
             contex.SaveChanges();
-            var ss0 = true;
-            return ss0;
+            return true;
         }
 
         public bool updateVoucherTAXEXEMPTIONCODE(int ID, string TAXEXEMPTIONCODE)
@@ -121,8 +120,7 @@ namespace RalreMex.Common
             // columns. The setting stays on the shared context for every later save.
             contex.Configuration.ValidateOnSaveEnabled = false;
             contex.SaveChanges();
-            var s = true;
-            return s;
+            return true;
         }
         public bool updateVOUCHERModel(int ID, int? modelID)
         {
@@ -146,8 +144,7 @@ namespace RalreMex.Common
             contex.Configuration.ValidateOnSaveEnabled = false;
             contex.SaveChanges();
 
-            var s = true;
-            return s;
+            return true;
         }
 
 

@@ -172,7 +172,7 @@ namespace RalreMex.Common
             // existing row is already tracked and only needs saving.
             if (ex?.ID == 0)
             {
-                var extra = contex.MAINSTOCK_Extras.Add(ex);
+                contex.MAINSTOCK_Extras.Add(ex);
             }
 
             contex.SaveChanges();

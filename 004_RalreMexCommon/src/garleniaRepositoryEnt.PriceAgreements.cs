@@ -106,8 +106,7 @@ namespace RalreMex.Common
 
             // One save commits the header, updated lines, new lines and removed lines together.
             contex.SaveChanges();
-            AGREEMENTS res = control;
-            return res;
+            return control;
         }
         /// <summary>
         /// Banka , cek ve senet update eder
@@ -191,8 +190,7 @@ namespace RalreMex.Common
             // Commits the bank line swaps and POS changes, which are only queued inside the loop.
             contex.SaveChanges();
 
-            bool res = true;
-            return res;
+            return true;
         }
         /// <summary>
         /// Agreements Geri Dönder.

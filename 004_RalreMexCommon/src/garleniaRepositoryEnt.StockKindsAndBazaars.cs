@@ -142,7 +142,7 @@ namespace RalreMex.Common
                 // or FirstOrDefault returns null and the assignment throws.
                 if (item.ID == 0)
                 {
-                    var qury = contex.MAINSTOCK_KIND.Add(item);
+                    contex.MAINSTOCK_KIND.Add(item);
                 }
                 else
                 {
@@ -156,7 +156,7 @@ namespace RalreMex.Common
             {
                 if (item.ID == 0)
                 {
-                    var qury = contex.MAINSTOCK_SPEC.Add(item);
+                    contex.MAINSTOCK_SPEC.Add(item);
                    
                 }
                 else
@@ -170,8 +170,7 @@ namespace RalreMex.Common
             // One SaveChanges for both lists, so kinds and specs are written together. New specs
             // can point at kinds added in the same call through navigation properties.
             contex.SaveChanges();
-            bool ret = true;
-            return ret;
+            return true;
         }
 
         public List<BRANCH> GetBRANCH()
