@@ -231,7 +231,7 @@ namespace RalreMex.Common
 
         public double GetBarcodeCost(string seriNumber)
         {
-            var theline = contex.FICHELINES.OrderByDescending(x => x.DATE).ThenByDescending(x => x.TIME).FirstOrDefault(x => x.TRCODE == 15 && x.IO == 0 && x.SERINO == seriNumber);
+            var theline = contex.FICHELINES.OrderByDescending(x => x.DATE).ThenByDescending(x => x.TIME).FirstOrDefault(x => x.TRCODE == (int)TRCODEENM.DOLUM_FISI && x.IO == 0 && x.SERINO == seriNumber);
             if (theline == null || theline.LINEEXTENSIONAMOUNT == null)
                 return 0;
 

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Common
 {
@@ -143,7 +144,7 @@ namespace RalreMex.Common
 
                     // Numbers come only from DOCUMENTNOS rows with TRCODE 100, whatever the
                     // transaction code of the line being saved.
-                    List<DOCUMENTNOS> lst = contex.DOCUMENTNOS.Where(x => x.TRCODE == 100).ToList();
+                    List<DOCUMENTNOS> lst = contex.DOCUMENTNOS.Where(x => x.TRCODE == (int)TRCODEENM.KANTAR_SIPARIS).ToList();
 
 
                     if (lst != null)

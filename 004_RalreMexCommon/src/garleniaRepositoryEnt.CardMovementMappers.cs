@@ -5,6 +5,7 @@ using RalreMex.Data.Model.Model.CustomClass;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Common
 {
@@ -52,7 +53,7 @@ namespace RalreMex.Common
         /// </summary>
         private static bool IsSalesDispatch(VOUCHER contents)
         {
-            return contents.TRCODE == 21;
+            return contents.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI;
         }
 
         /// <summary>
@@ -91,7 +92,7 @@ namespace RalreMex.Common
         /// </summary>
         private static bool IsPurchaseDispatch(VOUCHER contents)
         {
-            return contents.TRCODE == 20;
+            return contents.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Data.Entity;
 using System.Linq;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Common
 {
@@ -97,16 +98,16 @@ namespace RalreMex.Common
             // are credits and are negated. TRCODE 21 and 31 and IO 1 are debits and are kept
             // positive. CURRENCYID 1 marks local-currency records. Sum over an empty set returns
             // null, which is why each total checks for null before use.
-            var v20 = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
+            var v20 = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
             var v20Toplam = v20 == null ? 0 : v20.Value * -1;
 
-            var v21 = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
+            var v21 = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
             var v21Toplam = v21 == null ? 0 : v21.Value;
 
-            var i30 = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
+            var i30 = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_FATURASI && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
             var i30Toplam = i30 == null ? 0 : i30.Value * -1;
 
-            var i31 = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 31 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
+            var i31 = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_FATURASI && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT);
             var i31Toplam = i31 == null ? 0 : i31.Value;
 
             var s0 = contex.SAFELINES.Where(x => x.CARDID == cardID && x.IO == 0 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.AMOUNT);
@@ -141,13 +142,13 @@ namespace RalreMex.Common
             // Foreign-currency records are added to the local total at their own rate. For
             // example, 100 at a rate of 20 adds 2000. Each query runs twice, once for the null
             // test and once for the value.
-            v20Toplam += contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value * -1;
+            v20Toplam += contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value * -1;
 
-            v21Toplam += contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value;
+            v21Toplam += contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value;
 
-            i30Toplam += contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value * -1;
+            i30Toplam += contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_FATURASI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_FATURASI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value * -1;
 
-            i31Toplam += contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 31 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 31 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value;
+            i31Toplam += contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_FATURASI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_FATURASI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT * y.CURRENCYRATE).Value;
 
             s0Toplam += contex.SAFELINES.Where(x => x.CARDID == cardID && x.IO == 0 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.CURRENCYPRICE * y.CURRENCYRATE) == null ? 0 : contex.SAFELINES.Where(x => x.CARDID == cardID && x.IO == 0 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.CURRENCYPRICE * y.CURRENCYRATE).Value * -1;
 
@@ -170,13 +171,13 @@ namespace RalreMex.Common
 
             // These foreign totals stay in each record's own currency with no conversion. Amounts
             // in different foreign currencies are therefore added together as raw numbers.
-            var v20Doviz = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value * -1;
+            var v20Doviz = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value * -1;
 
-            var v21Doviz = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value;
+            var v21Doviz = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value;
 
-            var i30Doviz = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value * -1;
+            var i30Doviz = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_FATURASI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_FATURASI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value * -1;
 
-            var i31Doviz = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 31 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 31 && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value;
+            var i31Doviz = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_FATURASI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT) == null ? 0 : contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_FATURASI && x.DATE < dt1 && x.CURRENCYID != 1).Sum(y => y.TAXEXAMOUNT).Value;
 
             // Cash, bank and cheque lines take their foreign amount from CURRENCYPRICE, not
             // AMOUNT.
@@ -200,16 +201,16 @@ namespace RalreMex.Common
             // Local-currency records are converted into the foreign total by dividing by their
             // rate. For example, 1000 at a rate of 20 adds 50. A null or zero rate is treated as 1
             // so the division never fails, and the amount then passes through unchanged.
-            var v20Tl = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 20 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
+            var v20Tl = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
             v20Doviz += v20Tl == null ? 0 : v20Tl.Value * -1;
 
-            var v21Tl = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == 21 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
+            var v21Tl = contex.VOUCHER.Where(x => !irsaliyeList.Contains(x.ID) && !billedVoucherIDs.Contains(x.ID) && !billedLineVoucherIDs.Contains(x.ID) && x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
             v21Doviz += v21Tl == null ? 0 : v21Tl.Value;
 
-            var i30Tl = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 30 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
+            var i30Tl = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.ALIM_FATURASI && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
             i30Doviz += i30Tl == null ? 0 : i30Tl.Value * -1;
 
-            var i31Tl = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == 31 && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
+            var i31Tl = contex.INVOICE.Where(x => x.RECEIVERID == cardID && x.TRCODE == (int)TRCODEENM.SATIS_FATURASI && x.DATE < dt1 && x.CURRENCYID == 1).Sum(y => y.TAXEXAMOUNT / (y.CURRENCYRATE.HasValue && y.CURRENCYRATE != 0 ? y.CURRENCYRATE : 1));
             i31Doviz += i31Tl == null ? 0 : i31Tl.Value;
 
             // For local cash, bank and cheque lines, CURRENCYPRICE is divided, not AMOUNT.
@@ -299,7 +300,7 @@ namespace RalreMex.Common
 
             // Only TRCODE 18 orders are listed as sales orders. Like all order rows, they have
             // zero money columns and do not affect balances.
-            var siparisList = order.Where(contents => contents.TRCODE == 18).Select(contents => new Cari_Hareket_Rapor_Class(contents.ORDERLINES.ToList())
+            var siparisList = order.Where(contents => contents.TRCODE == (int)TRCODEENM.SATIS_SIPARISI).Select(contents => new Cari_Hareket_Rapor_Class(contents.ORDERLINES.ToList())
             {
                 Saat = (TimeSpan)contents.TIME,
                 result = contents,
@@ -324,7 +325,7 @@ namespace RalreMex.Common
 
             // Only TRCODE 19 orders are listed as purchase orders. Orders with any other TRCODE
             // are not shown.
-            var satinalmaList = order.Where(contents => contents.TRCODE == 19).Select(contents => new Cari_Hareket_Rapor_Class(contents.ORDERLINES.ToList())
+            var satinalmaList = order.Where(contents => contents.TRCODE == (int)TRCODEENM.ALIS_SIPARISI).Select(contents => new Cari_Hareket_Rapor_Class(contents.ORDERLINES.ToList())
             {
                 Saat = (TimeSpan)contents.TIME,
                 result = contents,
@@ -397,7 +398,7 @@ namespace RalreMex.Common
             {
             }
             // TRCODE 31 invoices are debit rows.
-            var satisFaturaList = invoice.Where(contents => contents.TRCODE == 31).Select(contents => new Cari_Hareket_Rapor_Class(contents.INVOICELINES.ToList())
+            var satisFaturaList = invoice.Where(contents => contents.TRCODE == (int)TRCODEENM.SATIS_FATURASI).Select(contents => new Cari_Hareket_Rapor_Class(contents.INVOICELINES.ToList())
             {
                 Saat = (TimeSpan)contents.TIME,
                 result = contents,
@@ -418,7 +419,7 @@ namespace RalreMex.Common
                 DovizBakiye = contents.CURRENCYID != 1 ? (double?)contents.TAXEXAMOUNT : (double?)contents.TAXEXAMOUNT / (double?)(contents.CURRENCYRATE.HasValue && contents.CURRENCYRATE != 0 ? contents.CURRENCYRATE : 1),
             });
             // TRCODE 30 invoices are credit rows, with the same conversions negated.
-            var alisFaturaList = invoice.Where(contents => contents.TRCODE == 30).Select(contents => new Cari_Hareket_Rapor_Class(contents.INVOICELINES.ToList())
+            var alisFaturaList = invoice.Where(contents => contents.TRCODE == (int)TRCODEENM.ALIM_FATURASI).Select(contents => new Cari_Hareket_Rapor_Class(contents.INVOICELINES.ToList())
             {
                 Saat = (TimeSpan)contents.TIME,
                 result = contents,
@@ -450,7 +451,7 @@ namespace RalreMex.Common
             }
 
             // TRCODE 21 notes are debit rows, matching their positive sign in the opening sum.
-            var fisGirisList = fisList.Where(contents => contents.TRCODE == 21).Select(contents =>
+            var fisGirisList = fisList.Where(contents => contents.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI).Select(contents =>
             {
                 return new Cari_Hareket_Rapor_Class(contents.VOUCHERLINES.ToList())
                 {
@@ -477,7 +478,7 @@ namespace RalreMex.Common
             });
 
             // TRCODE 20 notes are credit rows, matching their negated opening sum.
-            var fisCikisList = fisList.Where(contents => contents.TRCODE == 20).Select(contents => new Cari_Hareket_Rapor_Class(contents.VOUCHERLINES.ToList())
+            var fisCikisList = fisList.Where(contents => contents.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI).Select(contents => new Cari_Hareket_Rapor_Class(contents.VOUCHERLINES.ToList())
             {
                 Saat = (TimeSpan)contents.TIME,
                 result = contents,

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Common
 {
@@ -246,11 +247,11 @@ namespace RalreMex.Common
         {
             // Codes 70, 71 and 72 each map to a fixed set of allowed statuses; any other code
             // returns null rather than an empty list, so callers must check for null.
-            if (trcode == 70)
+            if (trcode == (int)TRCODEENM.CEK_TAHSILAT)
                 return contex.CEKSENETLIST.Where(x => x.STATUS == 0).ToList();
-            else if (trcode == 71)
+            else if (trcode == (int)TRCODEENM.CEK_ODEME)
                 return contex.CEKSENETLIST.Where(x => x.STATUS == 0 || x.STATUS == 1 || x.STATUS == 2).ToList();
-            else if (trcode == 72)
+            else if (trcode == (int)TRCODEENM.CEK_KAPANIS)
                 return contex.CEKSENETLIST.Where(x => x.STATUS == 1 || x.STATUS == 2).ToList();
             else
                 return null;

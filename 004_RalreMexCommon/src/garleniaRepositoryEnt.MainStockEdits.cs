@@ -66,7 +66,7 @@ namespace RalreMex.Common
                 try
                 {
                     FICHES openingFiche = new FICHES();
-                    openingFiche.TRCODE = 12;
+                    openingFiche.TRCODE = (int)TRCODEENM.ACILIS_FISI;
                     openingFiche.DATE = DateTime.Now;
                     openingFiche.TIME = DateTime.Now.TimeOfDay;
                     openingFiche.WAREHOUSESOURCE = SingleSharedComplex.usrr.DEFAULTDEPO;

@@ -1,6 +1,7 @@
 using RalreMex.Common.EXTERNALMODEL.MIKRO;
 using System;
 using System.Linq;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Common
 {
@@ -72,14 +73,14 @@ namespace RalreMex.Common
 
                 // The defaults above already equal the TRCODE 31 values, so any TRCODE other than
                 // 30 is posted with those values; only 30 switches to the other set.
-                if (fatura.TRCODE == 30)
+                if (fatura.TRCODE == (int)TRCODEENM.ALIM_FATURASI)
                 {
                     stkioptp = 0;
                     evrkip = 3;
                     evraktip = 0;
                     cttyp = 1;
                 }
-                else if (fatura.TRCODE == 31)
+                else if (fatura.TRCODE == (int)TRCODEENM.SATIS_FATURASI)
                 {
                     stkioptp = 1;
                     evrkip = 4;

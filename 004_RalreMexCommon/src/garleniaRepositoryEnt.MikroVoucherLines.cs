@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Common
 {
@@ -124,11 +125,11 @@ namespace RalreMex.Common
                 int HareketSIRANO = Convert.ToInt32(belgeNo.StartsWith(yilOneki) ? belgeNo.Substring(yilOneki.Length) : belgeNo);
                 // TRCODE 20 maps to movement type 0 and 21 to type 1. Any other code keeps the
                 // initial value of 1.
-                if (order.VOUCHER.TRCODE == 20)//toptan sipariş
+                if (order.VOUCHER.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI)//toptan sipariş
                 {
                     tip = 0;
                 }
-                else if (order.VOUCHER.TRCODE == 21)//toptan alt
+                else if (order.VOUCHER.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI)//toptan alt
                 {
                     tip = 1;
                 }

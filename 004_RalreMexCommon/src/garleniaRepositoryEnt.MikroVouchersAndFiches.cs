@@ -4,6 +4,7 @@ using RalreMex.Data.Model.Model.CustomClass;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Common
 {
@@ -64,12 +65,12 @@ namespace RalreMex.Common
                 byte doviz_cinsi = Convert.ToByte(fatura.CURRENCYID - 1);
                 // TRCODE 20 writes type 0 with document type 13, and TRCODE 21 writes type 1 with
                 // document type 1. Any other TRCODE keeps the defaults, which match the 21 case.
-                if (fatura.TRCODE == 20)
+                if (fatura.TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI)
                 {
                     _tip = 0;
                     _evraktip = 13;
                 }
-                else if (fatura.TRCODE == 21)
+                else if (fatura.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI)
                 {
                     _tip = 1;
                     _evraktip = 1;

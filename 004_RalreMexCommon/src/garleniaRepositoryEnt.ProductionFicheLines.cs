@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Common
 {
@@ -43,12 +44,12 @@ internal partial class garleniaRepositoryEnt : IDisposable
         {
 
             // A BandID of -1 turns the area condition into 1 == 1, so lines from every area match.
-            var line = contex.FICHELINES.Where(f => f.TRCODE == 9 && (BandID == -1 ? 1 : f.FICHES.PAREAID) == (BandID == -1 ? 1 : BandID) && f.FICHES.JOBID == jobID && f.MAINSTOCK.ACTIVE != 0 && f.DATE == dt1.Date).OrderByDescending(x => x.ID)?.ToList();
+            var line = contex.FICHELINES.Where(f => f.TRCODE == (int)TRCODEENM.URETIM_PLANI && (BandID == -1 ? 1 : f.FICHES.PAREAID) == (BandID == -1 ? 1 : BandID) && f.FICHES.JOBID == jobID && f.MAINSTOCK.ACTIVE != 0 && f.DATE == dt1.Date).OrderByDescending(x => x.ID)?.ToList();
             if (line == null || line.Count == 0)
             {
                 // When the given day has no plan lines, the lines of the newest fiche with TRCODE
                 // 9 for the job are used.
-                var dt = contex.FICHES.Where(f => f.TRCODE == 9 && (BandID == -1 ? 1 : f.PAREAID) == (BandID == -1 ? 1 : BandID) && f.JOBID == jobID).OrderByDescending(x => x.ID)?.Take(1).SelectMany(b => b.FICHELINES).Where(f => f.MAINSTOCK.ACTIVE != 0)?.ToList();
+                var dt = contex.FICHES.Where(f => f.TRCODE == (int)TRCODEENM.URETIM_PLANI && (BandID == -1 ? 1 : f.PAREAID) == (BandID == -1 ? 1 : BandID) && f.JOBID == jobID).OrderByDescending(x => x.ID)?.Take(1).SelectMany(b => b.FICHELINES).Where(f => f.MAINSTOCK.ACTIVE != 0)?.ToList();
 
                 line = dt;
             }

@@ -241,7 +241,7 @@ namespace RalreMex.Common
                             DEBITTYPE = 1,
                             CREATETIME = DateTime.Now,
                             USERID = SingleSharedComplex.usrr.ID,
-                            TRCODE = 44,
+                            TRCODE = (int)TRCODEENM.VIRMAN_FISI,
                             RefGUID = added.TxGUID
                         };
                         // A newly created slip has no lines, so both lines are always added here.

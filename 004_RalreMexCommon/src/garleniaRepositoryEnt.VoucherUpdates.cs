@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
+using RalreMex.Common.Shared;
 
 namespace RalreMex.Common
 {
@@ -246,7 +247,7 @@ namespace RalreMex.Common
                     FICHES resmiF2 = contex.FICHES.FirstOrDefault(x => x.ID == resmiF2_.ID);
                     // Fiches with these TRCODE values are left completely unchanged, header and
                     // lines alike.
-                    if (resmiF2.TRCODE != 14 && resmiF2.TRCODE != 12 && resmiF2.TRCODE != 16 && resmiF2.TRCODE != 17)
+                    if (resmiF2.TRCODE != (int)TRCODEENM.URETIM_FISI && resmiF2.TRCODE != (int)TRCODEENM.ACILIS_FISI && resmiF2.TRCODE != (int)TRCODEENM.SAYIM_FISI && resmiF2.TRCODE != (int)TRCODEENM.FIRE_FISI)
                     {
                         resmiF2.DATE = resmiF2_.DATE;
                         resmiF2.TIME = resmiF2_.TIME;
