@@ -17,7 +17,7 @@ namespace GarleNia.Common
     /// <summary>
     /// Turns the program's invoices and vouchers into the integrator's document form: number,
     /// ETTN, dates, totals and notes, and each line with its stock, quantity, unit code, price,
-    /// discount and tax, as the document engine's other builders (coreEngine.11, CoreEngine.9)
+    /// discount and tax, as the document engine's other builders (coreEngine.InvoiceSend, coreEngine.InvoiceDemo)
     /// fill the e-document classes; and the invoice into its UBL-TR document (InvoiceMaker).
     /// </summary>
     public static class MapperEngine
