@@ -61,9 +61,9 @@ namespace RalreMex.Common
                     }
                     else
                     {
-                        JObject xx = JObject.Parse(contentparsed[0]?.ToString() + string.Empty);
+                        JObject header = JObject.Parse(contentparsed[0]?.ToString() + string.Empty);
 
-                        return xx.GetValue("INVID")?.ToString() ?? "";
+                        return header.GetValue("INVID")?.ToString() ?? "";
                     }
                 }
 
@@ -118,7 +118,7 @@ namespace RalreMex.Common
                 }
                 else
                 {
-                    string xx = await response.Content.ReadAsStringAsync();
+                    string errorBody = await response.Content.ReadAsStringAsync();
                     return null;
                 }
             }
@@ -464,7 +464,7 @@ namespace RalreMex.Common
                 }
                 else
                 {
-                    var sss = await response.Content.ReadAsStringAsync();
+                    var errorBody = await response.Content.ReadAsStringAsync();
                     return false;
                 }
             }

@@ -240,21 +240,21 @@ namespace RalreMex.Common
                     if (SingleSharedComplex.config.ShowRCode == true)
                         itID = item.MAINSTOCK.RCODE;
 
-                    var exxx = item.Ex1;
+                    var desc = item.Ex1;
                     // An Ex1 of the form " - Malzeme Kodu: X" carries the item code. The marker is
                     // stripped and the remainder becomes the seller ID, and the description is
                     // left empty so the code is not printed twice.
                     if (!string.IsNullOrWhiteSpace(item.Ex1) && item.Ex1.Contains(" - Malzeme Kodu: "))
                     {
                         itID = item.Ex1.Replace(" - Malzeme Kodu: ", "");
-                        exxx = "";
+                        desc = "";
 
                     }
 
 
                     var lineoo = new Despatch.DespLine()
                     {
-                        Desc = exxx,
+                        Desc = desc,
                         Name = item.MAINSTOCK.RNAME,
                         Quantity = item.QUANTITY.Value,
                         Unit = unite,
@@ -284,9 +284,9 @@ namespace RalreMex.Common
                     {
                         try
                         {
-                            JObject ss2 = JObject.Parse(lineoo.Extras);
-                            ss2.Add("TTLDEL", irsaliyeAsil.SPECCODE3);
-                            lineoo.Extras = ss2.ToString();
+                            JObject extras = JObject.Parse(lineoo.Extras);
+                            extras.Add("TTLDEL", irsaliyeAsil.SPECCODE3);
+                            lineoo.Extras = extras.ToString();
                         }
                         catch (Exception e)
                         {

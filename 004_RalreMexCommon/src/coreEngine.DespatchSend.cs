@@ -189,16 +189,16 @@ namespace RalreMex.Common
                     string itID = "";
                     if (SingleSharedComplex.config.ShowRCode == true)
                         itID = item.MAINSTOCK.RCODE;
-                    string exxx = item.Ex1;
+                    string desc = item.Ex1;
                     if (!string.IsNullOrWhiteSpace(item.Ex1) && item.Ex1.Contains(" - Malzeme Kodu: "))
                     {
                         itID = item.Ex1.Replace(" - Malzeme Kodu: ", "");
-                        exxx = "";
+                        desc = "";
                     }
 
                     var lineoo = new Despatch.DespLine
                     {
-                        Desc = exxx,
+                        Desc = desc,
                         Name = item.MAINSTOCK.RNAME,
                         Quantity = item.QUANTITY.Value,
                         Unit = unite,
@@ -220,9 +220,9 @@ namespace RalreMex.Common
                     {
                         try
                         {
-                            var aaa = JObject.Parse(lineoo.Extras);
-                            aaa.Add("TTLDEL", irsaliyeAsil.SPECCODE3);
-                            lineoo.Extras = aaa.ToString();
+                            var extras = JObject.Parse(lineoo.Extras);
+                            extras.Add("TTLDEL", irsaliyeAsil.SPECCODE3);
+                            lineoo.Extras = extras.ToString();
                         }
                         catch (Exception e)
                         {
@@ -249,9 +249,9 @@ namespace RalreMex.Common
                             new StringContent(serializedItem, Encoding.UTF8, "application/json"));
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
-                        string x = await response.Content.ReadAsStringAsync();
-                        JObject y = JObject.Parse(x);
-                        return new Tuple<string, string, bool>(y.Value<string>("UUID"), y.Value<string>("ID"), true);
+                        string resultContent = await response.Content.ReadAsStringAsync();
+                        JObject answer = JObject.Parse(resultContent);
+                        return new Tuple<string, string, bool>(answer.Value<string>("UUID"), answer.Value<string>("ID"), true);
                     }
 
                     if (response.StatusCode == HttpStatusCode.BadRequest)

@@ -221,11 +221,11 @@ namespace RalreMex.Common
 
             // Exchange rates come from the seller's currency entry that matches the invoice
             // currency. If there is no match, the rates produced by the mapper are left unchanged.
-            var fakat = satici.currency.FirstOrDefault(s => s.CURRENCY == fatura.CURRENCYCODE);
-            if (fakat != null)
+            var sellerCurrency = satici.currency.FirstOrDefault(s => s.CURRENCY == fatura.CURRENCYCODE);
+            if (sellerCurrency != null)
             {
-                fatura.FORWARDEXCHANGERATE = Convert.ToDecimal(fakat.FORWARDEXCHANGERATE);
-                fatura.BANKEXCHANGERATE = Convert.ToDecimal(fakat.BANKEXCHANGERATE);
+                fatura.FORWARDEXCHANGERATE = Convert.ToDecimal(sellerCurrency.FORWARDEXCHANGERATE);
+                fatura.BANKEXCHANGERATE = Convert.ToDecimal(sellerCurrency.BANKEXCHANGERATE);
             }
             fatura.UBL = MapperEngine.CovertKvInvoiceToUbl(fatura, r, satici);
 
@@ -277,13 +277,13 @@ namespace RalreMex.Common
                         // there.
                         if (problem.Contains("ETTN"))
                         {
-                            JObject ss = JObject.Parse(problem);
+                            JObject answer = JObject.Parse(problem);
                             // Appending string.Empty turns a missing ETTN key into an empty string
                             // instead of null.
-                            ETTN = ss.GetValue("ETTN")?.ToString() + string.Empty;
+                            ETTN = answer.GetValue("ETTN")?.ToString() + string.Empty;
                             // The document's number goes back beside its ETTN, where SendInvoice
                             // reads it (as the integrator's other answers give UUID and ID).
-                            jsonDataResult = ss.GetValue("ID")?.ToString();
+                            jsonDataResult = answer.GetValue("ID")?.ToString();
                         }
                         else if (problem.StartsWith("http"))
                         {
@@ -472,10 +472,10 @@ namespace RalreMex.Common
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 var result = await response.Content.ReadAsStringAsync();
-                JObject ss = JObject.Parse(result);
+                JObject answer = JObject.Parse(result);
                 // A missing "heads" key becomes an empty string, which JArray.Parse rejects with
                 // an exception.
-                JArray contentparsed = JArray.Parse(ss.GetValue("heads")?.ToString() + string.Empty);
+                JArray contentparsed = JArray.Parse(answer.GetValue("heads")?.ToString() + string.Empty);
                 if (contentparsed.Count < 1)
                 {
                     throw new KeyNotFoundException("Fatura Bulunamadı!!");
@@ -520,9 +520,9 @@ namespace RalreMex.Common
             {
                 var result = await response.Content.ReadAsStringAsync();
 
-                JObject ss = JObject.Parse(result);
+                JObject answer = JObject.Parse(result);
 
-                JArray contentparsed = JArray.Parse(ss.GetValue("contents")?.ToString() + string.Empty);
+                JArray contentparsed = JArray.Parse(answer.GetValue("contents")?.ToString() + string.Empty);
                 if (contentparsed.Count < 1)
                 {
                     throw new KeyNotFoundException("Fatura Bulunamadı!!");
@@ -537,7 +537,7 @@ namespace RalreMex.Common
             }
             else
             {
-                var ssss = await response.Content.ReadAsStringAsync();
+                var errorBody = await response.Content.ReadAsStringAsync();
                 return null;
             }
         }
@@ -565,9 +565,9 @@ namespace RalreMex.Common
             {
                 var result = await response.Content.ReadAsStringAsync();
 
-                JObject ss = JObject.Parse(result);
+                JObject answer = JObject.Parse(result);
 
-                JArray contentparsed = JArray.Parse(ss.GetValue("contents")?.ToString() + string.Empty);
+                JArray contentparsed = JArray.Parse(answer.GetValue("contents")?.ToString() + string.Empty);
                 if (contentparsed.Count < 1)
                 {
                     throw new KeyNotFoundException("Fatura Bulunamadı!!");
@@ -695,9 +695,9 @@ namespace RalreMex.Common
                 // A successful answer carries DespatchId, and that value is returned as the ETTN.
                 if (problem.Contains("DespatchId"))
                 {
-                    JObject ss = JObject.Parse(problem);
+                    JObject answer = JObject.Parse(problem);
 
-                    ETTN = ss.GetValue("DespatchId")?.ToString() + string.Empty;
+                    ETTN = answer.GetValue("DespatchId")?.ToString() + string.Empty;
                 }
                 else if (problem.StartsWith("http"))
                 {

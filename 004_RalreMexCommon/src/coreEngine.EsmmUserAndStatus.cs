@@ -312,12 +312,12 @@ namespace RalreMex.Common
         /// Saves a print design. The result only reports whether the status was 200, and the
         /// response body is not read.
         /// </summary>
-        public async Task<bool> SaveDesign(string ss)
+        public async Task<bool> SaveDesign(string design)
         {
             BoxedMessage box = new BoxedMessage();
             box.U = Encryption.Encrypt(SingleSharedComplex.config.EFATURAUSERNAME, Encryption.EncType.Rijndael);
             box.Uu = Encryption.Encrypt(SingleSharedComplex.config.EFATURAPASS, Encryption.EncType.Rijndael);
-            box.I = ss;
+            box.I = design;
             using (var client = new HttpClient())
             {
                 client.Timeout = TimeSpan.FromMinutes(5);

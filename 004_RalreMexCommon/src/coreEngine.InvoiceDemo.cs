@@ -28,7 +28,7 @@ namespace RalreMex.Common
         {
             try
             {
-                List<JObject> lls = new List<JObject>();
+                List<JObject> lineObjects = new List<JObject>();
                 JArray despatchList = new JArray();
                 Boolean madeByErp = string.IsNullOrWhiteSpace(faturaAsil.DISPATCHNO);
 
@@ -91,7 +91,7 @@ namespace RalreMex.Common
                     {
                         RalreMex.Data.Model.Model.INVOICELINES iline = new RalreMex.Data.Model.Model.INVOICELINES();
                         var firstXItem = item.First();
-                        var voucherss = item.Select(a => a.VOUCHER);
+                        var vouchers = item.Select(a => a.VOUCHER);
                         iline.QUANTITY = item.Count();
                         iline.PRICE = firstXItem.LINEEXTENSIONAMOUNT;
                         iline.MAINSTOCK = new RalreMex.Data.Model.Model.MAINSTOCK() { RNAME = firstXItem.MAINSTOCK.RNAME + " " + firstXItem.QUANTITY + " " + firstXItem.MAINSTOCK.UNITS.UNIT, RCODE = firstXItem.MAINSTOCK.RCODE };
@@ -115,7 +115,7 @@ namespace RalreMex.Common
                         iline.Ex1 = firstXItem.Ex1;
 
                         iline.TAXES = firstXItem.TAXES;
-                        iline.VOUCHER = voucherss.First();
+                        iline.VOUCHER = vouchers.First();
                         iline.VOUCHERID = firstXItem.VOUCHERID;
                         collapsedLines.Add(iline);
                     }
@@ -130,7 +130,7 @@ namespace RalreMex.Common
                     {
                         RalreMex.Data.Model.Model.INVOICELINES iline = new RalreMex.Data.Model.Model.INVOICELINES();
                         var firstXItem = item.First();
-                        var voucherss = item.Select(a => a.VOUCHER);
+                        var vouchers = item.Select(a => a.VOUCHER);
                         iline.QUANTITY = item.Sum(x => x.QUANTITY); iline.PRICE = firstXItem.PRICE;
                         iline.MAINSTOCK = new RalreMex.Data.Model.Model.MAINSTOCK() { RNAME = firstXItem.MAINSTOCK.RNAME, RCODE = firstXItem.MAINSTOCK.RCODE };
                         iline.UNITS = firstXItem.UNITS;
@@ -150,7 +150,7 @@ namespace RalreMex.Common
                         iline.Ex1 = firstXItem.Ex1;
 
                         iline.TAXES = firstXItem.TAXES;
-                        iline.VOUCHER = voucherss.First();
+                        iline.VOUCHER = vouchers.First();
                         iline.VOUCHERID = firstXItem.VOUCHERID;
                         collapsedLines.Add(iline);
                     }
@@ -183,7 +183,7 @@ namespace RalreMex.Common
                             {
                                 if (string.IsNullOrWhiteSpace(cNot))
                                     continue;
-                                JObject bb = new JObject
+                                JObject despatchRef = new JObject
                             {
                                 { "DespatchID", cNot },
                                 { "DespatchDate",(line.VOUCHER.DATE?.Date+line.VOUCHER.TIME)?.ToString("yyyy-MM-dd HH:mm:ss")}
@@ -191,7 +191,7 @@ namespace RalreMex.Common
                                 // An entry is skipped when an entry with the same ID is already in
                                 // the list.
                                 if (!despatchList.Any(x => (string)x["DespatchID"] == cNot))
-                                    despatchList.Add(bb);
+                                    despatchList.Add(despatchRef);
                             }
                         }
                         else
@@ -199,41 +199,41 @@ namespace RalreMex.Common
                             // A plain voucher gives a single dispatch ID made of the series and
                             // the document number run together, for example "ABC" + "123" gives
                             // "ABC123".
-                            JObject bb = new JObject
+                            JObject despatchRef = new JObject
                         {
                             { "DespatchID", (line.VOUCHER?.SERI + line.VOUCHER?.DOCUMENTNUMBER)},
                             { "DespatchDate",(line.VOUCHER.DATE?.Date+line.VOUCHER.TIME)?.ToString("yyyy-MM-dd HH:mm:ss")}
                         };
                             if (!despatchList.Any(x => (string)x["DespatchID"] == line.VOUCHER.SERI + line.VOUCHER.DOCUMENTNUMBER))
-                                despatchList.Add(bb);
+                                despatchList.Add(despatchRef);
                         }
                     }
                 }
 
-                EdiOrder rc = null;
+                EdiOrder ediOrder = null;
                 // The partner order lookup runs only when both the EDI GLN and the EDI password
                 // are configured. The first non-blank order number found among the agreements
                 // linked by CONNECTEDPRICEID is used.
                 if (!string.IsNullOrWhiteSpace(SingleSharedComplex.config?.EdiGLN) && !string.IsNullOrWhiteSpace(SingleSharedComplex.config?.EdiPass))
                 {
-                    var lkkrsd = faturaAsil.INVOICELINES.Where(x => x.CONNECTEDPRICEID.HasValue && x.CONNECTEDPRICEID > 0).Select(x => x.CONNECTEDPRICEID.Value).Distinct().ToList();
-                    if (lkkrsd.Any())
+                    var agreementIds = faturaAsil.INVOICELINES.Where(x => x.CONNECTEDPRICEID.HasValue && x.CONNECTEDPRICEID > 0).Select(x => x.CONNECTEDPRICEID.Value).Distinct().ToList();
+                    if (agreementIds.Any())
                     {
-                        using (var w = new garleniaRepository())
+                        using (var repo = new garleniaRepository())
                         {
-                            var lm = w.GetAGREEMENT(lkkrsd)?.Where(x => !string.IsNullOrWhiteSpace(x.ORDERNUMBER)).Select(x => x.ORDERNUMBER).FirstOrDefault();
-                            if (!string.IsNullOrWhiteSpace(lm))
+                            var orderNumber = repo.GetAGREEMENT(agreementIds)?.Where(x => !string.IsNullOrWhiteSpace(x.ORDERNUMBER)).Select(x => x.ORDERNUMBER).FirstOrDefault();
+                            if (!string.IsNullOrWhiteSpace(orderNumber))
                             {
                                 EDIReceiver edir = new EDIReceiver();
-                                rc = await edir.GetOrder(lm);
-                                if (rc != null)
+                                ediOrder = await edir.GetOrder(orderNumber);
+                                if (ediOrder != null)
                                 {
                                     // A partner order overwrites the seller's ClientID and the
                                     // receiver's DealerID before the parties are serialized into
                                     // the invoice below. Reordering these steps would lose the
                                     // override.
-                                    this.satici.ClientID = rc.ReceiverNavigation.Uy;
-                                    this.r.DealerID = rc.ShipToGLN;
+                                    this.satici.ClientID = ediOrder.ReceiverNavigation.Uy;
+                                    this.r.DealerID = ediOrder.ShipToGLN;
                                 }
                             }
                         }
@@ -281,12 +281,12 @@ namespace RalreMex.Common
 
                     // Lines are matched to partner order lines by serial number. A match replaces
                     // the item ID with the order's EAN and adds the buyer's own item ID.
-                    var itms = rc?.OrderLines?.FirstOrDefault(x => x.itemId == satir.SERINO);
+                    var orderLine = ediOrder?.OrderLines?.FirstOrDefault(x => x.itemId == satir.SERINO);
 
-                    if (itms != null)
+                    if (orderLine != null)
                     {
-                        invoiceLine.ItemID = itms.EAN;
-                        invoiceLine.BuyerItemID = itms.BuyerItemID;
+                        invoiceLine.ItemID = orderLine.EAN;
+                        invoiceLine.BuyerItemID = orderLine.BuyerItemID;
                     }
 
                     invoiceLine.Name = satir.MAINSTOCK.RNAME;
@@ -324,7 +324,7 @@ namespace RalreMex.Common
                         invoiceLine.Unit = satir.UNITS.UNIT;
                     invoiceLine.Taxes = taxes;
                     invoiceLine.Note = satir.Ex1;
-                    lls.Add(invoiceLine.FaturaLines());
+                    lineObjects.Add(invoiceLine.FaturaLines());
                 }
 
                 string FaturaTipi = string.Empty;
@@ -398,7 +398,7 @@ namespace RalreMex.Common
 
                     Seller = this.satici.FaturaReceiver(),
                     Receiver = this.r.FaturaReceiver(),
-                    Lines = lls,
+                    Lines = lineObjects,
 
                     invoiceDate = faturaAsil.DATE.Value.ToString("yyyy-MM-dd HH:mm:ss"),
                     sentType = FaturaTipi,
@@ -414,9 +414,9 @@ namespace RalreMex.Common
                 };
                 // When a partner order was found, its EDI order ID replaces the stored order
                 // number. The order date is taken from the last voucher that had a date and time.
-                if (rc != null)
+                if (ediOrder != null)
                 {
-                    inv.orderNumber = rc.EdiOrderID;
+                    inv.orderNumber = ediOrder.EdiOrderID;
                     inv.orderDate = orderDate;
                 }
                 // Invoices that carry a dispatch number send the collected dispatch list. Invoices
@@ -447,9 +447,9 @@ namespace RalreMex.Common
                         }
                     }
                 }
-                catch (Exception yt)
+                catch (Exception ex)
                 {
-                    Logger.AddLog(yt);
+                    Logger.AddLog(ex);
                 }
 
 
@@ -494,17 +494,17 @@ namespace RalreMex.Common
                 // example 30 gives "30 Gün".
                 if (faturaAsil.EXPRATIONDAY != null && faturaAsil.EXPRATIONDAY != 0)
                 {
-                    JObject cpk = new JObject();
-                    cpk.Add("Note", faturaAsil.EXPRATIONDAY + " Gün");
-                    inv.PaymentTerm = cpk;
+                    JObject paymentTerm = new JObject();
+                    paymentTerm.Add("Note", faturaAsil.EXPRATIONDAY + " Gün");
+                    inv.PaymentTerm = paymentTerm;
                 }
 
                 JObject newObj = inv.FaturaMain();
-                JArray zx = new JArray();
-                zx.Add(newObj);
+                JArray invoiceArray = new JArray();
+                invoiceArray.Add(newObj);
                 // The service credentials are sent as SHA1 hashes, and the invoice is embedded as
                 // a JSON string rather than as a nested object.
-                RalreMex.Data.eDOCUMENT.EFATURA.BoxedMessage czz = new RalreMex.Data.eDOCUMENT.EFATURA.BoxedMessage()
+                RalreMex.Data.eDOCUMENT.EFATURA.BoxedMessage box = new RalreMex.Data.eDOCUMENT.EFATURA.BoxedMessage()
                 {
                     U = Encryption.Encrypt(SingleSharedComplex.config.EFATURAUSERNAME, Encryption.EncType.SHA1),
                     Uu = Encryption.Encrypt(SingleSharedComplex.config.EFATURAPASS, Encryption.EncType.SHA1),
@@ -516,30 +516,30 @@ namespace RalreMex.Common
                     // service.
                     client.Timeout = TimeSpan.FromMinutes(5);
                     client.BaseAddress = new Uri(this.link);
-                    var s = JsonConvert.SerializeObject(czz);
-                    var hrp = await client.PostAsync("api/Invoice/DemoInvoice", new StringContent(s, Encoding.UTF8, "application/json"));
+                    var serializedItem = JsonConvert.SerializeObject(box);
+                    var response = await client.PostAsync("api/Invoice/DemoInvoice", new StringContent(serializedItem, Encoding.UTF8, "application/json"));
 
                     // Only a 200 response returns its body to the caller. A 400 body is read but
                     // not returned, and every other outcome, including a caught exception, returns
                     // null.
-                    if (hrp.StatusCode == HttpStatusCode.OK)
+                    if (response.StatusCode == HttpStatusCode.OK)
                     {
-                        var sd = await hrp.Content.ReadAsStringAsync();
+                        var sd = await response.Content.ReadAsStringAsync();
                         return sd;
                     }
-                    else if (hrp.StatusCode == HttpStatusCode.BadRequest)
+                    else if (response.StatusCode == HttpStatusCode.BadRequest)
                     {
-                        var geters = await hrp.Content.ReadAsStringAsync();
+                        var errorBody = await response.Content.ReadAsStringAsync();
                     }
                 }
                 return null;
             }
-            catch (Exception ew)
+            catch (Exception ex)
             {
                 // Failures are written to both the general log and the operation log, tagged with
                 // this method's name.
-                Logger.AddLog(ew);
-                this.logop.DataErors(ew.Message + "\n" + ew.StackTrace, "SaveOrSentFatura", "object", "JsonApiCore");
+                Logger.AddLog(ex);
+                this.logop.DataErors(ex.Message + "\n" + ex.StackTrace, "SaveOrSentFatura", "object", "JsonApiCore");
             }
 
             return null;

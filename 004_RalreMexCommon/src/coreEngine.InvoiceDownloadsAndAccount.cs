@@ -399,7 +399,7 @@ namespace RalreMex.Common
                 return Convert.ToInt32(sa);
             }
 
-            string sss = await response.Content.ReadAsStringAsync();
+            string errorBody = await response.Content.ReadAsStringAsync();
             return 0;
         }
 
@@ -424,7 +424,7 @@ namespace RalreMex.Common
                 return Convert.ToInt32(sa);
             }
 
-            string sss = await response.Content.ReadAsStringAsync();
+            string errorBody = await response.Content.ReadAsStringAsync();
             return 0;
         }
 
@@ -449,7 +449,7 @@ namespace RalreMex.Common
                 return Convert.ToInt32(sa);
             }
 
-            string sss = await response.Content.ReadAsStringAsync();
+            string errorBody = await response.Content.ReadAsStringAsync();
             return 0;
         }
 
@@ -480,7 +480,7 @@ namespace RalreMex.Common
                 return Convert.ToBoolean(sa);
             }
 
-            string sss = await response.Content.ReadAsStringAsync();
+            string errorBody = await response.Content.ReadAsStringAsync();
             return false;
         }
 
@@ -499,7 +499,7 @@ namespace RalreMex.Common
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 return JsonConvert.DeserializeObject<UserDetails>(await response.Content.ReadAsStringAsync());
 
-            string xcxc = await response.Content.ReadAsStringAsync();
+            string errorBody = await response.Content.ReadAsStringAsync();
             return null;
         }
 
@@ -573,7 +573,7 @@ namespace RalreMex.Common
                 return sers;
             }
 
-            string xx = await response.Content.ReadAsStringAsync();
+            string errorBody = await response.Content.ReadAsStringAsync();
             return null;
         }
 

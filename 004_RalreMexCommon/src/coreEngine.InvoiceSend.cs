@@ -207,23 +207,23 @@ namespace RalreMex.Common
                                     string despatchid = (string)job;
                                     if (string.IsNullOrWhiteSpace(despatchid))
                                         continue;
-                                    JObject frandom = new JObject();
-                                    frandom.Add("DespatchID", despatchid);
-                                    frandom.Add("DespatchDate", (item.VOUCHER.DATE != null && item.VOUCHER.TIME != null) ? (item.VOUCHER.DATE.Value.Date.Add(item.VOUCHER.TIME.Value)).ToString("yyyy-MM-dd HH:mm:ss") : "");
+                                    JObject despatchRef = new JObject();
+                                    despatchRef.Add("DespatchID", despatchid);
+                                    despatchRef.Add("DespatchDate", (item.VOUCHER.DATE != null && item.VOUCHER.TIME != null) ? (item.VOUCHER.DATE.Value.Date.Add(item.VOUCHER.TIME.Value)).ToString("yyyy-MM-dd HH:mm:ss") : "");
                                     // An id is skipped when an entry with the same id is already
                                     // in the list.
                                     if (!despatchList.Any(x => (string)x["DespatchID"] == despatchid))
-                                        despatchList.Add(frandom);
+                                        despatchList.Add(despatchRef);
                                 }
                             }
                             else
                             {
-                                JObject frandom = new JObject();
-                                frandom.Add("DespatchID", item.VOUCHER?.SERI + item.VOUCHER?.DOCUMENTNUMBER);
+                                JObject despatchRef = new JObject();
+                                despatchRef.Add("DespatchID", item.VOUCHER?.SERI + item.VOUCHER?.DOCUMENTNUMBER);
 
-                                frandom.Add("DespatchDate", (item.VOUCHER.DATE != null && item.VOUCHER.TIME != null) ? (item.VOUCHER.DATE.Value.Date.Add(item.VOUCHER.TIME.Value)).ToString("yyyy-MM-dd HH:mm:ss") : "");
+                                despatchRef.Add("DespatchDate", (item.VOUCHER.DATE != null && item.VOUCHER.TIME != null) ? (item.VOUCHER.DATE.Value.Date.Add(item.VOUCHER.TIME.Value)).ToString("yyyy-MM-dd HH:mm:ss") : "");
                                 if (!despatchList.Any(x => (string)x["DespatchID"] == item.VOUCHER.SERI + item.VOUCHER.DOCUMENTNUMBER))
-                                    despatchList.Add(frandom);
+                                    despatchList.Add(despatchRef);
                             }
                         }
                 }
@@ -236,9 +236,9 @@ namespace RalreMex.Common
                     var orderNumbers = faturaAsil.INVOICELINES.Where(x => x.CONNECTEDPRICEID != null && x.CONNECTEDPRICEID > 0).Select(x => x.CONNECTEDPRICEID.Value).Distinct().ToList();
                     if (orderNumbers.Any())
                     {
-                        using (var hakinSotver = new garleniaRepository())
+                        using (var repo = new garleniaRepository())
                         {
-                            var orders = hakinSotver.GetAGREEMENT(orderNumbers);
+                            var orders = repo.GetAGREEMENT(orderNumbers);
                             // Only the first linked agreement that has an order number is used,
                             // and the others are ignored.
                             var searchOrder = orders?.Where(x => !string.IsNullOrWhiteSpace(x.ORDERNUMBER)).Select(x => x.ORDERNUMBER).FirstOrDefault();

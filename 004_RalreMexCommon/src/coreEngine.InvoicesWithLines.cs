@@ -13,7 +13,7 @@ namespace RalreMex.Common
         /// with its lines. Returns an empty list when the header fetch yields null, when it is
         /// empty, or when content is false, so callers cannot tell those three cases apart.
         /// </summary>
-        public async Task<List<ResmiFatura>> yaz(DateTime dt1_, DateTime dt2_, bool content, direction _direction, int? provider)
+        public async Task<List<ResmiFatura>> GetInvoicesWithLines(DateTime dt1_, DateTime dt2_, bool content, direction _direction, int? provider)
         {
             var headers = await GetInvoiceAndHeaders(_direction, dt1_, dt2_, provider);
             
@@ -27,15 +27,15 @@ namespace RalreMex.Common
                     if (!content) return new List<RalreMex.Data.eDOCUMENT.EFATURA.ResmiFatura>();
                     int c = 0;
 
-                    foreach (var xxx in headers)
+                    foreach (var invoiceAndStatus in headers)
                     {
                         // Item1 is the invoice document and Item2 the status JSON read further
                         // down. Any missing mandatory element here (IssueDate, LegalMonetaryTotal,
                         // UUID and the like) throws and aborts the whole batch, not just this
                         // invoice.
-                        var rr1 = hm.common.Ubltr.Invoice21.InvoiceType.DeserializeF(xxx.Item1);
+                        var ublInvoice = hm.common.Ubltr.Invoice21.InvoiceType.DeserializeF(invoiceAndStatus.Item1);
                         var f = new ResmiFatura();
-                        f.invoiceDate = rr1.IssueDate.Value;
+                        f.invoiceDate = ublInvoice.IssueDate.Value;
                         f.sentType = 0;
                         f.earsivSentType = 0;
                         InvoiceTypes invoiceType;
@@ -43,7 +43,7 @@ namespace RalreMex.Common
                         // invoiceType at its default enum value, and the switch then routes it
                         // like any other value of that member, so the default branch only catches
                         // values outside the enum.
-                        Enum.TryParse(rr1.InvoiceTypeCode.Value, true, out invoiceType);
+                        Enum.TryParse(ublInvoice.InvoiceTypeCode.Value, true, out invoiceType);
                         switch (invoiceType)
                         {
                             case InvoiceTypes.SATIS:
@@ -85,7 +85,7 @@ namespace RalreMex.Common
                         Profiles profileType;
                         // As with the type code, a profile that does not parse falls to the enum
                         // default, and invoiceScenario 0 is also what the default branch gives.
-                        Enum.TryParse(rr1.ProfileID.Value, true, out profileType);
+                        Enum.TryParse(ublInvoice.ProfileID.Value, true, out profileType);
                         switch (profileType)
                         {
                             case Profiles.TICARIFATURA:
@@ -111,15 +111,15 @@ namespace RalreMex.Common
 
                                 break;
                         }
-                        f.invoiceSerial = rr1.ID.Value;
-                        f.currencyUnit = rr1.DocumentCurrencyCode.Value;
+                        f.invoiceSerial = ublInvoice.ID.Value;
+                        f.currencyUnit = ublInvoice.DocumentCurrencyCode.Value;
                         // A foreign currency with no PricingExchangeRate is stored at rate 1, the
                         // same as TRY, so its totals look as if they were in local currency.
                         if (f.currencyUnit != "TRY")
                         {
-                            if (rr1.PricingExchangeRate != null)
+                            if (ublInvoice.PricingExchangeRate != null)
                             {
-                                f.currencyRate = Convert.ToDouble(rr1.PricingExchangeRate.CalculationRate.Value);
+                                f.currencyRate = Convert.ToDouble(ublInvoice.PricingExchangeRate.CalculationRate.Value);
                             }
                             else
                             {
@@ -130,31 +130,31 @@ namespace RalreMex.Common
                         {
                             f.currencyRate = 1;
                         }
-                        if (rr1.Note != null && rr1.Note.FirstOrDefault() != null) f.note = rr1.Note.FirstOrDefault().Value;
-                        f.lineExtensionAmount = Convert.ToDouble(rr1.LegalMonetaryTotal.LineExtensionAmount.Value);
-                        f.taxExclusiveAmount = Convert.ToDouble(rr1.LegalMonetaryTotal.TaxExclusiveAmount.Value);
-                        f.taxInclusiveAmount = Convert.ToDouble(rr1.LegalMonetaryTotal.TaxInclusiveAmount.Value);
+                        if (ublInvoice.Note != null && ublInvoice.Note.FirstOrDefault() != null) f.note = ublInvoice.Note.FirstOrDefault().Value;
+                        f.lineExtensionAmount = Convert.ToDouble(ublInvoice.LegalMonetaryTotal.LineExtensionAmount.Value);
+                        f.taxExclusiveAmount = Convert.ToDouble(ublInvoice.LegalMonetaryTotal.TaxExclusiveAmount.Value);
+                        f.taxInclusiveAmount = Convert.ToDouble(ublInvoice.LegalMonetaryTotal.TaxInclusiveAmount.Value);
                         // Total tax is the sum of every TaxTotal block, not the first one alone.
                         // For example, blocks of 18 and 2 give 20.
-                        f.totalTax = Convert.ToDouble(rr1.TaxTotal.Sum(x => x.TaxAmount.Value));
-                        f.payableAmount = Convert.ToDouble(rr1.LegalMonetaryTotal.PayableAmount.Value);
+                        f.totalTax = Convert.ToDouble(ublInvoice.TaxTotal.Sum(x => x.TaxAmount.Value));
+                        f.payableAmount = Convert.ToDouble(ublInvoice.LegalMonetaryTotal.PayableAmount.Value);
 
 
 
                         // Despatch-note flag is set from the presence of IssueTime alone.
-                        f.addDespatchNote = rr1.IssueTime == null ? false : true;
+                        f.addDespatchNote = ublInvoice.IssueTime == null ? false : true;
 
 
                         f.Type = 1;
 
-                        if (rr1.AllowanceCharge != null)
+                        if (ublInvoice.AllowanceCharge != null)
                         {
                             try
                             {
                                 // Only the first document-level allowance or charge is kept. An
                                 // empty array makes First throw, which the empty catch swallows,
                                 // so the amount keeps its prior value.
-                                f.allowanceTotalAmount = Convert.ToDouble(rr1.AllowanceCharge?.First().Amount.Value ?? 0);
+                                f.allowanceTotalAmount = Convert.ToDouble(ublInvoice.AllowanceCharge?.First().Amount.Value ?? 0);
                             }
                             catch { }
                         }
@@ -162,7 +162,7 @@ namespace RalreMex.Common
                         // The address and contact are taken from the supplier party on incoming
                         // invoices and from the customer party on outgoing ones, matching the
                         // name set below.
-                        var party = _direction == direction.OUT ? rr1.AccountingCustomerParty.Party : rr1.AccountingSupplierParty.Party;
+                        var party = _direction == direction.OUT ? ublInvoice.AccountingCustomerParty.Party : ublInvoice.AccountingSupplierParty.Party;
                         rc.City = party.PostalAddress.CityName?.Value;
                         rc.Country = party.PostalAddress.Country.Name?.Value;
                         // Parts are joined with single spaces even when absent, so missing parts
@@ -184,33 +184,33 @@ namespace RalreMex.Common
                             if (vkn != null)
                             {
                                 if (vkn.ID.Value != null)
-                                    f.FirmaAdi = (rr1.AccountingSupplierParty.Party.PartyName.Name.Value);
+                                    f.FirmaAdi = (ublInvoice.AccountingSupplierParty.Party.PartyName.Name.Value);
                                 else
-                                    f.FirmaAdi = rr1.AccountingSupplierParty.Party.Person.FirstName.Value + " " + rr1.AccountingSupplierParty.Party.Person.MiddleName.Value + " " + rr1.AccountingSupplierParty.Party.Person.FamilyName.Value;
+                                    f.FirmaAdi = ublInvoice.AccountingSupplierParty.Party.Person.FirstName.Value + " " + ublInvoice.AccountingSupplierParty.Party.Person.MiddleName.Value + " " + ublInvoice.AccountingSupplierParty.Party.Person.FamilyName.Value;
                             }
                             else
                             {
                                 // Without a middle name this two-part form stands; it is replaced
                                 // only when a MiddleName element exists.
-                                f.FirmaAdi = rr1.AccountingSupplierParty.Party.Person.FirstName.Value + " " + rr1.AccountingSupplierParty.Party.Person.FamilyName.Value;
-                                if (rr1.AccountingSupplierParty.Party.Person?.MiddleName != null)
+                                f.FirmaAdi = ublInvoice.AccountingSupplierParty.Party.Person.FirstName.Value + " " + ublInvoice.AccountingSupplierParty.Party.Person.FamilyName.Value;
+                                if (ublInvoice.AccountingSupplierParty.Party.Person?.MiddleName != null)
                                 {
-                                    f.FirmaAdi = rr1.AccountingSupplierParty.Party.Person.FirstName.Value + " " + rr1.AccountingSupplierParty.Party.Person?.MiddleName?.Value + " " + rr1.AccountingSupplierParty.Party.Person.FamilyName.Value;
+                                    f.FirmaAdi = ublInvoice.AccountingSupplierParty.Party.Person.FirstName.Value + " " + ublInvoice.AccountingSupplierParty.Party.Person?.MiddleName?.Value + " " + ublInvoice.AccountingSupplierParty.Party.Person.FamilyName.Value;
                                 }
                             }
                         // For outgoing invoices the name is the customer's, and each person-name
                         // part is added only when present, so absent parts leave no gap.
-                        var vkn1 = rr1.AccountingCustomerParty.Party.PartyIdentification.FirstOrDefault(x => x.ID.schemeID == "VKN");
+                        var vkn1 = ublInvoice.AccountingCustomerParty.Party.PartyIdentification.FirstOrDefault(x => x.ID.schemeID == "VKN");
                         if (_direction == direction.OUT)
                             if (vkn1 != null)
                             {
                                 if (vkn1.ID.Value != null)
-                                    f.FirmaAdi = (rr1.AccountingCustomerParty.Party.PartyName.Name.Value);
+                                    f.FirmaAdi = (ublInvoice.AccountingCustomerParty.Party.PartyName.Name.Value);
                                 else
-                                    f.FirmaAdi = (rr1.AccountingCustomerParty.Party.Person.FirstName == null ? "" : rr1.AccountingCustomerParty.Party.Person.FirstName.Value + " ") + (rr1.AccountingCustomerParty.Party.Person.MiddleName == null ? "" : rr1.AccountingCustomerParty.Party.Person.MiddleName.Value + " ") + (rr1.AccountingCustomerParty.Party.Person.FamilyName == null ? "" : rr1.AccountingCustomerParty.Party.Person.FamilyName.Value);
+                                    f.FirmaAdi = (ublInvoice.AccountingCustomerParty.Party.Person.FirstName == null ? "" : ublInvoice.AccountingCustomerParty.Party.Person.FirstName.Value + " ") + (ublInvoice.AccountingCustomerParty.Party.Person.MiddleName == null ? "" : ublInvoice.AccountingCustomerParty.Party.Person.MiddleName.Value + " ") + (ublInvoice.AccountingCustomerParty.Party.Person.FamilyName == null ? "" : ublInvoice.AccountingCustomerParty.Party.Person.FamilyName.Value);
                             }
                             else
-                                f.FirmaAdi = (rr1.AccountingCustomerParty.Party.Person.FirstName == null ? "" : rr1.AccountingCustomerParty.Party.Person.FirstName.Value + " ") + (rr1.AccountingCustomerParty.Party.Person.MiddleName == null ? "" : rr1.AccountingCustomerParty.Party.Person.MiddleName.Value + " ") + (rr1.AccountingCustomerParty.Party.Person.FamilyName == null ? "" : rr1.AccountingCustomerParty.Party.Person.FamilyName.Value);
+                                f.FirmaAdi = (ublInvoice.AccountingCustomerParty.Party.Person.FirstName == null ? "" : ublInvoice.AccountingCustomerParty.Party.Person.FirstName.Value + " ") + (ublInvoice.AccountingCustomerParty.Party.Person.MiddleName == null ? "" : ublInvoice.AccountingCustomerParty.Party.Person.MiddleName.Value + " ") + (ublInvoice.AccountingCustomerParty.Party.Person.FamilyName == null ? "" : ublInvoice.AccountingCustomerParty.Party.Person.FamilyName.Value);
 
                         // Receiver name follows FirmaAdi, which is the same party that the rest
                         // of rc describes in either direction.
@@ -219,14 +219,14 @@ namespace RalreMex.Common
 
 
 
-                        f.invoiceETTN = rr1.UUID.Value;
+                        f.invoiceETTN = ublInvoice.UUID.Value;
                         f.Published = 0;
                         // Status starts as BEKLENİYOR and keeps it when the JSON is malformed,
                         // lacks STATUS, or holds a value outside the enum.
                         InvoiceResponses _invresp = InvoiceResponses.BEKLENİYOR;
                         try
                         {
-                            JObject parsed = JObject.Parse(xxx.Item2);
+                            JObject parsed = JObject.Parse(invoiceAndStatus.Item2);
                             var invresp = parsed.GetValue("STATUS")?.ToString() ?? "";
                             Enum.TryParse(invresp, true, out _invresp);
                             parsed = null;
@@ -238,11 +238,11 @@ namespace RalreMex.Common
                         f.Published = (int)_invresp;
                         var lines = new List<ResmiFaturaSatir>();
 
-                        foreach (var x in rr1.InvoiceLine)
+                        foreach (var x in ublInvoice.InvoiceLine)
                         {
                             var r = new ResmiFaturaSatir();
                             r.Code = x?.Item.SellersItemIdentification?.ID?.Value;
-                            r.InvoiceDate = rr1.IssueDate.Value;
+                            r.InvoiceDate = ublInvoice.IssueDate.Value;
                             r.InvoiceType = 1;
 
                             r.LineExtensionAmount = Convert.ToDouble(x.LineExtensionAmount.Value);
@@ -265,33 +265,33 @@ namespace RalreMex.Common
                             }
                             // Known unit codes map to local unit names, and both C62/NIU and ZZ
                             // become ADET; unknown codes are stored unchanged.
-                            var rr = x.InvoicedQuantity.unitCode;
-                            if (rr == "C62" || rr == "NIU")
+                            var unitCode = x.InvoicedQuantity.unitCode;
+                            if (unitCode == "C62" || unitCode == "NIU")
                                 r.Unit = "ADET";
-                            else if (rr == "GRM")
+                            else if (unitCode == "GRM")
                                 r.Unit = "GRAM";
-                            else if (rr == "TNE" || rr == "NT")
+                            else if (unitCode == "TNE" || unitCode == "NT")
                                 r.Unit = "TON";
-                            else if (rr == Units.METREKUP)
+                            else if (unitCode == Units.METREKUP)
                                 r.Unit = "M3";
-                            else if (rr == Units.METREKARE)
+                            else if (unitCode == Units.METREKARE)
                                 r.Unit = "M2";
-                            else if (rr == Units.METRE)
+                            else if (unitCode == Units.METRE)
                                 r.Unit = "Metre";
-                            else if (rr == Units.CIFT)
+                            else if (unitCode == Units.CIFT)
                                 r.Unit = "ÇİFT";
-                            else if (rr == Units.LITRE)
+                            else if (unitCode == Units.LITRE)
                                 r.Unit = "LT";
-                            else if (rr == Units.KILOGRAM)
+                            else if (unitCode == Units.KILOGRAM)
                                 r.Unit = "KG";
-                            else if (rr == Units.KOLI)
+                            else if (unitCode == Units.KOLI)
                                 r.Unit = "KOLİ";
-                            else if (rr == Units.PAKET)
+                            else if (unitCode == Units.PAKET)
                                 r.Unit = "PAKET";
-                            else if (rr == "ZZ")
+                            else if (unitCode == "ZZ")
                                 r.Unit = "ADET";
                             else
-                                r.Unit = rr;
+                                r.Unit = unitCode;
 
 
                             if (x.TaxTotal != null && x.TaxTotal.TaxSubtotal != null)

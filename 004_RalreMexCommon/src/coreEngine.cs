@@ -123,7 +123,7 @@ namespace RalreMex.Common
                     // instead of returning 0.
                     return Convert.ToInt32(await response.Content.ReadAsStringAsync());
                 }
-                var sss = await response.Content.ReadAsStringAsync();
+                var errorBody = await response.Content.ReadAsStringAsync();
                 return 0;
             }
         }
@@ -189,9 +189,9 @@ namespace RalreMex.Common
                             // TryParse sets the value to 0 whenever it fails, so an unknown type
                             // code falls into the default branch and is stored as 0, the same as
                             // SATIS.
-                            InvoiceTypes typeofshit = (InvoiceTypes)0;
-                            Enum.TryParse(ublincoive.InvoiceTypeCode.Value, true, out typeofshit);
-                            switch (typeofshit)
+                            InvoiceTypes invoiceTypeCode = (InvoiceTypes)0;
+                            Enum.TryParse(ublincoive.InvoiceTypeCode.Value, true, out invoiceTypeCode);
+                            switch (invoiceTypeCode)
                             {
                                 case InvoiceTypes.SATIS:
                                     fatura.invoiceType = 0;
@@ -226,9 +226,9 @@ namespace RalreMex.Common
 
                             // An unknown ProfileID likewise ends up as scenario 0, the same as
                             // TEMELFATURA. Only IHRACAT also changes sentType, setting it to 1.
-                            Profiles typeofshit2 = (Profiles)0;
-                            Enum.TryParse(ublincoive.ProfileID.Value, true, out typeofshit2);
-                            switch (typeofshit2)
+                            Profiles profile = (Profiles)0;
+                            Enum.TryParse(ublincoive.ProfileID.Value, true, out profile);
+                            switch (profile)
                             {
                                 case Profiles.TEMELFATURA:
                                     fatura.invoiceScenario = 0;

@@ -450,14 +450,14 @@ namespace RalreMex.Common
                 {
                     // GetCard must find the card here, because its CODE is read on the next lines.
                     var card = RepoEnt.GetCard(cardID);
-                    var eZgDebit = new ADO_Muhasebe();
-                    var eZgbakiye = eZgDebit.GetCARDCekBalance(card.CODE);
-                    var eZgbakiyeCari = eZgDebit.GetCARDBalance(card.CODE);
+                    var ado = new ADO_Muhasebe();
+                    var cekBakiye = ado.GetCARDCekBalance(card.CODE);
+                    var cariBakiye = ado.GetCARDBalance(card.CODE);
                     // The result lists current-account balances first, then cheque balances.
                     // Callers that read by position depend on this order.
                     var all = new List<DebitModel>();
-                    all.AddRange(eZgbakiyeCari);
-                    all.AddRange(eZgbakiye);
+                    all.AddRange(cariBakiye);
+                    all.AddRange(cekBakiye);
                     return all;
                 }
                 return RepoEnt.GetDEBITS(cardID);
@@ -486,11 +486,11 @@ namespace RalreMex.Common
             {
                 // The card must exist here, since its CODE is used for the external cheque lookup.
                 var card = RepoEnt.GetCard(cardId);
-                var eZgDebit = new ADO_Muhasebe();
+                var ado = new ADO_Muhasebe();
 
-                var eZgbakiye = eZgDebit.GetCARDCekBalance(card.CODE);
+                var cekBakiye = ado.GetCARDCekBalance(card.CODE);
                 var all = new List<DebitModel>();
-                all.AddRange(eZgbakiye);
+                all.AddRange(cekBakiye);
                 return all;
             }
             return RepoEnt.getChequesTask(cardId);
@@ -507,11 +507,11 @@ namespace RalreMex.Common
             if (SingleSharedComplex.config.ExternalAppDebit == 1)
             {
                 var card = RepoEnt.GetCard(cardId);
-                var eZgDebit = new ADO_Muhasebe();
+                var ado = new ADO_Muhasebe();
 
-                var eZgbakiyeCari = eZgDebit.GetCARDBalance(card.CODE);
+                var cariBakiye = ado.GetCARDBalance(card.CODE);
                 var all = new List<DebitModel>();
-                all.AddRange(eZgbakiyeCari);
+                all.AddRange(cariBakiye);
                 return all;
             }
             return RepoEnt.GetCardRisk(cardId);

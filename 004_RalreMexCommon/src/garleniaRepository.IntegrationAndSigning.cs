@@ -383,8 +383,8 @@ namespace RalreMex.Common {
 
             // Logs in with the current user's stored credentials. The call is awaited, so the
             // first e-signature request pays for this round trip.
-            var postres2 = await RepoApi.Login(SingleSharedComplex.usrr.USERNAME, SingleSharedComplex.usrr.PASSWORD, true);
-            if (postres2) return true;
+            var loggedIn = await RepoApi.Login(SingleSharedComplex.usrr.USERNAME, SingleSharedComplex.usrr.PASSWORD, true);
+            if (loggedIn) return true;
 
             // A failed login clears the client so the next call tries a fresh login. Otherwise a
             // half-built client would be reused and the check would return true.

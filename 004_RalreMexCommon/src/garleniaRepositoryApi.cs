@@ -98,7 +98,7 @@ namespace RalreMex.Common
                 // PreserveReferencesHandling.All writes $id/$ref markers, so objects shared or
                 // cyclic in the entity graph are serialised once instead of looping. MaxDepth is
                 // set near int.MaxValue so deep graphs are not cut off by the depth limit.
-                var xx = new JsonSerializerSettings()
+                var settings = new JsonSerializerSettings()
                 {
                     ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor,
                     ObjectCreationHandling = ObjectCreationHandling.Auto,
@@ -107,7 +107,7 @@ namespace RalreMex.Common
                     MaxDepth = 2147483646
                 };
 
-                return PostAsync<T>(path, obj, xx);
+                return PostAsync<T>(path, obj, settings);
             }
             catch (Exception e)
             {
@@ -121,7 +121,7 @@ namespace RalreMex.Common
             {
                 // These settings match PostT's, so responses are read with the same reference
                 // handling they were written with.
-                var xx = new JsonSerializerSettings()
+                var settings = new JsonSerializerSettings()
                 {
                     ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor,
                     ObjectCreationHandling = ObjectCreationHandling.Auto,
@@ -130,11 +130,11 @@ namespace RalreMex.Common
                     MaxDepth = 2147483646
                 };
 
-                xx.Error += (sender, args) =>
+                settings.Error += (sender, args) =>
                 {
                 };
 
-                return GetAsync<T>(path, xx);
+                return GetAsync<T>(path, settings);
             }
             catch (Exception e)
             {
@@ -992,7 +992,7 @@ namespace RalreMex.Common
             // The service's table is copied into a table with fixed, typed columns: ID, SFID and
             // PRICEGROUP as int, and FiyatGrup as string. Values are taken by position 0–3, so the
             // service's column order matters.
-            var xxx = await GetT<DataTable>($"Pricemodels/GetSfidGroup");
+            var serviceTable = await GetT<DataTable>($"Pricemodels/GetSfidGroup");
             var dt = new DataTable();
             dt.Columns.Add("ID", typeof(int));
             dt.Columns.Add("SFID", typeof(int));
@@ -1002,7 +1002,7 @@ namespace RalreMex.Common
             // An empty table is returned instead of an exception.
             try
             {
-                foreach (DataRow item in xxx.Rows)
+                foreach (DataRow item in serviceTable.Rows)
                 {
                     dt.Rows.Add(item[0], item[1], item[2], item[3]);
                 }

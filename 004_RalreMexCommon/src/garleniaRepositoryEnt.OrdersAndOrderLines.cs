@@ -63,10 +63,10 @@ namespace RalreMex.Common
                     // given.
                     if (contex.ORDER.FirstOrDefault(x => x.SERI == fatura.SERI&&  x.DOCUMENTNUMBER == fatura.DOCUMENTNUMBER)==null)
                     {
-                        var x = contex.ORDER.Add(fatura);
+                        var added = contex.ORDER.Add(fatura);
                         contex.SaveChanges();
                         transaction.Commit();
-                        return x;
+                        return added;
                     }
                     else
                     {

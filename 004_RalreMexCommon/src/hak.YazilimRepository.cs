@@ -46,7 +46,7 @@ namespace RalreMex.Common
             // This carry-over query repeats the one in GetKASAdevirSafe, so a change to one has to
             // be made in both.
             List<devirSafe> dsf = contex.Database.SqlQuery<devirSafe>($"  SELECT 'KASA' AS TIP,b.CURRENCYID AS SAFECURRENCYID,SUM(IIF(ln.[IO] = 0 , ln.AMOUNT , ln.AMOUNT * -1)) AS  DURUM,SUM(IIF(ln.[IO] = 0 , ln.AMOUNT , 0)) AS ALACAK ,SUM(IIF(ln.[IO] = 0 , 0, ln.AMOUNT ))  AS BORC,  SUM(IIF(ln.[IO] = 0, ln.CURRENCYPRICE, ln.CURRENCYPRICE * -1)) AS  dDURUM, SUM(IIF(ln.[IO] = 0, ln.CURRENCYPRICE, 0)) AS dALACAK, SUM(IIF(ln.[IO] = 0, 0, ln.CURRENCYPRICE))  AS dBORC  FROM dbo.SAFELINES ln INNER JOIN dbo.SAFES b ON ln.SAFEID = b.ID  WHERE ln.[DATE] < @dt1  GROUP BY b.CURRENCYID  UNION ALL  SELECT 'BANKA' AS TIP, b.CURRENCYID AS SAFECURRENCYID, SUM(IIF(ln.[IO] = 0, ln.AMOUNT, ln.AMOUNT * -1)) AS  DURUM, SUM(IIF(ln.[IO] = 0, ln.AMOUNT, 0)) AS ALACAK, SUM(IIF(ln.[IO] = 0, 0, ln.AMOUNT))  AS BORC,  SUM(IIF(ln.[IO] = 0, ln.CURRENCYPRICE, ln.CURRENCYPRICE * -1)) AS  dDURUM, SUM(IIF(ln.[IO] = 0, ln.CURRENCYPRICE, 0)) AS dALACAK, SUM(IIF(ln.[IO] = 0, 0, ln.CURRENCYPRICE))  AS dBORC  FROM[BANKLINES] ln INNER JOIN dbo.BANKACCOUNTS b ON ln.BANKACCOUNTID = b.ID LEFT OUTER JOIN dbo.TRCODEMODELS t ON ln.MODELID = t.ID WHERE ln.[DATE] <  @dt1  AND (t.ModelNo != 1 or t.ModelNo is null ) GROUP BY b.CURRENCYID ", parameters).ToList();
-            List<KASAHAREKET> dsf2 = new List<KASAHAREKET>();
+            List<KASAHAREKET> carryOvers = new List<KASAHAREKET>();
 
             foreach (devirSafe item in dsf)
             {
@@ -69,7 +69,7 @@ namespace RalreMex.Common
                 // the range. A negative balance is given IO = 1. CURRENCYRATE is the plain-amount
                 // sum divided by the price sum; for example 300 over 10 gives 30. When the price
                 // sum is zero, double division gives Infinity or NaN instead of throwing.
-                dsf2.Add(new KASAHAREKET
+                carryOvers.Add(new KASAHAREKET
                 {
                     AMOUNT = devirDurum,
                     CURRENCYNAME = "USD",
@@ -97,7 +97,7 @@ namespace RalreMex.Common
             List<KASAHAREKET> db = contex.KASAHAREKET.Where(x => (trcode < 0 ? 1 : x.TRCODE) == (trcode < 0 ? 1 : trcode) && x.DATE >= dt1 && x.DATE <= dt2 && (branchid.HasValue ? x.BRANCHID : 1) == (branchid == null ? 1 : branchid) && (warehouseID.HasValue ? x.WAREHOUSEID : 1) == (warehouseID == null ? 1 : warehouseID)).ToList();
             // Union removes duplicates using the equality rules of KASAHAREKET. The carry-over
             // rows are new objects, so they are never dropped as matching database rows.
-            var dsfs = db.Union(dsf2);
+            var dsfs = db.Union(carryOvers);
             List<KASAHAREKET> lst = dsfs.ToList();
             return lst;
         }

@@ -123,7 +123,7 @@ namespace RalreMex.Common.Ado
                         // its reply is used as the slip line's bank account.
                         dynamic bank = await conn.GetBank(pos.BANKACCOUNTS.CODE) as ExpandoObject;
                         var bankCode = bank._key.result;
-                        KKSlip com = new KKSlip
+                        KKSlip slip = new KKSlip
                         {
                             Ex = pos.BANKS.BANKNAME + " POS ",
                             PosNo = pos.POSORDERNO,
@@ -131,7 +131,7 @@ namespace RalreMex.Common.Ado
                             date = (pos.APROVEDDATE == null ? DateTime.Now : pos.APROVEDDATE.GetValueOrDefault()),
                             BranchCode = Convert.ToInt64(SingleSharedComplex.config.ExternalAppBranch),
                         };
-                        com.lines = new List<SlipLine>();
+                        slip.lines = new List<SlipLine>();
                         string currency = "";
                         // Ids other than 1, 2 and 3 send an empty currency string.
                         if (pos.CURRENCYID == 1)
@@ -140,7 +140,7 @@ namespace RalreMex.Common.Ado
                             currency = "USD";
                         else if (pos.CURRENCYID == 3)
                             currency = "EUR";
-                        com.lines.Add(new SlipLine
+                        slip.lines.Add(new SlipLine
                         {
                             ExRate = Convert.ToDecimal(pos.CURRENCYRATE),
                             Ex = pos.BANKS.BANKNAME + " POS ",
@@ -152,7 +152,7 @@ namespace RalreMex.Common.Ado
                         });
                         // The payment counts as posted only when the service answers with code
                         // "200".
-                        var res = await conn.AddSlip(com);
+                        var res = await conn.AddSlip(slip);
                         if (res.code == "200")
                         {
                             // STATUS 1 and the EX2 text mark the payment as processed before it is
@@ -184,14 +184,14 @@ namespace RalreMex.Common.Ado
                         int result = 0;
                         // The explicit casts throw when TIME or DATE is null; the catch below then
                         // returns false.
-                        KKSlip com = new KKSlip
+                        KKSlip slip = new KKSlip
                         {
                             PosNo = pos.DOCUMENTNO,
                             time = (TimeSpan)(pos.TIME),
                             date = (DateTime)(pos.DATE),
                             BranchCode = Convert.ToInt64(SingleSharedComplex.config.ExternalAppBranch),
                         };
-                        com.lines = new List<SlipLine>();
+                        slip.lines = new List<SlipLine>();
                         // Every bank line becomes one slip line, each costing its own bank lookup
                         // round trip.
                         foreach (var item in pos.BANKLINES)
@@ -205,7 +205,7 @@ namespace RalreMex.Common.Ado
                                 currency = "USD";
                             else if (item.CURRENCYID == 3)
                                 currency = "EUR";
-                            com.lines.Add(new SlipLine
+                            slip.lines.Add(new SlipLine
                             {
                                 ExRate = Convert.ToDecimal(item.CURRENCYRATE),
                                 Ex = pos.EX1,
@@ -219,8 +219,8 @@ namespace RalreMex.Common.Ado
 
                         // The slip description uses the bank name and EX1 of the first line only.
                         // With no lines the text is just " POS ".
-                        com.Ex = (pos.BANKLINES.FirstOrDefault()?.BANKS.BANKNAME + " POS " + pos.BANKLINES.FirstOrDefault()?.EX1);
-                        var res = await conn.AddSlip(com);
+                        slip.Ex = (pos.BANKLINES.FirstOrDefault()?.BANKS.BANKNAME + " POS " + pos.BANKLINES.FirstOrDefault()?.EX1);
+                        var res = await conn.AddSlip(slip);
                         // The bank slip itself is not marked or saved after a successful send;
                         // only the result is returned.
                         if (res.code == "200")

@@ -28,7 +28,7 @@ namespace RalreMex.Common.Ado
             conn.SetCompCode(long.Parse(SingleSharedComplex.config.ExternalAppComp ?? ""));
             conn.SetDnmCode(long.Parse(SingleSharedComplex.config.ExternalAppTerm ?? ""));            
             var diaStocks = await conn.GetStocks();
-            var xxx=JsonConvert.SerializeObject(diaStocks);
+            var diaStocksJson=JsonConvert.SerializeObject(diaStocks);
 
             foreach (dynamic diaStock in diaStocks)
             {
@@ -52,9 +52,9 @@ namespace RalreMex.Common.Ado
                         kdvAlisOran = kdvAlisOran.Split(new char[] { '.' }).FirstOrDefault();
                     }
                     int kdvx;
-                    var intu = int.TryParse(kdvAlisOran,out kdvx);
+                    var parsed = int.TryParse(kdvAlisOran,out kdvx);
                     // An unparsable or empty rate falls back to 20.
-                    if(!intu) kdvx = 20;
+                    if(!parsed) kdvx = 20;
                     // A rate with no matching tax record leaves TAXINID null, and the dependent
                     // fields below stay null too.
                     hyStock.TAXINID= SingleSharedComplex.taxs.FirstOrDefault(x => Convert.ToInt32( x.TAXPER) == kdvx)?.ID;
@@ -72,8 +72,8 @@ namespace RalreMex.Common.Ado
                         kdvSatisOran = kdvSatisOran.Split(new char[] { '.' }).FirstOrDefault();
                     }
                     int kdvy;
-                    var intu = int.TryParse(kdvSatisOran, out kdvy);
-                    if (!intu) kdvy= 20;
+                    var parsed = int.TryParse(kdvSatisOran, out kdvy);
+                    if (!parsed) kdvy= 20;
                     hyStock.TAXOUTID = SingleSharedComplex.taxs.FirstOrDefault(x => Convert.ToInt32(x.TAXPER) == kdvy)?.ID;
                     hyStock.OUTKDV = SingleSharedComplex.taxs.FirstOrDefault(x => x.ID == hyStock.TAXOUTID)?.TAXPER;
                     // When both flags are "E", TAXES and TAXES1 end up holding the sales tax,

@@ -43,11 +43,11 @@ namespace RalreMex.Common.BankApi
 				{
                     
                     var repo = new garleniaRepository();
-                    var uspas = (await repo.GetExtrasAsync(ExtraTypes.bankApiUser))?.FirstOrDefault();
-                    if (uspas != null)
+                    var savedLogin = (await repo.GetExtrasAsync(ExtraTypes.bankApiUser))?.FirstOrDefault();
+                    if (savedLogin != null)
                     {
-                        username = uspas.Name;
-                        password = uspas.Data;
+                        username = savedLogin.Name;
+                        password = savedLogin.Data;
                     }
                 }
 				if (string.IsNullOrWhiteSpace(username) || string.IsNullOrWhiteSpace(password))
@@ -152,7 +152,7 @@ namespace RalreMex.Common.BankApi
 				}
 				else
 				{
-					string ss = await response.Content.ReadAsStringAsync();
+					string errorBody = await response.Content.ReadAsStringAsync();
 				}
 			}
 			catch (Exception e)

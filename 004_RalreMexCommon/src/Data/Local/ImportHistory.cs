@@ -52,13 +52,13 @@ namespace RalreMex.Common.Data.Local
         {
             try
             {
-                string prfNam = BelvaroProfileManager.SelectedProfile;
+                string profileName = BelvaroProfileManager.SelectedProfile;
 
-                string pathers = Path.Combine(SavePath, "TDP", prfNam);
-                Directory.CreateDirectory(pathers);
+                string profileFolder = Path.Combine(SavePath, "TDP", profileName);
+                Directory.CreateDirectory(profileFolder);
 
                 string serialized = JsonConvert.SerializeObject(this);
-                File.WriteAllText(Path.Combine(pathers, SaveFileName), serialized, Encoding.UTF8);
+                File.WriteAllText(Path.Combine(profileFolder, SaveFileName), serialized, Encoding.UTF8);
             }
             catch (Exception ex)
             {
@@ -72,17 +72,17 @@ namespace RalreMex.Common.Data.Local
         {
             try
             {
-                ImportHistory tests = new ImportHistory();
-                string prfNam = BelvaroProfileManager.SelectedProfile;
+                ImportHistory paths = new ImportHistory();
+                string profileName = BelvaroProfileManager.SelectedProfile;
 
 
-                string pathers = Path.Combine(tests.SavePath, "TDP", prfNam);
-                Directory.CreateDirectory(pathers);
+                string profileFolder = Path.Combine(paths.SavePath, "TDP", profileName);
+                Directory.CreateDirectory(profileFolder);
 
-                string mypath = Path.Combine(pathers, tests.SaveFileName);
+                string mypath = Path.Combine(profileFolder, paths.SaveFileName);
                 // A history file left directly under the app folder is moved into the per-profile
                 // folder; File.Move throws if the profile file already exists.
-                string mypathold = Path.Combine(tests.SavePath,tests.SaveFileName);
+                string mypathold = Path.Combine(paths.SavePath,paths.SaveFileName);
                 if(File.Exists(mypathold))
                 {
 
@@ -153,20 +153,20 @@ namespace RalreMex.Common.Data.Local
                     // list.
                     if (RemovedInvoices == null) RemovedInvoices = new List<RalreMex.Data.Model.Model.INVOICE>();
 
-                    string drta = JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.None,
+                    string json = JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.None,
                                   new JsonSerializerSettings()
                                   {
                                       NullValueHandling = NullValueHandling.Ignore,
                                       ContractResolver = ShouldSerializeContractResolver.Instance
                                    
                                   });
-                    string data = ZipStr(drta);
+                    string data = ZipStr(json);
 
-                    string hasho = GetMD5(data);
+                    string hash = GetMD5(data);
                     // The hash is static, so it is shared by every instance in the process; an
                     // unchanged payload after the first save skips the database write.
-                    if (!string.IsNullOrWhiteSpace(lastHash) && hasho == lastHash) return;
-                    lastHash = hasho;
+                    if (!string.IsNullOrWhiteSpace(lastHash) && hash == lastHash) return;
+                    lastHash = hash;
 
                     await repo.AddOrUpdateOneTypeExtraAsync(new RalreMex.Data.Model.Model.Extras
                     {
@@ -210,7 +210,7 @@ namespace RalreMex.Common.Data.Local
 
                     if (newo.RemovedInvoices == null) newo.RemovedInvoices = new List<RalreMex.Data.Model.Model.INVOICE>();
                     bool saveMe = false;
-                    string rmd = Path.Combine(newo.SavePath, Guid.NewGuid().ToString() + ".dat");
+                    string movedPath = Path.Combine(newo.SavePath, Guid.NewGuid().ToString() + ".dat");
                     string fPath = Path.Combine(newo.SavePath, newo.SaveFileName);
                     if (File.Exists(fPath))
                     {
@@ -228,9 +228,9 @@ namespace RalreMex.Common.Data.Local
                                     // The match is true when the removed invoice has a non-blank
                                     // VGN equal to this one's, or a non-blank TCN equal to this
                                     // one's.
-                                    var ssame = newo.RemovedInvoices.FirstOrDefault(x => (!(string.IsNullOrWhiteSpace(y.CARDS.VGN) || !(y.CARDS.VGN == x.CARDS.VGN)) || (!string.IsNullOrWhiteSpace(y.CARDS.TCN) && y.CARDS.TCN == x.CARDS.TCN)));
-                                    if (ssame != null)
-                                        y.INVOICELINES.ToList().ForEach(x => ssame.INVOICELINES.Add(x));
+                                    var sameCardInvoice = newo.RemovedInvoices.FirstOrDefault(x => (!(string.IsNullOrWhiteSpace(y.CARDS.VGN) || !(y.CARDS.VGN == x.CARDS.VGN)) || (!string.IsNullOrWhiteSpace(y.CARDS.TCN) && y.CARDS.TCN == x.CARDS.TCN)));
+                                    if (sameCardInvoice != null)
+                                        y.INVOICELINES.ToList().ForEach(x => sameCardInvoice.INVOICELINES.Add(x));
                                     else
                                         newo.RemovedInvoices.Add(y);
 
@@ -240,7 +240,7 @@ namespace RalreMex.Common.Data.Local
                                 // The merged file is renamed to a fresh GUID name instead of
                                 // deleted, so it is not merged a second time on the next load yet
                                 // its content stays on disk.
-                                File.Move(fPath, rmd);
+                                File.Move(fPath, movedPath);
                                 saveMe = true;
 
                                 // Lines from either source that lack a TxGUID get a new one; lines
@@ -256,13 +256,13 @@ namespace RalreMex.Common.Data.Local
                     if(!saveMe) return newo;
 
 
-                    string drta = JsonConvert.SerializeObject(newo, Formatting.None,
+                    string json = JsonConvert.SerializeObject(newo, Formatting.None,
                                     new JsonSerializerSettings()
                                     {
                                         NullValueHandling = NullValueHandling.Ignore,
                                         ContractResolver = ShouldSerializeContractResolver.Instance
                                     });
-                    string data2 = ZipStr(drta);
+                    string data2 = ZipStr(json);
 
                     await repo.AddOrUpdateOneTypeExtraAsync(new RalreMex.Data.Model.Model.Extras
                     {
