@@ -47,7 +47,6 @@ namespace RalreMex.Common
                 string serializedItem = Newtonsoft.Json.JsonConvert.SerializeObject(box);
                 var response = await client.PostAsync("api/CreditNote/GetCreditNotes", new StringContent(serializedItem, Encoding.UTF8, "application/json"));
 
-                List<INVOICE> faturas = new List<INVOICE>();
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     var result = JObject.Parse(await response.Content.ReadAsStringAsync());
@@ -97,7 +96,6 @@ namespace RalreMex.Common
                 string serializedItem = Newtonsoft.Json.JsonConvert.SerializeObject(box);
                 var response = await client.PostAsync("api/CreditNote/GetCreditNotes", new StringContent(serializedItem, Encoding.UTF8, "application/json"));
 
-                List<INVOICE> faturas = new List<INVOICE>();
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     var result = JObject.Parse(await response.Content.ReadAsStringAsync());
@@ -111,9 +109,7 @@ namespace RalreMex.Common
                     {
                         // The entry is deserialized and then turned back into a string, so a JSON
                         // string value comes back without its quotes.
-                        object xx = JsonConvert.DeserializeObject(contentparsed[0]?.ToString() + string.Empty);
-
-                        return xx?.ToString() + string.Empty;
+                        return JsonConvert.DeserializeObject(contentparsed[0]?.ToString() + string.Empty)?.ToString() + string.Empty;
                     }
                 }
                 else
@@ -150,7 +146,6 @@ namespace RalreMex.Common
                 string serializedItem = Newtonsoft.Json.JsonConvert.SerializeObject(box);
                 var response = await client.PostAsync("api/CreditNote/GetCreditNotes2", new StringContent(serializedItem, Encoding.UTF8, "application/json"));
 
-                List<INVOICE> faturas = new List<INVOICE>();
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     var result = JObject.Parse(await response.Content.ReadAsStringAsync());
@@ -162,9 +157,7 @@ namespace RalreMex.Common
                     }
                     else
                     {
-                        var xx = JsonConvert.DeserializeObject<byte[]>(contentparsed[0]?.ToString() ?? "");
-
-                        return xx;
+                        return JsonConvert.DeserializeObject<byte[]>(contentparsed[0]?.ToString() ?? "");
                     }
                 }
 
@@ -419,12 +412,10 @@ namespace RalreMex.Common
                     switch (response.StatusCode)
                     {
                         case System.Net.HttpStatusCode.OK:
-                            string s = await response.Content.ReadAsStringAsync();
-                            return s;
+                            return await response.Content.ReadAsStringAsync();
 
                         case System.Net.HttpStatusCode.BadRequest:
-                            var hbody = await response.Content.ReadAsStringAsync();
-                            return hbody;
+                            return await response.Content.ReadAsStringAsync();
 
                         default:
                             return "No Response???";

@@ -332,14 +332,11 @@ namespace RalreMex.Common
                     // apart. Other status codes yield a fixed message.
                     if (response.StatusCode == System.Net.HttpStatusCode.OK)
                     {
-                        string x = await response.Content.ReadAsStringAsync();
-
-                        return x;
+                        return await response.Content.ReadAsStringAsync();
                     }
                     else if (response.StatusCode == System.Net.HttpStatusCode.BadRequest)
                     {
-                        string hata = await response.Content.ReadAsStringAsync();
-                        return hata;
+                        return await response.Content.ReadAsStringAsync();
                     }
                     else
                     {

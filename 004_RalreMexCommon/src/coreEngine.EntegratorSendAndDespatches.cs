@@ -383,8 +383,7 @@ namespace RalreMex.Common
             {
                 // On a non-OK status, the raw response body is returned in the same slot as a
                 // status string.
-                var respDescr = await response.Content.ReadAsStringAsync();
-                return respDescr;
+                return await response.Content.ReadAsStringAsync();
             }
         }
         public async Task<Dictionary<string, string>> GetVoucherStatusList(List<string> UUIDs)
@@ -468,7 +467,6 @@ namespace RalreMex.Common
 
             var serializedItem = JsonConvert.SerializeObject(box);
             var response = await client.PostAsync("api/Despatch/GetDespatchs", new StringContent(serializedItem, Encoding.UTF8, "application/json"));
-            List<INVOICE> faturas = new List<INVOICE>();
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 var result = await response.Content.ReadAsStringAsync();
@@ -484,8 +482,8 @@ namespace RalreMex.Common
                 {
                     // Only the first header is used, and its INVID is returned, or "" when the key
                     // is absent.
-                    JObject x = JObject.Parse(contentparsed[0]?.ToString() + string.Empty);
-                    return x.GetValue("INVID")?.ToString() ?? "";
+                    JObject header = JObject.Parse(contentparsed[0]?.ToString() + string.Empty);
+                    return header.GetValue("INVID")?.ToString() ?? "";
                 }
             }
             else
@@ -515,7 +513,6 @@ namespace RalreMex.Common
 
             var serializedItem = JsonConvert.SerializeObject(box);
             var response = await client.PostAsync("api/Despatch/GetDespatchs", new StringContent(serializedItem, Encoding.UTF8, "application/json"));
-            List<INVOICE> faturas = new List<INVOICE>();
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 var result = await response.Content.ReadAsStringAsync();
@@ -531,8 +528,7 @@ namespace RalreMex.Common
                 {
                     // Only the first content entry is used. It is deserialized without a target
                     // type and returned as text.
-                    var x = JsonConvert.DeserializeObject(contentparsed[0]?.ToString() + string.Empty);
-                    return x?.ToString() + string.Empty;
+                    return JsonConvert.DeserializeObject(contentparsed[0]?.ToString() + string.Empty)?.ToString() + string.Empty;
                 }
             }
             else
@@ -560,7 +556,6 @@ namespace RalreMex.Common
 
             var serializedItem = JsonConvert.SerializeObject(box);
             var response = await client.PostAsync("api/Despatch/GetDespatchs2", new StringContent(serializedItem, Encoding.UTF8, "application/json"));
-            List<INVOICE> faturas = new List<INVOICE>();
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 var result = await response.Content.ReadAsStringAsync();
@@ -576,9 +571,7 @@ namespace RalreMex.Common
                 {
                     // This goes to the GetDespatchs2 endpoint, and the first content entry is
                     // deserialized as a byte array.
-                    var x = JsonConvert.DeserializeObject<byte[]>(contentparsed[0]?.ToString() ?? "");
-
-                    return x;
+                    return JsonConvert.DeserializeObject<byte[]>(contentparsed[0]?.ToString() ?? "");
                 }
             }
             else

@@ -301,8 +301,7 @@ namespace RalreMex.Common
                 HttpResponseMessage response = await client.PostAsync("api/Vkn/IdentifierCheck", new StringContent(serializedItem, System.Text.Encoding.UTF8, "application/json"));
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
-                    string appliedT = await response.Content.ReadAsStringAsync();
-                    return JsonConvert.DeserializeObject<GetUserWithVKNModel>(appliedT);
+                    return JsonConvert.DeserializeObject<GetUserWithVKNModel>(await response.Content.ReadAsStringAsync());
                 }
                 else
                     return null;
@@ -386,13 +385,11 @@ namespace RalreMex.Common
                 HttpResponseMessage response = await client.PostAsync("api/UserDetails/GetUser", new StringContent(serializedItem, System.Text.Encoding.UTF8, "application/json"));
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
-                    string appliedT = await response.Content.ReadAsStringAsync();
-                    var result = JsonConvert.DeserializeObject<EFUser>(appliedT);
-                    return result;
+                    return JsonConvert.DeserializeObject<EFUser>(await response.Content.ReadAsStringAsync());
                 }
                 else
                 {
-                    string appliedT = await response.Content.ReadAsStringAsync();
+                    string errorBody = await response.Content.ReadAsStringAsync();
                     return null;
                 }
             }
@@ -415,13 +412,11 @@ namespace RalreMex.Common
                 HttpResponseMessage response = await client.PostAsync("api/UserDetails/GetUserWithOlds", new StringContent(serializedItem, System.Text.Encoding.UTF8, "application/json"));
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
-                    string appliedT = await response.Content.ReadAsStringAsync();
-                    var result = JsonConvert.DeserializeObject<EFUser>(appliedT);
-                    return result;
+                    return JsonConvert.DeserializeObject<EFUser>(await response.Content.ReadAsStringAsync());
                 }
                 else
                 {
-                    string appliedT = await response.Content.ReadAsStringAsync();
+                    string errorBody = await response.Content.ReadAsStringAsync();
                     return null;
                 }
             }
@@ -476,8 +471,7 @@ namespace RalreMex.Common
                     // session that may be stale.
                     SingleSharedPrimal.edmSession.LastSessionID = null;
                     SingleSharedPrimal.edmSession.LastRequest = null;
-                    var message = await response.Content.ReadAsStringAsync();
-                    return message;
+                    return await response.Content.ReadAsStringAsync();
                 }
             }
         }

@@ -524,8 +524,7 @@ namespace RalreMex.Common
                     // null.
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
-                        var sd = await response.Content.ReadAsStringAsync();
-                        return sd;
+                        return await response.Content.ReadAsStringAsync();
                     }
                     else if (response.StatusCode == HttpStatusCode.BadRequest)
                     {

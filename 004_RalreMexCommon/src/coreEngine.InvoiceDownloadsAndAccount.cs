@@ -64,8 +64,8 @@ namespace RalreMex.Common
             var resps = await response.Content.ReadAsStringAsync();
             JObject result = JObject.Parse(resps);
 
-            string headsStr = ((dynamic)result.GetValue("heads"))?.ToString() ?? "";
-            string contentsStr = ((dynamic)result.GetValue("contents"))?.ToString() ?? "";
+            string headsStr = result.GetValue("heads")?.ToString() ?? "";
+            string contentsStr = result.GetValue("contents")?.ToString() ?? "";
 
             List<string> headList = string.IsNullOrWhiteSpace(headsStr) ? new List<string>() : JsonConvert.DeserializeObject<List<string>>(headsStr);
 
@@ -97,7 +97,7 @@ namespace RalreMex.Common
 
                 // Each queue entry holds the raw header JSON, its INVUUID and its PROVIDERID; a
                 // missing field becomes an empty string, not null.
-                ettnQueue.Enqueue((item, ((dynamic)itemobj.GetValue("INVUUID"))?.ToString() ?? "", ((dynamic)itemobj.GetValue("PROVIDERID"))?.ToString() ?? ""));
+                ettnQueue.Enqueue((item, itemobj.GetValue("INVUUID")?.ToString() ?? "", itemobj.GetValue("PROVIDERID")?.ToString() ?? ""));
             }
 
             var downloadedItems = await DownloadInvoices(ettnQueue, _direction);
@@ -191,7 +191,7 @@ namespace RalreMex.Common
                 JObject result = JObject.Parse(await response.Content.ReadAsStringAsync());
                 // Appending string.Empty turns a missing "heads" value into "", which JArray.Parse
                 // rejects, so a response without heads throws instead of yielding an empty list.
-                JArray contentparsed = JArray.Parse(((dynamic)result.GetValue("heads"))?.ToString() + string.Empty);
+                JArray contentparsed = JArray.Parse(result.GetValue("heads")?.ToString() + string.Empty);
 
 
                 if (contentparsed.Count < 1)
@@ -202,7 +202,7 @@ namespace RalreMex.Common
                 foreach (var cont in contentparsed)
                 {
                     JObject it = JObject.Parse(cont.ToString());
-                    var ettn = ((dynamic)it.GetValue("INVUUID"))?.ToString() ?? "";
+                    var ettn = it.GetValue("INVUUID")?.ToString() ?? "";
                     // Each invoice is downloaded sequentially; this loop does not use the
                     // four-wide batching that DownloadInvoices applies.
                     var xmlvalue = await GetInvoice(ettn, downloadtype.ORIGINALXML, _direction);
@@ -217,8 +217,8 @@ namespace RalreMex.Common
                         Id = Guid.NewGuid(),
                         gibInvoiceXMLValue = xmlvalue,
                         gibInvoiceHeadValue = it,
-                        Ettn = ((dynamic)it.GetValue("INVUUID"))?.ToString() ?? "",
-                        IsOutput = (((dynamic)it.GetValue("DIRECTION"))?.ToString() ?? "") == "IN" ? false : true,
+                        Ettn = it.GetValue("INVUUID")?.ToString() ?? "",
+                        IsOutput = (it.GetValue("DIRECTION")?.ToString() ?? "") == "IN" ? false : true,
                     });
                 }
 
@@ -254,11 +254,10 @@ namespace RalreMex.Common
 
             HttpResponseMessage response = await client.PostAsync("api/Invoice/GetInvoices", new StringContent(serializedItem, System.Text.Encoding.UTF8, "application/json"));
 
-            List<INVOICE> faturas = new List<INVOICE>();
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
                 JObject result = JObject.Parse(await response.Content.ReadAsStringAsync());
-                JArray contentparsed = JArray.Parse(((dynamic)result.GetValue("heads"))?.ToString() + string.Empty);
+                JArray contentparsed = JArray.Parse(result.GetValue("heads")?.ToString() + string.Empty);
 
 
                 if (contentparsed.Count < 1)
@@ -266,9 +265,9 @@ namespace RalreMex.Common
                     throw new KeyNotFoundException("Fatura Bulunamadı!!");
                 }
 
-                JObject x = JObject.Parse(((dynamic)contentparsed[0])?.ToString() + string.Empty);
+                JObject header = JObject.Parse(contentparsed[0]?.ToString() + string.Empty);
 
-                return ((dynamic)x.GetValue("INVID"))?.ToString() ?? "";
+                return header.GetValue("INVID")?.ToString() ?? "";
             }
             else
                 return null;
@@ -310,11 +309,10 @@ namespace RalreMex.Common
 
             HttpResponseMessage response = await client.PostAsync("api/Invoice/GetInvoices", new StringContent(serializedItem, System.Text.Encoding.UTF8, "application/json"));
 
-            List<INVOICE> faturas = new List<INVOICE>();
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
                 JObject result = JObject.Parse(await response.Content.ReadAsStringAsync());
-                JArray contentparsed = JArray.Parse(((dynamic)result.GetValue("contents"))?.ToString() + string.Empty);
+                JArray contentparsed = JArray.Parse(result.GetValue("contents")?.ToString() + string.Empty);
 
 
                 if (contentparsed.Count < 1)
@@ -324,9 +322,7 @@ namespace RalreMex.Common
 
                 // The content entry is JSON-encoded, so deserializing it unwraps the quoted
                 // string; appending string.Empty turns a null result into "".
-                var x = JsonConvert.DeserializeObject(((dynamic)contentparsed[0])?.ToString() + string.Empty);
-
-                return x + string.Empty;
+                return JsonConvert.DeserializeObject(contentparsed[0]?.ToString() + string.Empty) + string.Empty;
             }
             else
                 return null;
@@ -358,20 +354,17 @@ namespace RalreMex.Common
 
             HttpResponseMessage response = await client.PostAsync("api/Invoice/GetInvoices2", new StringContent(serializedItem, System.Text.Encoding.UTF8, "application/json"));
 
-            List<INVOICE> faturas = new List<INVOICE>();
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
                 JObject result = JObject.Parse(await response.Content.ReadAsStringAsync());
-                JArray contentparsed = JArray.Parse(((dynamic)result.GetValue("contents"))?.ToString() + string.Empty);
+                JArray contentparsed = JArray.Parse(result.GetValue("contents")?.ToString() + string.Empty);
 
                 if (contentparsed.Count < 1)
                 {
                     throw new KeyNotFoundException("Fatura Bulunamadı!!");
                 }
 
-                var x = JsonConvert.DeserializeObject<byte[]>(((dynamic)contentparsed[0])?.ToString() ?? "");
-
-                return x;
+                return JsonConvert.DeserializeObject<byte[]>(contentparsed[0]?.ToString() ?? "");
             }
             else
                 return null;
@@ -395,8 +388,7 @@ namespace RalreMex.Common
 
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                var sa = await response.Content.ReadAsStringAsync();
-                return Convert.ToInt32(sa);
+                return Convert.ToInt32(await response.Content.ReadAsStringAsync());
             }
 
             string errorBody = await response.Content.ReadAsStringAsync();
@@ -420,8 +412,7 @@ namespace RalreMex.Common
 
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                var sa = await response.Content.ReadAsStringAsync();
-                return Convert.ToInt32(sa);
+                return Convert.ToInt32(await response.Content.ReadAsStringAsync());
             }
 
             string errorBody = await response.Content.ReadAsStringAsync();
@@ -445,8 +436,7 @@ namespace RalreMex.Common
 
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                var sa = await response.Content.ReadAsStringAsync();
-                return Convert.ToInt32(sa);
+                return Convert.ToInt32(await response.Content.ReadAsStringAsync());
             }
 
             string errorBody = await response.Content.ReadAsStringAsync();
@@ -474,10 +464,9 @@ namespace RalreMex.Common
 
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                var sa = await response.Content.ReadAsStringAsync();
                 // The body must be "true" or "false", ignoring case; anything else makes
                 // Convert.ToBoolean throw.
-                return Convert.ToBoolean(sa);
+                return Convert.ToBoolean(await response.Content.ReadAsStringAsync());
             }
 
             string errorBody = await response.Content.ReadAsStringAsync();
@@ -560,7 +549,7 @@ namespace RalreMex.Common
                     DateTime invDate;
                     // If parsing fails, invDate stays DateTime.MinValue, and that value is stored
                     // as LastUse.
-                    var dat = DateTime.TryParseExact(bok.I, "yyyy-MM-dd HH:mm:ss", CultureInfo.GetCultureInfo("tr"), DateTimeStyles.None, out invDate);
+                    DateTime.TryParseExact(bok.I, "yyyy-MM-dd HH:mm:ss", CultureInfo.GetCultureInfo("tr"), DateTimeStyles.None, out invDate);
 
                     sers.Add(new Serials
                     {

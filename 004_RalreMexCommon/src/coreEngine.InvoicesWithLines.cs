@@ -25,7 +25,6 @@ namespace RalreMex.Common
                     // With content false nothing is parsed at all, not even headers; the result is
                     // empty rather than a list of bare records.
                     if (!content) return new List<RalreMex.Data.eDOCUMENT.EFATURA.ResmiFatura>();
-                    int c = 0;
 
                     foreach (var invoiceAndStatus in headers)
                     {
@@ -229,8 +228,6 @@ namespace RalreMex.Common
                             JObject parsed = JObject.Parse(invoiceAndStatus.Item2);
                             var invresp = parsed.GetValue("STATUS")?.ToString() ?? "";
                             Enum.TryParse(invresp, true, out _invresp);
-                            parsed = null;
-                            invresp = null;
                         }
                         catch (Exception ex) { }
                         // Published stores the status enum's numeric value, so reordering that
@@ -340,9 +337,6 @@ namespace RalreMex.Common
                         f.ResmiFaturaSatirs = lines;
                         
                         list.Add(f);
-                        
-                        // This counter is only incremented here.
-                        c++;
                     }
                 }
                 

@@ -82,7 +82,6 @@ namespace RalreMex.Common
                 string serializedItem = JsonConvert.SerializeObject(box);
                 var response = await client.PostAsync("api/ESMM/GeteSMMs", new StringContent(serializedItem, Encoding.UTF8, "application/json"));
 
-                var faturas = new List<INVOICE>();
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     JObject result = JObject.Parse(await response.Content.ReadAsStringAsync());
@@ -90,8 +89,7 @@ namespace RalreMex.Common
                     // must be parsed a second time before use. An empty array throws here at index
                     // 0.
                     var contentparsed = JArray.Parse(result.GetValue("contents") + string.Empty);
-                    var x = JsonConvert.DeserializeObject(contentparsed[0] + string.Empty);
-                    return x + string.Empty;
+                    return JsonConvert.DeserializeObject(contentparsed[0] + string.Empty) + string.Empty;
                 }
                 return null;
             }

@@ -97,9 +97,7 @@ namespace RalreMex.Common
             List<KASAHAREKET> db = contex.KASAHAREKET.Where(x => (trcode < 0 ? 1 : x.TRCODE) == (trcode < 0 ? 1 : trcode) && x.DATE >= dt1 && x.DATE <= dt2 && (branchid.HasValue ? x.BRANCHID : 1) == (branchid == null ? 1 : branchid) && (warehouseID.HasValue ? x.WAREHOUSEID : 1) == (warehouseID == null ? 1 : warehouseID)).ToList();
             // Union removes duplicates using the equality rules of KASAHAREKET. The carry-over
             // rows are new objects, so they are never dropped as matching database rows.
-            var dsfs = db.Union(carryOvers);
-            List<KASAHAREKET> lst = dsfs.ToList();
-            return lst;
+            return db.Union(carryOvers).ToList();
         }
 
         public List<BANKFICHIES> GetBANKFICHIES(int trcode, DateTime dt1, DateTime dt2, int? branchid, int? warehouseID)

@@ -62,7 +62,7 @@ namespace RalreMex.Common.Ado
 
             conn.SetCompCode(long.Parse(SingleSharedComplex.config.ExternalAppComp ?? ""));
             conn.SetDnmCode(long.Parse(SingleSharedComplex.config.ExternalAppTerm ?? ""));
-            var status = await conn.GetCardMovements(CardCode);
+            await conn.GetCardMovements(CardCode);
         }
 
         public async Task<List<Tuple<String, String>>> GetVoucherNumber(DateTime dt1, DateTime dt2, int trcode, int modelNo = -1)

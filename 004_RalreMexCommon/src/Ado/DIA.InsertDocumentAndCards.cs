@@ -110,15 +110,13 @@ namespace RalreMex.Common.Ado
                     seri = invoice.SERI;
                     sira = invoice.DOCUMENTNUMBER;
                     return false;
-                case POSPAYMENTS pospayments:
+                case POSPAYMENTS pos:
                     try
                     {
-                        var pos = pospayments;
                         // Series and number come from the first bank line's slip and stay null
                         // when there is none.
                         seri = pos.BANKLINES.FirstOrDefault()?.BANKFICHIES?.SERI;
                         sira = pos.BANKLINES.FirstOrDefault()?.BANKFICHIES?.DOCUMENTNO;
-                        int result = 0;
                         // The bank account code is resolved through the service, and the key in
                         // its reply is used as the slip line's bank account.
                         dynamic bank = await conn.GetBank(pos.BANKACCOUNTS.CODE) as ExpandoObject;
@@ -175,13 +173,11 @@ namespace RalreMex.Common.Ado
                         logop.SQLErors(ex.Message, "CheckFaturaPublished", "(int id)", "dbOperator");
                         return false;
                     }
-                case BANKFICHIES bankfichies:
+                case BANKFICHIES pos:
                     try
                     {
-                        var pos = bankfichies;
                         seri = pos.SERI;
                         sira = pos.DOCUMENTNO;
-                        int result = 0;
                         // The explicit casts throw when TIME or DATE is null; the catch below then
                         // returns false.
                         KKSlip slip = new KKSlip

@@ -46,8 +46,7 @@ namespace RalreMex.Common.Ado {
             string sira = "";
             int belgetip = 0;
             if (belge is VOUCHER firt) {
-                bool ok = await CheckVoucher(firt);
-                return ok ? 1 : 0;
+                return await CheckVoucher(firt) ? 1 : 0;
             }
             else if (belge is FICHES fiche) {
                 // TRCODE 13 maps to type 1, and any other code below 18 maps to 26. Codes of 18
@@ -67,8 +66,7 @@ namespace RalreMex.Common.Ado {
                 sira = fat.DOCUMENTNUMBER;
             }
             else if (belge is POSPAYMENTS payment) {
-                bool ok = await CheckPosPayment(payment);
-                return ok ? 1 : 0;
+                return await CheckPosPayment(payment) ? 1 : 0;
             }
             else if (belge is BANKFICHIES pos) {
                 seri = pos.SERI;
@@ -80,12 +78,10 @@ namespace RalreMex.Common.Ado {
                 if (string.IsNullOrWhiteSpace(ustbasik)) {
                     // This needs at least one bank line with its parent slip loaded. The overload
                     // reads belge.BANKFICHIES without a null check.
-                    bool ok = await CheckPosPayment(pos.BANKLINES?.FirstOrDefault());
-                    return ok ? 1 : 0;
+                    return await CheckPosPayment(pos.BANKLINES?.FirstOrDefault()) ? 1 : 0;
 
                 } else {
-                    bool ok = await CheckPosBankFiches(pos);
-                    return ok ? 1 : 0;
+                    return await CheckPosBankFiches(pos) ? 1 : 0;
                 }
             }
             try {
@@ -110,8 +106,7 @@ namespace RalreMex.Common.Ado {
             conn.SetCompCode(Int64.Parse(SingleSharedComplex.config.ExternalAppComp ?? ""));
             conn.SetDnmCode(Int64.Parse(SingleSharedComplex.config.ExternalAppTerm ?? ""));
 
-            bool ok = await conn.CheckKKSlip(belgNo);
-            return ok;
+            return await conn.CheckKKSlip(belgNo);
         }
 
         public async Task<bool> CheckVoucher(VOUCHER belge) {
@@ -125,8 +120,7 @@ namespace RalreMex.Common.Ado {
             conn.SetCompCode(Int64.Parse(SingleSharedComplex.config.ExternalAppComp ?? ""));
             conn.SetDnmCode(Int64.Parse(SingleSharedComplex.config.ExternalAppTerm ?? ""));
 
-            bool ok = await conn.CheckDespatch(belgNo);
-            return ok;
+            return await conn.CheckDespatch(belgNo);
         }
 
         public async Task<bool> CheckPosPayment(POSPAYMENTS belge) {
@@ -138,8 +132,7 @@ namespace RalreMex.Common.Ado {
             conn.SetDnmCode(Int64.Parse(SingleSharedComplex.config.ExternalAppTerm ?? ""));
 
 
-            bool ok = await conn.CheckKKSlip(belgNo);
-            return ok;
+            return await conn.CheckKKSlip(belgNo);
         }
 
         public async Task<bool> CheckPosPayment(BANKLINES belge) {
@@ -151,8 +144,7 @@ namespace RalreMex.Common.Ado {
             conn.SetDnmCode(Int64.Parse(SingleSharedComplex.config.ExternalAppTerm ?? ""));
 
 
-            bool ok = await conn.CheckKKSlip(belgNo);
-            return ok;
+            return await conn.CheckKKSlip(belgNo);
         }
 
     }

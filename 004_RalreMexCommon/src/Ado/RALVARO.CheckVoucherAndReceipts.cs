@@ -210,11 +210,6 @@ namespace RalreMex.Common.Ado
             if (!CanConnect) return null;
             try
             {
-                // The dates go to SQL Server as DateTime parameters, so the server's date format
-                // setting does not affect them.
-                string tr1 = dt1.ToString("MM-dd-yyyy HH:mm:ss");
-                string tr2 = dt2.ToString("MM-dd-yyyy HH:mm:ss");
-
                 // The period year comes from dt1 only. A range that spans two years still filters
                 // on the first year's kayit_donemi.
                 string sql = @"SELECT BASLIK.* FROM [ORKABURO].[dbo].BYO_MAKBUZBASLIK AS BASLIK  WITH (NOLOCK)  WHERE BASLIK.kayityeri = 10 and  (makbuztarihi BETWEEN @tr1 and @tr2)  and emakbuz_kayitdamga is null and YEAR(BASLIK.kayit_donemi)  = " + dt1.Year.ToString() + @" ORDER BY CONVERT(NVARCHAR(10),makbuztarihi,120), belgeno";

@@ -8,8 +8,7 @@ namespace RalreMex.Common.Data.EXTERNALAPP
     {
         public static string SerializeF<T>(T item)
         {
-            string enp = XmlSerialize<T>(item, System.Text.Encoding.UTF8, false);
-            return enp; 
+            return XmlSerialize<T>(item, System.Text.Encoding.UTF8, false);
         }
         /// <summary>
         /// A null encoding falls back to UTF-8; heading controls whether the XML declaration is
