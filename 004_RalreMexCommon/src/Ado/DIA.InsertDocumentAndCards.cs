@@ -98,7 +98,7 @@ namespace RalreMex.Common.Ado
                 // belgetip, seri and sira are set but nothing is sent for FICHES; the call always
                 // returns false.
                 case FICHES fiches:
-                    if (fiches.TRCODE == 13)
+                    if (fiches.TRCODE == (int)TRCODEENM.TRANSFER_FISI)
                         belgetip = 1;
                     else if (fiches.TRCODE < 18)
                         belgetip = 26;

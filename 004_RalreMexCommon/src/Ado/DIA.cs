@@ -51,7 +51,7 @@ namespace RalreMex.Common.Ado {
             else if (belge is FICHES fiche) {
                 // TRCODE 13 maps to type 1, and any other code below 18 maps to 26. Codes of 18
                 // and above keep type 0.
-                if (fiche.TRCODE == 13) {
+                if (fiche.TRCODE == (int)TRCODEENM.TRANSFER_FISI) {
                     belgetip = 1;
                 }
                 else if (fiche.TRCODE < 18) {

@@ -34,7 +34,7 @@ namespace RalreMex.Common.Ado
             {
                 // TRCODE 13 gives 1, any other code below 18 gives 26, and codes from 18 up keep
                 // 0.
-                if (fc.TRCODE==13) belgetipi = 1;
+                if (fc.TRCODE==(int)TRCODEENM.TRANSFER_FISI) belgetipi = 1;
                 else if (fc.TRCODE<18)belgetipi = 26;
 
                 belgeseriiNo = fc.SERI;

@@ -68,7 +68,7 @@ namespace RalreMex.Common.Ado
                         komut.Parameters.AddWithValue("@sablon", 3);
                         // TRCODE 21 marks the voucher as direction -1 with receivables account
                         // 120; any other TRCODE gives 1 and 320.
-                        komut.Parameters.AddWithValue("@isltem", (vou.TRCODE == 21 ? -1 : 1));
+                        komut.Parameters.AddWithValue("@isltem", (vou.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI ? -1 : 1));
                         komut.Parameters.AddWithValue("@belgetip", 7);
                         komut.Parameters.AddWithValue("@seri", vou.SERI);
                         komut.Parameters.AddWithValue("@docuemntno", vou.DOCUMENTNUMBER);
@@ -88,7 +88,7 @@ namespace RalreMex.Common.Ado
                             komut.Parameters.AddWithValue("@aciklama", GetDataValue(vou.EXPLANATION == "" ? " " : vou.EXPLANATION));
                         }
 
-                        komut.Parameters.AddWithValue("@carikebirkod", (vou.TRCODE == 21 ? "120" : "320"));
+                        komut.Parameters.AddWithValue("@carikebirkod", (vou.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI ? "120" : "320"));
                         // Dots in the account code become spaces, so "120.01.005" is written as
                         // "120 01 005".
                         komut.Parameters.AddWithValue("@hesapkodu_01", vou.CARDS.CODE.Replace(".", " "));
@@ -279,7 +279,7 @@ namespace RalreMex.Common.Ado
                         komut.Parameters.AddWithValue("@sablon", 3);
                         // TRCODE 31 gives direction -1 and receivables account 120; every other
                         // TRCODE gives 1 and 320. The plan-code lookup below uses the same test.
-                        komut.Parameters.AddWithValue("@isltem", (fis.TRCODE == 31 ? -1 : 1));
+                        komut.Parameters.AddWithValue("@isltem", (fis.TRCODE == (int)TRCODEENM.SATIS_FATURASI ? -1 : 1));
                         komut.Parameters.AddWithValue("@belgetip", islemtipi);
                         komut.Parameters.AddWithValue("@seri", fis.SERI);
                         komut.Parameters.AddWithValue("@docuemntno", fis.DOCUMENTNUMBER);
@@ -369,7 +369,7 @@ namespace RalreMex.Common.Ado
                         }
 
 
-                        komut.Parameters.AddWithValue("@carikebirkod", (fis.TRCODE == 31 ? "120" : "320"));
+                        komut.Parameters.AddWithValue("@carikebirkod", (fis.TRCODE == (int)TRCODEENM.SATIS_FATURASI ? "120" : "320"));
                         komut.Parameters.AddWithValue("@hesapkodu_01", crdz.CODE.Replace(".", " "));
                         if (crdz.NAME.Length > 49)
                         {
@@ -407,7 +407,7 @@ namespace RalreMex.Common.Ado
                         // as empty. The lookup runs inside the transaction because the command is
                         // bound to this connection.
                         string grp = "SELECT plankod FROM dbo.ORT_MUHTABLOSAT om WHERE om.IDmuhtablobas = (SELECT TOP 1 stk.IDMUHtablo FROM STK_STOKKART stk WHERE stk.stokkod = @stokkod) AND  om.tipi = "
-                            + islemtipi.ToString() + " AND om.islemyonu = " + (fis.TRCODE == 31 ? -1 : 1);
+                            + islemtipi.ToString() + " AND om.islemyonu = " + (fis.TRCODE == (int)TRCODEENM.SATIS_FATURASI ? -1 : 1);
 
                         SqlCommand hsp = new SqlCommand(grp, baglanti);
                         hsp.Parameters.AddWithValue("@stokkod", crd.MAINSTOCK.RCODE ?? "");
@@ -492,7 +492,7 @@ namespace RalreMex.Common.Ado
                         SqlCommand command = new SqlCommand(sql, baglanti);
                         // TRCODE 13 maps to belgetipi 1. Every other code keeps 26, both here and
                         // in the insert loop, whose test against 10 also yields 26.
-                        if (crd.TRCODE == 13)
+                        if (crd.TRCODE == (int)TRCODEENM.TRANSFER_FISI)
                         {
                             islemtipi = 1;
                         }
@@ -511,11 +511,11 @@ namespace RalreMex.Common.Ado
                     {
                         int islemtipi = 26;
                         FICHES fis = crd.FICHES;
-                        if (crd.TRCODE == 13)
+                        if (crd.TRCODE == (int)TRCODEENM.TRANSFER_FISI)
                         {
                             islemtipi = 1;
                         }
-                        else if (crd.TRCODE == 10)
+                        else if (crd.TRCODE == (int)TRCODEENM.GIRIS_CIKIS_FISI)
                         {
                             islemtipi = 26;
                         }

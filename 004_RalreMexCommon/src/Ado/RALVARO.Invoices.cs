@@ -28,7 +28,7 @@ namespace RalreMex.Common.Ado
 
                 // A trcode of 31 filters on IOdurum -1. Every other trcode filters on IOdurum 1.
                 int islemtur = 1;
-                if (trcode == 31)
+                if (trcode == (int)TRCODEENM.SATIS_FATURASI)
                 {
                     islemtur = -1;
                 }

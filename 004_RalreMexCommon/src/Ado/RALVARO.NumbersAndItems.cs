@@ -27,11 +27,11 @@ namespace RalreMex.Common.Ado
                 int i = 0;
                 // The 20/21 test must come before the "< 18" branch. Only 13 and values below 18
                 // reach type 26.
-                if (trcode == 20 || trcode == 21) { i = 7; }
-                else if (trcode == 13) { i = 1; }
+                if (trcode == (int)TRCODEENM.ALIM_IRSALIYESI || trcode == (int)TRCODEENM.SATIS_IRSALIYESI) { i = 7; }
+                else if (trcode == (int)TRCODEENM.TRANSFER_FISI) { i = 1; }
                 else if (trcode < 18) { i = 26; }
-                else if (trcode == 31) { i = 20; }
-                else if (trcode == 30) { i = 20; }
+                else if (trcode == (int)TRCODEENM.SATIS_FATURASI) { i = 20; }
+                else if (trcode == (int)TRCODEENM.ALIM_FATURASI) { i = 20; }
                 if (modelNo != -1)
                 {
                     if (modelNo == (int)ModelReport.eiade) { i = 21; }
@@ -52,7 +52,7 @@ namespace RalreMex.Common.Ado
 
                 // For 30 and 31 the type list is fixed in the SQL, so @belgetipi is still bound
                 // but has no effect.
-                if (trcode == 30 || trcode == 31) { Sqlexp = @"select (belgeserino +  CAST( belgeno as nvarchar)) as no , plankod from  STK_STOKBASLIK WITH (NOLOCK)  WHERE belgetarihi between @dt1 and @dt2  AND belgetipi in (20,21,40,39,23,29,27,38,33,88 ) "; }
+                if (trcode == (int)TRCODEENM.ALIM_FATURASI || trcode == (int)TRCODEENM.SATIS_FATURASI) { Sqlexp = @"select (belgeserino +  CAST( belgeno as nvarchar)) as no , plankod from  STK_STOKBASLIK WITH (NOLOCK)  WHERE belgetarihi between @dt1 and @dt2  AND belgetipi in (20,21,40,39,23,29,27,38,33,88 ) "; }
                 else if (trcode.ToString().StartsWith("5")) { Sqlexp = @"SELECT  (fisbelgeserino +  CAST( fisbelgeno as nvarchar))  as no , ' ' as plankod  from dbo.ORT_FISBASLIK o WITH (NOLOCK) WHERE  o.fistarihi  between @dt1 and @dt2  AND   o.fistipi = @belgetipi AND (fisbelgeserino +  CAST( fisbelgeno as nvarchar)) is not null"; }
 
                 // The leading-digit test runs after the modelNo mapping and replaces it. Codes
@@ -114,11 +114,11 @@ namespace RalreMex.Common.Ado
                 // The mapping mirrors GetVoucherNumber, but the order differs. Here 13 and "< 18"
                 // are tested before 20/21, and there is no branch for codes starting with 7.
                 int i = 0;
-                if (trCode == 13) { i = 1; }
+                if (trCode == (int)TRCODEENM.TRANSFER_FISI) { i = 1; }
                 else if (trCode < 18) { i = 26; }
-                else if (trCode == 20 || trCode == 21) { i = 7; }
-                else if (trCode == 31) { i = 20; }
-                else if (trCode == 30) { i = 20; }
+                else if (trCode == (int)TRCODEENM.ALIM_IRSALIYESI || trCode == (int)TRCODEENM.SATIS_IRSALIYESI) { i = 7; }
+                else if (trCode == (int)TRCODEENM.SATIS_FATURASI) { i = 20; }
+                else if (trCode == (int)TRCODEENM.ALIM_FATURASI) { i = 20; }
 
                 if (modelNo != -1)
                 {
@@ -140,7 +140,7 @@ namespace RalreMex.Common.Ado
 
                 string Sqlexp = @"SELECT (belgeserino +  CAST( belgeno as nvarchar)) FROM dbo.ORT_DISGELENBELGE  WITH (NOLOCK) WHERE belgetipi = @belgetipi";
                 // The type list is fixed in the SQL, and @belgetipi is not used by this statement.
-                if (trCode == 30 || trCode == 31) { Sqlexp = @"SELECT (belgeserino +  CAST( belgeno as nvarchar)) FROM dbo.ORT_DISGELENBELGE  WITH (NOLOCK) WHERE belgetipi in (20,21,40,39,23,29,27,38,33,88 )"; }
+                if (trCode == (int)TRCODEENM.ALIM_FATURASI || trCode == (int)TRCODEENM.SATIS_FATURASI) { Sqlexp = @"SELECT (belgeserino +  CAST( belgeno as nvarchar)) FROM dbo.ORT_DISGELENBELGE  WITH (NOLOCK) WHERE belgetipi in (20,21,40,39,23,29,27,38,33,88 )"; }
                 // For 5x codes the queue is filtered on fistip rather than belgetipi.
                 if (trCode.ToString().StartsWith("5")) { Sqlexp = @"SELECT (belgeserino +  CAST( belgeno as nvarchar)) FROM dbo.ORT_DISGELENBELGE  WITH (NOLOCK) WHERE fistip = @belgetipi"; }
 
@@ -185,7 +185,7 @@ namespace RalreMex.Common.Ado
                 // IOdurum selects the direction of the lines. trcode 31 reads -1 and every other
                 // code reads 1.
                 int m = 1;
-                if (trcode == 31) m = -1;
+                if (trcode == (int)TRCODEENM.SATIS_FATURASI) m = -1;
 
                 var Sqlexp = @"SELECT   pln.plankod,pln.planadi ,(SELECT aciklama FROM GRP_PLASIYER with(NOLOCK) WHERE kod = pln.grpplasiyer) as PLS,  SUM(IIF(satir.belgetipi = 20, Round(satir.brutkg, 2), 0)) burutKGSatis, SUM(IIF(satir.belgetipi = 20, Round(satir.tutar, 2), 0)) toplamTutarSatis,     SUM(IIF(satir.belgetipi = 20, Round(satir.indirimtutar1, 2), 0)) toplamindirim1, SUM(IIF(satir.belgetipi = 20, Round(satir.indirimtutar2, 2), 0)) toplamindirim2, SUM(IIF(satir.belgetipi = 20, Round(satir.nettutar, 2), 0)) toplamKdvsizSatis,  SUM(IIF(satir.belgetipi = 21, Round(satir.brutkg, 2), 0)) burutKGiade, SUM(IIF(satir.belgetipi = 21, Round(satir.nettutar, 2), 0)) toplamKdvsiziade,  SUM(IIF(satir.belgetipi = 22, Round(satir.brutkg, 2), 0)) burutKGiskonto, SUM(IIF(satir.belgetipi = 22, Round(satir.nettutar, 2), 0)) toplamKdvsiziskonto,  SUM(IIF(satir.belgetipi = 23, Round(satir.brutkg, 2), 0)) burutKGfiyatfarki, SUM(IIF(satir.belgetipi = 23, Round(satir.nettutar, 2), 0)) toplamKdvsizfiyatfarki,  SUM(IIF(satir.belgetipi = 29, Round(satir.brutkg, 2), 0)) burutKGkurfarki, SUM(IIF(satir.belgetipi = 29, Round(satir.nettutar, 2), 0)) toplamKdvsizkurfarki   FROM STK_STOKSATIR satir with(NOLOCK), STK_STOKKART mal with(NOLOCK), ORT_PLAN pln with(NOLOCK) WHERE  pln.ID = satir.IDplankod and mal.stokkod = satir.stokkodu  AND satir.IOdurum = @iodurum  AND satir.durum = 5 AND  satir.belgetarihi BETWEEN @dt1 and @dt2 GROUP BY pln.plankod,pln.planadi,pln.grpplasiyer";
                 SqlDataAdapter a = new SqlDataAdapter(Sqlexp, baglanti);
