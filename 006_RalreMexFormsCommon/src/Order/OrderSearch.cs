@@ -309,7 +309,7 @@ namespace RalreMex.Forms.Common.Order
 
                                 // Combines the order's date and time into one value. It is used
                                 // for both date fields of the printout.
-                                DateTime tarixx = Convert.ToDateTime(row.DATE.Value.ToShortDateString() + " " + row.TIME.ToString());
+                                DateTime orderDateTime = Convert.ToDateTime(row.DATE.Value.ToShortDateString() + " " + row.TIME.ToString());
 
                                 // The in/out flags are set only on lines that have both a serial
                                 // number and a barcode. IO 1 counts as in and every other value as
@@ -329,7 +329,7 @@ namespace RalreMex.Forms.Common.Order
                                 }
 
                                 classi.Add(new irsaliyeClass(cari.NAME + string.Empty, cari.FADRES, il, ilce, cari.VD,
-                                    vgnTcn, tarixx, tarixx
+                                    vgnTcn, orderDateTime, orderDateTime
                                     , item.MAINSTOCK.RCODE + string.Empty
                                     , item.MAINSTOCK.RNAME + "  " + serino, (double)item.QUANTITY.Value, string.Empty, string.Empty, tmkBilgi, giris, cikis, (double)item.PRICE.Value, item.MAINSTOCK.UNITS.UNIT, (double)item.LINEEXTENSIONAMOUNT.Value, item.ORDER.SERI, item.ORDER.DOCUMENTNUMBER, cari.TELEFON, odemeTuruStr, item.DISCOUNTAMOUNT.Value, ""));
                             }

@@ -133,50 +133,51 @@ namespace RalreMex.Forms.Common.Order
                 if ((stok.SCALEDETAILS != null && stok.SCALEDETAILS.Where(x => x.MAINSTOCKID == rIscilik.ID).FirstOrDefault() != null)) iscilik = stok.SCALEDETAILS.Where(x => x.MAINSTOCKID == rIscilik.ID).FirstOrDefault().CALC;
                 if (rIscilik == null || !iscilik.HasValue) return null;
                 double r_iscilik = Convert.ToDouble(iscilik);
-                double? t = r_iscilik * (1 + (double)rIscilik?.TAXES1?.TAXPER / 100);
+                double? labourWithTax = r_iscilik * (1 + (double)rIscilik?.TAXES1?.TAXPER / 100);
                 // CAPACITY is divided by 1000, so a capacity of 500 makes kg 0.5 and the metal
                 // price per unit half the per-kg rate.
                 double kg = (double)stok.CAPACITY / 1000;
                 double? kurr = null;
-                double k = 0;
+                double gramRate = 0;
                 try
                 {
                     // Code 808 prices silver: the USD ounce price divided by 31.1 (grams per troy
                     // ounce) and then converted to TRY. Code 805 takes the gold gram rate
-                    // directly. Any other code leaves k at 0, which the check below rejects.
+                    // directly. Any other code leaves gramRate at 0, which the check below
+                    // rejects.
                     if (taxExpCode == "808")
                     {
                         try
                         {
                             ExchangeRatesClass.Update();
-                            // An exception here is swallowed and leaves k at 0, so a failed 808
-                            // rate still ends in the "Kur Alınamadı" error below and not in the
+                            // An exception here is swallowed and leaves gramRate at 0, so a failed
+                            // 808 rate still ends in the "Kur Alınamadı" error below and not in the
                             // outer catch.
-                            k = ExchangeRatesClass.XAGUSD != null ? Convert.ToDouble(ExchangeRatesClass.XAGUSD.satis) / 31.1 * Convert.ToDouble(ExchangeRatesClass.USDTRY.satis) : 0;
+                            gramRate = ExchangeRatesClass.XAGUSD != null ? Convert.ToDouble(ExchangeRatesClass.XAGUSD.satis) / 31.1 * Convert.ToDouble(ExchangeRatesClass.USDTRY.satis) : 0;
                         }
                         catch { }
                     }
                     else if (taxExpCode == "805")
                     {
                         ExchangeRatesClass.Update();
-                        k = ExchangeRatesClass.GLDGR != null ? Convert.ToDouble(ExchangeRatesClass.GLDGR.satis) : 0;
+                        gramRate = ExchangeRatesClass.GLDGR != null ? Convert.ToDouble(ExchangeRatesClass.GLDGR.satis) : 0;
                     }
                 }
                 catch (Exception ex)
                 { Logger.AddLog(ex); logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnFastAdd_Click", "object", this.Name); throw new Exception("Kur Alınamadı"); };
                 // A zero rate would make the metal price 0 and put the whole total into quantity,
                 // so the line build stops here.
-                if (k == 0)
+                if (gramRate == 0)
                 {
                     throw new Exception("Kur Alınamadı");
                 }
-                double kkur = Convert.ToDouble(k) * kg;
-                kurr = kkur;
-                double? ktoplam = t + kurr;
+                double metalPrice = Convert.ToDouble(gramRate) * kg;
+                kurr = metalPrice;
+                double? unitTotal = labourWithTax + kurr;
                 // Quantity is chosen so that quantity × (labour with tax + metal price per unit)
                 // equals the total. Example: labour 10 at 20% tax gives 12, metal 88 per unit
                 // gives 100, so a total of 500 yields 5 units.
-                double? miktar = toplam / ktoplam;
+                double? miktar = toplam / unitTotal;
 
                 // When the marketplace has oto808 set to 1, the user types the quantity instead of
                 // it being derived. Labour is then solved back from the total and stripped of tax.
@@ -187,20 +188,20 @@ namespace RalreMex.Forms.Common.Order
                     QuantityForm qF = new QuantityForm();
                     qF.ShowDialog();
                     miktar = Convert.ToDouble(qF.txtMiktar.Text);
-                    double fiyat = (toplam - (double)miktar * kkur) / (double)miktar;
-                    double taxx = 1 + (double)rIscilik.TAXES1.TAXPER / 100;
-                    iscilik = Math.Round((double)fiyat / taxx, 8);
+                    double fiyat = (toplam - (double)miktar * metalPrice) / (double)miktar;
+                    double labourTaxFactor = 1 + (double)rIscilik.TAXES1.TAXPER / 100;
+                    iscilik = Math.Round((double)fiyat / labourTaxFactor, 8);
                 }
 
                 List<VOUCHERLINES> texLines = new List<VOUCHERLINES>();
                 VOUCHERLINES texLine = new VOUCHERLINES
                 {
                     QUANTITY = miktar,
-                    PRICE = kkur,
+                    PRICE = metalPrice,
                     TAXPER = stok.TAXES1.TAXPER,
                     TAXID = stok.TAXES1.ID,
-                    TAXAMOUNT = (double)Math.Round(((double)(miktar * kkur) * (double)stok.TAXES1.TAXPER / 100), 2),
-                    TAXABLEAMOUNT = (double)miktar * kkur,
+                    TAXAMOUNT = (double)Math.Round(((double)(miktar * metalPrice) * (double)stok.TAXES1.TAXPER / 100), 2),
+                    TAXABLEAMOUNT = (double)miktar * metalPrice,
                     UNIT = stok.UNIT,
                     DISCOUNTPER = 0,
                     DISCOUNTAMOUNT = 0,
@@ -304,7 +305,7 @@ namespace RalreMex.Forms.Common.Order
                     return;
                 }
 
-                bool skippe = false;
+                bool approveAll = false;
 
                 foreach (OrderListItem oListIt in filtreFatura)
                 {
@@ -318,20 +319,20 @@ namespace RalreMex.Forms.Common.Order
                     foreach (Itemlist item in oListIt.DetailedOrder.ItemList)
                     {
                         malzemeler = malzemeler + "\n" + item.ProductName;
-                        string iddddd = (oListIt.BazaarID == 2 ? item.Id + "{|}" + item.Quantity : (oListIt.BazaarID == 4 ? item.DeliveryFeeType + "{|}" + item.Quantity : item.Id.ToString() ?? ""));
+                        string itemId = (oListIt.BazaarID == 2 ? item.Id + "{|}" + item.Quantity : (oListIt.BazaarID == 4 ? item.DeliveryFeeType + "{|}" + item.Quantity : item.Id.ToString() ?? ""));
 
-                        if (oListIt.BazaarID != 5) idler.Add(iddddd);
+                        if (oListIt.BazaarID != 5) idler.Add(itemId);
                     }
 
                     // With several orders, a single Yes approves all of them and No cancels the
                     // whole run. With one order, No just skips it.
-                    if (skippe == false)
+                    if (approveAll == false)
                     {
                         if (filtreFatura.Count() > 1)
                         {
                             var dResult = DevExpress.XtraEditors.XtraMessageBox.Show("Tüm Siparişleri onaylıyor musunuz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                             if (dResult == DialogResult.Yes)
-                                skippe = true;
+                                approveAll = true;
                             else
                             {
                                 gridViewOrderItemList.LoadingPanelVisible = false;

@@ -115,7 +115,7 @@ namespace RalreMex.Forms.Common.Order
                         foreach (var item in orderList)
                         {
 
-                            bool dd = Int32.TryParse(item.PaymentType, out int paym);
+                            bool isNumericPayment = Int32.TryParse(item.PaymentType, out int paymentType);
                             var campaigns = item.DetailedOrder.ItemList
                                     .Select(x => x.ShipmentInfo?.CampaignNumber)
                                     .Distinct();
@@ -143,7 +143,7 @@ namespace RalreMex.Forms.Common.Order
                                 }
                             }
 
-                            var xx = item.DetailedOrder.BillingTemplate.SellerInvoiceAmount;
+                            var invoiceAmount = item.DetailedOrder.BillingTemplate.SellerInvoiceAmount;
                             OrderListItem fatura = item;
 
                             CARDS card;
@@ -160,7 +160,7 @@ namespace RalreMex.Forms.Common.Order
                                 TRCODE = 21,
                                 ModelID = SingleSharedComplex.trcodes.FirstOrDefault(x => x.TRCODE == (int)VoucherType.SipariseDayali)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID,
                                 STATUS = 1,
-                                AMOUNT = xx,
+                                AMOUNT = invoiceAmount,
                                 TOTALTAX = 0.0,
                                 TAXEXAMOUNT = 0.0,
                                 DISCOUNT = 0.0,
@@ -175,7 +175,7 @@ namespace RalreMex.Forms.Common.Order
                                 BazaarID = SingleSharedComplex.bazaars.FirstOrDefault(x => x.BazaarType == (int)item.BazaarID).ID,
                                 LOCK = false,
                                 ORDERNUMBER = item.OrderNumber,
-                                PAYMENTTYPE = dd ? paym : 3,
+                                PAYMENTTYPE = isNumericPayment ? paymentType : 3,
                                 PUBLISHED = 1,
 
                             };
@@ -327,7 +327,7 @@ namespace RalreMex.Forms.Common.Order
 
                                 card.CODE = wawCode;
                                 card.VD = fatura.DetailedOrder.BillingAddress.TaxHouse;
-                                List<CARDGROUP> cd = new List<CARDGROUP>()
+                                List<CARDGROUP> cardGroups = new List<CARDGROUP>()
                                 {
                                     new CARDGROUP()
                                     {
@@ -339,7 +339,7 @@ namespace RalreMex.Forms.Common.Order
                                         BRANCHID = card.SUBEID
                                     },
                                 };
-                                card.CARDGROUP = cd;
+                                card.CARDGROUP = cardGroups;
 
                                 card = hemenYazilim.InsertCARDS(card);
                                 main.RECEIVERID = card.ID;
@@ -778,7 +778,7 @@ namespace RalreMex.Forms.Common.Order
                             // The invoice order number joins the bazaar short code and the order
                             // number, as in the stock tracking document number.
                             main2.ORDERNUMBER = main.SERI + main.DOCUMENTNUMBER;
-                            main.PAYMENTTYPE = dd ? paym : 3;
+                            main.PAYMENTTYPE = isNumericPayment ? paymentType : 3;
                             main2.PLK = main.PLK;
                             main2.PROJECTNAME = main.PROJECTNAME;
                             main2.PUBLISHED = 0;

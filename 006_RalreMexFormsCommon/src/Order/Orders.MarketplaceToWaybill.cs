@@ -79,10 +79,10 @@ namespace RalreMex.Forms.Common.Order
                         // Bazaar 5 orders are also accepted in the "Ön Sipariş" status; all other
                         // bazaars must be in one of the listed statuses. Rows failing the check
                         // are silently left out of the batch.
-                        bool durum = gridViewOrderItemList.GetRow(item) is RalreMex.Data.Bazaar.Api.OrderListItem s && s.BazaarID == 5 && s.Status == "Ön Sipariş";
+                        bool isPreOrder = gridViewOrderItemList.GetRow(item) is RalreMex.Data.Bazaar.Api.OrderListItem s && s.BazaarID == 5 && s.Status == "Ön Sipariş";
                        
-                        var okey =
-                            durum || gridViewOrderItemList.GetRow(item) is RalreMex.Data.Bazaar.Api.OrderListItem a &&
+                        var qualifies =
+                            isPreOrder || gridViewOrderItemList.GetRow(item) is RalreMex.Data.Bazaar.Api.OrderListItem a &&
                             (a.Status == "Kargoya Hazır" ||
                               a.Status == "Kargoya Verildi" ||
                               a.Status == "Teslim Edildi" ||
@@ -102,7 +102,7 @@ namespace RalreMex.Forms.Common.Order
                               a.Status == "InTransit"
                               ||
                               a.Status == "Faturalandırıldı");
-                        if (okey)
+                        if (qualifies)
                             if (gridViewOrderItemList.GetRow(item) is RalreMex.Data.Bazaar.Api.OrderListItem s1)
                                 selecteds.Add(s1);
                     }
@@ -193,10 +193,10 @@ namespace RalreMex.Forms.Common.Order
                     // The identity number is derived again independently of the lookup above.
                     // Empty numbers, and numbers starting with these repeated-digit prefixes,
                     // always discard any found card, so a new card is created for such buyers.
-                    var sas = !string.IsNullOrWhiteSpace(fatura.DetailedOrder.BillingAddress.TaxId) ? fatura.DetailedOrder.BillingAddress.TaxId : fatura.DetailedOrder.BillingAddress.TcId;
-                    if (string.IsNullOrWhiteSpace(sas)) cARDS1 = null;
+                    var taxOrIdNumber = !string.IsNullOrWhiteSpace(fatura.DetailedOrder.BillingAddress.TaxId) ? fatura.DetailedOrder.BillingAddress.TaxId : fatura.DetailedOrder.BillingAddress.TcId;
+                    if (string.IsNullOrWhiteSpace(taxOrIdNumber)) cARDS1 = null;
                     else
-                        if (sas.StartsWith("2222222") || sas.StartsWith("11111111") || sas.StartsWith("99999999"))
+                        if (taxOrIdNumber.StartsWith("2222222") || taxOrIdNumber.StartsWith("11111111") || taxOrIdNumber.StartsWith("99999999"))
                         cARDS1 = null;
 
 
@@ -219,8 +219,8 @@ namespace RalreMex.Forms.Common.Order
                         {
                             card.NAME = fatura.DetailedOrder.BillingAddress.FullName.TrimEnd();
                         }
-                          // VD is assigned again from TaxHouse without the "-" fallback at 266, so
-                          // a null tax office ends up null.
+                          // VD is assigned again below from TaxHouse without this "-" fallback,
+                          // so a null tax office ends up null.
                           card.VD =  fatura.DetailedOrder.BillingAddress.TaxHouse !=null ?  fatura.DetailedOrder.BillingAddress.TaxHouse : "-";
                         
                       
@@ -335,7 +335,7 @@ namespace RalreMex.Forms.Common.Order
 
                     main.BRANCHID = SingleSharedPrimal.subeID;
                     var lines = new List<VOUCHERLINES>();
-                    int line = 0;
+                    int lineIndex = 0;
                     foreach (var item2 in fatura.DetailedOrder.ItemList)
                     {
                         var line2 = new VOUCHERLINES();
@@ -356,7 +356,7 @@ namespace RalreMex.Forms.Common.Order
                         line2.QUANTITY = Convert.ToDouble(item2.Quantity);
                         // TAXPER is never set on a freshly created line, so this branch always
                         // runs. It gives the line a provisional net price with a fixed 20% divisor
-                        // until 444 recomputes it with the real rate.
+                        // until the price below is recomputed with the real rate.
                         if (line2.TAXPER == null || line2.TAXPER == 0)
                         {
                             line2.PRICE = Convert.ToDouble(item2.Price) / 1.2;
@@ -476,7 +476,7 @@ namespace RalreMex.Forms.Common.Order
                         line2.QUANTITY = Convert.ToDouble(item2.Quantity);
                         // Tax is stripped from the gross unit price. With a gross price of 120 and
                         // TAXPER 20, the net PRICE is 120 / 1.2 = 100. This overwrites the
-                        // provisional price set at 342.
+                        // provisional price set above.
                         line2.PRICE = item2.Price / (1 + line2.TAXPER / 100);
                         double disPro = item2.SellerDiscount;
                         double non = item2.SellerCouponDiscount;
@@ -500,7 +500,7 @@ namespace RalreMex.Forms.Common.Order
                         line2.CURRENCYID = main.CURRENCYID;
                         // LINEINFO is the zero-based position of the line in the order's item
                         // list.
-                        line2.LINEINFO = line;
+                        line2.LINEINFO = lineIndex;
                         line2.WAREHOUSE = SingleSharedComplex.usrr.DEFAULTDEPO;
                         if (SingleSharedComplex.bazaars.FirstOrDefault(x => x.Name == fatura.DetailedOrder.MarketPlace).WAREHOUSEID != null)
                         {
@@ -513,7 +513,7 @@ namespace RalreMex.Forms.Common.Order
 
 
                         lines.Add(line2);
-                        line++;
+                        lineIndex++;
                     }
                     main.VOUCHERLINES = lines;
                     // When any line carries exemption code 808 or 805, the line list is rebuilt
@@ -523,11 +523,11 @@ namespace RalreMex.Forms.Common.Order
                     if (lines.Any(x => x.TaxExemptionCode == "808" || x.TaxExemptionCode == "805"))
                     {
                         var result = new List<VOUCHERLINES>();
-                        foreach (var vv in lines)
+                        foreach (var voucherLine in lines)
                         {
-                            if (vv.TaxExemptionCode == "808" || vv.TaxExemptionCode == "805")
+                            if (voucherLine.TaxExemptionCode == "808" || voucherLine.TaxExemptionCode == "805")
                             {
-                                result.AddRange(calcLineWithTaxEmpCodes(mainStok.FirstOrDefault(x => x.ID == vv.MAINSTOKID), (double)vv.LINEEXTENSIONAMOUNT, vv.TaxExemptionCode, vv, SingleSharedComplex.bazaars.FirstOrDefault(x => x.Name == fatura.DetailedOrder.MarketPlace)));
+                                result.AddRange(calcLineWithTaxEmpCodes(mainStok.FirstOrDefault(x => x.ID == voucherLine.MAINSTOKID), (double)voucherLine.LINEEXTENSIONAMOUNT, voucherLine.TaxExemptionCode, voucherLine, SingleSharedComplex.bazaars.FirstOrDefault(x => x.Name == fatura.DetailedOrder.MarketPlace)));
                             }
                         }
                         main.VOUCHERLINES = result;

@@ -90,7 +90,7 @@ namespace RalreMex.Forms.Common.Order
         }
 
         /// <summary>Gives each line of a production slip its own transaction id.</summary>
-        private void setValuess(FICHELINES line)
+        private void setTxGuid(FICHELINES line)
         {
             if (line.TxGUID == null)
                 line.TxGUID = Guid.NewGuid();

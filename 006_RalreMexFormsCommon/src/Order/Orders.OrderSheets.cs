@@ -29,44 +29,45 @@ namespace RalreMex.Forms.Common.Order
                 gridViewOrderItemList.LoadingPanelVisible = true;
                 btnForm.Enabled=false;
                 var rows = gridViewOrderItemList.GetSelectedRows();
-                var orx=new List<OrderListItem>();
+                var selectedOrders=new List<OrderListItem>();
 
 
                 if (rows.Length != 0)
                 {
                     foreach (int r in rows)
                     {
-                        orx.Add((OrderListItem)gridViewOrderItemList.GetRow(r)); ;
+                        selectedOrders.Add((OrderListItem)gridViewOrderItemList.GetRow(r)); ;
                     }
                 }
 
                 // With no selected rows nothing is loaded, saved or previewed.
-                if (orx == null || orx.Count == 0)
+                if (selectedOrders == null || selectedOrders.Count == 0)
                 {
                     gridViewOrderItemList.LoadingPanelVisible = false;
                     btnForm.Enabled = true;
                     return;
                 }
 
-                // rrp holds the record of already printed order numbers; it is saved back only
-                // after every sheet is built, so a failure or a refusal leaves the record
+                // printedRecord holds the record of already printed order numbers; it is saved
+                // back only after every sheet is built, so a failure or a refusal leaves the record
                 // unchanged.
-                var rrp= EntityLoader<List<PrintedBarkodes>>.Load("", "", "OrderPrint");
-                var plz = new  List<RalreMex.Forms.Order.BazaarDetailPic>();
+                var printedRecord= EntityLoader<List<PrintedBarkodes>>.Load("", "", "OrderPrint");
+                var sheets = new  List<RalreMex.Forms.Order.BazaarDetailPic>();
 
-                var rrpskip = false;
+                var reprintConfirmed = false;
 
-                foreach (var o in orx)
+                foreach (var o in selectedOrders)
                 {
-                    var me = new  PrintedBarkodes();
-                    me.brd = o.OrderNumber;
-                    me.printer = true ;
+                    var printedEntry = new  PrintedBarkodes();
+                    printedEntry.brd = o.OrderNumber;
+                    printedEntry.printer = true ;
                     // An order already in the record is not added a second time.
-                    if (rrp?.EntityData != null && rrp.EntityData.Any(d => d.brd == me.brd))
+                    if (printedRecord?.EntityData != null && printedRecord.EntityData.Any(d => d.brd == printedEntry.brd))
                     {
-                        // After one Yes, rrpskip suppresses the question for the remaining orders;
-                        // a No cancels the whole batch, including sheets built for earlier orders.
-                        if(rrpskip || MessageBox.Show("Bu Form Zaten Yazdırılmış Tekrar Olusturulsun mu?", "Tekrar Oluştur", MessageBoxButtons.YesNo) == DialogResult.Yes) { rrpskip=true; }
+                        // After one Yes, reprintConfirmed suppresses the question for the remaining
+                        // orders; a No cancels the whole batch, including sheets built for earlier
+                        // orders.
+                        if(reprintConfirmed || MessageBox.Show("Bu Form Zaten Yazdırılmış Tekrar Olusturulsun mu?", "Tekrar Oluştur", MessageBoxButtons.YesNo) == DialogResult.Yes) { reprintConfirmed=true; }
                         else { 
                             gridViewOrderItemList.LoadingPanelVisible = false;
                             btnForm.Enabled = true;
@@ -74,8 +75,8 @@ namespace RalreMex.Forms.Common.Order
                     }
                     else
                     {
-                        if (rrp.EntityData == null) { rrp.EntityData = new List<PrintedBarkodes>(); };
-                        rrp.EntityData?.Add(me);
+                        if (printedRecord.EntityData == null) { printedRecord.EntityData = new List<PrintedBarkodes>(); };
+                        printedRecord.EntityData?.Add(printedEntry);
                     }
 
                     // Only items with an empty picture are looked up, so pictures already present
@@ -117,10 +118,10 @@ namespace RalreMex.Forms.Common.Order
                                 try
                                 {
                                     var ax = item;
-                                    var rrp1= (await baz.HepsiBurada_GetProduct(item.ProductSellerCode));
+                                    var hepsiburadaProducts= (await baz.HepsiBurada_GetProduct(item.ProductSellerCode));
                                     // The product whose merchantSku matches the seller code is
                                     // picked, not simply the first product returned.
-                                    ax.PictureUrl = rrp1?.products?.FirstOrDefault(d => d.merchantSku == item.ProductSellerCode)?.images?.FirstOrDefault()?.url;
+                                    ax.PictureUrl = hepsiburadaProducts?.products?.FirstOrDefault(d => d.merchantSku == item.ProductSellerCode)?.images?.FirstOrDefault()?.url;
                                 }
                                 catch (Exception rex)
                                 {
@@ -129,21 +130,21 @@ namespace RalreMex.Forms.Common.Order
                             }
                         }
                     }
-                    var pdx = new BazaarDetailPic();
-                    pdx.bindingSourceOrderItems.DataSource = o.DetailedOrder?.ItemList?.ToList();
-                    pdx.bindingSource1.DataSource = o;
-                    pdx.CreateDocument();
-                    plz.Add(pdx);
+                    var sheet = new BazaarDetailPic();
+                    sheet.bindingSourceOrderItems.DataSource = o.DetailedOrder?.ItemList?.ToList();
+                    sheet.bindingSource1.DataSource = o;
+                    sheet.CreateDocument();
+                    sheets.Add(sheet);
                 }
                 // Pages from every per-order sheet are appended to one report so that all orders
                 // open in a single print preview.
-                var rrx = new RalreMex.Forms.Order.BazaarDetailPic();
-                foreach (BazaarDetailPic page in plz)
+                var allSheets = new RalreMex.Forms.Order.BazaarDetailPic();
+                foreach (BazaarDetailPic page in sheets)
                 {
-                    rrx.Pages.AddRange(page.Pages);
+                    allSheets.Pages.AddRange(page.Pages);
                 }
-                rrp.Save("", "", "OrderPrint");
-                rrx.ShowRibbonPreview();
+                printedRecord.Save("", "", "OrderPrint");
+                allSheets.ShowRibbonPreview();
             }
             catch (Exception ex)
             {

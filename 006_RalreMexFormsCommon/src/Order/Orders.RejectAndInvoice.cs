@@ -49,13 +49,13 @@ namespace RalreMex.Forms.Common.Order
                     foreach (var item in oListIt.DetailedOrder.ItemList)
                     {
                         malzemeler += "\n" + item.ProductName;
-                        string iddddd = (item.Id.ToString() ?? "");
+                        string itemId = (item.Id.ToString() ?? "");
                         // For BazaarID 2 each ID carries its quantity after a "{|}" separator, as
                         // in "123{|}2", so the marketplace gets the quantity along with the item.
                         if (oListIt.BazaarID == 2)
-                            iddddd = (item.Id.ToString() + "{|}" + item.Quantity);
+                            itemId = (item.Id.ToString() + "{|}" + item.Quantity);
 
-                        idler.Add(iddddd);
+                        idler.Add(itemId);
                     }
 
                     if (DialogResult.Yes == XtraMessageBox.Show(malzemeler + "\n Siparişlerini iptal ediyor musunuz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1))
@@ -148,11 +148,11 @@ namespace RalreMex.Forms.Common.Order
                 MAINSTOCK mainStock = mainStok.FirstOrDefault(y => y.ID == order.MAINSTOKID);
                 if (mainStock is null) continue;
 
-                var gyaz = mainStock.GAZTYPE.ToList();
-                foreach (var gytyp in gyaz)
+                var recipes = mainStock.GAZTYPE.ToList();
+                foreach (var recipe in recipes)
                 {
-                    double gytyptutar = 0.0000;
-                    foreach (var item in gytyp.GAZMAINSTOCK)
+                    double componentsCost = 0.0000;
+                    foreach (var item in recipe.GAZMAINSTOCK)
                     {
 
                         FICHELINES line = new FICHELINES();
@@ -168,25 +168,25 @@ namespace RalreMex.Forms.Common.Order
                         line.WAREHOUSESOURCE = SingleSharedComplex.usrr.DEFAULTDEPO;
                         line.DEBIT = false;
                         line.SERINO = null;
-                        gytyptutar = gytyptutar + (double)line.LINEEXTENSIONAMOUNT;
+                        componentsCost = componentsCost + (double)line.LINEEXTENSIONAMOUNT;
                         fis.FICHELINES.Add(line);
                     }
-                    FICHELINES linee = new FICHELINES();
-                    linee.MAINSTOKID = gytyp.MAINSTOKID;
-                    linee.UNIT = gytyp.MAINSTOCK.UNIT;
-                    linee.QUANTITY = Convert.ToDouble(order.QUANTITY);
-                    linee.IO = 0;
-                    linee.DEBIT = false;
-                    linee.SERINO = null;
-                    linee.WAREHOUSESOURCE = SingleSharedComplex.usrr.DEFAULTDEPO;
+                    FICHELINES producedLine = new FICHELINES();
+                    producedLine.MAINSTOKID = recipe.MAINSTOKID;
+                    producedLine.UNIT = recipe.MAINSTOCK.UNIT;
+                    producedLine.QUANTITY = Convert.ToDouble(order.QUANTITY);
+                    producedLine.IO = 0;
+                    producedLine.DEBIT = false;
+                    producedLine.SERINO = null;
+                    producedLine.WAREHOUSESOURCE = SingleSharedComplex.usrr.DEFAULTDEPO;
                     // The produced line uses IO 0 and is priced so that its extension equals the
                     // summed cost of its components. Example: with quantity 4 and components
                     // 0.5×10 and 0.25×20, the lines are 2×10=20 and 1×20=20. That gives 40 in
                     // total, a price of 40/4=10, and an extension of 40.
-                    linee.PRICE = gytyptutar / linee.QUANTITY;
-                    linee.LINEEXTENSIONAMOUNT = linee.QUANTITY * linee.PRICE;
+                    producedLine.PRICE = componentsCost / producedLine.QUANTITY;
+                    producedLine.LINEEXTENSIONAMOUNT = producedLine.QUANTITY * producedLine.PRICE;
 
-                    fis.FICHELINES.Add(linee);
+                    fis.FICHELINES.Add(producedLine);
 
                 }
                 int ordercount = 0;
@@ -202,7 +202,7 @@ namespace RalreMex.Forms.Common.Order
                 fis.FICHELINES.ToList().ForEach(i => i.CURRENCYPRICE = i.LINEEXTENSIONAMOUNT);
                 fis.FICHELINES.ToList().ForEach(i => i.DATE = fis.DATE);
                 fis.FICHELINES.ToList().ForEach(i => i.TIME = fis.TIME);
-                fis.FICHELINES.ToList().ForEach(i => setValuess(i));
+                fis.FICHELINES.ToList().ForEach(i => setTxGuid(i));
                 fis.FICHELINES.ToList().ForEach(i => i.BRANCHID = fis.BRANCHID);
                 fis.AMOUNT = fis.FICHELINES.Sum(x => x.LINEEXTENSIONAMOUNT);
                 try
@@ -303,10 +303,10 @@ namespace RalreMex.Forms.Common.Order
             main2.DISPATCHID = main.ID;
             main2.INVOICELINES = lines;
             main2.PAYMENTTYPE = main.PAYMENTTYPE;
-            var om = rp.InsertINVOICE(main2);
+            var savedInvoice = rp.InsertINVOICE(main2);
             // A null result from InsertINVOICE is reported with the same message as a voucher that
             // was already dispatched.
-            if (om == null)
+            if (savedInvoice == null)
             {
                 XtraMessageBox.Show("Zaten İrsaliyelenmiş.");
             }

@@ -24,7 +24,7 @@ namespace RalreMex.Forms.Common.Order
     public partial class Orders : DevExpress.XtraBars.Ribbon.RibbonForm
     {
 
-        private async void checkBazaar(DateTime dt1_, DateTime dt2_)
+        private async void checkBazaar(DateTime startDate, DateTime endDate)
         {
             try
             {
@@ -48,10 +48,10 @@ namespace RalreMex.Forms.Common.Order
                     gridViewOrderItemList.LoadingPanelVisible = true;
 
                     orderItems = new List<OrderListItem>();
-                    var date1 = dt1_.Date;
+                    var fromDate = startDate.Date;
                     // Moves the upper bound to 23:59:59.000 of the end day (86,399,000 ms = 86,399
                     // s), so the whole last day is included, e.g. 31 May becomes 31 May 23:59:59.
-                    var date2 = dt2_.Date.AddMilliseconds(86399000);
+                    var toDate = endDate.Date.AddMilliseconds(86399000);
                     foreach (var bazaar in SingleSharedComplex.bazaars)
                     {
                         try
@@ -71,7 +71,7 @@ namespace RalreMex.Forms.Common.Order
                                 || bazarType == BazaarTypes.Ebebek || bazarType == BazaarTypes.EmlaK)
                                 continue;
 
-                            orderItems.AddRange((await baz.GetAllOrdersAsync(bazarType, date1, date2)).ToList());
+                            orderItems.AddRange((await baz.GetAllOrdersAsync(bazarType, fromDate, toDate)).ToList());
                         }
                         catch (Exception ex)
                         {
@@ -189,14 +189,14 @@ namespace RalreMex.Forms.Common.Order
                         if (item.BazaarID == 13)
                         {
                             if (item.DetailedOrder.ItemList != null)
-                                foreach (var itememx in item.DetailedOrder.ItemList)
+                                foreach (var orderLine in item.DetailedOrder.ItemList)
                                 {
                                     // One label request covers the whole item list, yet it is
                                     // repeated for every item and only the first returned url is
                                     // used; any failure, including a null DetailedOrder, is
                                     // swallowed by the catch below.
-                                    var result1 = await baz.GetOrderLabel_base64(new LabelRequestBase() { OrderItemList = item.DetailedOrder.ItemList });
-                                    itememx.CargoTrackingNumber = result1.data[0].url;
+                                    var label = await baz.GetOrderLabel_base64(new LabelRequestBase() { OrderItemList = item.DetailedOrder.ItemList });
+                                    orderLine.CargoTrackingNumber = label.data[0].url;
                                 }
                         }
                     }
@@ -222,42 +222,42 @@ namespace RalreMex.Forms.Common.Order
                 {
                     try
                     {
-                        foreach (var itemM in orderItems)
+                        foreach (var order in orderItems)
                         {
                             if (pageClosing)
                                 return;
 
-                            if (itemM.BazaarID == 2 || itemM.BazaarID == 4 || itemM.BazaarID == 3 || itemM.BazaarID == 5 || itemM.BazaarID == 10 || itemM.BazaarID == 13)
+                            if (order.BazaarID == 2 || order.BazaarID == 4 || order.BazaarID == 3 || order.BazaarID == 5 || order.BazaarID == 10 || order.BazaarID == 13)
                             {
                                 // Item-level statuses are translated only while they are still
                                 // numeric, so orders already turned into names are not translated
                                 // a second time.
-                                if (int.TryParse(itemM.Status, out int n))
-                                    itemM.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.FirstOrDefault(x => x.bazaarID == itemM.BazaarID && x.ModelID == Convert.ToInt32(itemM.Status))?.ModelName;
+                                if (int.TryParse(order.Status, out int n))
+                                    order.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.FirstOrDefault(x => x.bazaarID == order.BazaarID && x.ModelID == Convert.ToInt32(order.Status))?.ModelName;
                             }
-                            if (itemM.DetailedOrder?.ItemList != null)
-                                foreach (var item in itemM.DetailedOrder?.ItemList)
+                            if (order.DetailedOrder?.ItemList != null)
+                                foreach (var item in order.DetailedOrder?.ItemList)
                                 {
                                     {
                                         // A status that does not parse leaves status at 0, so the
                                         // string lookup below is used; a numeric status of 0 also
                                         // falls through to that lookup.
                                         int.TryParse(item.Status, out int status);
-                                        if (itemM.BazaarID == 4)
+                                        if (order.BazaarID == 4)
                                         {
                                             // For marketplace 4 the order's PaymentType is copied
                                             // onto each line as CampaignNumber, creating
                                             // ShipmentInfo first when it is null.
                                             if (item.ShipmentInfo == null)
                                                 item.ShipmentInfo = new Shipmentinfo();
-                                            item.ShipmentInfo.CampaignNumber = itemM.PaymentType;
-                                            item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.FirstOrDefault(x => x.bazaarID == itemM.BazaarID && x.ModelString == item.Status)?.ModelName;
+                                            item.ShipmentInfo.CampaignNumber = order.PaymentType;
+                                            item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.FirstOrDefault(x => x.bazaarID == order.BazaarID && x.ModelString == item.Status)?.ModelName;
 
                                         }
                                         else if (status != 0)
-                                            item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.FirstOrDefault(x => x.bazaarID == itemM.BazaarID && x.ModelID == status)?.ModelName;
+                                            item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.FirstOrDefault(x => x.bazaarID == order.BazaarID && x.ModelID == status)?.ModelName;
                                         else
-                                            item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.FirstOrDefault(x => x.bazaarID == itemM.BazaarID && x.ModelString == item.Status)?.ModelName;
+                                            item.Status = RalreMex.Data.Bazaar.orderItemStatusTypes.ListPayTypes.FirstOrDefault(x => x.bazaarID == order.BazaarID && x.ModelString == item.Status)?.ModelName;
                                     }
                                 }
                         }
@@ -284,17 +284,17 @@ namespace RalreMex.Forms.Common.Order
             {
                 // Runs on the background worker thread; the date and radio editors are read here
                 // directly, and their values must be set before RunWorkerAsync.
-                using (var xoring = new RalreMex.Common.garleniaRepository())
+                using (var repo = new RalreMex.Common.garleniaRepository())
                 {
 
-                    mainStok = xoring.GetMainStok();
+                    mainStok = repo.GetMainStok();
                     iller = SingleSharedComplex.iller;
-                    kinds = xoring.GetMainStokKind();
+                    kinds = repo.GetMainStokKind();
                     try
                     {
                         // A failed order query is swallowed, leaving vouchers as it was, so the
                         // null-conditional below protects the SelectMany.
-                        vouchers = xoring.GetORDER(trcode, (DateTime)date1.EditValue, (DateTime)date2.EditValue, (int)radioDurum.EditValue, (int)radioBaski.EditValue,
+                        vouchers = repo.GetORDER(trcode, (DateTime)date1.EditValue, (DateTime)date2.EditValue, (int)radioDurum.EditValue, (int)radioBaski.EditValue,
                             branchid: SingleSharedComplex.usrr.BRANCHID);
                     }
                     catch (Exception)
@@ -309,7 +309,7 @@ namespace RalreMex.Forms.Common.Order
                     if (trcode == 18)
                     {
                         pazaryerleri = SingleSharedComplex.bazaars;
-                        strs = xoring.GetVouchedOrders(((DateTime)date1.EditValue).AddDays(-90), ((DateTime)date2.EditValue).AddDays(10));
+                        strs = repo.GetVouchedOrders(((DateTime)date1.EditValue).AddDays(-90), ((DateTime)date2.EditValue).AddDays(10));
                     }
                 }
             }

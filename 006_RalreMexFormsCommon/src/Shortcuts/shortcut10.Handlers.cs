@@ -160,27 +160,27 @@ namespace RalreMex.Forms.Common.Shortcuts
                 lbl_LastFilePath.Text = SingleSharedComplex.history.LastPath;
                 SingleSharedComplex.history.Save();
 
-                // The isSell code picks the import path: 0 is an invoice, 1 an invoice return, 2 a
-                // waybill, 3 a waybill return and 4 a delivery (MDU) record. Any other value
-                // imports nothing, but the panel still closes and the list refreshes.
-                int issll = isSell(rawJson);
-                if (issll == 0)
+                // The getFileType code picks the import path: 0 is an invoice, 1 an invoice
+                // return, 2 a waybill, 3 a waybill return and 4 a delivery (MDU) record. Any other
+                // value imports nothing, but the panel still closes and the list refreshes.
+                int fileType = getFileType(rawJson);
+                if (fileType == 0)
                 {
                     await getInvoiceFromJson(rawJson,safefile,e.Date,e.Explanation,e.GroupType,e.MduInvoices);
                 }
-                else if (issll == 1)
+                else if (fileType == 1)
                 {
                     await getInvoiceFromJsonIADE(rawJson, safefile, e.Date, e.Explanation,e.BillRefs);
                 }
-                else if (issll == 2)
+                else if (fileType == 2)
                 {
                     await getVoucherFromJson(rawJson, safefile, e.Date, e.Explanation,e.DriverJson,e.DeliveryDate);
                 }
-                else if (issll == 3)
+                else if (fileType == 3)
                 {
                     await getVoucherIadeFromJson(rawJson, safefile, e.Date, e.Explanation,e.DriverJson,e.DeliveryDate);
                 }
-                else if (issll == 4)
+                else if (fileType == 4)
                 {
                     // A "-PROCESSED" name marks a file already imported together with an invoice,
                     // so it is imported again only after the user answers Yes.

@@ -18,7 +18,7 @@ namespace RalreMex.Forms.Common.Shortcuts
     public partial class shortcut10 : XtraForm
     {
         /// <summary>
-        /// Sales file (isSell 0): one e-archive invoice per BELGE_NO, its lines made by
+        /// Sales file (getFileType 0): one e-archive invoice per BELGE_NO, its lines made by
         /// getInvoiceLineFromGZT from the rows of each product (GroupType 0) or of each issue of a
         /// product (GroupType 1). The delivery (MDU) files picked with it are billed in the same file
         /// and renamed "-PROCESSED", so they are not billed twice.
@@ -58,7 +58,7 @@ namespace RalreMex.Forms.Common.Shortcuts
             gridView2.HideLoadingPanel();
         }
 
-        /// <summary>Delivery (MDU) file (isSell 4): one invoice per MD_FATURA_KOD.</summary>
+        /// <summary>Delivery (MDU) file (getFileType 4): one invoice per MD_FATURA_KOD.</summary>
         private async Task getMDUFromJson(string str, string safefile2, DateTime InDate, string Exp)
         {
             gridView1.ShowLoadingPanel();

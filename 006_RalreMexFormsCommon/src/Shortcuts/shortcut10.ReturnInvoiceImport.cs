@@ -71,9 +71,9 @@ namespace RalreMex.Forms.Common.Shortcuts
                     List<GazeteIade> jObjects = new List<GazeteIade>();
                     // One invoice is made per distinct BELGE_NO, and all rows sharing that number
                     // become its lines.
-                    var xxx = itemo.GroupBy(x => x.BELGE_NO);
-                    foreach (var xx in xxx)
-                        jObjects.Add(new GazeteIade() { GItems = xx.ToList() });
+                    var documents = itemo.GroupBy(x => x.BELGE_NO);
+                    foreach (var document in documents)
+                        jObjects.Add(new GazeteIade() { GItems = document.ToList() });
 
                     #region
                     foreach (var item in jObjects)
@@ -185,8 +185,8 @@ namespace RalreMex.Forms.Common.Shortcuts
                             // differently, such as "5,0" and "5,00", are separate groups.
                             foreach (var dtrLine in item.GItems.GroupBy(x => x.MALZEME_ADI))
                             {
-                                var listoss = dtrLine.GroupBy(x => x.BIRIM_FIYAT);
-                                foreach (var lstt in listoss)
+                                var priceGroups = dtrLine.GroupBy(x => x.BIRIM_FIYAT);
+                                foreach (var priceGroup in priceGroups)
                                 {
                                     INVOICELINES line = new INVOICELINES();
                                     line.DATE = main.DATE;
@@ -196,7 +196,7 @@ namespace RalreMex.Forms.Common.Shortcuts
                                     line.TRCODE = 31;
                                     line.CARDID = main.CARDS.ID;
 
-                                    var mstok = new MAINSTOCK() { ID = 1, CODE = o = lstt.First().MALZEME_KODU, RCODE = o, PRODUCT = o = lstt.First().MALZEME_ADI, RNAME = o };
+                                    var mstok = new MAINSTOCK() { ID = 1, CODE = o = priceGroup.First().MALZEME_KODU, RCODE = o, PRODUCT = o = priceGroup.First().MALZEME_ADI, RNAME = o };
                                     line.MAINSTOKID = mstok.ID;
                                     line.MAINSTOCK = mstok;
                                     line.DEBTTYPE = 1;
@@ -222,19 +222,19 @@ namespace RalreMex.Forms.Common.Shortcuts
                                     line.DISCOUNTAMOUNT = 0;
                                     // ADET must parse as an Int32; fractional or empty quantities
                                     // throw and abandon the whole import.
-                                    line.QUANTITY = Convert.ToDouble( lstt.Sum(x => Convert.ToInt32(x.ADET)));
+                                    line.QUANTITY = Convert.ToDouble( priceGroup.Sum(x => Convert.ToInt32(x.ADET)));
                                     // The "0" prefix makes a value like ",5" parse as 0.5, and the
                                     // comma is swapped for a dot so invariant parsing reads it as
                                     // a decimal separator. Only the first row's unit price is
                                     // used, which holds because the group key is that price
                                     // string.
-                                    line.PRICE = Convert.ToDouble( "0" + lstt.FirstOrDefault().BIRIM_FIYAT.Replace(',', '.'), CultureInfo.InvariantCulture);
+                                    line.PRICE = Convert.ToDouble( "0" + priceGroup.FirstOrDefault().BIRIM_FIYAT.Replace(',', '.'), CultureInfo.InvariantCulture);
                                     line.TAXAMOUNT = 0;
                                     // TUTAR is summed per row instead of derived from PRICE times
                                     // QUANTITY, so the line total stays equal to the input totals.
                                     // A leading comma is padded the same way as in the price, e.g.
                                     // ",75" becomes 0.75.
-                                    line.TAXABLEAMOUNT = lstt.Sum(x => Convert.ToDouble((x.TUTAR.StartsWith(",") ? "0" + x.TUTAR : x.TUTAR).Replace(',', '.'), CultureInfo.InvariantCulture));
+                                    line.TAXABLEAMOUNT = priceGroup.Sum(x => Convert.ToDouble((x.TUTAR.StartsWith(",") ? "0" + x.TUTAR : x.TUTAR).Replace(',', '.'), CultureInfo.InvariantCulture));
                                     line.LINEEXTENSIONAMOUNT = line.TAXABLEAMOUNT;
                                     // TAXAMOUNT is zero, so the tax-included amount equals the
                                     // taxable amount. It is null if either amount is null.
@@ -244,11 +244,11 @@ namespace RalreMex.Forms.Common.Shortcuts
                                     line.CURRENCYID = cry.ID;
                                     line.CURRENCIES = cry;
                                     line.LINEINFO = line.ID;
-                                    line.Ex1 = "Kod: " + lstt.First().MALZEME_KODU;
+                                    line.Ex1 = "Kod: " + priceGroup.First().MALZEME_KODU;
                                     line.IO = 1;
                                     line.BRANCHID = main.BRANCHID;
                                     line.INVOICEID = main.ID;
-                                    line.VOUCHER = new VOUCHER() { DOCUMENTNUMBER = lstt.First().BELGE_NO, SERI = string.Empty, DATE = line.DATE, TIME = line.TIME };
+                                    line.VOUCHER = new VOUCHER() { DOCUMENTNUMBER = priceGroup.First().BELGE_NO, SERI = string.Empty, DATE = line.DATE, TIME = line.TIME };
                                     vl.Add(line);
                                 }
                             }

@@ -81,7 +81,7 @@ namespace RalreMex.Forms.Common.Shortcuts
                         main.CURRENCYID = 1;
                         main.LOCK = false;
 
-                        CARDS li;
+                        CARDS card;
                         {
                             CARDS crd = new CARDS()
                             {
@@ -103,12 +103,12 @@ namespace RalreMex.Forms.Common.Shortcuts
                             crd.ILCE_TABLE.IL_TABLE = crd.IL_TABLE;
                             crd.IL = crd.IL_TABLE.ID;
                             crd.ILCE = crd.ILCE_TABLE.ID;
-                            li = crd;
+                            card = crd;
                         }
-                        main.CARDS = li;
-                        main.RECEIVERID = li.ID;
-                        main.RECEIVERNAME = li.NAME;
-                        main.RECEIVERNO = li.CODE;
+                        main.CARDS = card;
+                        main.RECEIVERID = card.ID;
+                        main.RECEIVERNAME = card.NAME;
+                        main.RECEIVERNO = card.CODE;
                         main.USERID = SingleSharedPrimal.userID;
                         main.BRANCHID = SingleSharedPrimal.subeID;
                         main.EXPLANATION = Exp;
@@ -204,7 +204,7 @@ namespace RalreMex.Forms.Common.Shortcuts
         /// A text holding both "MD_FATURA_KOD" and "IADE_TARIHI" gives 4. A text with none of the
         /// markers gives 1.
         /// </summary>
-        private int isSell(string str)
+        private int getFileType(string str)
         {
             if (str.Contains("MD_FATURA_KOD"))
             {
@@ -261,16 +261,16 @@ namespace RalreMex.Forms.Common.Shortcuts
                     // A file already gone from disk only triggers a refresh, with no confirmation
                     // or removed-items bookkeeping.
                     if (!File.Exists(selectedFile.Path)) { btn_Refresh_Click(null, null); gridView1.HideLoadingPanel(); gridView2.HideLoadingPanel(); return; }
-                    var xxx = new SimpleValueBox("Silme Uyarısı", "Dosyayı Silmek İstediğinize Emin Misiniz?" + Environment.NewLine + Environment.NewLine + "Dosyanın içerisinde Gönderilmiş Fatura Olabilir! " + Environment.NewLine + "Dosyayı Silmek İçin Alttaki Kutucuğa:" + Environment.NewLine + "ONAYLIYORUM" + Environment.NewLine + "yazınız", SimpleValueBox.ValueTypes.Text, true);
-                    xxx.Height += 100;
+                    var confirmBox = new SimpleValueBox("Silme Uyarısı", "Dosyayı Silmek İstediğinize Emin Misiniz?" + Environment.NewLine + Environment.NewLine + "Dosyanın içerisinde Gönderilmiş Fatura Olabilir! " + Environment.NewLine + "Dosyayı Silmek İçin Alttaki Kutucuğa:" + Environment.NewLine + "ONAYLIYORUM" + Environment.NewLine + "yazınız", SimpleValueBox.ValueTypes.Text, true);
+                    confirmBox.Height += 100;
                     var written = "";
-                    xxx.SelectedValue += (o, o1) =>
+                    confirmBox.SelectedValue += (o, o1) =>
                     {
                         written = o1?.ToString() ?? "";
-                        xxx.DialogResult = DialogResult.Yes;
-                        xxx.Close();
+                        confirmBox.DialogResult = DialogResult.Yes;
+                        confirmBox.Close();
                     };
-                    xxx.ShowDialog();
+                    confirmBox.ShowDialog();
                     // Deletion requires the typed confirmation word. Both spellings are accepted
                     // because the Turkish dotless ı may be typed in place of "I". Closing the box
                     // leaves written empty, which cancels.
@@ -289,41 +289,41 @@ namespace RalreMex.Forms.Common.Shortcuts
                             var invoices = (List<INVOICE>)serializer.Deserialize(file, typeof(List<INVOICE>));
                             if (invoices != null)
                             {
-                                var remso = SingleSharedComplex.history.Removed.RemovedInvoices;
+                                var removedInvoices = SingleSharedComplex.history.Removed.RemovedInvoices;
                                 // This query is lazy. It is re-evaluated against the current lines
                                 // each time the loop below calls Contains. It selects stored
                                 // removed lines whose RefGUID equals the ETTN of an unpublished
                                 // invoice in this file.
-                                var remm = remso
-                                    .SelectMany(x => x.INVOICELINES.Where(c => invoices.Where(xxc => xxc.PUBLISHED != 1).Any(vv => vv.invoiceETTN == c.RefGUID.ToString())));
-                                foreach (var remInv in remso)
+                                var removedLines = removedInvoices
+                                    .SelectMany(x => x.INVOICELINES.Where(c => invoices.Where(inv => inv.PUBLISHED != 1).Any(inv => inv.invoiceETTN == c.RefGUID.ToString())));
+                                foreach (var remInv in removedInvoices)
                                 {
                                     {
                                         //Ana Tablodan da Satırları Silelim
-                                        var lines = remInv.INVOICELINES.Where(line => remm.Contains(line)).ToList();
+                                        var lines = remInv.INVOICELINES.Where(line => removedLines.Contains(line)).ToList();
                                         // ToList is taken first because removing from INVOICELINES
                                         // while enumerating it would throw.
-                                        lines.ForEach(vvv => remInv.INVOICELINES.Remove(vvv));
+                                        lines.ForEach(line => remInv.INVOICELINES.Remove(line));
                                     }
                                 }
                                 // Only invoices with PUBLISHED other than 1 are kept in the
                                 // removed-items store, so sent ones are discarded with the file.
-                                foreach (var ft in invoices.Where(xxc => xxc.PUBLISHED != 1))
+                                foreach (var ft in invoices.Where(inv => inv.PUBLISHED != 1))
                                 {
                                     // Removed invoices are grouped per receiver, matched on VGN,
                                     // TCN and NAME together.
-                                    var oldRem = remso?.FirstOrDefault(x => x.CARDS.VGN == ft.CARDS.VGN && x.CARDS.TCN == ft.CARDS.TCN && x.CARDS.NAME == ft.CARDS.NAME);
+                                    var oldRem = removedInvoices?.FirstOrDefault(x => x.CARDS.VGN == ft.CARDS.VGN && x.CARDS.TCN == ft.CARDS.TCN && x.CARDS.NAME == ft.CARDS.NAME);
                                     if (oldRem == null)
                                     {
                                         // A JSON round-trip makes a separate copy, so clearing its
                                         // lines leaves ft's lines intact for the loop below.
                                         oldRem = JsonConvert.DeserializeObject<INVOICE>(JsonConvert.SerializeObject(ft));
                                         oldRem?.INVOICELINES.Clear();
-                                        remso.Add(oldRem);
+                                        removedInvoices.Add(oldRem);
                                     }
                                     // This repeats the lookup and returns the same entry found or
                                     // just added above.
-                                    oldRem = remso?.FirstOrDefault(x => x.CARDS.VGN == ft.CARDS.VGN && x.CARDS.TCN == ft.CARDS.TCN && x.CARDS.NAME == ft.CARDS.NAME);
+                                    oldRem = removedInvoices?.FirstOrDefault(x => x.CARDS.VGN == ft.CARDS.VGN && x.CARDS.TCN == ft.CARDS.TCN && x.CARDS.NAME == ft.CARDS.NAME);
                                     // Only lines with a TxGUID are carried over into the
                                     // removed-items store.
                                     foreach (var invoicelinese in ft.INVOICELINES.Where(x => x.TxGUID != null))

@@ -64,11 +64,11 @@ public partial class shortcut10 : XtraForm
                 // Records are ordered by line sequence before grouping, so each note's items keep
                 // that order, and the notes come out in order of each reference's first
                 // appearance.
-                var xxx = itemo.OrderBy(x => x.HAT_SIRA_NO).GroupBy(x => x.REF_NO);
-                foreach (var xx in xxx)
+                var references = itemo.OrderBy(x => x.HAT_SIRA_NO).GroupBy(x => x.REF_NO);
+                foreach (var reference in references)
                     jObjects.Add(new GazeteVouch()
                     {
-                        GItems = xx.ToList()
+                        GItems = reference.ToList()
                     });
 
                 foreach (GazeteVouch item in jObjects)
@@ -112,11 +112,11 @@ public partial class shortcut10 : XtraForm
                     CARDS crd = new CARDS();
 
 
-                    // If the first record's seller code does not parse, xcxc stays 0 and the card
-                    // code becomes "0". Leading zeros are also dropped, e.g. "00123" becomes
+                    // If the first record's seller code does not parse, sellerCode stays 0 and the
+                    // card code becomes "0". Leading zeros are also dropped, e.g. "00123" becomes
                     // "123".
-                    Int32.TryParse(item?.GItems?.First()?.SON_SATICI_KODU, out var xcxc);
-                    crd.CODE = xcxc.ToString();
+                    Int32.TryParse(item?.GItems?.First()?.SON_SATICI_KODU, out var sellerCode);
+                    crd.CODE = sellerCode.ToString();
                     crd.NAME =
                         item.Receiver.Name
                             ?.Trim();

@@ -197,14 +197,14 @@ namespace RalreMex.Forms.Common.Shortcuts
                     {
                         // The file is read on a worker thread to keep the UI responsive. Files are
                         // still handled one after another because each read is awaited before
-                        // isSell runs.
+                        // getFileType runs.
                         string str = await Task.Run(() => File.ReadAllText(sFileName));
                         // The remembered folder is taken from each picked file in turn, so the
                         // last file decides the folder that is saved.
                         RalreMex.Common.SingleSharedComplex.history.LastPath = Path.GetDirectoryName(sFileName);
                         lbl_LastFilePath.Text = RalreMex.Common.SingleSharedComplex.history.LastPath;
                         RalreMex.Common.SingleSharedComplex.history.Save();
-                        isSell(str);
+                        getFileType(str);
                     }
                     refreshLastFiles();
                 }

@@ -239,10 +239,10 @@ public partial class BarkodTekstilAdd : XtraForm
             }
 
             BazaarProducts bazProd = new BazaarProducts();
-            var trdd = await bazaarProductControl1.GetTrendyolProductAsync();
-            if (trdd == null) return;
+            var trendyolProduct = await bazaarProductControl1.GetTrendyolProductAsync();
+            if (trendyolProduct == null) return;
 
-            bazProd.TrendyolProduct = trdd;
+            bazProd.TrendyolProduct = trendyolProduct;
             var ext = mainExt.Model;
             ext.BazaarProducts = bazProd;
             mainExt.Model = ext;

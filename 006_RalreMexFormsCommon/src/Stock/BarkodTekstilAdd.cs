@@ -279,7 +279,7 @@ namespace RalreMex.Forms.Common.Stock
             try
             {
                 string sayi = "";
-                string sayi2 = "";
+                string prefix = "";
 
                 string e = txtSeriNo.Text;
 
@@ -292,7 +292,7 @@ namespace RalreMex.Forms.Common.Stock
                     } 
                     else
                     {
-                        sayi2 += item.ToString();
+                        prefix += item.ToString();
                     }
                 }
 
@@ -301,7 +301,7 @@ namespace RalreMex.Forms.Common.Stock
 
                 string sayi3 = s.ToString();
 
-                int eksiksayac = 8 - sayi2.Length - sayi3.Length;
+                int eksiksayac = 8 - prefix.Length - sayi3.Length;
                 string eksikmetin = "";
 
                 for (int i = 0; i < eksiksayac; i++)
@@ -309,7 +309,7 @@ namespace RalreMex.Forms.Common.Stock
                     eksikmetin += "0";
                 }
 
-                string sonkod = sayi2 + eksikmetin + sayi3;
+                string sonkod = prefix + eksikmetin + sayi3;
                 txtSeriNo.EditValue = sonkod;
 
                 txtSeriNo.Focus();
@@ -390,9 +390,9 @@ namespace RalreMex.Forms.Common.Stock
 
         private void getGrups()
         {
-            using (garleniaRepository hk = new garleniaRepository())
+            using (garleniaRepository repo = new garleniaRepository())
             {
-                grups = hk.GetBarcodeGrups();
+                grups = repo.GetBarcodeGrups();
                 // When cloning, only the non-digit characters of the source serial are kept as the
                 // prefix, and the last number used in that series is read from the repository.
                 if (turet != null)
@@ -414,11 +414,11 @@ namespace RalreMex.Forms.Common.Stock
                             karakter += item.ToString();
                         }
                     }
-                    lasteanno = hk.getBarkodSerino(karakter);
+                    lasteanno = repo.getBarkodSerino(karakter);
                 }
                 if (main != null)
                 {
-                    BARCODESTOCK_Extras se = hk.GetBarcodeStockExtra(main.ID);
+                    BARCODESTOCK_Extras se = repo.GetBarcodeStockExtra(main.ID);
 
                     MAINSTOCK_Extras me = new MAINSTOCK_Extras()
                     {

@@ -362,12 +362,12 @@ namespace RalreMex.Forms.Common.Stock
                     return;
                 }
                 BazaarProducts bazProd = new BazaarProducts();
-                var trdd = await bazaarProductControl1.GetTrendyolProductAsync();
+                var trendyolProduct = await bazaarProductControl1.GetTrendyolProductAsync();
                 // A null Trendyol product ends the save silently, leaving the stored marketplace
                 // settings unchanged.
-                if (trdd == null)
+                if (trendyolProduct == null)
                     return;
-                bazProd.TrendyolProduct = trdd;
+                bazProd.TrendyolProduct = trendyolProduct;
                 var obj = mainExt.Model;
                 // Any existing BazaarProducts is replaced by a new object that holds only the
                 // Trendyol product.

@@ -412,10 +412,10 @@ namespace RalreMex.Forms.Common.Stock
                                         // none, index [1] throws and is caught below, so the
                                         // attribute's row is left out.
                                         string[] templateArray = rgsProduct.Description.Replace("</tbody>", "¶</tbody>").Split(new string[] { "¶" }, StringSplitOptions.None);
-                                        string aa = defaultRow;
-                                        aa = aa.Replace("{TITLE}", attItem.AttributeId);
-                                        aa = aa.Replace("{VALUE}", attItem.AttributeValueId);
-                                        rgsProduct.Description = templateArray[0] + aa + templateArray[1];
+                                        string attributeRow = defaultRow;
+                                        attributeRow = attributeRow.Replace("{TITLE}", attItem.AttributeId);
+                                        attributeRow = attributeRow.Replace("{VALUE}", attItem.AttributeValueId);
+                                        rgsProduct.Description = templateArray[0] + attributeRow + templateArray[1];
                                     }
                                     catch (Exception ex)
                                     {
@@ -447,8 +447,8 @@ namespace RalreMex.Forms.Common.Stock
                                 uninsertedProdCount++;
                                 continue;
                             }
-                            int qq = rgsproducts.FirstOrDefault(x => x.barcode == item.EANCODE).quantity;
-                            if (qq != barcodeList.FirstOrDefault(x => x.SERINO == item.EANCODE).QUANTITY ||
+                            int rgsQuantity = rgsproducts.FirstOrDefault(x => x.barcode == item.EANCODE).quantity;
+                            if (rgsQuantity != barcodeList.FirstOrDefault(x => x.SERINO == item.EANCODE).QUANTITY ||
                                 rgsproducts.FirstOrDefault(x => x.barcode == item.EANCODE).price !=
                                 Convert.ToDecimal(barcodeList.FirstOrDefault(x => x.SERINO == item.EANCODE).OUTPRICE))
                             {

@@ -26,11 +26,11 @@ namespace RalreMex.Forms.Common.Stock
                     MessageBox.Show("Listede Stok Yok");
                     return;
                 }
-                var a = gridView1.GetSelectedRows();
-                var g = new List<BARCODESTOCK>();
-                foreach (var item in a)
-                    g.Add((BARCODESTOCK)gridView1.GetRow(item));
-                if (g.Count < 1)
+                var selectedHandles = gridView1.GetSelectedRows();
+                var selectedStocks = new List<BARCODESTOCK>();
+                foreach (var item in selectedHandles)
+                    selectedStocks.Add((BARCODESTOCK)gridView1.GetRow(item));
+                if (selectedStocks.Count < 1)
                 {
                     // The button is still enabled at this point; this return happens before the
                     // loading panels are shown.
@@ -61,7 +61,7 @@ namespace RalreMex.Forms.Common.Stock
                     }
                 }
 
-                foreach (var main in g)
+                foreach (var main in selectedStocks)
                 {
                     V3Product? urun = null;
                     try
@@ -143,7 +143,7 @@ namespace RalreMex.Forms.Common.Stock
 
                     // Shows the selected total first and the stored count second, e.g. "10/3"
                     // after three listings were stored. Items without a listing are not counted.
-                    progressPanel1.Description = $"{g.Count}/{sayi}";
+                    progressPanel1.Description = $"{selectedStocks.Count}/{sayi}";
                 }
             }
             catch (Exception ex)

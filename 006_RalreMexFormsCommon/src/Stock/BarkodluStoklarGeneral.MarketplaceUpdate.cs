@@ -88,9 +88,9 @@ namespace RalreMex.Forms.Common.Stock
                             }
                         }
 
-                        // reqq refers to the same stored request object, so the changes made to it
-                        // in the 404 path are the ones saved with the model.
-                        var reqq = barcodestockExtra.Model?.BazaarProducts?.TrendyolProduct?.ProductRequest;
+                        // storedRequest refers to the same stored request object, so the changes made
+                        // to it in the 404 path are the ones saved with the model.
+                        var storedRequest = barcodestockExtra.Model?.BazaarProducts?.TrendyolProduct?.ProductRequest;
                         try
                         {
                             BatchResponse resp;
@@ -161,9 +161,9 @@ namespace RalreMex.Forms.Common.Stock
                                     {
                                         barcodestockExtra.BARCODESTOCK.QUANTITY = 0;
                                     }
-                                    reqq.Quantity = barcodestockExtra.BARCODESTOCK.QUANTITY;
-                                    reqq.CurrencyType = "TRY";
-                                    resp = await baz.Trendyol_ProductCreate(reqq);
+                                    storedRequest.Quantity = barcodestockExtra.BARCODESTOCK.QUANTITY;
+                                    storedRequest.CurrencyType = "TRY";
+                                    resp = await baz.Trendyol_ProductCreate(storedRequest);
                                 }
                                 else
                                 {

@@ -412,16 +412,16 @@ namespace RalreMex.Forms.Common.Stock
             }
             try
             {
-                BARCODESTOCK dx = (BARCODESTOCK)gridView1.GetFocusedRow();
-                List<BARCODESTOCK> us = new List<BARCODESTOCK>();
-                us.Add(dx);
+                BARCODESTOCK focusedStock = (BARCODESTOCK)gridView1.GetFocusedRow();
+                List<BARCODESTOCK> labelStocks = new List<BARCODESTOCK>();
+                labelStocks.Add(focusedStock);
 
-                BarkodStyle tobj = new BarkodStyle();
-                tobj.DataSource = us;
-                tobj.bindingSourceBarkod.DataSource = us;
+                BarkodStyle barcodeLabel = new BarkodStyle();
+                barcodeLabel.DataSource = labelStocks;
+                barcodeLabel.bindingSourceBarkod.DataSource = labelStocks;
 
-                tobj.CreateDocument();
-                print(1, tobj);
+                barcodeLabel.CreateDocument();
+                print(1, barcodeLabel);
             }
             catch (Exception exp)
             {
