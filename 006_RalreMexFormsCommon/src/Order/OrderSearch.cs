@@ -30,7 +30,7 @@ namespace RalreMex.Forms.Common.Order
                 if (gridView.FocusedRowHandle < 0) return;
                 // trcode 19 uses the purchase-order delete permission. Every other trcode uses the
                 // sales-order one.
-                if (trcode == 19)
+                if (trcode == TrCodeAll.TeklifSatis)
                 {
                     if (!SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.OrderBuyDelete))
                     { XtraMessageBox.Show("Yetkiniz Yok!"); return; }
@@ -113,7 +113,7 @@ namespace RalreMex.Forms.Common.Order
             try
             {
                 if (gridView.FocusedRowHandle < 0) return;
-                if (trcode == 19)
+                if (trcode == TrCodeAll.TeklifSatis)
                 {
                     if (!SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.OrderBuyEdit))
                     { XtraMessageBox.Show("Yetkiniz Yok!"); return; }

@@ -38,20 +38,19 @@ namespace RalreMex.Forms.Common.Order
                 form.Text = "Fatura Adresi";
                 string ad = "";
 
-                var tempor = (OrderListItem)gridViewOrderItemList.GetFocusedRow();
                 // When a tax id is present the buyer's name is shown. Marketplaces 2 and 4 always
                 // show the billing name, overriding that choice.
-                if (!string.IsNullOrEmpty(tempor.DetailedOrder.BillingAddress.TaxId))
+                if (!string.IsNullOrEmpty(ord.DetailedOrder.BillingAddress.TaxId))
                 {
-                    ad = tempor.DetailedOrder.Buyer.FullName;
+                    ad = ord.DetailedOrder.Buyer.FullName;
                 }
                 else
                 {
-                    ad = tempor.DetailedOrder.BillingAddress.FullName;
+                    ad = ord.DetailedOrder.BillingAddress.FullName;
                 }
-                if (new int[] { 2, 4 }.Contains(tempor.BazaarID))
+                if (new int[] { 2, 4 }.Contains(ord.BazaarID))
                 {
-                    ad = tempor.DetailedOrder.BillingAddress.FullName;
+                    ad = ord.DetailedOrder.BillingAddress.FullName;
                 }
                 string adr = string.Empty +
                    ad + Environment.NewLine +
@@ -137,7 +136,6 @@ namespace RalreMex.Forms.Common.Order
                 // CAPACITY is divided by 1000, so a capacity of 500 makes kg 0.5 and the metal
                 // price per unit half the per-kg rate.
                 double kg = (double)stok.CAPACITY / 1000;
-                double? kurr = null;
                 double gramRate = 0;
                 try
                 {
@@ -171,9 +169,8 @@ namespace RalreMex.Forms.Common.Order
                 {
                     throw new Exception("Kur Alınamadı");
                 }
-                double metalPrice = Convert.ToDouble(gramRate) * kg;
-                kurr = metalPrice;
-                double? unitTotal = labourWithTax + kurr;
+                double metalPrice = gramRate * kg;
+                double? unitTotal = labourWithTax + metalPrice;
                 // Quantity is chosen so that quantity × (labour with tax + metal price per unit)
                 // equals the total. Example: labour 10 at 20% tax gives 12, metal 88 per unit
                 // gives 100, so a total of 500 yields 5 units.
@@ -190,7 +187,7 @@ namespace RalreMex.Forms.Common.Order
                     miktar = Convert.ToDouble(qF.txtMiktar.Text);
                     double fiyat = (toplam - (double)miktar * metalPrice) / (double)miktar;
                     double labourTaxFactor = 1 + (double)rIscilik.TAXES1.TAXPER / 100;
-                    iscilik = Math.Round((double)fiyat / labourTaxFactor, 8);
+                    iscilik = Math.Round(fiyat / labourTaxFactor, 8);
                 }
 
                 List<VOUCHERLINES> texLines = new List<VOUCHERLINES>();
@@ -200,7 +197,7 @@ namespace RalreMex.Forms.Common.Order
                     PRICE = metalPrice,
                     TAXPER = stok.TAXES1.TAXPER,
                     TAXID = stok.TAXES1.ID,
-                    TAXAMOUNT = (double)Math.Round(((double)(miktar * metalPrice) * (double)stok.TAXES1.TAXPER / 100), 2),
+                    TAXAMOUNT = Math.Round(((double)(miktar * metalPrice) * (double)stok.TAXES1.TAXPER / 100), 2),
                     TAXABLEAMOUNT = (double)miktar * metalPrice,
                     UNIT = stok.UNIT,
                     DISCOUNTPER = 0,
@@ -231,7 +228,7 @@ namespace RalreMex.Forms.Common.Order
                     PRICE = iscilik,
                     TAXPER = rIscilik.TAXES1.TAXPER,
                     TAXID = rIscilik.TAXES1.ID,
-                    TAXAMOUNT = (double)Math.Round((double)(miktar * iscilik) * (double)rIscilik.TAXES1.TAXPER / 100, 2),
+                    TAXAMOUNT = Math.Round((double)(miktar * iscilik) * (double)rIscilik.TAXES1.TAXPER / 100, 2),
                     TAXABLEAMOUNT = miktar * iscilik,
                     UNIT = rIscilik.UNIT,
                     DISCOUNTPER = 0,

@@ -38,21 +38,21 @@ namespace RalreMex.Forms.Common.Order
                     if (e.CellValue?.ToString() + string.Empty == "1")
                         e.Cache.DrawImage(image, e.Bounds.Location);
                     if (e.CellValue?.ToString() + string.Empty == "2")
-                        e.Cache.DrawImage((Image)Resources.trendsmll, e.Bounds.Location);
+                        e.Cache.DrawImage(Resources.trendsmll, e.Bounds.Location);
                     if (e.CellValue?.ToString() + string.Empty == "3")
-                        e.Cache.DrawImage((Image)Resources.akakceSmall, e.Bounds.Location);
+                        e.Cache.DrawImage(Resources.akakceSmall, e.Bounds.Location);
                     if (e.CellValue?.ToString() + string.Empty == "4")
-                        e.Cache.DrawImage((Image)Resources.hepsiburadasmall, e.Bounds.Location);
+                        e.Cache.DrawImage(Resources.hepsiburadasmall, e.Bounds.Location);
                     if (e.CellValue?.ToString() + string.Empty == "5")
-                        e.Cache.DrawImage((Image)Resources.global_market_icon, e.Bounds.Location);
+                        e.Cache.DrawImage(Resources.global_market_icon, e.Bounds.Location);
                     if (e.CellValue?.ToString() + string.Empty == "6")
-                        e.Cache.DrawImage((Image)Resources.cicekPNG, e.Bounds.Location);
+                        e.Cache.DrawImage(Resources.cicekPNG, e.Bounds.Location);
                     if (e.CellValue?.ToString() + string.Empty == "9")
-                        e.Cache.DrawImage((Image)Resources.gg, e.Bounds.Location);
+                        e.Cache.DrawImage(Resources.gg, e.Bounds.Location);
                     // Comparison is on the string form, so "10" must match the cell text exactly;
                     // a value like "010" would draw no icon.
                     if (e.CellValue?.ToString() + string.Empty == 10.ToString())
-                        e.Cache.DrawImage((Image)Resources.rgssmall, e.Bounds.Location);
+                        e.Cache.DrawImage(Resources.rgssmall, e.Bounds.Location);
                 }
                 // A BazaarID cell also falls through to here and returns, so each cell gets at
                 // most one icon pass.
@@ -89,21 +89,21 @@ namespace RalreMex.Forms.Common.Order
                             }
                         }
                         else if (text == "2")
-                            e.Cache.DrawImage(((IEnumerable<orderItemStatusTypes.BazaarStatusType>)orderItemStatusTypes.ListPayTypes).FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelID.ToString() ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
+                            e.Cache.DrawImage(orderItemStatusTypes.ListPayTypes.FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelID.ToString() ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
                         else if (text == "3")
-                            e.Cache.DrawImage(((IEnumerable<orderItemStatusTypes.BazaarStatusType>)orderItemStatusTypes.ListPayTypes).FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelID.ToString() ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
+                            e.Cache.DrawImage(orderItemStatusTypes.ListPayTypes.FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelID.ToString() ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
                         else if (text == "4")
-                            e.Cache.DrawImage(((IEnumerable<orderItemStatusTypes.BazaarStatusType>)orderItemStatusTypes.ListPayTypes).FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelString ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
+                            e.Cache.DrawImage(orderItemStatusTypes.ListPayTypes.FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelString ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
                         else if (text == "9")
-                            e.Cache.DrawImage(((IEnumerable<orderItemStatusTypes.BazaarStatusType>)orderItemStatusTypes.ListPayTypes).FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelString ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
+                            e.Cache.DrawImage(orderItemStatusTypes.ListPayTypes.FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelString ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
                         else if (text == "6")
-                            e.Cache.DrawImage(((IEnumerable<orderItemStatusTypes.BazaarStatusType>)orderItemStatusTypes.ListPayTypes).FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelName ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
+                            e.Cache.DrawImage(orderItemStatusTypes.ListPayTypes.FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelName ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
                         else if (text == 10.ToString())
-                            e.Cache.DrawImage(((IEnumerable<orderItemStatusTypes.BazaarStatusType>)orderItemStatusTypes.ListPayTypes).FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelName ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
+                            e.Cache.DrawImage(orderItemStatusTypes.ListPayTypes.FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelName ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
                         else if (text == 11.ToString())
-                            e.Cache.DrawImage(((IEnumerable<orderItemStatusTypes.BazaarStatusType>)orderItemStatusTypes.ListPayTypes).FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelName ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
+                            e.Cache.DrawImage(orderItemStatusTypes.ListPayTypes.FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelName ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
                         else if (text == 12.ToString())
-                            e.Cache.DrawImage(((IEnumerable<orderItemStatusTypes.BazaarStatusType>)orderItemStatusTypes.ListPayTypes).FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelName ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
+                            e.Cache.DrawImage(orderItemStatusTypes.ListPayTypes.FirstOrDefault((x => (x.bazaarID.ToString() ?? "") == text && (x.ModelName ?? "") == ((OOder)e.CellValue).Status))?.img, e.Bounds.Location);
                     }
                 }
             }
@@ -118,28 +118,20 @@ namespace RalreMex.Forms.Common.Order
 
         private void gridViewOrderItemList_RowClick(object sender, RowClickEventArgs e)
         {
-            TextEdit txtMail1 = this.txtMail;
-            TextEdit txtTelefon1 = this.txtTelefon;
-            TextEdit txtSehir1 = this.txtSehir;
-            TextEdit txtUnvan1 = this.txtUnvan;
-            string emptyText = string.Empty;
-            object value;
             // Every detail field is blanked before any checks, so a row that returns early or
             // throws leaves empty fields rather than the previous order's data.
-            object clearValue = value = (object)emptyText;
-            txtUnvan1.EditValue = (object)emptyText;
-            txtSehir1.EditValue = clearValue;
-            txtTelefon1.EditValue = value;
-            txtMail1.EditValue = value;
+            this.txtUnvan.EditValue = string.Empty;
+            this.txtSehir.EditValue = string.Empty;
+            this.txtTelefon.EditValue = string.Empty;
+            this.txtMail.EditValue = string.Empty;
             this.txtDurum.Text = string.Empty;
             this.txtUrunAdet.Text = string.Empty;
             this.txtOnayliAdet.Text = string.Empty;
-            TextEdit txtFaturatutar = this.txtFaturatutar;
-            TextEdit txtN11Indirim = this.txtN11Indirim;
-            this.txtKomisyon.EditValue = clearValue = this.txtMagazaIndirim.EditValue = (object)emptyText;
-            txtN11Indirim.EditValue = value = clearValue;
-            txtFaturatutar.EditValue = value;
-            this.txtSipNo.EditValue = (object)string.Empty;
+            this.txtMagazaIndirim.EditValue = string.Empty;
+            this.txtKomisyon.EditValue = string.Empty;
+            this.txtN11Indirim.EditValue = string.Empty;
+            this.txtFaturatutar.EditValue = string.Empty;
+            this.txtSipNo.EditValue = string.Empty;
             // Clicks on negative handles, such as headers or group rows, stop after the fields are
             // cleared.
             if (e.RowHandle < 0)
@@ -149,31 +141,31 @@ namespace RalreMex.Forms.Common.Order
                 return;
             try
             {
-                OrderListItem gridFocusedRow = (OrderListItem)((ColumnView)gridViewOrderItemList).GetFocusedRow();
-                if ((OrderListItem)((ColumnView)gridViewOrderItemList).GetFocusedRow() == null)
+                OrderListItem gridFocusedRow = (OrderListItem)gridViewOrderItemList.GetFocusedRow();
+                if ((OrderListItem)gridViewOrderItemList.GetFocusedRow() == null)
                     return;
                 // The item grid is bound to a fresh list copy of ItemList; when ItemList is null
                 // the binding source gets null and the item grid empties.
-                this.bindingSourceOrderItems.DataSource = (object)gridFocusedRow?.DetailedOrder?.ItemList?.ToList<Itemlist>();
+                this.bindingSourceOrderItems.DataSource = gridFocusedRow?.DetailedOrder?.ItemList?.ToList();
                 this.gridView5.RefreshData();
-                this.txtDurum.Text = ((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).Status;
+                this.txtDurum.Text = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).Status;
                 // Item count includes every item. For example, 3 items where one has an empty
                 // ApprovedDate give "3" here and "2" as the approved count below.
-                this.txtUrunAdet.Text = string.Empty + ((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.ItemList.Count.ToString();
-                this.txtOnayliAdet.Text = string.Empty + ((IEnumerable<Itemlist>)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.ItemList).Where<Itemlist>((Func<Itemlist, bool>)(y => !string.IsNullOrEmpty(y.ApprovedDate))).ToList<Itemlist>().Count.ToString();
+                this.txtUrunAdet.Text = string.Empty + ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.ItemList.Count.ToString();
+                this.txtOnayliAdet.Text = string.Empty + ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.ItemList.Where(y => !string.IsNullOrEmpty(y.ApprovedDate)).ToList().Count.ToString();
                 // BillingAddress, Buyer and BillingTemplate are read without null checks; if one
                 // is missing the catch logs it and the fields set after that point stay blank.
-                this.txtUnvan.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingAddress.FullName;
-                this.txtSehir.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingAddress.City;
-                this.txtTelefon.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingAddress.Gsm;
-                this.txtMail.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.Buyer.Email;
-                this.txtFaturatutar.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingTemplate.SellerInvoiceAmount;
-                this.txtN11Indirim.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingTemplate.TotalMallDiscountPrice;
+                this.txtUnvan.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingAddress.FullName;
+                this.txtSehir.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingAddress.City;
+                this.txtTelefon.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingAddress.Gsm;
+                this.txtMail.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.Buyer.Email;
+                this.txtFaturatutar.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingTemplate.SellerInvoiceAmount;
+                this.txtN11Indirim.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingTemplate.TotalMallDiscountPrice;
                 // Commission is the sum over all items, e.g. 1.5 and 2.25 give 3.75; an empty item
                 // list gives 0.
-                this.txtKomisyon.EditValue = (object)((IEnumerable<Itemlist>)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.ItemList).Sum<Itemlist>((Func<Itemlist, double>)(x => x.Commission));
-                this.txtMagazaIndirim.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingTemplate.TotalSellerDiscount;
-                this.txtSipNo.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.OrderNumber;
+                this.txtKomisyon.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.ItemList.Sum(x => x.Commission);
+                this.txtMagazaIndirim.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingTemplate.TotalSellerDiscount;
+                this.txtSipNo.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.OrderNumber;
             }
             catch (Exception ex)
             {
@@ -188,53 +180,45 @@ namespace RalreMex.Forms.Common.Order
         /// </summary>
         private void gridViewOrderItemList_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            TextEdit txtMail1 = this.txtMail;
-            TextEdit txtTelefon1 = this.txtTelefon;
-            TextEdit txtSehir1 = this.txtSehir;
-            TextEdit txtUnvan1 = this.txtUnvan;
-            string emptyText = string.Empty;
-            object value;
-            object clearValue = value = (object)emptyText;
-            txtUnvan1.EditValue = (object)emptyText;
-            txtSehir1.EditValue = clearValue;
-            txtTelefon1.EditValue = value;
-            txtMail1.EditValue = value;
+            this.txtUnvan.EditValue = string.Empty;
+            this.txtSehir.EditValue = string.Empty;
+            this.txtTelefon.EditValue = string.Empty;
+            this.txtMail.EditValue = string.Empty;
             this.txtDurum.Text = string.Empty;
             this.txtUrunAdet.Text = string.Empty;
             this.txtOnayliAdet.Text = string.Empty;
-            TextEdit txtFaturatutar = this.txtFaturatutar;
-            TextEdit txtN11Indirim = this.txtN11Indirim;
-            this.txtKomisyon.EditValue = clearValue = this.txtMagazaIndirim.EditValue = (object)emptyText;
-            txtN11Indirim.EditValue = value = clearValue;
-            txtFaturatutar.EditValue = value;
-            this.txtSipNo.EditValue = (object)string.Empty;
+            this.txtMagazaIndirim.EditValue = string.Empty;
+            this.txtKomisyon.EditValue = string.Empty;
+            this.txtN11Indirim.EditValue = string.Empty;
+            this.txtFaturatutar.EditValue = string.Empty;
+            this.txtSipNo.EditValue = string.Empty;
             // A negative focused handle means no data row is focused, so the panel is left
             // cleared.
             if (e.FocusedRowHandle < 0)
                 return;
             try
             {
-                if ((OrderListItem)((ColumnView)gridViewOrderItemList).GetFocusedRow() == null)
+                if ((OrderListItem)gridViewOrderItemList.GetFocusedRow() == null)
                     return;
-                this.bindingSourceOrderItems.DataSource = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow())?.DetailedOrder?.ItemList?.ToList<Itemlist>();
+                this.bindingSourceOrderItems.DataSource = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow())?.DetailedOrder?.ItemList?.ToList();
                 // No DetailedOrder or no ItemList leaves a null data source; the fields then stay
                 // blank instead of throwing on the reads below.
                 if (this.bindingSourceOrderItems.DataSource == null)
                     return;
-                this.txtDurum.Text = ((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).Status;
-                this.txtUrunAdet.Text = string.Empty + ((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.ItemList.Count.ToString();
-                this.txtOnayliAdet.Text = string.Empty + ((IEnumerable<Itemlist>)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.ItemList).Where<Itemlist>((Func<Itemlist, bool>)(y => !string.IsNullOrEmpty(y.ApprovedDate))).ToList<Itemlist>().Count.ToString();
-                this.txtUnvan.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingAddress.FullName;
-                this.txtSehir.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingAddress.City;
-                this.txtTelefon.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingAddress.Gsm;
-                this.txtMail.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.Buyer.Email;
-                this.txtFaturatutar.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingTemplate.SellerInvoiceAmount;
-                this.txtN11Indirim.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingTemplate.TotalMallDiscountPrice;
+                this.txtDurum.Text = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).Status;
+                this.txtUrunAdet.Text = string.Empty + ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.ItemList.Count.ToString();
+                this.txtOnayliAdet.Text = string.Empty + ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.ItemList.Where(y => !string.IsNullOrEmpty(y.ApprovedDate)).ToList().Count.ToString();
+                this.txtUnvan.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingAddress.FullName;
+                this.txtSehir.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingAddress.City;
+                this.txtTelefon.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingAddress.Gsm;
+                this.txtMail.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.Buyer.Email;
+                this.txtFaturatutar.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingTemplate.SellerInvoiceAmount;
+                this.txtN11Indirim.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingTemplate.TotalMallDiscountPrice;
                 // Commission is summed from the items, not taken from BillingTemplate like the
                 // other amounts; with no items it is 0.
-                this.txtKomisyon.EditValue = (object)((IEnumerable<Itemlist>)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.ItemList).Sum<Itemlist>((Func<Itemlist, double>)(x => x.Commission));
-                this.txtMagazaIndirim.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.BillingTemplate.TotalSellerDiscount;
-                this.txtSipNo.EditValue = (object)((OrderListItem)((ColumnView)this.gridViewOrderItemList).GetFocusedRow()).DetailedOrder.OrderNumber;
+                this.txtKomisyon.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.ItemList.Sum(x => x.Commission);
+                this.txtMagazaIndirim.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.BillingTemplate.TotalSellerDiscount;
+                this.txtSipNo.EditValue = ((OrderListItem)this.gridViewOrderItemList.GetFocusedRow()).DetailedOrder.OrderNumber;
             }
             catch (Exception ex)
             {

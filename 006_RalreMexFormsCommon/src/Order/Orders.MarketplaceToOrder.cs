@@ -121,7 +121,7 @@ namespace RalreMex.Forms.Common.Order
                                 // the remaining orders too.
                                 siparis.SERI = SingleSharedComplex.bazaars.FirstOrDefault(x => x.ID == item.BazaarID).ShortCode;
                                 siparis.IMPORTANCE = 0;
-                                siparis.TRCODE = 18;
+                                siparis.TRCODE = TrCodeAll.Siparis;
                                 siparis.STATUS = 0;
                                 siparis.AMOUNT = kdvToplam;
                                 siparis.TOTALTAX = 0;
@@ -508,8 +508,6 @@ namespace RalreMex.Forms.Common.Order
                                     // Prices come in gross, so they are netted by the line's tax
                                     // rate. For example, 120 at 20% gives 100.
                                     line.PRICE = item2.Price / (1 + line.TAXPER / 100);
-                                    var sdiscount = item2.SellerDiscount;
-                                    var scdiscount = item2.SellerCouponDiscount;
                                     // Both seller discounts are gross as well and are netted the
                                     // same way. For example, 12 + 6 at 20% gives 10 + 5 = 15.
                                     line.DISCOUNTAMOUNT = item2.SellerDiscount / (1 + ((double)line.TAXPER / 100)) + item2.SellerCouponDiscount / (1 + ((double)line.TAXPER / 100));

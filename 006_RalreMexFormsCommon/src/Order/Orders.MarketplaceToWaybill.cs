@@ -478,8 +478,6 @@ namespace RalreMex.Forms.Common.Order
                         // TAXPER 20, the net PRICE is 120 / 1.2 = 100. This overwrites the
                         // provisional price set above.
                         line2.PRICE = item2.Price / (1 + line2.TAXPER / 100);
-                        double disPro = item2.SellerDiscount;
-                        double non = item2.SellerCouponDiscount;
                         // Seller and coupon discounts arrive tax-included and are stripped at the
                         // same rate. With 24 seller and 12 coupon discount at 20%, DISCOUNTAMOUNT
                         // is 20 + 10 = 30.

@@ -93,10 +93,9 @@ namespace RalreMex.Forms.Common.Order
                                 // sheet from being built.
                                 try
                                 {
-                                    var ax = item;
-                                    ax.PictureUrl = (await baz.Trendyol_GetProductAsync(item.sku))?.Images?.FirstOrDefault()?.Url;
+                                    item.PictureUrl = (await baz.Trendyol_GetProductAsync(item.sku))?.Images?.FirstOrDefault()?.Url;
                                 }
-                                catch (Exception rex)
+                                catch (Exception)
                                 {
 
                                 }
@@ -105,10 +104,9 @@ namespace RalreMex.Forms.Common.Order
                             {
                                 try
                                 {
-                                    var ax = item;
-                                    ax.PictureUrl = (await baz.CicekSepeti_GetProductAsync(item.sku))?.images?.FirstOrDefault();
+                                    item.PictureUrl = (await baz.CicekSepeti_GetProductAsync(item.sku))?.images?.FirstOrDefault();
                                 }
-                                catch (Exception rex)
+                                catch (Exception)
                                 {
 
                                 }
@@ -117,13 +115,12 @@ namespace RalreMex.Forms.Common.Order
                             {
                                 try
                                 {
-                                    var ax = item;
-                                    var hepsiburadaProducts= (await baz.HepsiBurada_GetProduct(item.ProductSellerCode));
+                                    var hepsiburadaProducts= await baz.HepsiBurada_GetProduct(item.ProductSellerCode);
                                     // The product whose merchantSku matches the seller code is
                                     // picked, not simply the first product returned.
-                                    ax.PictureUrl = hepsiburadaProducts?.products?.FirstOrDefault(d => d.merchantSku == item.ProductSellerCode)?.images?.FirstOrDefault()?.url;
+                                    item.PictureUrl = hepsiburadaProducts?.products?.FirstOrDefault(d => d.merchantSku == item.ProductSellerCode)?.images?.FirstOrDefault()?.url;
                                 }
-                                catch (Exception rex)
+                                catch (Exception)
                                 {
 
                                 }

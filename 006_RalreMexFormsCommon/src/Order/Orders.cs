@@ -306,7 +306,7 @@ namespace RalreMex.Forms.Common.Order
                     // Transaction code 18 also loads the marketplaces and already-vouchered
                     // orders, in a window from 90 days before the start date to 10 days after the
                     // end date.
-                    if (trcode == 18)
+                    if (trcode == TrCodeAll.Siparis)
                     {
                         pazaryerleri = SingleSharedComplex.bazaars;
                         strs = repo.GetVouchedOrders(((DateTime)date1.EditValue).AddDays(-90), ((DateTime)date2.EditValue).AddDays(10));
@@ -338,7 +338,7 @@ namespace RalreMex.Forms.Common.Order
                 // The marketplace fetch starts only for transaction code 18 and users with
                 // IsBazaar set; checkBazaar is async void, so this method goes on without waiting
                 // for it.
-                if (trcode == 18)
+                if (trcode == TrCodeAll.Siparis)
                     if (SingleSharedComplex.usrr.IsBazaar == 1)
                     {
                         // A fresh StockMatches is created each time so that no matches are carried
@@ -425,7 +425,7 @@ namespace RalreMex.Forms.Common.Order
             {
                 // Transaction code 19 needs the buy-order permission; every other code needs the
                 // plain order-add permission.
-                if (trcode == 19)
+                if (trcode == TrCodeAll.TeklifSatis)
                 {
                     if (!SingleSharedComplex.usrr.HasPermission(PermissionSystem.OrderBuyAdd))
                     {

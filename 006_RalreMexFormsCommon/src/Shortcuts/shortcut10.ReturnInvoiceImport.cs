@@ -104,8 +104,8 @@ namespace RalreMex.Forms.Common.Shortcuts
                             // by a multiple of 2147483647 end up with the same ID. A non-numeric
                             // BELGE_NO throws here and abandons the whole import.
                             Int64 nop = Convert.ToInt64(item.GItems.First().BELGE_NO);
-                            while (nop > 2147483647)
-                                nop -= 2147483647;
+                            while (nop > int.MaxValue)
+                                nop -= int.MaxValue;
                             main.ID = Convert.ToInt32(nop);
                             main.DISCOUNT = 0;
                             main.DISCOUNTPER = 0;
