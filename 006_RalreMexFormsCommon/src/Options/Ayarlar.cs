@@ -286,7 +286,7 @@ namespace RalreMex.Forms.Common.Options {
             b2bMessagechangeTrackerTxt.Tick += B2bMessagechangeTrackerTxtOnTick;
         }
 
-        // Repeat of Ayarlar_Load from another edition (it calls members that exist nowhere); the copy built is in Ayarlar.6.cs.
+        // Repeat of Ayarlar_Load from another edition (it calls members that exist nowhere); the copy built is in Ayarlar.Load.cs.
 #if REPEAT_NOT_BUILT
         /// <summary>
         /// Load steps run in a fixed order inside one try block. If a step throws, every later step

@@ -37,7 +37,7 @@ namespace RalreMex.Forms.Common.Options
 {
     public partial class Ayarlar : XtraForm
 {
-    // Handlers of another edition (its settings classes exist nowhere); this form's own copies are in Ayarlar.2.cs and Ayarlar.3.cs.
+    // Handlers of another edition (its settings classes exist nowhere); this form's own copies are in Ayarlar.SaveHandlers.cs and Ayarlar.IntegrationsAndB2BMessage.cs.
 #if REPEAT_NOT_BUILT
     /// <summary>
     /// This validates the currencies, and the firm when the first firm has ISLOGO = 1. It then
