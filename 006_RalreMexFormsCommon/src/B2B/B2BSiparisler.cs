@@ -355,9 +355,9 @@ public partial class B2BSiparisler : DevExpress.XtraBars.Ribbon.RibbonForm
                 // edit and confirm.
                 if (!string.IsNullOrWhiteSpace(SingleSharedComplex.usrr.SPECIALCODE))
                 {
-                    kantarKullanici kk = new Forms.Bascule.kantarKullanici();
-                    kk.ShowDialog();
-                    if (kk.k2 == null)
+                    kantarKullanici userCheck = new Forms.Bascule.kantarKullanici();
+                    userCheck.ShowDialog();
+                    if (userCheck.foundUser == null)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Kullanıcı Denetimden Geçemedi!");
                         return;
@@ -452,14 +452,14 @@ public partial class B2BSiparisler : DevExpress.XtraBars.Ribbon.RibbonForm
             ORDERLINES orderline;
             if (!string.IsNullOrWhiteSpace(SingleSharedComplex.usrr.SPECIALCODE))
             {
-                kantarKullanici kk = new Forms.Bascule.kantarKullanici();
-                kk.ShowDialog();
-                if (kk.k2 == null)
+                kantarKullanici userCheck = new Forms.Bascule.kantarKullanici();
+                userCheck.ShowDialog();
+                if (userCheck.foundUser == null)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Kullanıcı Denetimden Geçemedi!");
                     return;
                 }
-                SingleSharedComplex.usrr = kk.k2;
+                SingleSharedComplex.usrr = userCheck.foundUser;
             }
             else
             {
@@ -888,14 +888,14 @@ public partial class B2BSiparisler : DevExpress.XtraBars.Ribbon.RibbonForm
               
                 if(!string.IsNullOrWhiteSpace(SingleSharedComplex.usrr.SPECIALCODE))
                 {
-                    kantarKullanici kk = new Forms.Bascule.kantarKullanici();
-                    kk.ShowDialog();
-                    if (kk.k2 == null)
+                    kantarKullanici userCheck = new Forms.Bascule.kantarKullanici();
+                    userCheck.ShowDialog();
+                    if (userCheck.foundUser == null)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Kullanıcı Denetimden Geçemedi!");
                         return;
                     }
-                    SingleSharedComplex.usrr = kk.k2;
+                    SingleSharedComplex.usrr = userCheck.foundUser;
                 }
                 else
                 {
@@ -1059,27 +1059,27 @@ public partial class B2BSiparisler : DevExpress.XtraBars.Ribbon.RibbonForm
             }
             
 
-            RalreMex.Data.Model.Model.CARDS cds = new Data.Model.Model.CARDS();
-            string q = "";
-            string m = "";
+            RalreMex.Data.Model.Model.CARDS card = new Data.Model.Model.CARDS();
+            string quantity = "";
+            string product = "";
             if(gridView.GetFocusedRow()is ORDERLINES)
             {
                 ORDERLINES trlines = (ORDERLINES)gridView.GetFocusedRow();
                 // The recipient comes from the order's card, not the line's CARDS used by mail. If
                 // the focused row is not an ORDERLINES, an empty CARDS and empty quantity and
                 // product are sent.
-                cds = trlines.ORDER.CARDS;
+                card = trlines.ORDER.CARDS;
                 // For example, a QUANTITY of 1250 with unit KG gives "1,250.00 KG", using the
                 // current culture's separators.
-                q = trlines.QUANTITY.Value.ToString("N2") + " " + trlines.UNITS.UNIT;
-                m = trlines.MAINSTOCK.PRODUCT;
+                quantity = trlines.QUANTITY.Value.ToString("N2") + " " + trlines.UNITS.UNIT;
+                product = trlines.MAINSTOCK.PRODUCT;
             }
            
             Extras.SendSms sms = new Extras.SendSms();
             
-            sms.txtName.EditValue = cds.NAME;
-            sms.txtCep.EditValue = cds.CEP;
-            sms.txtMessage.EditValue = "Merhaba Siparişiniz Hazırlanmıştır." + Environment.NewLine + " Miktar : " + q+Environment.NewLine+ " Ürün : "+m ;
+            sms.txtName.EditValue = card.NAME;
+            sms.txtCep.EditValue = card.CEP;
+            sms.txtMessage.EditValue = "Merhaba Siparişiniz Hazırlanmıştır." + Environment.NewLine + " Miktar : " + quantity+Environment.NewLine+ " Ürün : "+product ;
             sms.ShowDialog();
 
         }

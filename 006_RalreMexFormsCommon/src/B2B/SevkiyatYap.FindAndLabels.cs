@@ -55,7 +55,7 @@ namespace RalreMex.Forms.Common.B2B
                 lblToplamKoli.Text = "";
                 lblToplamAdet.Text = "";
                 lblToplamPalet.Text = "";
-                SevkiyatSec sss = new SevkiyatSec();
+                SevkiyatSec shipmentChooser = new SevkiyatSec();
                 try
                 {
 
@@ -64,33 +64,33 @@ namespace RalreMex.Forms.Common.B2B
                 {
 
                 }
-                sss.ShowDialog();
+                shipmentChooser.ShowDialog();
                 // A null list means the picker was closed without a choice; the form then stays
                 // cleared.
-                if (sss.siparislistesi != null)
+                if (shipmentChooser.siparislistesi != null)
                 {
                     // Box count is quantity divided by units per box, summed over every line of
                     // every picked order; e.g. 120 units at 24 per box gives 5.00. Only a null
                     // result is reached by .Value, so a line whose stock has no box size makes the
                     // whole sum null and throws into the outer handler.
-                    lblToplamKoli.Text = sss.siparislistesi.Sum(z => z.lines.Sum(a => a.QUANTITY / a.MAINSTOCK.koliAdet)).Value.ToString("N2");
-                    lblToplamAdet.Text = sss.siparislistesi.Sum(z => z.lines.Sum(a => a.QUANTITY)).ToString();
+                    lblToplamKoli.Text = shipmentChooser.siparislistesi.Sum(z => z.lines.Sum(a => a.QUANTITY / a.MAINSTOCK.koliAdet)).Value.ToString("N2");
+                    lblToplamAdet.Text = shipmentChooser.siparislistesi.Sum(z => z.lines.Sum(a => a.QUANTITY)).ToString();
                     // Pallets are quantity divided by units per box and then by boxes per pallet;
                     // e.g. 480 units, 24 per box, 10 boxes per pallet gives 2.00.
-                    lblToplamPalet.Text = sss.siparislistesi.Sum(z => z.lines.Sum(a => a.QUANTITY / a.MAINSTOCK.koliAdet / a.MAINSTOCK.PaletAdet)).Value.ToString("N2");
+                    lblToplamPalet.Text = shipmentChooser.siparislistesi.Sum(z => z.lines.Sum(a => a.QUANTITY / a.MAINSTOCK.koliAdet / a.MAINSTOCK.PaletAdet)).Value.ToString("N2");
                     try
                     {
                         // The progress bar counts in tenths of a pallet, so 2.35 pallets gives a
                         // maximum of 23 after rounding. A null or out-of-range total is swallowed
                         // here and the old maximum stays.
-                        progressBarControl1.Properties.Maximum = Convert.ToInt32(sss.siparislistesi.Sum(z => z.lines.Sum(a => a.QUANTITY / a.MAINSTOCK.koliAdet / a.MAINSTOCK.PaletAdet)) * 10);
+                        progressBarControl1.Properties.Maximum = Convert.ToInt32(shipmentChooser.siparislistesi.Sum(z => z.lines.Sum(a => a.QUANTITY / a.MAINSTOCK.koliAdet / a.MAINSTOCK.PaletAdet)) * 10);
                     }
                     catch (Exception)
                     {
 
                     }
 
-                    sevkiyatlistesi = sss.siparislistesi;
+                    sevkiyatlistesi = shipmentChooser.siparislistesi;
                     listboxSevkiyatDetails.DataSource = sevkiyatlistesi;
                     // The label shows the tracking code of the first picked order only, with a
                     // trailing space.

@@ -59,16 +59,16 @@ namespace RalreMex.Forms.Common.B2B
                     {
                         foreach (var line in lns)
                         {
-                            var dd = grp.FirstOrDefault(y => y.STOCK?.ID == line.Item3?.ID);
-                            dd.QUANTITYOK += line.Item2;
+                            var stockRow = grp.FirstOrDefault(y => y.STOCK?.ID == line.Item3?.ID);
+                            stockRow.QUANTITYOK += line.Item2;
                             if (line.Item3.koliAdet != 0 && line.Item3.PaletAdet != 0)
-                                dd.QUANTITYPALETOK += ((line.Item2 / line.Item3.koliAdet) / line.Item3.PaletAdet);
+                                stockRow.QUANTITYPALETOK += ((line.Item2 / line.Item3.koliAdet) / line.Item3.PaletAdet);
 
-                            progressBarControl1.Position = Convert.ToInt32(dd.QUANTITYPALETOK * 10);
+                            progressBarControl1.Position = Convert.ToInt32(stockRow.QUANTITYPALETOK * 10);
 
-                            if (dd.QUANTITY == dd.QUANTITYOK)
+                            if (stockRow.QUANTITY == stockRow.QUANTITYOK)
                             {
-                                dd.status = true;
+                                stockRow.status = true;
                             }
                         }
                     }
@@ -113,8 +113,8 @@ namespace RalreMex.Forms.Common.B2B
                 orderitems gridtcont = (bindingDetailLines.DataSource as List<orderitems>).FirstOrDefault(y => y.status == false && y.ORDERID == row.ORDERID);
                 if (gridtcont == null)
                 {
-                    var kl = (listboxSevkiyatDetails.DataSource as List<orderGrup>).FirstOrDefault(y => y.crdn.ID == row.CARDID);
-                    kl.status = true;
+                    var receiverGroup = (listboxSevkiyatDetails.DataSource as List<orderGrup>).FirstOrDefault(y => y.crdn.ID == row.CARDID);
+                    receiverGroup.status = true;
                 }
 
             }
@@ -169,8 +169,8 @@ namespace RalreMex.Forms.Common.B2B
         private void listboxSevkiyatDetails_DrawItem(object sender, ListBoxDrawItemEventArgs e)
         {
 
-            var m = (listboxSevkiyatDetails.DataSource as List<orderGrup>).FirstOrDefault(y => y.ID == (int)e.Item).status;
-            if (m) e.Appearance.BackColor = Color.GreenYellow;
+            var completed = (listboxSevkiyatDetails.DataSource as List<orderGrup>).FirstOrDefault(y => y.ID == (int)e.Item).status;
+            if (completed) e.Appearance.BackColor = Color.GreenYellow;
         }
 
         #region driver

@@ -181,9 +181,9 @@ namespace RalreMex.Forms.Common.Bascule
                                     slp.Print(KiviProfileManager.SelectedProfileConfig.posYazici);
                                 }
                             }
-                            catch (Exception kk)
+                            catch (Exception ex)
                             {
-                                logop.DataErors(kk.Message, "btn_print_ItemClick", "object", this.Name);
+                                logop.DataErors(ex.Message, "btn_print_ItemClick", "object", this.Name);
                             }
                         }
                     base.DialogResult = DialogResult.OK;
@@ -419,7 +419,7 @@ namespace RalreMex.Forms.Common.Bascule
         {
             try
             {
-                RalreMex.Forms.Extras.additionalAddress aa = new RalreMex.Forms.Extras.additionalAddress();
+                RalreMex.Forms.Extras.additionalAddress addressForm = new RalreMex.Forms.Extras.additionalAddress();
                 // A stored extra address is read from the order first, then from the weighing.
                 if (order != null)
                 {
@@ -431,20 +431,20 @@ namespace RalreMex.Forms.Common.Bascule
                 }
                 if (ads != null)
                 {
-                    aa.ads = ads;
+                    addressForm.ads = ads;
                 }
                 // The customer's own details are written into the dialog's fields, so they show
                 // whatever the picked customer holds, or empty when none is picked.
-                aa.txtVd.EditValue = crdn?.VD;
-                aa.txtCep.EditValue = crdn?.CEP;
-                aa.txtAdres.EditValue = crdn?.FADRES;
-                aa.lookIl.EditValue = crdn?.IL;
-                aa.lookIl.Text = crdn?.IL_TABLE?.IL;
-                aa.lookIlce.EditValue = crdn?.ILCE;
-                aa.lookIlce.Text = crdn?.ILCE_TABLE?.ILCE;
-                aa.txtVergiNo.EditValue = crdn?.VGN ?? crdn?.TCN;
-                aa.btnName.EditValue = crdn?.NAME;
-                aa.ShowDialog();
+                addressForm.txtVd.EditValue = crdn?.VD;
+                addressForm.txtCep.EditValue = crdn?.CEP;
+                addressForm.txtAdres.EditValue = crdn?.FADRES;
+                addressForm.lookIl.EditValue = crdn?.IL;
+                addressForm.lookIl.Text = crdn?.IL_TABLE?.IL;
+                addressForm.lookIlce.EditValue = crdn?.ILCE;
+                addressForm.lookIlce.Text = crdn?.ILCE_TABLE?.ILCE;
+                addressForm.txtVergiNo.EditValue = crdn?.VGN ?? crdn?.TCN;
+                addressForm.btnName.EditValue = crdn?.NAME;
+                addressForm.ShowDialog();
 
 
                 // The address is rebuilt from the dialog fields however the dialog was closed. It
@@ -453,13 +453,13 @@ namespace RalreMex.Forms.Common.Bascule
                 ORDER_EXTRA_MODEL oem = new ORDER_EXTRA_MODEL();
                 ads = new ORDER_EXTRA_ADDRESS();
                 oem.addressExtra = ads;
-                ads.cityID = aa.lookIl.Text;
-                ads.subCityID = aa.lookIlce.Text;
-                ads.phone = aa.txtCep.Text;
-                ads.address = aa.txtAdres.Text;
-                ads.vgnTCN = aa.txtVergiNo.Text;
-                ads.taxOffice = aa.txtVd.Text;
-                ads.name = aa.btnName.Text;
+                ads.cityID = addressForm.lookIl.Text;
+                ads.subCityID = addressForm.lookIlce.Text;
+                ads.phone = addressForm.txtCep.Text;
+                ads.address = addressForm.txtAdres.Text;
+                ads.vgnTCN = addressForm.txtVergiNo.Text;
+                ads.taxOffice = addressForm.txtVd.Text;
+                ads.name = addressForm.btnName.Text;
                 if (order != null)
                 {
                     order.ORDER.EXTRAS = oem.toJson();

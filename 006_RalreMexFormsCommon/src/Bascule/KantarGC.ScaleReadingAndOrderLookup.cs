@@ -135,10 +135,10 @@ namespace RalreMex.Forms.Common.Bascule
             {
                 if (lookKantar.EditValue != null)
                 {
-                    RalreMex.Data.Model.Model.BASCULE k = (RalreMex.Data.Model.Model.BASCULE)lookKantar.GetSelectedDataRow();
-                    if (k.BASCULEMODEL == 0)
+                    RalreMex.Data.Model.Model.BASCULE bascule = (RalreMex.Data.Model.Model.BASCULE)lookKantar.GetSelectedDataRow();
+                    if (bascule.BASCULEMODEL == 0)
                     {
-                        this.s = new SerialPort(k.PORT, Convert.ToInt32(k.RATE), Parity.None, Convert.ToInt32(k.BIT), StopBits.One);
+                        this.s = new SerialPort(bascule.PORT, Convert.ToInt32(bascule.RATE), Parity.None, Convert.ToInt32(bascule.BIT), StopBits.One);
                         if (!this.s.IsOpen)
                         {
                             this.s.Open();
@@ -152,7 +152,7 @@ namespace RalreMex.Forms.Common.Bascule
                         }
 
                     }
-                    else if (Convert.ToDouble(k.BASCULEMODEL) == 1)
+                    else if (Convert.ToDouble(bascule.BASCULEMODEL) == 1)
                     {
 
                         // serialPort1 is reused across reads and only reconfigured while closed.
@@ -161,8 +161,8 @@ namespace RalreMex.Forms.Common.Bascule
                         // catch.
                         if (!this.serialPort1.IsOpen)
                         {
-                            serialPort1.PortName = k.PORT.ToString();
-                            serialPort1.BaudRate = Convert.ToInt32(k.RATE);
+                            serialPort1.PortName = bascule.PORT.ToString();
+                            serialPort1.BaudRate = Convert.ToInt32(bascule.RATE);
                             try
                             {
                                 this.serialPort1.Open();
@@ -172,24 +172,24 @@ namespace RalreMex.Forms.Common.Bascule
                                 System.Windows.Forms.MessageBox.Show("Hata:" + err.Message);
                             }
                         }
-                        var x = serialPort1.ReadExisting();
+                        var reading = serialPort1.ReadExisting();
                         // Models 1 and 2 take six characters starting at index 5 of whatever is
                         // buffered. If fewer than 11 characters have arrived, Substring throws and
                         // the read is reported as "OKUNAMADI". A failed TryParse leaves the result
                         // at 0.
-                        x = x.Substring(5, 6);
+                        reading = reading.Substring(5, 6);
 
                         double sonuc = 0.0;
-                        double.TryParse(x, out sonuc);
+                        double.TryParse(reading, out sonuc);
                         e.Result = sonuc / 1000.0;
                     }
-                    else if (Convert.ToDouble(k.BASCULEMODEL) == 2)
+                    else if (Convert.ToDouble(bascule.BASCULEMODEL) == 2)
                     {
 
                         if (!this.serialPort1.IsOpen)
                         {
-                            serialPort1.PortName = k.PORT.ToString();
-                            serialPort1.BaudRate = Convert.ToInt32(k.RATE);
+                            serialPort1.PortName = bascule.PORT.ToString();
+                            serialPort1.BaudRate = Convert.ToInt32(bascule.RATE);
                             try
                             {
                                 this.serialPort1.Open();
@@ -199,19 +199,19 @@ namespace RalreMex.Forms.Common.Bascule
                                 System.Windows.Forms.MessageBox.Show("Hata:" + err.Message);
                             }
                         }
-                        var x = serialPort1.ReadExisting();
-                        x = x.Substring(5, 6);
+                        var reading = serialPort1.ReadExisting();
+                        reading = reading.Substring(5, 6);
 
                         double sonuc = 0.0;
-                        double.TryParse(x, out sonuc);
+                        double.TryParse(reading, out sonuc);
                         // Unlike model 1, this result is a formatted string rather than a double,
                         // so txtTartim1/txtTartim2 receive text in the current culture's number
                         // format.
                         e.Result = (sonuc / 1000.0).ToString("N");
                     }
-                    else if (Convert.ToDouble(k.BASCULEMODEL) == 3)
+                    else if (Convert.ToDouble(bascule.BASCULEMODEL) == 3)
                     {
-                        this.s = new SerialPort(k.PORT, Convert.ToInt32(k.RATE), Parity.None, Convert.ToInt32(k.BIT), StopBits.One);
+                        this.s = new SerialPort(bascule.PORT, Convert.ToInt32(bascule.RATE), Parity.None, Convert.ToInt32(bascule.BIT), StopBits.One);
                         if (!this.s.IsOpen)
                         {
                             this.s.Open();
@@ -226,16 +226,16 @@ namespace RalreMex.Forms.Common.Bascule
                         // 000025340" yields "000025340".
                         for (int i = str.Length - 1; i >= 0; i--)
                         {
-                            char s2 = str[i];
-                            if (s2 == '0' || s2 == '1' || s2 == '2' || s2 == '3' || s2 == '4' || s2 == '5' || s2 == '6' || s2 == '7' || s2 == '8' || s2 == '9')
+                            char ch = str[i];
+                            if (ch == '0' || ch == '1' || ch == '2' || ch == '3' || ch == '4' || ch == '5' || ch == '6' || ch == '7' || ch == '8' || ch == '9')
                             {
-                                s2 = str[i];
-                                agirlik = s2 + agirlik;
+                                ch = str[i];
+                                agirlik = ch + agirlik;
                             }
                             else break;
                         }
-                        bool jobj = double.TryParse(agirlik, out double sonuc);
-                        if (!jobj)
+                        bool parsed = double.TryParse(agirlik, out double sonuc);
+                        if (!parsed)
                             e.Result = 0;
 
                         // This line overwrites the 0 set above, so a failed parse still gives 0

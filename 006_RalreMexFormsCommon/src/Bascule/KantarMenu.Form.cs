@@ -77,28 +77,28 @@ namespace RalreMex.Forms.Common.Bascule
                 lasUserName = SingleSharedComplex.usrr.NAME;
                 return SingleSharedComplex.usrr;
             }
-            using (kantarKullanici kk = new kantarKullanici())
+            using (kantarKullanici userCheck = new kantarKullanici())
             {
-                kk.ShowDialog();
-                if (kk.k2 == null)
+                userCheck.ShowDialog();
+                if (userCheck.foundUser == null)
                 {
                     XtraMessageBox.Show("Kullanıcı Denetimden Geçemedi!");
                     return null;
                 }
-                lasUserName = kk.k2.NAME;
-                return kk.k2;
+                lasUserName = userCheck.foundUser.NAME;
+                return userCheck.foundUser;
             }
         }
 
         void Open(BASCULELINES hareket)
         {
             if (!(lookDepo.GetSelectedDataRow() is WAREHOUSES depo)) return;
-            USERS k = Kullanici();
-            if (k == null) return;
+            USERS user = Kullanici();
+            if (user == null) return;
             try
             {
                 using (garleniaRepository rp = new garleniaRepository())
-                using (KantarGC frm = new KantarGC { giris = hareket == null, hareket = hareket, depo = depo, k = k, malzemeler = malzemeler, driverGC = drivers })
+                using (KantarGC frm = new KantarGC { giris = hareket == null, hareket = hareket, depo = depo, k = user, malzemeler = malzemeler, driverGC = drivers })
                 {
                     frm.kantarlarBindingSource.DataSource = rp.GetBASCULE(depo.ID);
                     frm.ShowDialog();

@@ -293,8 +293,8 @@ namespace RalreMex.Forms.Common.Extras
                         // A zero total would divide by zero, and a zero or negative amount would
                         // give a meaningless rate.
                         if (amount <= 0 || Total == 0) return;
-                        decimal xxx = (1 - amount * (exRate / Total)) * 100;
-                        txt_Comission.Text = xxx.ToString("N6");
+                        decimal commissionPercent = (1 - amount * (exRate / Total)) * 100;
+                        txt_Comission.Text = commissionPercent.ToString("N6");
                     }
                     else //kilitliler toplam komisyon  
                     {
@@ -352,14 +352,14 @@ namespace RalreMex.Forms.Common.Extras
                     if (amount <= 0 || Total == 0) return;
                     // Example: amount 90, rate 1, total 100 gives (1 - 0.9) * 100 = 10 %. A zero
                     // total stops the recalculation above.
-                    decimal xxx = (1 - amount * (exRate / Total)) * 100;
-                    txt_Comission.Text = xxx.ToString("N6");
+                    decimal commissionPercent = (1 - amount * (exRate / Total)) * 100;
+                    txt_Comission.Text = commissionPercent.ToString("N6");
                 }
                 else  //kilitliler komisyon ve miktar
                 {
                     // Example: amount 90, rate 1, commission 10 gives 90 * 100 / 90 = 100.
-                    decimal x2 = amount*exRate*100/(100-comission);
-                    txt_Total.Text = x2.ToString("N2");
+                    decimal computedTotal = amount*exRate*100/(100-comission);
+                    txt_Total.Text = computedTotal.ToString("N2");
                 }
             }
             finally
@@ -423,8 +423,8 @@ namespace RalreMex.Forms.Common.Extras
                 }
                 else //kilitli miktar ve komisyom
                 {
-                    decimal x2 = amount*exRate*100/(100-commisiontxt);
-                    txt_Total.Text = x2.ToString("N2");
+                    decimal computedTotal = amount*exRate*100/(100-commisiontxt);
+                    txt_Total.Text = computedTotal.ToString("N2");
                 }
             }
             finally

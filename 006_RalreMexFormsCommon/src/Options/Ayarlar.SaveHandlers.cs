@@ -103,7 +103,7 @@ namespace RalreMex.Forms.Common.Options
 				// set.
 				if (sistemGuncellme)
 				{
-					using (garleniaRepository gg = new garleniaRepository())
+					using (garleniaRepository repository = new garleniaRepository())
 					{
 						if (crdn != null)
 						{
@@ -128,18 +128,18 @@ namespace RalreMex.Forms.Common.Options
 								SingleSharedComplex.config.ExternalAppLink = txtServer.Text;
 							}
 						}
-						gg.updateSYSTEMCONFIG(SingleSharedComplex.config);
+						repository.updateSYSTEMCONFIG(SingleSharedComplex.config);
 					}
 				}
 
 				XtraMessageBox.Show("Kaydedildi");
 				Close();
 			}
-			catch (Exception eee)
+			catch (Exception ex)
 			{
-				XtraMessageBox.Show("Hata : \n" + eee.Message);
-				Logger.AddLog(eee);
-				logop.DataErors(eee.Message + "\n" + eee.StackTrace, "backgroundWorkerLoad_DoWork", "object", Name);
+				XtraMessageBox.Show("Hata : \n" + ex.Message);
+				Logger.AddLog(ex);
+				logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerLoad_DoWork", "object", Name);
 			}
 		}
 		private void brwsSig_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -203,30 +203,30 @@ namespace RalreMex.Forms.Common.Options
 			}
 			HtmlShower.DocumentText = str;
 		}
-		public Image CompressImage(string path,bool png8,out OldImg xxx, out string size)
+		public Image CompressImage(string path,bool png8,out OldImg compressed, out string size)
 		{
 			LoadingPane.Visible = true;
 			using (Image image = Image.FromFile(path))
 			{
 				using (MemoryStream ms = new MemoryStream())
 				{
-					MagickImage ii = new MagickImage(path);
+					MagickImage magickImage = new MagickImage(path);
 
 					// Strip drops metadata such as EXIF and profiles, which only adds bytes to the
 					// embedded base64.
-					ii.Strip();
-					ii.VirtualPixelMethod = VirtualPixelMethod.Transparent;
+					magickImage.Strip();
+					magickImage.VirtualPixelMethod = VirtualPixelMethod.Transparent;
 					// Magick.NET's Resize keeps the aspect ratio, so the image fits inside
 					// 250x250. A 1000x500 logo becomes 250x125. Images already within 250 on both
 					// sides keep their size.
-					if (ii.Width > 250 || ii.Height > 250)
-						ii.Resize(250, 250);
+					if (magickImage.Width > 250 || magickImage.Height > 250)
+						magickImage.Resize(250, 250);
 
 					if (png8)
-					   ii.Format = MagickFormat.Png8;
+					   magickImage.Format = MagickFormat.Png8;
 
 
-					ii.Write(ms);
+					magickImage.Write(ms);
 					var optimizer = new ImageOptimizer();
 					optimizer.OptimalCompression = true;
 					// Rewind so the optimizer reads the encoded image from its start rather than
@@ -235,27 +235,27 @@ namespace RalreMex.Forms.Common.Options
 					optimizer.Compress(ms);
 					// Integer division by 1000, so 153600 bytes shows as "153 Kb" and anything
 					// under 1000 bytes shows as "0 Kb".
-					long x = ms.Length / 1000;
-					size = x.ToString() + " Kb";
+					long kilobytes = ms.Length / 1000;
+					size = kilobytes.ToString() + " Kb";
 					 byte[] buffer = ms.ToArray();
-					 xxx = new OldImg();
-										xxx.Base64 = Convert.ToBase64String(buffer);
+					 compressed = new OldImg();
+										compressed.Base64 = Convert.ToBase64String(buffer);
 										// Rewind again before decoding the preview, because
 										// ToArray does not move the position.
 										ms.Seek(0, SeekOrigin.Begin);
-										xxx.Img = Image.FromStream(new MemoryStream(buffer));
-					xxx.Type = ii.Format.ToString();
+										compressed.Img = Image.FromStream(new MemoryStream(buffer));
+					compressed.Type = magickImage.Format.ToString();
 
 					// Above 100 Kb (and not already PNG8), the file is reloaded from disk and
-					// re-encoded as PNG8. That inner call overwrites xxx and size, so the caller
+					// re-encoded as PNG8. That inner call overwrites compressed and size, so the caller
 					// gets the PNG8 result. Recursion stops after one level because png8 is then
 					// true.
-					if (x > 100 && !png8)
-						CompressImage(path, true, out xxx, out size);
+					if (kilobytes > 100 && !png8)
+						CompressImage(path, true, out compressed, out size);
 				}
 			}
 			LoadingPane.Visible = false;
-			return xxx.Img;
+			return compressed.Img;
 		}
 	
 
@@ -395,11 +395,11 @@ namespace RalreMex.Forms.Common.Options
                 XtraMessageBox.Show("Kaydedildi");
 			Close();
 			}
-			catch (Exception ee)
+			catch (Exception ex)
 			{
-				XtraMessageBox.Show("Hata : \n" + ee.Message);
-				Logger.AddLog(ee);
-				logop.DataErors(ee.Message + "\n" + ee.StackTrace, "btnArayuzKaydet_Click", "object", Name);
+				XtraMessageBox.Show("Hata : \n" + ex.Message);
+				Logger.AddLog(ex);
+				logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnArayuzKaydet_Click", "object", Name);
 			}
 		}
 
@@ -490,10 +490,10 @@ namespace RalreMex.Forms.Common.Options
 					crdn = find.crd;
 				}
 			}
-			catch (Exception eeee)
+			catch (Exception ex)
 			{
-				Logger.AddLog(eeee);
-				logop.DataErors(eeee.Message + "\n" + eeee.StackTrace, "buttonEdit1_ButtonClick", "object", Name);
+				Logger.AddLog(ex);
+				logop.DataErors(ex.Message + "\n" + ex.StackTrace, "buttonEdit1_ButtonClick", "object", Name);
 			}
 		}
 
@@ -574,9 +574,9 @@ namespace RalreMex.Forms.Common.Options
 
 		private bool save(Data.Model.Model.SYSTEMCONFIG old)
 		{
-			garleniaRepository rr = new garleniaRepository();
+			garleniaRepository repository = new garleniaRepository();
 			// A null result from the update counts as failure.
-			if (rr.updateSYSTEMCONFIG(old) != null)
+			if (repository.updateSYSTEMCONFIG(old) != null)
 				return true;
 			return false;
 		}
@@ -589,8 +589,8 @@ namespace RalreMex.Forms.Common.Options
 				return;
 			}
 			coreEngine core = new coreEngine();
-			bool tkp = await core.SavePortalLogin(txt_portalUser.Text, txt_portalPass.Text);
-			MessageBox.Show(tkp ? "Portal Giriş Bilgileri Kayıt Edildi!" : "Portal Giriş Bilgileri Kayıt Edilemedi!!!");
+			bool saved = await core.SavePortalLogin(txt_portalUser.Text, txt_portalPass.Text);
+			MessageBox.Show(saved ? "Portal Giriş Bilgileri Kayıt Edildi!" : "Portal Giriş Bilgileri Kayıt Edilemedi!!!");
 		}
 
         private async void btn_ProcessExRate_Click(object sender, EventArgs e)
@@ -607,9 +607,9 @@ namespace RalreMex.Forms.Common.Options
 				MessageBox.Show("Kaydedildi.");
 				this.Close();
 			}
-			catch (Exception ee)
+			catch (Exception ex)
 			{
-				logop.DataErors(ee.Message, "btnYaziciSave", "object", Name);
+				logop.DataErors(ex.Message, "btnYaziciSave", "object", Name);
 			}
 		}
 

@@ -152,15 +152,15 @@ namespace RalreMex.Forms.Common.Production
             {
                 if (SingleSharedComplex.prodConfig?.FirstOrDefault(y => y.BrancID == SingleSharedPrimal.subeID && y.WareHouseID == SingleSharedComplex.usrr.DEFAULTDEPO)?.PersonelSecure == true)
                 {
-                    var kk = new Forms.Bascule.kantarKullanici();
-                    kk.ShowDialog();
-                    // k2 stays null when the user check in kantarKullanici was not passed.
-                    if (kk.k2 == null)
+                    var userCheck = new Forms.Bascule.kantarKullanici();
+                    userCheck.ShowDialog();
+                    // foundUser stays null when the user check in kantarKullanici was not passed.
+                    if (userCheck.foundUser == null)
                     {
                         XtraMessageBox.Show("Kullanıcı Denetimden Geçemedi!");
                         return;
                     }
-                    if (kk.k2 == null || !kk.k2.HasPermission(Shared.ExtraCodes.PermissionSystem.PersonelDelete))
+                    if (userCheck.foundUser == null || !userCheck.foundUser.HasPermission(Shared.ExtraCodes.PermissionSystem.PersonelDelete))
                     {
                         XtraMessageBox.Show("Yetkiniz Yok. Yöneticiye Başvurun");
                         return;
@@ -214,21 +214,21 @@ namespace RalreMex.Forms.Common.Production
                 }
                 if (SingleSharedComplex.prodConfig?.FirstOrDefault(y => y.BrancID == SingleSharedPrimal.subeID && y.WareHouseID == SingleSharedComplex.usrr.DEFAULTDEPO)?.PersonelSecure == true)
                 {
-                    var kk = new Forms.Bascule.kantarKullanici();
-                    kk.ShowDialog();
-                    if (kk.k2 == null)
+                    var userCheck = new Forms.Bascule.kantarKullanici();
+                    userCheck.ShowDialog();
+                    if (userCheck.foundUser == null)
                     {
                         XtraMessageBox.Show("Kullanıcı Denetimden Geçemedi!");
                         return;
                     }
-                    if (kk.k2 == null || !kk.k2.HasPermission(Shared.ExtraCodes.PermissionSystem.PersonelAdd))
+                    if (userCheck.foundUser == null || !userCheck.foundUser.HasPermission(Shared.ExtraCodes.PermissionSystem.PersonelAdd))
                     {
                         XtraMessageBox.Show("Yetkiniz Yok. Yöneticiye Başvurun");
                         return;
                     }
 
                     // The verified user becomes the session user from here on.
-                    SingleSharedComplex.usrr = kk.k2;
+                    SingleSharedComplex.usrr = userCheck.foundUser;
 
                 }
 
@@ -278,20 +278,20 @@ namespace RalreMex.Forms.Common.Production
 
                 if (SingleSharedComplex.prodConfig?.FirstOrDefault(y => y.BrancID == SingleSharedPrimal.subeID && y.WareHouseID == SingleSharedComplex.usrr.DEFAULTDEPO)?.PersonelSecure == true)
                 {
-                    var kk = new Forms.Bascule.kantarKullanici();
-                    kk.ShowDialog();
-                    if (kk.k2 == null)
+                    var userCheck = new Forms.Bascule.kantarKullanici();
+                    userCheck.ShowDialog();
+                    if (userCheck.foundUser == null)
                     {
                         XtraMessageBox.Show("Kullanıcı Denetimden Geçemedi!");
                         return;
                     }
-                    if (kk.k2 == null || !kk.k2.HasPermission(Shared.ExtraCodes.PermissionSystem.PersonelAdd))
+                    if (userCheck.foundUser == null || !userCheck.foundUser.HasPermission(Shared.ExtraCodes.PermissionSystem.PersonelAdd))
                     {
                         XtraMessageBox.Show("Yetkiniz Yok. Yöneticiye Başvurun");
                         return;
                     }
 
-                    SingleSharedComplex.usrr = kk.k2;
+                    SingleSharedComplex.usrr = userCheck.foundUser;
 
                 }
 
@@ -345,12 +345,12 @@ namespace RalreMex.Forms.Common.Production
                 if (model != null)
                 {
                     var mydata = new List<FICHELINES> { model };
-                    var rr = new ProductionBarkod { DataSource = mydata };
-                    rr.fICHELINESBindingSource.DataSource = mydata;
+                    var label = new ProductionBarkod { DataSource = mydata };
+                    label.fICHELINESBindingSource.DataSource = mydata;
                     // The label uses the product picture currently on screen.
-                    rr.xrPictureBox1.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource(picProduct.Image);
-                    rr.CreateDocument();
-                    print(1, rr);
+                    label.xrPictureBox1.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource(picProduct.Image);
+                    label.CreateDocument();
+                    print(1, label);
                     // Remembers this band as the profile's default band.
                     Shared.BelvaroProfileManager.SelectedProfileConfig.defaultBand = (int)lookBant.EditValue;
                     // Starting the 15-second wait only after a label was actually sent to print.
@@ -403,13 +403,13 @@ namespace RalreMex.Forms.Common.Production
             {
                 // An empty data source gives the report designer the label layout without real
                 // rows.
-                var rr = new ProductionBarkod { DataSource = new List<FICHELINES>() };
-                rr.fICHELINESBindingSource.DataSource = new List<FICHELINES>();
-                rr.CreateDocument();
-                var r = new raporTasarim();
-                r.raporType = "barkodu";
-                r.rapor = rr;
-                r.ShowDialog();
+                var label = new ProductionBarkod { DataSource = new List<FICHELINES>() };
+                label.fICHELINESBindingSource.DataSource = new List<FICHELINES>();
+                label.CreateDocument();
+                var designer = new raporTasarim();
+                designer.raporType = "barkodu";
+                designer.rapor = label;
+                designer.ShowDialog();
             }
             catch (Exception ex)
             {

@@ -70,16 +70,16 @@ namespace RalreMex.Forms.Common.Production
         {
             try
             {
-                kantarKullanici k = new kantarKullanici();
-                k.ShowDialog();
-                // The sign-in dialog leaves k2 null when the user could not be verified.
-                if (k.k2 == null)
+                kantarKullanici userCheck = new kantarKullanici();
+                userCheck.ShowDialog();
+                // The sign-in dialog leaves foundUser null when the user could not be verified.
+                if (userCheck.foundUser == null)
                 {
                     XtraMessageBox.Show("Kullanıcı Denetimden Geçemedi!");
                     return;
                 }
 
-                if (k.k2 == null || !k.k2.HasPermission(PermissionSystem.PersonelDelete))
+                if (userCheck.foundUser == null || !userCheck.foundUser.HasPermission(PermissionSystem.PersonelDelete))
                 {
                     XtraMessageBox.Show("Yetkiniz Yok. Yöneticiye Başvurun");
                     return;
@@ -87,9 +87,9 @@ namespace RalreMex.Forms.Common.Production
 
                 // Once the permission check passes, the signed-in user becomes the shared current
                 // user for the rest of the application.
-                SingleSharedComplex.usrr = k.k2;
-                buttonEdit1.Text = k.k2.NAME;
-                SingleSharedPrimal.userID = k.k2.ID;
+                SingleSharedComplex.usrr = userCheck.foundUser;
+                buttonEdit1.Text = userCheck.foundUser.NAME;
+                SingleSharedPrimal.userID = userCheck.foundUser.ID;
             }
             catch (Exception exception)
             {

@@ -290,12 +290,12 @@ namespace RalreMex.Forms.Common.NotificationService.Data
                 {
                     if (Atta != null)
                     {
-                        foreach (Attaches bytos in Atta)
+                        foreach (Attaches file in Atta)
                         {
-                            var stre = new MemoryStream(bytos.Data);
-                            var ct = new ContentType(bytos.Mime);
+                            var stre = new MemoryStream(file.Data);
+                            var ct = new ContentType(file.Mime);
                             Attachment attach = new Attachment(stre, ct);
-                            attach.ContentDisposition.FileName = bytos.FileName;
+                            attach.ContentDisposition.FileName = file.FileName;
                             mail.Attachments.Add(attach);
                             msList.Add(stre);
                         }
@@ -345,11 +345,11 @@ namespace RalreMex.Forms.Common.NotificationService.Data
                    base64String = Convert.ToBase64String(imageBytes);
                 }
                     // The exported HTML must contain this exact img markup for the barcode. With
-                    // no match, filo[0] throws and the method returns false. Replace swaps every
+                    // no match, matches[0] throws and the method returns false. Replace swaps every
                     // occurrence of the captured text, not only the one in src.
                     var reg= new Regex(@"--><img alt="""" src=""(.*).png"" style=""width:199px;height:46px;"" />");
-                var filo=reg.Matches(body);
-                body = body.Replace(filo[0].Groups[1].Value, "data:image/png;base64, " + base64String);
+                var matches=reg.Matches(body);
+                body = body.Replace(matches[0].Groups[1].Value, "data:image/png;base64, " + base64String);
                 MailMessage mailMessage = new MailMessage();
                 mailMessage.Subject = subject;
                 mailMessage.Body = body;

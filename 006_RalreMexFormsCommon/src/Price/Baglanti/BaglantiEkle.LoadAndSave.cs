@@ -296,7 +296,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
         /// </summary>
         private bool control()
         {
-            bool v1 = true;
+            bool valid = true;
             foreach (var item in (List<PRICEAGREEMENT>)pRICEAGREEMENTBindingSource.DataSource)
             {
                 tabPane1.SelectedPage = tabNavigationPage8;
@@ -332,7 +332,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
             {
                 tabPane1.SelectedPage = tabNavigationPage8;
                 dxErrorProvider1.SetError(lookCurrency, "Seçiniz");
-                v1 = false;
+                valid = false;
             }
             if (lookWareHouse.EditValue == null)
             {
@@ -353,7 +353,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                 DevExpress.XtraEditors.XtraMessageBox.Show("Teslimat tarihi Sipariş tarihinden 15 günden daha uzun olamaz!\n" + (txtTeminSuresi.DateTime - txtTarih.DateTime).Days + " Gün Talep edilmiş.");
                 return false;
             }
-            else if (v1)
+            else if (valid)
             {
                 // These branches only set an error marker and then fall through to the final
                 // return false.

@@ -346,12 +346,12 @@ namespace RalreMex.Forms.Common.Price.Baglanti
             // before this runs for a stored agreement.
             if (main != null && main.ID != 0)
             {
-                var h = new garleniaRepository();
+                var repository = new garleniaRepository();
                 // Both sums use the same card and agreement and the same -1 arguments. They differ
                 // only in the fourth argument: false fills the open-order figures and true fills
                 // the delivered figures.
-                acikSiparis = h.GetFindAmountAgrement(crdn.ID, main.ID, -1, false, -1);
-                teslimSiparis = h.GetFindAmountAgrement(crdn.ID, main.ID, -1, true, -1);
+                acikSiparis = repository.GetFindAmountAgrement(crdn.ID, main.ID, -1, false, -1);
+                teslimSiparis = repository.GetFindAmountAgrement(crdn.ID, main.ID, -1, true, -1);
             }
 
 
@@ -364,8 +364,8 @@ namespace RalreMex.Forms.Common.Price.Baglanti
             // empty list, so callers have to check for null before binding or iterating.
             if (main != null && main.ID != 0)
             {
-                var h = new garleniaRepository();
-                return h.GetVOUCHERLINESAgreement(main.ID, crdn.ID);
+                var repository = new garleniaRepository();
+                return repository.GetVOUCHERLINESAgreement(main.ID, crdn.ID);
             }
             else
                 return null;

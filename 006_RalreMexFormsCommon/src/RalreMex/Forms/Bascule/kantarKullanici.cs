@@ -9,11 +9,11 @@ namespace RalreMex.Forms.Bascule
 {
     /// <summary>
     /// The user check of the weighbridge and loading screens: the user's special code (card or PIN)
-    /// finds the user. k2 is the user found, null when the check was not passed.
+    /// finds the user. foundUser is the user found, null when the check was not passed.
     /// </summary>
     public class kantarKullanici : XtraForm
     {
-        public USERS k2;
+        public USERS foundUser;
         private TextEdit txtCode;
         private SimpleButton btnOk;
 
@@ -53,11 +53,11 @@ namespace RalreMex.Forms.Bascule
             try
             {
                 if (!string.IsNullOrWhiteSpace(txtCode.Text))
-                    k2 = new garleniaRepository().GetUSERSForBascule(txtCode.Text);
+                    foundUser = new garleniaRepository().GetUSERSForBascule(txtCode.Text);
             }
             catch (Exception ex)
             { Logger.AddLog(ex); }
-            DialogResult = k2 == null ? DialogResult.Cancel : DialogResult.OK;
+            DialogResult = foundUser == null ? DialogResult.Cancel : DialogResult.OK;
             Close();
         }
     }
