@@ -132,7 +132,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
       {
         new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Country1", "Ülke")
       });
-      lookUlke.Properties.DataSource = (object) cOUNTRYBindingSource;
+      lookUlke.Properties.DataSource = cOUNTRYBindingSource;
       lookUlke.Properties.DisplayMember = "Country1";
       lookUlke.Properties.NullText = "Seçiniz";
       lookUlke.Properties.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.Contains;
@@ -140,7 +140,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
       lookUlke.Size = new System.Drawing.Size(292, 28);
       lookUlke.TabIndex = 4;
       lookUlke.EditValueChanged += new System.EventHandler(lookUlke_EditValueChanged);
-      cOUNTRYBindingSource.DataSource = (object) typeof (RalreMex.Data.Model.Model.COUNTRY);
+      cOUNTRYBindingSource.DataSource = typeof (RalreMex.Data.Model.Model.COUNTRY);
       labelControl15.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 162);
       labelControl15.Appearance.Options.UseFont = true;
       labelControl15.Location = new System.Drawing.Point(11, 163);
@@ -172,14 +172,14 @@ namespace RalreMex.Forms.Common.CurrentAccount
       buttonImageOptions4.SvgImageSize = new System.Drawing.Size(20, 20);
       lookIlce.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[2]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton(ButtonPredefines.Combo, "", -1, true, true, false, buttonImageOptions1, new DevExpress.Utils.KeyShortcut(Keys.None), appearanceObject1, appearanceObject2, appearanceObject3, appearanceObject4, "", (object) null, (DevExpress.Utils.SuperToolTip) null, DevExpress.Utils.ToolTipAnchor.Default),
-        new DevExpress.XtraEditors.Controls.EditorButton(ButtonPredefines.Glyph, "Ekle", -1, true, true, false, buttonImageOptions4, new DevExpress.Utils.KeyShortcut(Keys.None), appearanceObject5, appearanceObject6, appearanceObject7, appearanceObject8, "", (object) null, (DevExpress.Utils.SuperToolTip) null, DevExpress.Utils.ToolTipAnchor.Default)
+        new DevExpress.XtraEditors.Controls.EditorButton(ButtonPredefines.Combo, "", -1, true, true, false, buttonImageOptions1, new DevExpress.Utils.KeyShortcut(Keys.None), appearanceObject1, appearanceObject2, appearanceObject3, appearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default),
+        new DevExpress.XtraEditors.Controls.EditorButton(ButtonPredefines.Glyph, "Ekle", -1, true, true, false, buttonImageOptions4, new DevExpress.Utils.KeyShortcut(Keys.None), appearanceObject5, appearanceObject6, appearanceObject7, appearanceObject8, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)
       });
       lookIlce.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[1]
       {
         new DevExpress.XtraEditors.Controls.LookUpColumnInfo("ILCE", "İLÇE")
       });
-      lookIlce.Properties.DataSource = (object) iLCE_TABLEBindingSource;
+      lookIlce.Properties.DataSource = iLCE_TABLEBindingSource;
       lookIlce.Properties.DisplayMember = "ILCE";
       lookIlce.Properties.NullText = "Seçiniz";
       lookIlce.Properties.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.Contains;
@@ -187,7 +187,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
       lookIlce.Size = new System.Drawing.Size(158, 28);
       lookIlce.TabIndex = 3;
       lookIlce.ButtonClick += new ButtonPressedEventHandler(lookIlce_ButtonClick);
-      iLCE_TABLEBindingSource.DataSource = (object) typeof (RalreMex.Data.Model.Model.ILCE_TABLE);
+      iLCE_TABLEBindingSource.DataSource = typeof (RalreMex.Data.Model.Model.ILCE_TABLE);
       lookIl.Location = new System.Drawing.Point(90, 126);
       lookIl.Name = "lookIl";
       lookIl.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(byte.MaxValue, byte.MaxValue, 192);
@@ -206,7 +206,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
       {
         new DevExpress.XtraEditors.Controls.LookUpColumnInfo("IL", "İL")
       });
-      lookIl.Properties.DataSource = (object) iL_TABLEBindingSource;
+      lookIl.Properties.DataSource = iL_TABLEBindingSource;
       lookIl.Properties.DisplayMember = "IL";
       lookIl.Properties.NullText = "Seçiniz";
       lookIl.Properties.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.Contains;
@@ -267,35 +267,35 @@ namespace RalreMex.Forms.Common.CurrentAccount
       txtSpecialCode.Properties.MaxLength = 50;
       txtSpecialCode.Size = new System.Drawing.Size(292, 28);
       txtSpecialCode.TabIndex = 16;
-      dxErrorProvider1.ContainerControl = (System.Windows.Forms.ContainerControl) this;
+      dxErrorProvider1.ContainerControl = this;
       this.backgroundWorkerSave.DoWork += new DoWorkEventHandler(this.backgroundWorkerSave_DoWork);
       this.backgroundWorkerSave.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.backgroundWorkerSave_RunWorkerCompleted);
       this.backgroundWorkerLoad.DoWork += new DoWorkEventHandler(this.backgroundWorkerLoad_DoWork);
       this.backgroundWorkerLoad.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.backgroundWorkerLoad_RunWorkerCompleted);
-      groupControl3.Controls.Add((System.Windows.Forms.Control) this.gridControl2);
+      groupControl3.Controls.Add(this.gridControl2);
       groupControl3.Location = new System.Drawing.Point(894, 0);
       groupControl3.Name = "groupControl3";
       groupControl3.Size = new System.Drawing.Size(307, 204);
       groupControl3.TabIndex = 5;
       groupControl3.Text = "Cari Gruplar";
-      this.gridControl2.DataSource = (object) this.cARDGROUPBindingSource;
+      this.gridControl2.DataSource = this.cARDGROUPBindingSource;
       this.gridControl2.Dock = DockStyle.Fill;
       this.gridControl2.Location = new System.Drawing.Point(2, 23);
-      this.gridControl2.MainView = (DevExpress.XtraGrid.Views.Base.BaseView) this.gridView2;
+      this.gridControl2.MainView = this.gridView2;
       this.gridControl2.Name = "gridControl2";
       this.gridControl2.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[3]
       {
-        (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemLookUpEdit1,
-        (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemButtonEdit2,
-        (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemLookUpEdit2
+        this.repositoryItemLookUpEdit1,
+        this.repositoryItemButtonEdit2,
+        this.repositoryItemLookUpEdit2
       });
       this.gridControl2.Size = new System.Drawing.Size(303, 179);
       this.gridControl2.TabIndex = 2;
       this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
       {
-        (DevExpress.XtraGrid.Views.Base.BaseView) this.gridView2
+        this.gridView2
       });
-      this.cARDGROUPBindingSource.DataSource = (object) typeof (RalreMex.Data.Model.Model.CARDGROUP);
+      this.cARDGROUPBindingSource.DataSource = typeof (RalreMex.Data.Model.Model.CARDGROUP);
       this.gridView2.Appearance.TopNewRow.BackColor = System.Drawing.Color.FromArgb(128, (int) byte.MaxValue, 128);
       this.gridView2.Appearance.TopNewRow.Options.UseBackColor = true;
       this.gridView2.Columns.AddRange(new GridColumn[4]
@@ -315,7 +315,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
       this.colMAINSTOCK_KIND.AppearanceCell.BackColor = System.Drawing.Color.FromArgb((int) byte.MaxValue, 224, 192);
       this.colMAINSTOCK_KIND.AppearanceCell.Options.UseBackColor = true;
       this.colMAINSTOCK_KIND.Caption = "Döviz tip";
-      this.colMAINSTOCK_KIND.ColumnEdit = (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemLookUpEdit2;
+      this.colMAINSTOCK_KIND.ColumnEdit = this.repositoryItemLookUpEdit2;
       this.colMAINSTOCK_KIND.FieldName = "CURRENCYID";
       this.colMAINSTOCK_KIND.Name = "colMAINSTOCK_KIND";
       this.colMAINSTOCK_KIND.Visible = true;
@@ -330,12 +330,12 @@ namespace RalreMex.Forms.Common.CurrentAccount
       {
         new DevExpress.XtraEditors.Controls.LookUpColumnInfo("CURRENCYNAME", "Döviz")
       });
-      this.repositoryItemLookUpEdit2.DataSource = (object) this.cURRENCIESBindingSource;
+      this.repositoryItemLookUpEdit2.DataSource = this.cURRENCIESBindingSource;
       this.repositoryItemLookUpEdit2.DisplayMember = "CURRENCYNAME";
       this.repositoryItemLookUpEdit2.Name = "repositoryItemLookUpEdit2";
       this.repositoryItemLookUpEdit2.NullText = "";
       this.repositoryItemLookUpEdit2.ValueMember = "ID";
-      this.cURRENCIESBindingSource.DataSource = (object) typeof (RalreMex.Data.Model.Model.CURRENCIES);
+      this.cURRENCIESBindingSource.DataSource = typeof (RalreMex.Data.Model.Model.CURRENCIES);
       this.colSPEC.Caption = "Muhasebe Kod";
       this.colSPEC.FieldName = "COD";
       this.colSPEC.Name = "colSPEC";
@@ -343,7 +343,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
       this.colSPEC.VisibleIndex = 1;
       this.colSPEC.Width = 99;
       this.gridColumn2.Caption = "SİL";
-      this.gridColumn2.ColumnEdit = (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemButtonEdit2;
+      this.gridColumn2.ColumnEdit = this.repositoryItemButtonEdit2;
       this.gridColumn2.Name = "gridColumn2";
       this.gridColumn2.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
       this.gridColumn2.Visible = true;
@@ -353,7 +353,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
       buttonImageOptions2.SvgImageSize = new System.Drawing.Size(24, 24);
       this.repositoryItemButtonEdit2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton(ButtonPredefines.Glyph, "", 40, true, true, true, buttonImageOptions2, new DevExpress.Utils.KeyShortcut(Keys.None), appearanceObject9, appearanceObject10, appearanceObject11, appearanceObject12, "", (object) null, (DevExpress.Utils.SuperToolTip) null, DevExpress.Utils.ToolTipAnchor.Default)
+        new DevExpress.XtraEditors.Controls.EditorButton(ButtonPredefines.Glyph, "", 40, true, true, true, buttonImageOptions2, new DevExpress.Utils.KeyShortcut(Keys.None), appearanceObject9, appearanceObject10, appearanceObject11, appearanceObject12, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)
       });
       this.repositoryItemButtonEdit2.Name = "repositoryItemButtonEdit2";
       this.repositoryItemButtonEdit2.TextEditStyle = TextEditStyles.HideTextEditor;
@@ -394,8 +394,8 @@ namespace RalreMex.Forms.Common.CurrentAccount
       this.progressPanel1.TabIndex = 9;
       this.progressPanel1.Visible = false;
       this.progressPanel1.WaitAnimationType = DevExpress.Utils.Animation.WaitingAnimatorType.Line;
-      groupControl5.Controls.Add((System.Windows.Forms.Control) this.simpleButton2);
-      groupControl5.Controls.Add((System.Windows.Forms.Control) this.pictureEdit2);
+      groupControl5.Controls.Add(this.simpleButton2);
+      groupControl5.Controls.Add(this.pictureEdit2);
       groupControl5.Location = new System.Drawing.Point(894, 477);
       groupControl5.Name = "groupControl5";
       groupControl5.Size = new System.Drawing.Size(305, 208);
@@ -417,12 +417,12 @@ namespace RalreMex.Forms.Common.CurrentAccount
       this.pictureEdit2.Click += new System.EventHandler(this.pictureEdit2_Click);
       this.browse_Pic.FileName = "Image files|*.bmp;*.jpg;*.jpeg;*.gif;*.png;*.tif|All files|*.*";
       this.browse_CardPic.FileName = "Image files|*.bmp;*.jpg;*.jpeg;*.gif;*.png;*.tif|All files|*.*";
-      tabPane1.Controls.Add((System.Windows.Forms.Control) this.tabNavigationPage1);
-      tabPane1.Controls.Add((System.Windows.Forms.Control) this.tabNavigationPage2);
-      tabPane1.Controls.Add((System.Windows.Forms.Control) this.tabNavigationPage4);
-      tabPane1.Controls.Add((System.Windows.Forms.Control) this.tabNavigationPage3);
-      tabPane1.Controls.Add((System.Windows.Forms.Control) this.tabNavigationPage5);
-      tabPane1.Controls.Add((System.Windows.Forms.Control) this.tabNavigationPage6);
+      tabPane1.Controls.Add(this.tabNavigationPage1);
+      tabPane1.Controls.Add(this.tabNavigationPage2);
+      tabPane1.Controls.Add(this.tabNavigationPage4);
+      tabPane1.Controls.Add(this.tabNavigationPage3);
+      tabPane1.Controls.Add(this.tabNavigationPage5);
+      tabPane1.Controls.Add(this.tabNavigationPage6);
       tabPane1.Location = new System.Drawing.Point(451, 0);
       tabPane1.Name = "tabPane1";
       tabPane1.Pages.AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[6]
@@ -440,30 +440,30 @@ namespace RalreMex.Forms.Common.CurrentAccount
       tabPane1.TabIndex = 11;
       tabPane1.Text = "tabPane1";
       this.tabNavigationPage1.Caption = "Detaylar";
-      this.tabNavigationPage1.Controls.Add((System.Windows.Forms.Control) groupControl2);
+      this.tabNavigationPage1.Controls.Add(groupControl2);
       this.tabNavigationPage1.Name = "tabNavigationPage1";
       this.tabNavigationPage1.Size = new System.Drawing.Size(437, 652);
       this.tabNavigationPage2.Caption = "Plasiyer";
-      this.tabNavigationPage2.Controls.Add((System.Windows.Forms.Control) this.gridControl1);
+      this.tabNavigationPage2.Controls.Add(this.gridControl1);
       this.tabNavigationPage2.Name = "tabNavigationPage2";
       this.tabNavigationPage2.Size = new System.Drawing.Size(437, 652);
-      this.gridControl1.DataSource = (object) this.sALESPERSONBindingSource;
+      this.gridControl1.DataSource = this.sALESPERSONBindingSource;
       this.gridControl1.Dock = DockStyle.Fill;
       this.gridControl1.Location = new System.Drawing.Point(0, 0);
-      this.gridControl1.MainView = (DevExpress.XtraGrid.Views.Base.BaseView) this.gridView1;
+      this.gridControl1.MainView = this.gridView1;
       this.gridControl1.Name = "gridControl1";
       this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[2]
       {
-        (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemButtonEdit1,
-        (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemLookUpEdit3
+        this.repositoryItemButtonEdit1,
+        this.repositoryItemLookUpEdit3
       });
       this.gridControl1.Size = new System.Drawing.Size(437, 652);
       this.gridControl1.TabIndex = 3;
       this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
       {
-        (DevExpress.XtraGrid.Views.Base.BaseView) this.gridView1
+        this.gridView1
       });
-      this.sALESPERSONBindingSource.DataSource = (object) typeof (RalreMex.Data.Model.Model.SALESPERSON);
+      this.sALESPERSONBindingSource.DataSource = typeof (RalreMex.Data.Model.Model.SALESPERSON);
       this.gridView1.Appearance.TopNewRow.BackColor = System.Drawing.Color.FromArgb(128, (int) byte.MaxValue, 128);
       this.gridView1.Appearance.TopNewRow.Options.UseBackColor = true;
       this.gridView1.Columns.AddRange(new GridColumn[4]
@@ -482,7 +482,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
       this.gridView1.OptionsView.ShowGroupPanel = false;
       this.gridView1.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridView1_InitNewRow);
       this.gridColumn4.Caption = "SİL";
-      this.gridColumn4.ColumnEdit = (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemButtonEdit1;
+      this.gridColumn4.ColumnEdit = this.repositoryItemButtonEdit1;
       this.gridColumn4.Name = "gridColumn4";
       this.gridColumn4.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
       this.gridColumn4.Visible = true;
@@ -493,13 +493,13 @@ namespace RalreMex.Forms.Common.CurrentAccount
       buttonImageOptions3.SvgImageSize = new System.Drawing.Size(24, 24);
       this.repositoryItemButtonEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton(ButtonPredefines.Glyph, "", 40, true, true, true, buttonImageOptions3, new DevExpress.Utils.KeyShortcut(Keys.None), appearanceObject13, appearanceObject14, appearanceObject15, appearanceObject16, "", (object) null, (DevExpress.Utils.SuperToolTip) null, DevExpress.Utils.ToolTipAnchor.Default)
+        new DevExpress.XtraEditors.Controls.EditorButton(ButtonPredefines.Glyph, "", 40, true, true, true, buttonImageOptions3, new DevExpress.Utils.KeyShortcut(Keys.None), appearanceObject13, appearanceObject14, appearanceObject15, appearanceObject16, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)
       });
       this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
       this.repositoryItemButtonEdit1.TextEditStyle = TextEditStyles.HideTextEditor;
       this.repositoryItemButtonEdit1.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemButtonEdit1_ButtonClick);
       this.colUSERS.Caption = "Plasiyer";
-      this.colUSERS.ColumnEdit = (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemLookUpEdit3;
+      this.colUSERS.ColumnEdit = this.repositoryItemLookUpEdit3;
       this.colUSERS.FieldName = "SALESPERSONUSER";
       this.colUSERS.Name = "colUSERS";
       this.colUSERS.Visible = true;
@@ -515,13 +515,13 @@ namespace RalreMex.Forms.Common.CurrentAccount
         new DevExpress.XtraEditors.Controls.LookUpColumnInfo("USERNAME", "Plasiyer"),
         new DevExpress.XtraEditors.Controls.LookUpColumnInfo("TEL", "Tel")
       });
-      this.repositoryItemLookUpEdit3.DataSource = (object) this.uSERSBindingSource;
+      this.repositoryItemLookUpEdit3.DataSource = this.uSERSBindingSource;
       this.repositoryItemLookUpEdit3.DisplayMember = "USERNAME";
       this.repositoryItemLookUpEdit3.Name = "repositoryItemLookUpEdit3";
       this.repositoryItemLookUpEdit3.NullText = "Seçiniz";
       this.repositoryItemLookUpEdit3.ValueMember = "ID";
       this.repositoryItemLookUpEdit3.EditValueChanged += new System.EventHandler(this.repositoryItemLookUpEdit3_EditValueChanged);
-      this.uSERSBindingSource.DataSource = (object) typeof (RalreMex.Data.Model.Model.USERS);
+      this.uSERSBindingSource.DataSource = typeof (RalreMex.Data.Model.Model.USERS);
       this.colPARTICIPATEDATE.Caption = "Tarih";
       this.colPARTICIPATEDATE.FieldName = "PARTICIPATEDATE";
       this.colPARTICIPATEDATE.Name = "colPARTICIPATEDATE";
@@ -535,7 +535,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
       this.colCOMMISIONPER.VisibleIndex = 3;
       this.colCOMMISIONPER.Width = 80;
       this.tabNavigationPage4.Caption = "Son Hareket";
-      this.tabNavigationPage4.Controls.Add((System.Windows.Forms.Control) this.labelControl26);
+      this.tabNavigationPage4.Controls.Add(this.labelControl26);
       this.tabNavigationPage4.Name = "tabNavigationPage4";
       this.tabNavigationPage4.PageVisible = false;
       this.tabNavigationPage4.Size = new System.Drawing.Size(437, 685);
@@ -548,11 +548,11 @@ namespace RalreMex.Forms.Common.CurrentAccount
       this.labelControl26.Text = "Çok Yakında";
       this.labelControl26.Visible = false;
       this.tabNavigationPage3.Caption = "Özel Fiyatlar";
-      this.tabNavigationPage3.Controls.Add((System.Windows.Forms.Control) this.grid_ayarlar);
-      this.tabNavigationPage3.Controls.Add((System.Windows.Forms.Control) this.labelControl31);
+      this.tabNavigationPage3.Controls.Add(this.grid_ayarlar);
+      this.tabNavigationPage3.Controls.Add(this.labelControl31);
       this.tabNavigationPage3.Name = "tabNavigationPage3";
       this.tabNavigationPage3.Size = new System.Drawing.Size(437, 652);
-      this.grid_ayarlar.DataSource = (object) this.pRICENOAGREEMENTBindingSource;
+      this.grid_ayarlar.DataSource = this.pRICENOAGREEMENTBindingSource;
       this.grid_ayarlar.Dock = DockStyle.Fill;
       this.grid_ayarlar.EmbeddedNavigator.Buttons.Append.Visible = false;
       this.grid_ayarlar.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
@@ -566,22 +566,22 @@ namespace RalreMex.Forms.Common.CurrentAccount
       this.grid_ayarlar.EmbeddedNavigator.Buttons.PrevPage.Hint = "Önceki Sayfa";
       this.grid_ayarlar.EmbeddedNavigator.Buttons.Remove.Hint = "Satırı Seç ve Sil";
       this.grid_ayarlar.Location = new System.Drawing.Point(0, 0);
-      this.grid_ayarlar.MainView = (DevExpress.XtraGrid.Views.Base.BaseView) this.gridViewPriceNoAgreement;
+      this.grid_ayarlar.MainView = this.gridViewPriceNoAgreement;
       this.grid_ayarlar.Name = "grid_ayarlar";
       this.grid_ayarlar.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[4]
       {
-        (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemLookUpEdit4,
-        (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemButtonEdit3,
-        (DevExpress.XtraEditors.Repository.RepositoryItem) this.searchedMainStock,
-        (DevExpress.XtraEditors.Repository.RepositoryItem) this.repositoryItemLookUpEdit6
+        this.repositoryItemLookUpEdit4,
+        this.repositoryItemButtonEdit3,
+        this.searchedMainStock,
+        this.repositoryItemLookUpEdit6
       });
       this.grid_ayarlar.Size = new System.Drawing.Size(437, 652);
       this.grid_ayarlar.TabIndex = 47;
       this.grid_ayarlar.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
       {
-        (DevExpress.XtraGrid.Views.Base.BaseView) this.gridViewPriceNoAgreement
+        this.gridViewPriceNoAgreement
       });
-      this.pRICENOAGREEMENTBindingSource.DataSource = (object) typeof (RalreMex.Data.Model.Model.PRICENOAGREEMENT);
+      this.pRICENOAGREEMENTBindingSource.DataSource = typeof (RalreMex.Data.Model.Model.PRICENOAGREEMENT);
       this.gridViewPriceNoAgreement.Appearance.ColumnFilterButton.BackColor = System.Drawing.Color.FromArgb(162, 194, 102);
       this.gridViewPriceNoAgreement.Appearance.ColumnFilterButton.BorderColor = System.Drawing.Color.FromArgb(162, 194, 102);
       this.gridViewPriceNoAgreement.Appearance.ColumnFilterButton.ForeColor = System.Drawing.Color.Black;

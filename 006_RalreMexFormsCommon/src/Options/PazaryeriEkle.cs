@@ -107,7 +107,7 @@ public class PazaryeriEkle : XtraForm
 		logop = new logOperator();
 		try
 		{
-			((Control)(object)progressPanel1).Visible = false;
+			progressPanel1.Visible = false;
 			wAREHOUSESBindingSource.DataSource = SingleSharedComplex.warehouses;
 			// The marketplace items are the enum values in declaration order. Load and save both
 			// rely on that order to map between the combo index and TypeID.
@@ -115,7 +115,7 @@ public class PazaryeriEkle : XtraForm
 			if (main != null)
 			{
 				int? typeID;
-				((Control)(object)comboBazaar).Text = main.Name;
+				comboBazaar.Text = main.Name;
 				ComboBoxEdit obj = comboBazaar;
 				int? typeID2 = main.TypeID;
 				int num;
@@ -145,40 +145,40 @@ public class PazaryeriEkle : XtraForm
 				{
 					comboAktif.SelectedIndex = 1;
 				}
-				((BaseEdit)(object)txtCode).EditValue = main.ShortCode;
-				((BaseEdit)(object)txtDevID).EditValue = main.DevID;
-				((BaseEdit)(object)txtApiKey).EditValue = main.ApiKey;
-				((BaseEdit)(object)txtSecret).EditValue = main.Secret;
-				((BaseEdit)(object)txtUserName).EditValue = main.UserName;
-				((BaseEdit)(object)txtPass).EditValue = main.Password;
-				((BaseEdit)(object)lookWareHouse).EditValue = main.WAREHOUSEID;
-				((BaseEdit)(object)lookBranch).EditValue = main.BranchID;
+				txtCode.EditValue = main.ShortCode;
+				txtDevID.EditValue = main.DevID;
+				txtApiKey.EditValue = main.ApiKey;
+				txtSecret.EditValue = main.Secret;
+				txtUserName.EditValue = main.UserName;
+				txtPass.EditValue = main.Password;
+				lookWareHouse.EditValue = main.WAREHOUSEID;
+				lookBranch.EditValue = main.BranchID;
 				// The linked card is kept, so an unchanged card still writes the same cardID on
 				// save.
 				crdn = main.CARDS;
 				if (crdn != null)
 				{
-					((Control)(object)buttonEdit1).Text = crdn?.NAME;
+					buttonEdit1.Text = crdn?.NAME;
 				}
-				((BaseEdit)(object)txtVade).EditValue = main.Vade;
-				((Control)(object)btnKaydet).Text = "Güncelle";
+				txtVade.EditValue = main.Vade;
+				btnKaydet.Text = "Güncelle";
 			}
 			else
 			{
-				((BaseEdit)(object)lookBranch).EditValue = SingleSharedPrimal.subeID;
+				lookBranch.EditValue = SingleSharedPrimal.subeID;
 			}
 			// In view-only mode, hiding the button also turns off the F2 shortcut, because the key
 			// handler checks the button's visibility.
 			if (look)
 			{
-				((Control)(object)btnKaydet).Visible = false;
-				((Control)(object)groupControl1).Enabled = false;
+				btnKaydet.Visible = false;
+				groupControl1.Enabled = false;
 			}
 		}
 		catch (Exception ex)
 		{
 			Logger.AddLog(ex);
-			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "StokKartEkle_Load", "object", ((Control)(object)this).Name);
+			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "StokKartEkle_Load", "object", this.Name);
 		}
 	}
 
@@ -195,15 +195,15 @@ public class PazaryeriEkle : XtraForm
 				// This value is one more than the selected enum value. It is overwritten below
 				// when the connection is active.
 				main.TypeID = (int)comboBazaar.SelectedItem + 1;
-				main.ShortCode = ((Control)(object)txtCode).Text;
-				main.DevID = ((Control)(object)txtDevID).Text;
-				main.ApiKey = ((Control)(object)txtApiKey).Text;
-				main.Secret = ((Control)(object)txtSecret).Text;
-				main.UserName = ((Control)(object)txtUserName).Text;
-				main.Password = ((Control)(object)txtPass).Text;
+				main.ShortCode = txtCode.Text;
+				main.DevID = txtDevID.Text;
+				main.ApiKey = txtApiKey.Text;
+				main.Secret = txtSecret.Text;
+				main.UserName = txtUserName.Text;
+				main.Password = txtPass.Text;
 				// The branch is guaranteed non-null by control(), which runs before the worker
 				// starts.
-				main.BranchID = (int)((BaseEdit)(object)lookBranch).EditValue;
+				main.BranchID = (int)lookBranch.EditValue;
 				// For an active connection, the enum value itself is stored. For a passive one,
 				// the value from above is negated, so enum value 2 is stored as -3.
 				if (comboAktif.SelectedIndex == 1)
@@ -229,10 +229,10 @@ public class PazaryeriEkle : XtraForm
 				main.cardID = crdn?.ID;
 				// An empty Vade box makes Convert.ToInt32 throw. The save then falls into the
 				// catch and never sets a result.
-				main.Vade = Convert.ToInt32(((Control)(object)txtVade).Text);
-				main.Name = ((Control)(object)comboBazaar).Text;
+				main.Vade = Convert.ToInt32(txtVade.Text);
+				main.Name = comboBazaar.Text;
 				// A warehouse is optional, so a null EditValue is stored as null.
-				main.WAREHOUSEID = (int?)((BaseEdit)(object)lookWareHouse).EditValue;
+				main.WAREHOUSEID = (int?)lookWareHouse.EditValue;
 				// The repository's returned object replaces main, so later reads see the saved
 				// record.
 				main = garleniaRepository.updateBazaars(main);
@@ -241,13 +241,13 @@ public class PazaryeriEkle : XtraForm
 			{
 				main = new Bazaars();
 				main.TypeID = (int)comboBazaar.SelectedItem + 1;
-				main.ShortCode = ((Control)(object)txtCode).Text;
-				main.DevID = ((Control)(object)txtDevID).Text;
-				main.ApiKey = ((Control)(object)txtApiKey).Text;
-				main.Secret = ((Control)(object)txtSecret).Text;
-				main.UserName = ((Control)(object)txtUserName).Text;
-				main.Password = ((Control)(object)txtPass).Text;
-				main.BranchID = (int)((BaseEdit)(object)lookBranch).EditValue;
+				main.ShortCode = txtCode.Text;
+				main.DevID = txtDevID.Text;
+				main.ApiKey = txtApiKey.Text;
+				main.Secret = txtSecret.Text;
+				main.UserName = txtUserName.Text;
+				main.Password = txtPass.Text;
+				main.BranchID = (int)lookBranch.EditValue;
 				if (comboAktif.SelectedIndex == 1)
 				{
 					main.TypeID = (int)comboBazaar.SelectedItem;
@@ -268,9 +268,9 @@ public class PazaryeriEkle : XtraForm
 					bazaars2.TypeID = typeID2;
 				}
 				main.cardID = crdn?.ID;
-				main.Vade = Convert.ToInt32(((Control)(object)txtVade).Text);
-				main.Name = ((Control)(object)comboBazaar).Text;
-				main.WAREHOUSEID = (int?)((BaseEdit)(object)lookWareHouse).EditValue;
+				main.Vade = Convert.ToInt32(txtVade.Text);
+				main.Name = comboBazaar.Text;
+				main.WAREHOUSEID = (int?)lookWareHouse.EditValue;
 				main = garleniaRepository.InsertBazaars(main);
 			}
 			// "ok" is the only success signal. Any exception leaves Result null, and the completed
@@ -280,7 +280,7 @@ public class PazaryeriEkle : XtraForm
 		catch (Exception ex)
 		{
 			Logger.AddLog(ex);
-			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerSave_DoWork", "object", ((Control)(object)this).Name);
+			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerSave_DoWork", "object", this.Name);
 		}
 	}
 
@@ -290,13 +290,13 @@ public class PazaryeriEkle : XtraForm
 	/// </summary>
 	private bool control()
 	{
-		if (((BaseEdit)(object)lookBranch).EditValue == null)
+		if (lookBranch.EditValue == null)
 		{
-			dxErrorProvider1.SetError((Control)(object)lookBranch, "Boş Olamaz");
+			dxErrorProvider1.SetError(lookBranch, "Boş Olamaz");
 		}
 		else if (comboBazaar.SelectedIndex == -1)
 		{
-			dxErrorProvider1.SetError((Control)(object)comboBazaar, "Boş Olamaz");
+			dxErrorProvider1.SetError(comboBazaar, "Boş Olamaz");
 		}
 		else
 		{
@@ -312,14 +312,14 @@ public class PazaryeriEkle : XtraForm
 		{
 			if (control())
 			{
-				((Control)(object)progressPanel1).Visible = true;
+				progressPanel1.Visible = true;
 				backgroundWorkerSave.RunWorkerAsync();
 			}
 		}
 		catch (Exception ex)
 		{
 			Logger.AddLog(ex);
-			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnKaydet_Click", "object", ((Control)(object)this).Name);
+			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "btnKaydet_Click", "object", this.Name);
 		}
 	}
 
@@ -332,7 +332,7 @@ public class PazaryeriEkle : XtraForm
 			if ((e.Result?.ToString() ?? string.Empty) == "ok")
 			{
 				base.DialogResult = DialogResult.OK;
-				((Form)(object)this).Close();
+				this.Close();
 			}
 			else
 			{
@@ -342,18 +342,18 @@ public class PazaryeriEkle : XtraForm
 		catch (Exception ex)
 		{
 			Logger.AddLog(ex);
-			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerSave_RunWorkerCompleted", "object", ((Control)(object)this).Name);
+			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "backgroundWorkerSave_RunWorkerCompleted", "object", this.Name);
 		}
-		((Control)(object)progressPanel1).Visible = false;
+		progressPanel1.Visible = false;
 	}
 
 	private void DepoEkle_KeyDown(object sender, KeyEventArgs e)
 	{
 		if (e.KeyCode == Keys.Escape)
 		{
-			((Form)(object)this).Close();
+			this.Close();
 		}
-		else if (e.KeyCode == Keys.F2 && ((Control)(object)btnKaydet).Visible)
+		else if (e.KeyCode == Keys.F2 && btnKaydet.Visible)
 		{
 			// F2 goes through the same validation and background save as a click.
 			btnKaydet_Click(null, null);
@@ -373,22 +373,22 @@ public class PazaryeriEkle : XtraForm
 		try
 		{
 			carilerServer carilerServer = new carilerServer();
-			((Form)(object)carilerServer).ShowDialog();
-			if (((Form)(object)carilerServer).DialogResult == DialogResult.OK)
+			carilerServer.ShowDialog();
+			if (carilerServer.DialogResult == DialogResult.OK)
 			{
-				((Control)(object)buttonEdit1).Text = carilerServer.crd.NAME;
+				buttonEdit1.Text = carilerServer.crd.NAME;
 				// Only a dialog closed with OK replaces the selected card. Cancelling keeps the
 				// previous card.
 				crdn = carilerServer.crd;
-				((Control)(object)buttonEdit1).Text = crdn.NAME;
-				((Control)(object)progressPanel1).Visible = true;
-				((Control)(object)progressPanel1).Visible = false;
+				buttonEdit1.Text = crdn.NAME;
+				progressPanel1.Visible = true;
+				progressPanel1.Visible = false;
 			}
 		}
 		catch (Exception ex)
 		{
 			Logger.AddLog(ex);
-			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "buttonEdit1_ButtonClick", "object", ((Control)(object)this).Name);
+			logop.DataErors(ex.Message + "\n" + ex.StackTrace, "buttonEdit1_ButtonClick", "object", this.Name);
 		}
 	}
 
@@ -445,7 +445,7 @@ public class PazaryeriEkle : XtraForm
 		this.bindingUserTypes = new System.Windows.Forms.BindingSource(this.components);
 		this.wAREHOUSESBindingSource = new System.Windows.Forms.BindingSource(this.components);
 		((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
-		((System.Windows.Forms.Control)(object)this.groupControl1).SuspendLayout();
+		this.groupControl1.SuspendLayout();
 		((System.ComponentModel.ISupportInitialize)(this.txtVade.Properties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.txtSecret.Properties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.txtApiKey.Properties)).BeginInit();
@@ -463,274 +463,274 @@ public class PazaryeriEkle : XtraForm
 		((System.ComponentModel.ISupportInitialize)(this.bRANCHBindingSource)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.bindingUserTypes)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.wAREHOUSESBindingSource)).BeginInit();
-		((System.Windows.Forms.Control)(object)this).SuspendLayout();
-		((BaseStyleControl)(object)this.btnKaydet).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((BaseStyleControl)(object)this.btnKaydet).Appearance.Options.UseFont = true;
-		((System.Windows.Forms.Control)(object)this.btnKaydet).Dock = System.Windows.Forms.DockStyle.Bottom;
-		((DevExpress.Utils.ImageOptions)(object)this.btnKaydet.ImageOptions).SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("btnKaydet.ImageOptions.SvgImage");
-		((System.Windows.Forms.Control)(object)this.btnKaydet).Location = new System.Drawing.Point(0, 505);
-		((System.Windows.Forms.Control)(object)this.btnKaydet).Name = "btnKaydet";
-		((System.Windows.Forms.Control)(object)this.btnKaydet).Size = new System.Drawing.Size(420, 32);
-		((System.Windows.Forms.Control)(object)this.btnKaydet).TabIndex = 3;
-		((System.Windows.Forms.Control)(object)this.btnKaydet).Text = "Kaydet - F2";
-		((System.Windows.Forms.Control)(object)this.btnKaydet).Click += new System.EventHandler(btnKaydet_Click);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.lookWareHouse);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl28);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.txtVade);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl11);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.txtSecret);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl9);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.txtApiKey);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl10);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.txtDevID);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl8);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.txtCode);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl7);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.comboBazaar);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl6);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.buttonEdit1);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl3);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.txtPass);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl5);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl1);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl21);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.comboAktif);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.lookBranch);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.txtExplanation);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.txtUserName);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl2);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Controls.Add((System.Windows.Forms.Control)(object)this.labelControl4);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Location = new System.Drawing.Point(8, 3);
-		((System.Windows.Forms.Control)(object)this.groupControl1).Name = "groupControl1";
-		((System.Windows.Forms.Control)(object)this.groupControl1).Size = new System.Drawing.Size(401, 495);
-		((System.Windows.Forms.Control)(object)this.groupControl1).TabIndex = 1;
-		((System.Windows.Forms.Control)(object)this.groupControl1).Text = "Pazaryeri Bilgileri";
-		((System.Windows.Forms.Control)(object)this.txtVade).Location = new System.Drawing.Point(111, 354);
-		((System.Windows.Forms.Control)(object)this.txtVade).Name = "txtVade";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtVade.Properties).Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtVade.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtVade.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtVade.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtVade.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtVade.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtVade.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtVade.Properties).AppearanceFocused.Options.UseForeColor = true;
+		this.SuspendLayout();
+		this.btnKaydet.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.btnKaydet.Appearance.Options.UseFont = true;
+		this.btnKaydet.Dock = System.Windows.Forms.DockStyle.Bottom;
+		this.btnKaydet.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("btnKaydet.ImageOptions.SvgImage");
+		this.btnKaydet.Location = new System.Drawing.Point(0, 505);
+		this.btnKaydet.Name = "btnKaydet";
+		this.btnKaydet.Size = new System.Drawing.Size(420, 32);
+		this.btnKaydet.TabIndex = 3;
+		this.btnKaydet.Text = "Kaydet - F2";
+		this.btnKaydet.Click += new System.EventHandler(btnKaydet_Click);
+		this.groupControl1.Controls.Add(this.lookWareHouse);
+		this.groupControl1.Controls.Add(this.labelControl28);
+		this.groupControl1.Controls.Add(this.txtVade);
+		this.groupControl1.Controls.Add(this.labelControl11);
+		this.groupControl1.Controls.Add(this.txtSecret);
+		this.groupControl1.Controls.Add(this.labelControl9);
+		this.groupControl1.Controls.Add(this.txtApiKey);
+		this.groupControl1.Controls.Add(this.labelControl10);
+		this.groupControl1.Controls.Add(this.txtDevID);
+		this.groupControl1.Controls.Add(this.labelControl8);
+		this.groupControl1.Controls.Add(this.txtCode);
+		this.groupControl1.Controls.Add(this.labelControl7);
+		this.groupControl1.Controls.Add(this.comboBazaar);
+		this.groupControl1.Controls.Add(this.labelControl6);
+		this.groupControl1.Controls.Add(this.buttonEdit1);
+		this.groupControl1.Controls.Add(this.labelControl3);
+		this.groupControl1.Controls.Add(this.txtPass);
+		this.groupControl1.Controls.Add(this.labelControl5);
+		this.groupControl1.Controls.Add(this.labelControl1);
+		this.groupControl1.Controls.Add(this.labelControl21);
+		this.groupControl1.Controls.Add(this.comboAktif);
+		this.groupControl1.Controls.Add(this.lookBranch);
+		this.groupControl1.Controls.Add(this.txtExplanation);
+		this.groupControl1.Controls.Add(this.txtUserName);
+		this.groupControl1.Controls.Add(this.labelControl2);
+		this.groupControl1.Controls.Add(this.labelControl4);
+		this.groupControl1.Location = new System.Drawing.Point(8, 3);
+		this.groupControl1.Name = "groupControl1";
+		this.groupControl1.Size = new System.Drawing.Size(401, 495);
+		this.groupControl1.TabIndex = 1;
+		this.groupControl1.Text = "Pazaryeri Bilgileri";
+		this.txtVade.Location = new System.Drawing.Point(111, 354);
+		this.txtVade.Name = "txtVade";
+		this.txtVade.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
+		this.txtVade.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
+		this.txtVade.Properties.Appearance.Options.UseBackColor = true;
+		this.txtVade.Properties.Appearance.Options.UseFont = true;
+		this.txtVade.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.txtVade.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.txtVade.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.txtVade.Properties.AppearanceFocused.Options.UseForeColor = true;
 		this.txtVade.Properties.Mask.EditMask = "n0";
 		this.txtVade.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-		((System.Windows.Forms.Control)(object)this.txtVade).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.txtVade).TabIndex = 70;
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl11).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl11).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl11).Location = new System.Drawing.Point(7, 357);
-		((System.Windows.Forms.Control)(object)this.labelControl11).Name = "labelControl11";
-		((System.Windows.Forms.Control)(object)this.labelControl11).Size = new System.Drawing.Size(35, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl11).TabIndex = 71;
-		((System.Windows.Forms.Control)(object)this.labelControl11).Text = "Vade";
-		((System.Windows.Forms.Control)(object)this.txtSecret).Location = new System.Drawing.Point(111, 168);
-		((System.Windows.Forms.Control)(object)this.txtSecret).Name = "txtSecret";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).Appearance.ForeColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).Appearance.Options.UseForeColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtSecret.Properties).AppearanceFocused.Options.UseForeColor = true;
-		((System.Windows.Forms.Control)(object)this.txtSecret).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.txtSecret).TabIndex = 67;
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl9).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl9).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl9).Location = new System.Drawing.Point(7, 171);
-		((System.Windows.Forms.Control)(object)this.labelControl9).Name = "labelControl9";
-		((System.Windows.Forms.Control)(object)this.labelControl9).Size = new System.Drawing.Size(43, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl9).TabIndex = 69;
-		((System.Windows.Forms.Control)(object)this.labelControl9).Text = "Secret";
-		((System.Windows.Forms.Control)(object)this.txtApiKey).Location = new System.Drawing.Point(111, 134);
-		((System.Windows.Forms.Control)(object)this.txtApiKey).Name = "txtApiKey";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtApiKey.Properties).Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtApiKey.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtApiKey.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtApiKey.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtApiKey.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtApiKey.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtApiKey.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtApiKey.Properties).AppearanceFocused.Options.UseForeColor = true;
-		((System.Windows.Forms.Control)(object)this.txtApiKey).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.txtApiKey).TabIndex = 66;
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl10).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl10).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl10).Location = new System.Drawing.Point(7, 137);
-		((System.Windows.Forms.Control)(object)this.labelControl10).Name = "labelControl10";
-		((System.Windows.Forms.Control)(object)this.labelControl10).Size = new System.Drawing.Size(48, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl10).TabIndex = 68;
-		((System.Windows.Forms.Control)(object)this.labelControl10).Text = "ApiKEy";
-		((System.Windows.Forms.Control)(object)this.txtDevID).Location = new System.Drawing.Point(111, 102);
-		((System.Windows.Forms.Control)(object)this.txtDevID).Name = "txtDevID";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtDevID.Properties).Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtDevID.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtDevID.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtDevID.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtDevID.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtDevID.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtDevID.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtDevID.Properties).AppearanceFocused.Options.UseForeColor = true;
-		((System.Windows.Forms.Control)(object)this.txtDevID).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.txtDevID).TabIndex = 64;
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl8).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl8).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl8).Location = new System.Drawing.Point(7, 105);
-		((System.Windows.Forms.Control)(object)this.labelControl8).Name = "labelControl8";
-		((System.Windows.Forms.Control)(object)this.labelControl8).Size = new System.Drawing.Size(42, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl8).TabIndex = 65;
-		((System.Windows.Forms.Control)(object)this.labelControl8).Text = "DevID";
-		((System.Windows.Forms.Control)(object)this.txtCode).Location = new System.Drawing.Point(111, 68);
-		((System.Windows.Forms.Control)(object)this.txtCode).Name = "txtCode";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtCode.Properties).Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtCode.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtCode.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtCode.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtCode.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtCode.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtCode.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtCode.Properties).AppearanceFocused.Options.UseForeColor = true;
-		((System.Windows.Forms.Control)(object)this.txtCode).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.txtCode).TabIndex = 62;
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl7).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl7).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl7).Location = new System.Drawing.Point(7, 71);
-		((System.Windows.Forms.Control)(object)this.labelControl7).Name = "labelControl7";
-		((System.Windows.Forms.Control)(object)this.labelControl7).Size = new System.Drawing.Size(59, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl7).TabIndex = 63;
-		((System.Windows.Forms.Control)(object)this.labelControl7).Text = "Kısa Kod";
-		((System.Windows.Forms.Control)(object)this.comboBazaar).Location = new System.Drawing.Point(111, 34);
-		((System.Windows.Forms.Control)(object)this.comboBazaar).Name = "comboBazaar";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboBazaar.Properties).Appearance.BackColor = System.Drawing.Color.SaddleBrown;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboBazaar.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboBazaar.Properties).Appearance.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboBazaar.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboBazaar.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboBazaar.Properties).Appearance.Options.UseForeColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboBazaar.Properties).Appearance.Options.UseTextOptions = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboBazaar.Properties).Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-		((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)this.comboBazaar.Properties).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
+		this.txtVade.Size = new System.Drawing.Size(275, 28);
+		this.txtVade.TabIndex = 70;
+		this.labelControl11.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl11.Appearance.Options.UseFont = true;
+		this.labelControl11.Location = new System.Drawing.Point(7, 357);
+		this.labelControl11.Name = "labelControl11";
+		this.labelControl11.Size = new System.Drawing.Size(35, 21);
+		this.labelControl11.TabIndex = 71;
+		this.labelControl11.Text = "Vade";
+		this.txtSecret.Location = new System.Drawing.Point(111, 168);
+		this.txtSecret.Name = "txtSecret";
+		this.txtSecret.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
+		this.txtSecret.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
+		this.txtSecret.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+		this.txtSecret.Properties.Appearance.Options.UseBackColor = true;
+		this.txtSecret.Properties.Appearance.Options.UseFont = true;
+		this.txtSecret.Properties.Appearance.Options.UseForeColor = true;
+		this.txtSecret.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.txtSecret.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.txtSecret.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.txtSecret.Properties.AppearanceFocused.Options.UseForeColor = true;
+		this.txtSecret.Size = new System.Drawing.Size(275, 28);
+		this.txtSecret.TabIndex = 67;
+		this.labelControl9.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl9.Appearance.Options.UseFont = true;
+		this.labelControl9.Location = new System.Drawing.Point(7, 171);
+		this.labelControl9.Name = "labelControl9";
+		this.labelControl9.Size = new System.Drawing.Size(43, 21);
+		this.labelControl9.TabIndex = 69;
+		this.labelControl9.Text = "Secret";
+		this.txtApiKey.Location = new System.Drawing.Point(111, 134);
+		this.txtApiKey.Name = "txtApiKey";
+		this.txtApiKey.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
+		this.txtApiKey.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
+		this.txtApiKey.Properties.Appearance.Options.UseBackColor = true;
+		this.txtApiKey.Properties.Appearance.Options.UseFont = true;
+		this.txtApiKey.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.txtApiKey.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.txtApiKey.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.txtApiKey.Properties.AppearanceFocused.Options.UseForeColor = true;
+		this.txtApiKey.Size = new System.Drawing.Size(275, 28);
+		this.txtApiKey.TabIndex = 66;
+		this.labelControl10.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl10.Appearance.Options.UseFont = true;
+		this.labelControl10.Location = new System.Drawing.Point(7, 137);
+		this.labelControl10.Name = "labelControl10";
+		this.labelControl10.Size = new System.Drawing.Size(48, 21);
+		this.labelControl10.TabIndex = 68;
+		this.labelControl10.Text = "ApiKEy";
+		this.txtDevID.Location = new System.Drawing.Point(111, 102);
+		this.txtDevID.Name = "txtDevID";
+		this.txtDevID.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
+		this.txtDevID.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
+		this.txtDevID.Properties.Appearance.Options.UseBackColor = true;
+		this.txtDevID.Properties.Appearance.Options.UseFont = true;
+		this.txtDevID.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.txtDevID.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.txtDevID.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.txtDevID.Properties.AppearanceFocused.Options.UseForeColor = true;
+		this.txtDevID.Size = new System.Drawing.Size(275, 28);
+		this.txtDevID.TabIndex = 64;
+		this.labelControl8.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl8.Appearance.Options.UseFont = true;
+		this.labelControl8.Location = new System.Drawing.Point(7, 105);
+		this.labelControl8.Name = "labelControl8";
+		this.labelControl8.Size = new System.Drawing.Size(42, 21);
+		this.labelControl8.TabIndex = 65;
+		this.labelControl8.Text = "DevID";
+		this.txtCode.Location = new System.Drawing.Point(111, 68);
+		this.txtCode.Name = "txtCode";
+		this.txtCode.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
+		this.txtCode.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
+		this.txtCode.Properties.Appearance.Options.UseBackColor = true;
+		this.txtCode.Properties.Appearance.Options.UseFont = true;
+		this.txtCode.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.txtCode.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.txtCode.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.txtCode.Properties.AppearanceFocused.Options.UseForeColor = true;
+		this.txtCode.Size = new System.Drawing.Size(275, 28);
+		this.txtCode.TabIndex = 62;
+		this.labelControl7.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl7.Appearance.Options.UseFont = true;
+		this.labelControl7.Location = new System.Drawing.Point(7, 71);
+		this.labelControl7.Name = "labelControl7";
+		this.labelControl7.Size = new System.Drawing.Size(59, 21);
+		this.labelControl7.TabIndex = 63;
+		this.labelControl7.Text = "Kısa Kod";
+		this.comboBazaar.Location = new System.Drawing.Point(111, 34);
+		this.comboBazaar.Name = "comboBazaar";
+		this.comboBazaar.Properties.Appearance.BackColor = System.Drawing.Color.SaddleBrown;
+		this.comboBazaar.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.comboBazaar.Properties.Appearance.ForeColor = System.Drawing.Color.White;
+		this.comboBazaar.Properties.Appearance.Options.UseBackColor = true;
+		this.comboBazaar.Properties.Appearance.Options.UseFont = true;
+		this.comboBazaar.Properties.Appearance.Options.UseForeColor = true;
+		this.comboBazaar.Properties.Appearance.Options.UseTextOptions = true;
+		this.comboBazaar.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+		this.comboBazaar.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
 		{
 			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
 		});
-		((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)this.comboBazaar.Properties).ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboBazaar.Properties).NullText = "Pazar Seçiniz";
-		((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)this.comboBazaar.Properties).TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-		((System.Windows.Forms.Control)(object)this.comboBazaar).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.comboBazaar).TabIndex = 61;
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl6).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl6).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl6).Location = new System.Drawing.Point(7, 270);
-		((System.Windows.Forms.Control)(object)this.labelControl6).Name = "labelControl6";
-		((System.Windows.Forms.Control)(object)this.labelControl6).Size = new System.Drawing.Size(28, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl6).TabIndex = 60;
-		((System.Windows.Forms.Control)(object)this.labelControl6).Text = "Cari";
-		((System.Windows.Forms.Control)(object)this.buttonEdit1).Location = new System.Drawing.Point(111, 268);
-		((System.Windows.Forms.Control)(object)this.buttonEdit1).Name = "buttonEdit1";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.buttonEdit1.Properties).Appearance.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.buttonEdit1.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.buttonEdit1.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.buttonEdit1.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.buttonEdit1.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.buttonEdit1.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.buttonEdit1.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.buttonEdit1.Properties).AppearanceFocused.Options.UseForeColor = true;
+		this.comboBazaar.Properties.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
+		this.comboBazaar.Properties.NullText = "Pazar Seçiniz";
+		this.comboBazaar.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+		this.comboBazaar.Size = new System.Drawing.Size(275, 28);
+		this.comboBazaar.TabIndex = 61;
+		this.labelControl6.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl6.Appearance.Options.UseFont = true;
+		this.labelControl6.Location = new System.Drawing.Point(7, 270);
+		this.labelControl6.Name = "labelControl6";
+		this.labelControl6.Size = new System.Drawing.Size(28, 21);
+		this.labelControl6.TabIndex = 60;
+		this.labelControl6.Text = "Cari";
+		this.buttonEdit1.Location = new System.Drawing.Point(111, 268);
+		this.buttonEdit1.Name = "buttonEdit1";
+		this.buttonEdit1.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+		this.buttonEdit1.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.buttonEdit1.Properties.Appearance.Options.UseBackColor = true;
+		this.buttonEdit1.Properties.Appearance.Options.UseFont = true;
+		this.buttonEdit1.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.buttonEdit1.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.buttonEdit1.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.buttonEdit1.Properties.AppearanceFocused.Options.UseForeColor = true;
 		editorButtonImageOptions1.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-		((DevExpress.Utils.ImageOptions)(object)editorButtonImageOptions1).SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("editorButtonImageOptions1.SvgImage");
-		((DevExpress.Utils.ImageOptions)(object)editorButtonImageOptions1).SvgImageSize = new System.Drawing.Size(18, 18);
+		editorButtonImageOptions1.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("editorButtonImageOptions1.SvgImage");
+		editorButtonImageOptions1.SvgImageSize = new System.Drawing.Size(18, 18);
 		serializableAppearanceObject1.Font = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceObject)(object)serializableAppearanceObject1).Options.UseFont = true;
+		serializableAppearanceObject1.Options.UseFont = true;
 		this.buttonEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
 		{
 			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "BUL", -1, true, true, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)
 		});
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.buttonEdit1.Properties).NullText = "Cari Seçiniz";
+		this.buttonEdit1.Properties.NullText = "Cari Seçiniz";
 		this.buttonEdit1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-		((System.Windows.Forms.Control)(object)this.buttonEdit1).Size = new System.Drawing.Size(275, 26);
-		((System.Windows.Forms.Control)(object)this.buttonEdit1).TabIndex = 2;
+		this.buttonEdit1.Size = new System.Drawing.Size(275, 26);
+		this.buttonEdit1.TabIndex = 2;
 		this.buttonEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(buttonEdit1_ButtonClick);
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl3).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl3).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl3).Location = new System.Drawing.Point(7, 37);
-		((System.Windows.Forms.Control)(object)this.labelControl3).Name = "labelControl3";
-		((System.Windows.Forms.Control)(object)this.labelControl3).Size = new System.Drawing.Size(38, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl3).TabIndex = 58;
-		((System.Windows.Forms.Control)(object)this.labelControl3).Text = "Pazar";
-		((System.Windows.Forms.Control)(object)this.txtPass).Location = new System.Drawing.Point(111, 234);
-		((System.Windows.Forms.Control)(object)this.txtPass).Name = "txtPass";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).Appearance.ForeColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).Appearance.Options.UseForeColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtPass.Properties).AppearanceFocused.Options.UseForeColor = true;
-		((System.Windows.Forms.Control)(object)this.txtPass).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.txtPass).TabIndex = 1;
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl5).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl5).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl5).Location = new System.Drawing.Point(7, 237);
-		((System.Windows.Forms.Control)(object)this.labelControl5).Name = "labelControl5";
-		((System.Windows.Forms.Control)(object)this.labelControl5).Size = new System.Drawing.Size(31, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl5).TabIndex = 24;
-		((System.Windows.Forms.Control)(object)this.labelControl5).Text = "Pass";
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl1).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl1).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl1).Location = new System.Drawing.Point(7, 391);
-		((System.Windows.Forms.Control)(object)this.labelControl1).Name = "labelControl1";
-		((System.Windows.Forms.Control)(object)this.labelControl1).Size = new System.Drawing.Size(35, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl1).TabIndex = 22;
-		((System.Windows.Forms.Control)(object)this.labelControl1).Text = "Şube";
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl21).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl21).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl21).Location = new System.Drawing.Point(7, 459);
-		((System.Windows.Forms.Control)(object)this.labelControl21).Name = "labelControl21";
-		((System.Windows.Forms.Control)(object)this.labelControl21).Size = new System.Drawing.Size(49, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl21).TabIndex = 21;
-		((System.Windows.Forms.Control)(object)this.labelControl21).Text = "Durum";
-		((BaseEdit)(object)this.comboAktif).EditValue = "AKTİF";
-		((System.Windows.Forms.Control)(object)this.comboAktif).Location = new System.Drawing.Point(111, 456);
-		((System.Windows.Forms.Control)(object)this.comboAktif).Name = "comboAktif";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboAktif.Properties).Appearance.BackColor = System.Drawing.Color.DarkGreen;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboAktif.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboAktif.Properties).Appearance.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboAktif.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboAktif.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboAktif.Properties).Appearance.Options.UseForeColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboAktif.Properties).Appearance.Options.UseTextOptions = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.comboAktif.Properties).Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-		((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)this.comboAktif.Properties).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
+		this.labelControl3.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl3.Appearance.Options.UseFont = true;
+		this.labelControl3.Location = new System.Drawing.Point(7, 37);
+		this.labelControl3.Name = "labelControl3";
+		this.labelControl3.Size = new System.Drawing.Size(38, 21);
+		this.labelControl3.TabIndex = 58;
+		this.labelControl3.Text = "Pazar";
+		this.txtPass.Location = new System.Drawing.Point(111, 234);
+		this.txtPass.Name = "txtPass";
+		this.txtPass.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
+		this.txtPass.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
+		this.txtPass.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+		this.txtPass.Properties.Appearance.Options.UseBackColor = true;
+		this.txtPass.Properties.Appearance.Options.UseFont = true;
+		this.txtPass.Properties.Appearance.Options.UseForeColor = true;
+		this.txtPass.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.txtPass.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.txtPass.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.txtPass.Properties.AppearanceFocused.Options.UseForeColor = true;
+		this.txtPass.Size = new System.Drawing.Size(275, 28);
+		this.txtPass.TabIndex = 1;
+		this.labelControl5.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl5.Appearance.Options.UseFont = true;
+		this.labelControl5.Location = new System.Drawing.Point(7, 237);
+		this.labelControl5.Name = "labelControl5";
+		this.labelControl5.Size = new System.Drawing.Size(31, 21);
+		this.labelControl5.TabIndex = 24;
+		this.labelControl5.Text = "Pass";
+		this.labelControl1.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl1.Appearance.Options.UseFont = true;
+		this.labelControl1.Location = new System.Drawing.Point(7, 391);
+		this.labelControl1.Name = "labelControl1";
+		this.labelControl1.Size = new System.Drawing.Size(35, 21);
+		this.labelControl1.TabIndex = 22;
+		this.labelControl1.Text = "Şube";
+		this.labelControl21.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl21.Appearance.Options.UseFont = true;
+		this.labelControl21.Location = new System.Drawing.Point(7, 459);
+		this.labelControl21.Name = "labelControl21";
+		this.labelControl21.Size = new System.Drawing.Size(49, 21);
+		this.labelControl21.TabIndex = 21;
+		this.labelControl21.Text = "Durum";
+		this.comboAktif.EditValue = "AKTİF";
+		this.comboAktif.Location = new System.Drawing.Point(111, 456);
+		this.comboAktif.Name = "comboAktif";
+		this.comboAktif.Properties.Appearance.BackColor = System.Drawing.Color.DarkGreen;
+		this.comboAktif.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.comboAktif.Properties.Appearance.ForeColor = System.Drawing.Color.White;
+		this.comboAktif.Properties.Appearance.Options.UseBackColor = true;
+		this.comboAktif.Properties.Appearance.Options.UseFont = true;
+		this.comboAktif.Properties.Appearance.Options.UseForeColor = true;
+		this.comboAktif.Properties.Appearance.Options.UseTextOptions = true;
+		this.comboAktif.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+		this.comboAktif.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
 		{
 			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
 		});
-		((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)this.comboAktif.Properties).ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
+		this.comboAktif.Properties.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
 		this.comboAktif.Properties.Items.AddRange(new object[]
 		{
 			"PASİF",
 			"AKTİF"
 		});
-		((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)this.comboAktif.Properties).TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-		((System.Windows.Forms.Control)(object)this.comboAktif).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.comboAktif).TabIndex = 6;
-		((System.Windows.Forms.Control)(object)this.lookBranch).Location = new System.Drawing.Point(111, 388);
-		((System.Windows.Forms.Control)(object)this.lookBranch).Name = "lookBranch";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookBranch.Properties).Appearance.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookBranch.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookBranch.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookBranch.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookBranch.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookBranch.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookBranch.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookBranch.Properties).AppearanceFocused.Options.UseForeColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)this.lookBranch.Properties).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
+		this.comboAktif.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+		this.comboAktif.Size = new System.Drawing.Size(275, 28);
+		this.comboAktif.TabIndex = 6;
+		this.lookBranch.Location = new System.Drawing.Point(111, 388);
+		this.lookBranch.Name = "lookBranch";
+		this.lookBranch.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
+		this.lookBranch.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.lookBranch.Properties.Appearance.Options.UseBackColor = true;
+		this.lookBranch.Properties.Appearance.Options.UseFont = true;
+		this.lookBranch.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.lookBranch.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.lookBranch.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.lookBranch.Properties.AppearanceFocused.Options.UseForeColor = true;
+		this.lookBranch.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
 		{
 			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
 		});
@@ -738,55 +738,55 @@ public class PazaryeriEkle : XtraForm
 		{
 			new DevExpress.XtraEditors.Controls.LookUpColumnInfo("SUBENAME", "Şube")
 		});
-		((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lookBranch.Properties).DataSource = this.bRANCHBindingSource;
-		((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lookBranch.Properties).DisplayMember = "SUBENAME";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookBranch.Properties).NullText = "Şube Seçiniz";
+		this.lookBranch.Properties.DataSource = this.bRANCHBindingSource;
+		this.lookBranch.Properties.DisplayMember = "SUBENAME";
+		this.lookBranch.Properties.NullText = "Şube Seçiniz";
 		this.lookBranch.Properties.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.Contains;
-		((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lookBranch.Properties).ValueMember = "ID";
-		((System.Windows.Forms.Control)(object)this.lookBranch).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.lookBranch).TabIndex = 5;
-		((System.Windows.Forms.Control)(object)this.txtExplanation).Enabled = false;
-		((System.Windows.Forms.Control)(object)this.txtExplanation).Location = new System.Drawing.Point(111, 300);
-		((System.Windows.Forms.Control)(object)this.txtExplanation).Name = "txtExplanation";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtExplanation.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtExplanation.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtExplanation.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtExplanation.Properties).AppearanceFocused.Options.UseForeColor = true;
-		((System.Windows.Forms.Control)(object)this.txtExplanation).Size = new System.Drawing.Size(275, 48);
-		((System.Windows.Forms.Control)(object)this.txtExplanation).TabIndex = 3;
-		((System.Windows.Forms.Control)(object)this.txtUserName).Location = new System.Drawing.Point(111, 200);
-		((System.Windows.Forms.Control)(object)this.txtUserName).Name = "txtUserName";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtUserName.Properties).Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtUserName.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtUserName.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtUserName.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtUserName.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtUserName.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtUserName.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtUserName.Properties).AppearanceFocused.Options.UseForeColor = true;
-		((System.Windows.Forms.Control)(object)this.txtUserName).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.txtUserName).TabIndex = 0;
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl2).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl2).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl2).Enabled = false;
-		((System.Windows.Forms.Control)(object)this.labelControl2).Location = new System.Drawing.Point(7, 301);
-		((System.Windows.Forms.Control)(object)this.labelControl2).Name = "labelControl2";
-		((System.Windows.Forms.Control)(object)this.labelControl2).Size = new System.Drawing.Size(63, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl2).TabIndex = 9;
-		((System.Windows.Forms.Control)(object)this.labelControl2).Text = "Açıklama";
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl4).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl4).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl4).Location = new System.Drawing.Point(7, 203);
-		((System.Windows.Forms.Control)(object)this.labelControl4).Name = "labelControl4";
-		((System.Windows.Forms.Control)(object)this.labelControl4).Size = new System.Drawing.Size(74, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl4).TabIndex = 7;
-		((System.Windows.Forms.Control)(object)this.labelControl4).Text = "UserName";
+		this.lookBranch.Properties.ValueMember = "ID";
+		this.lookBranch.Size = new System.Drawing.Size(275, 28);
+		this.lookBranch.TabIndex = 5;
+		this.txtExplanation.Enabled = false;
+		this.txtExplanation.Location = new System.Drawing.Point(111, 300);
+		this.txtExplanation.Name = "txtExplanation";
+		this.txtExplanation.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.txtExplanation.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.txtExplanation.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.txtExplanation.Properties.AppearanceFocused.Options.UseForeColor = true;
+		this.txtExplanation.Size = new System.Drawing.Size(275, 48);
+		this.txtExplanation.TabIndex = 3;
+		this.txtUserName.Location = new System.Drawing.Point(111, 200);
+		this.txtUserName.Name = "txtUserName";
+		this.txtUserName.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
+		this.txtUserName.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f);
+		this.txtUserName.Properties.Appearance.Options.UseBackColor = true;
+		this.txtUserName.Properties.Appearance.Options.UseFont = true;
+		this.txtUserName.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.txtUserName.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.txtUserName.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.txtUserName.Properties.AppearanceFocused.Options.UseForeColor = true;
+		this.txtUserName.Size = new System.Drawing.Size(275, 28);
+		this.txtUserName.TabIndex = 0;
+		this.labelControl2.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl2.Appearance.Options.UseFont = true;
+		this.labelControl2.Enabled = false;
+		this.labelControl2.Location = new System.Drawing.Point(7, 301);
+		this.labelControl2.Name = "labelControl2";
+		this.labelControl2.Size = new System.Drawing.Size(63, 21);
+		this.labelControl2.TabIndex = 9;
+		this.labelControl2.Text = "Açıklama";
+		this.labelControl4.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl4.Appearance.Options.UseFont = true;
+		this.labelControl4.Location = new System.Drawing.Point(7, 203);
+		this.labelControl4.Name = "labelControl4";
+		this.labelControl4.Size = new System.Drawing.Size(74, 21);
+		this.labelControl4.TabIndex = 7;
+		this.labelControl4.Text = "UserName";
 		this.backgroundWorkerSave.DoWork += new System.ComponentModel.DoWorkEventHandler(backgroundWorkerSave_DoWork);
 		this.backgroundWorkerSave.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(backgroundWorkerSave_RunWorkerCompleted);
 		this.dxErrorProvider1.ContainerControl = this;
 		this.progressPanel1.AnimationSpeed = 6f;
-		((BaseStyleControl)(object)this.progressPanel1).Appearance.BackColor = System.Drawing.Color.LightGray;
-		((BaseStyleControl)(object)this.progressPanel1).Appearance.Options.UseBackColor = true;
+		this.progressPanel1.Appearance.BackColor = System.Drawing.Color.LightGray;
+		this.progressPanel1.Appearance.Options.UseBackColor = true;
 		this.progressPanel1.AppearanceCaption.Font = new System.Drawing.Font("Segoe UI Black", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
 		this.progressPanel1.AppearanceCaption.Options.UseFont = true;
 		this.progressPanel1.AppearanceDescription.ForeColor = System.Drawing.Color.Gray;
@@ -795,22 +795,22 @@ public class PazaryeriEkle : XtraForm
 		this.progressPanel1.ContentAlignment = System.Drawing.ContentAlignment.MiddleCenter;
 		this.progressPanel1.Description = "Lütfen Bekleyin...";
 		this.progressPanel1.LineAnimationElementHeight = 8;
-		((System.Windows.Forms.Control)(object)this.progressPanel1).Location = new System.Drawing.Point(82, 56);
-		((System.Windows.Forms.Control)(object)this.progressPanel1).Name = "progressPanel1";
-		((System.Windows.Forms.Control)(object)this.progressPanel1).Size = new System.Drawing.Size(246, 101);
-		((System.Windows.Forms.Control)(object)this.progressPanel1).TabIndex = 5;
+		this.progressPanel1.Location = new System.Drawing.Point(82, 56);
+		this.progressPanel1.Name = "progressPanel1";
+		this.progressPanel1.Size = new System.Drawing.Size(246, 101);
+		this.progressPanel1.TabIndex = 5;
 		this.progressPanel1.WaitAnimationType = DevExpress.Utils.Animation.WaitingAnimatorType.Ring;
-		((System.Windows.Forms.Control)(object)this.lookWareHouse).Location = new System.Drawing.Point(111, 422);
-		((System.Windows.Forms.Control)(object)this.lookWareHouse).Name = "lookWareHouse";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookWareHouse.Properties).Appearance.BackColor = System.Drawing.Color.Gold;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookWareHouse.Properties).Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookWareHouse.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookWareHouse.Properties).Appearance.Options.UseFont = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookWareHouse.Properties).AppearanceFocused.BackColor = System.Drawing.Color.Black;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookWareHouse.Properties).AppearanceFocused.ForeColor = System.Drawing.Color.White;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookWareHouse.Properties).AppearanceFocused.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookWareHouse.Properties).AppearanceFocused.Options.UseForeColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)this.lookWareHouse.Properties).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
+		this.lookWareHouse.Location = new System.Drawing.Point(111, 422);
+		this.lookWareHouse.Name = "lookWareHouse";
+		this.lookWareHouse.Properties.Appearance.BackColor = System.Drawing.Color.Gold;
+		this.lookWareHouse.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.lookWareHouse.Properties.Appearance.Options.UseBackColor = true;
+		this.lookWareHouse.Properties.Appearance.Options.UseFont = true;
+		this.lookWareHouse.Properties.AppearanceFocused.BackColor = System.Drawing.Color.Black;
+		this.lookWareHouse.Properties.AppearanceFocused.ForeColor = System.Drawing.Color.White;
+		this.lookWareHouse.Properties.AppearanceFocused.Options.UseBackColor = true;
+		this.lookWareHouse.Properties.AppearanceFocused.Options.UseForeColor = true;
+		this.lookWareHouse.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
 		{
 			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
 		});
@@ -818,38 +818,38 @@ public class PazaryeriEkle : XtraForm
 		{
 			new DevExpress.XtraEditors.Controls.LookUpColumnInfo("WAREHOUSE", "Tür")
 		});
-		((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lookWareHouse.Properties).DataSource = this.wAREHOUSESBindingSource;
-		((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lookWareHouse.Properties).DisplayMember = "WAREHOUSE";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)this.lookWareHouse.Properties).NullText = "Depo Seçiniz";
-		((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lookWareHouse.Properties).ValueMember = "ID";
-		((System.Windows.Forms.Control)(object)this.lookWareHouse).Size = new System.Drawing.Size(275, 28);
-		((System.Windows.Forms.Control)(object)this.lookWareHouse).TabIndex = 72;
-		((DevExpress.Utils.AppearanceObject)(object)((LabelControl)this.labelControl28).Appearance).Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-		((DevExpress.Utils.AppearanceOptions)(object)((LabelControl)this.labelControl28).Appearance.Options).UseFont = true;
-		((System.Windows.Forms.Control)(object)this.labelControl28).Location = new System.Drawing.Point(7, 425);
-		((System.Windows.Forms.Control)(object)this.labelControl28).Name = "labelControl28";
-		((System.Windows.Forms.Control)(object)this.labelControl28).Size = new System.Drawing.Size(37, 21);
-		((System.Windows.Forms.Control)(object)this.labelControl28).TabIndex = 73;
-		((System.Windows.Forms.Control)(object)this.labelControl28).Text = "Depo";
+		this.lookWareHouse.Properties.DataSource = this.wAREHOUSESBindingSource;
+		this.lookWareHouse.Properties.DisplayMember = "WAREHOUSE";
+		this.lookWareHouse.Properties.NullText = "Depo Seçiniz";
+		this.lookWareHouse.Properties.ValueMember = "ID";
+		this.lookWareHouse.Size = new System.Drawing.Size(275, 28);
+		this.lookWareHouse.TabIndex = 72;
+		this.labelControl28.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+		this.labelControl28.Appearance.Options.UseFont = true;
+		this.labelControl28.Location = new System.Drawing.Point(7, 425);
+		this.labelControl28.Name = "labelControl28";
+		this.labelControl28.Size = new System.Drawing.Size(37, 21);
+		this.labelControl28.TabIndex = 73;
+		this.labelControl28.Text = "Depo";
 		this.bRANCHBindingSource.DataSource = typeof(BRANCH);
 		this.bindingUserTypes.DataSource = typeof(UserTypes);
 		this.wAREHOUSESBindingSource.DataSource = typeof(WAREHOUSES);
 		this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-		((System.Windows.Forms.Control)(object)this).ClientSize = new System.Drawing.Size(420, 537);
-		((System.Windows.Forms.Control)(object)this).Controls.Add((System.Windows.Forms.Control)(object)this.btnKaydet);
-		((System.Windows.Forms.Control)(object)this).Controls.Add((System.Windows.Forms.Control)(object)this.groupControl1);
-		((System.Windows.Forms.Control)(object)this).Controls.Add((System.Windows.Forms.Control)(object)this.progressPanel1);
-		((DevExpress.XtraEditors.XtraForm)this).IconOptions.ShowIcon = false;
-		((System.Windows.Forms.Form)(object)this).KeyPreview = true;
-		((System.Windows.Forms.Control)(object)this).Name = "PazaryeriEkle";
-		((System.Windows.Forms.Form)(object)this).StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+		this.ClientSize = new System.Drawing.Size(420, 537);
+		this.Controls.Add(this.btnKaydet);
+		this.Controls.Add(this.groupControl1);
+		this.Controls.Add(this.progressPanel1);
+		this.IconOptions.ShowIcon = false;
+		this.KeyPreview = true;
+		this.Name = "PazaryeriEkle";
+		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 		this.Text = "Pazaryeri Detayları";
-		((System.Windows.Forms.Form)(object)this).Load += new System.EventHandler(DepoEkle_Load);
-		((System.Windows.Forms.Control)(object)this).KeyDown += new System.Windows.Forms.KeyEventHandler(DepoEkle_KeyDown);
+		this.Load += new System.EventHandler(DepoEkle_Load);
+		this.KeyDown += new System.Windows.Forms.KeyEventHandler(DepoEkle_KeyDown);
 		((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
-		((System.Windows.Forms.Control)(object)this.groupControl1).ResumeLayout(false);
-		((System.Windows.Forms.Control)(object)this.groupControl1).PerformLayout();
+		this.groupControl1.ResumeLayout(false);
+		this.groupControl1.PerformLayout();
 		((System.ComponentModel.ISupportInitialize)(this.txtVade.Properties)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.txtSecret.Properties)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.txtApiKey.Properties)).EndInit();
@@ -867,6 +867,6 @@ public class PazaryeriEkle : XtraForm
 		((System.ComponentModel.ISupportInitialize)(this.bRANCHBindingSource)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.bindingUserTypes)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.wAREHOUSESBindingSource)).EndInit();
-		((System.Windows.Forms.Control)(object)this).ResumeLayout(false);
+		this.ResumeLayout(false);
 	}
 }

@@ -127,13 +127,12 @@ namespace RalreMex.Forms.Common.Production
 
 
                         }
-                    var _fee = mStok;
                     // The product line (IO = 0) is always added last, even with no recipe. The
                     // grid refresh and the barcode label later pick out this line by IO = 0.
                     fisLines.Add(new FICHELINES
                     {
-                        MAINSTOKID = _fee.ID,
-                        UNIT = _fee.UNIT,
+                        MAINSTOKID = mStok.ID,
+                        UNIT = mStok.UNIT,
                         QUANTITY = ((1) * coefficient),
                         PRICE = cost,
                         LINEEXTENSIONAMOUNT = cost * coefficient,

@@ -10,9 +10,7 @@ namespace RalreMex.Forms.Common.Receipt
 
         private bool IsUpdatedByUser(USERS x)
         {
-            // Casts main to VOUCHER on every call; throws InvalidCastException if main holds
-            // another type.
-            return x.ID == ((VOUCHER)main).UPDATEDUSER;
+            return x.ID == main.UPDATEDUSER;
         }
 
         /// <summary>

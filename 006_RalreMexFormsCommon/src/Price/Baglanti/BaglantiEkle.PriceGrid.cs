@@ -86,8 +86,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                             // 85.5. Changing the order of DIS1 to DIS5 does not change the result.
                             if (discount.DIS1 != 0)
                             {
-                                var ss = price;
-                                var dis1 = ss * discount.DIS1 / 100;
+                                var dis1 = price * discount.DIS1 / 100;
                                 price = price - dis1;
                             }
 
@@ -96,29 +95,25 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                             // turns the price to null.
                             if (discount.DIS2 != null && discount.DIS2 != 0)
                             {
-                                var ss = price;
-                                var dis2 = ss * discount.DIS2 / 100;
+                                var dis2 = price * discount.DIS2 / 100;
                                 price = price - dis2;
                             }
 
                             if (discount.DIS3 != null && discount.DIS3 != 0)
                             {
-                                var ss = price;
-                                var dis3 = ss * discount.DIS3 / 100;
+                                var dis3 = price * discount.DIS3 / 100;
                                 price = price - dis3;
                             }
 
                             if (discount.DIS4 != null && discount.DIS4 != 0)
                             {
-                                var ss = price;
-                                var dis4 = ss * discount.DIS4 / 100;
+                                var dis4 = price * discount.DIS4 / 100;
                                 price = price - dis4;
                             }
 
                             if (discount.DIS5 != null && discount.DIS5 != 0)
                             {
-                                var ss = price;
-                                var dis5 = ss * discount.DIS5 / 100;
+                                var dis5 = price * discount.DIS5 / 100;
                                 price = price - dis5;
                             }
 

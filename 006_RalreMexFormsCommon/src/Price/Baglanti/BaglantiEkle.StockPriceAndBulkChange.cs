@@ -243,16 +243,12 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                 {
                     foreach (var item in (List<PRICEAGREEMENT>)pRICEAGREEMENTBindingSource.DataSource)
                     {
-                        var flt = new PRICEAGREEMENT();
-                        // flt refers to the same object as item, so the list entry itself is
-                        // changed.
-                        flt = item;
                         double? price = item.PRICE;
                         // The algebra reduces to price / (1 + tax/100) * factor. For example,
                         // price 120, TAXPER 20 and factor 0.9 give 100 * 0.9 = 90.
                         double? dlt = (price - (price / (1 + (item.TAXPER / 100))) * (Convert.ToDouble(txtTopluEksi.Text)));
                         double? HsPrice = price - dlt;
-                        flt.PRICE = HsPrice;
+                        item.PRICE = HsPrice;
                     }
                 }
                 // Reset so pressing the button again does not reapply the same factor.
