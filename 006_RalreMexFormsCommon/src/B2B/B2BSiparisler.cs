@@ -86,7 +86,7 @@ public partial class B2BSiparisler : DevExpress.XtraBars.Ribbon.RibbonForm
 
             // USERTYPE 2 hides unit and total price whatever formType is. These two columns are
             // hidden even if the restored layout showed them.
-            if (SingleSharedComplex.usrr.USERTYPE == 2)
+            if (SingleSharedComplex.usrr.USERTYPE == ExtraCodes.UserType.SaleAssitant)
             {
                 colBIRIMFIYAT.Visible = false;
                 colTOPLAMFIYAT.Visible = false;
@@ -119,7 +119,7 @@ public partial class B2BSiparisler : DevExpress.XtraBars.Ribbon.RibbonForm
             // The radio values come from the designer items. -1 means all, 1 means delivered or
             // printed, 0 means not delivered or not printed. The date casts assume both date
             // editors hold a DateTime.
-            oLines = crepo.GetORDERLinesWithAgreement(18, (DateTime)date1.EditValue, (DateTime)date2.EditValue, (int)radioDurum.EditValue, (int)radioBaski.EditValue, SingleSharedComplex.usrr.BRANCHID, SingleSharedComplex.usrr.DEFAULTDEPO);
+            oLines = crepo.GetORDERLinesWithAgreement((int)TRCODEENM.SATIS_SIPARISI, (DateTime)date1.EditValue, (DateTime)date2.EditValue, (int)radioDurum.EditValue, (int)radioBaski.EditValue, SingleSharedComplex.usrr.BRANCHID, SingleSharedComplex.usrr.DEFAULTDEPO);
 
             drvrs = new List<Driver>();
             var extras = crepo.GetExtras(Data.Model.CustomModels.ExtraTypes.Drivers);
@@ -501,7 +501,7 @@ public partial class B2BSiparisler : DevExpress.XtraBars.Ribbon.RibbonForm
                 order.uNITSBindingSource.DataSource = SingleSharedComplex.units;
                 order.mAINSTOCKBindingSource.DataSource = mainStok;
                 order.cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
-                order.trcode = 18;
+                order.trcode = (int)TRCODEENM.SATIS_SIPARISI;
                 order.main = orderline.ORDER;
                 order.update = true;
                 order.ShowDialog();

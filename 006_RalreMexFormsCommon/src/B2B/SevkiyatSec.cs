@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using System;
@@ -76,7 +77,7 @@ namespace RalreMex.Forms.Common.B2B
             {
                 DateTime dt1 = txtDate1.DateTime, dt2 = txtDate2.DateTime;
                 var usr = SingleSharedComplex.usrr;
-                lines = await Task.Run(() => new garleniaRepository().GetORDERLinesWithAgreement(18, dt1, dt2, -1, -1, usr.BRANCHID, usr.USERTYPE == 3 || usr.USERTYPE == 4 || usr.USERTYPE == 5 ? usr.DEFAULTDEPO : null));
+                lines = await Task.Run(() => new garleniaRepository().GetORDERLinesWithAgreement((int)TRCODEENM.SATIS_SIPARISI, dt1, dt2, -1, -1, usr.BRANCHID, usr.USERTYPE == UserType.SalesPerson || usr.USERTYPE == UserType.StorageWorker || usr.USERTYPE == UserType.StorageManager ? usr.DEFAULTDEPO : null));
                 listSevkiyat.DataSource = lines?.Where(x => !x.CLOSED && !string.IsNullOrWhiteSpace(x.ORDER?.TRACKINGCODE)).Select(x => x.ORDER.TRACKINGCODE).Distinct().OrderBy(x => x).ToList();
             }
             catch (Exception ex)

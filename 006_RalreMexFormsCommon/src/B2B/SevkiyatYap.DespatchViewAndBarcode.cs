@@ -146,7 +146,7 @@ namespace RalreMex.Forms.Common.B2B
                 {
                     Element42Clicked?.Invoke(this, null);
                 };
-                f.trcode = 21;
+                f.trcode = (int)TRCODEENM.SATIS_IRSALIYESI;
                 f.ShowDialog();
                 // Refreshes this screen after the voucher dialog closes, since vouchers may have
                 // changed there.

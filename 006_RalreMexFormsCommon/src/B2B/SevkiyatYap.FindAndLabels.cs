@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.Parameters;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
 using static RalreMex.Data.eDOCUMENT.EFATURA.Despatch;
@@ -172,7 +173,7 @@ namespace RalreMex.Forms.Common.B2B
                     // The trailing argument limits the query to the user's default warehouse only
                     // for user types 3, 4 and 5; other types pass null. The branch is always the
                     // user's own.
-                    lines = srep.GetORDERLinesWithAgreement(18, dt1, dt2, -1, -1, SingleSharedComplex.usrr.BRANCHID, SingleSharedComplex.usrr.USERTYPE == 3 || SingleSharedComplex.usrr.USERTYPE == 4 || SingleSharedComplex.usrr.USERTYPE == 5 ? SingleSharedComplex.usrr.DEFAULTDEPO : null);
+                    lines = srep.GetORDERLinesWithAgreement((int)TRCODEENM.SATIS_SIPARISI, dt1, dt2, -1, -1, SingleSharedComplex.usrr.BRANCHID, SingleSharedComplex.usrr.USERTYPE == UserType.SalesPerson || SingleSharedComplex.usrr.USERTYPE == UserType.StorageWorker || SingleSharedComplex.usrr.USERTYPE == UserType.StorageManager ? SingleSharedComplex.usrr.DEFAULTDEPO : null);
                 }
                 return lines;
             }

@@ -183,7 +183,7 @@ namespace RalreMex.Forms.Common.B2B
                             main.SERI = SingleSharedComplex.config.EIRSALIYESERI;
                         }
                     }
-                    main.TRCODE = 21;
+                    main.TRCODE = (int)TRCODEENM.SATIS_IRSALIYESI;
                     // This is left null when trade code 21 or its model number 1 is not found.
                     main.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(x => x.TRCODE == main.TRCODE)?.TRCODEMODELS.FirstOrDefault(x=>x.ModelNo==1)?.ID;
 

@@ -39,7 +39,7 @@ namespace RalreMex.Forms.Common.Bascule
             }
             // TRCODE 13 marks this fiche type. The fiche is saved with status 0, zero amount and
             // no lock.
-            fi.TRCODE = 13;
+            fi.TRCODE = (int)TRCODEENM.TRANSFER_FISI;
             fi.STATUS = 0;
             fi.AMOUNT = 0;
             fi.DATE = hareket.DATE;

@@ -51,7 +51,7 @@ namespace RalreMex.Forms.Common.Bascule
                     // IO is 0 for the transaction codes 101, 103 and 105, and 1 for every other
                     // code. It follows TRCode, not the lookup value written to TRCODE on the next
                     // line, so the two can differ if the lookup changes after TRCode is set.
-                    hareket.IO = (TRCode == 101 || TRCode == 103 || TRCode == 105) ? 0 : 1;
+                    hareket.IO = (TRCode == (int)TRCODEENM.KANTAR_AMBAR_GIRIS || TRCode == (int)TRCODEENM.KANTAR_SANAYI_GIRIS || TRCode == 105) ? 0 : 1;
                     hareket.TRCODE = (int)lookIslemTipi.EditValue;
                     hareket.MODELID = null;
                     hareket.BASCULEID = (int)lookKantar.EditValue;
@@ -116,7 +116,7 @@ namespace RalreMex.Forms.Common.Bascule
                 // here.
                 if (update)
                 {
-                    hareket.IO = (TRCode == 101 || TRCode == 103 || TRCode == 105) ? 0 : 1;
+                    hareket.IO = (TRCode == (int)TRCODEENM.KANTAR_AMBAR_GIRIS || TRCode == (int)TRCODEENM.KANTAR_SANAYI_GIRIS || TRCode == 105) ? 0 : 1;
                     hareket.TRCODE = (int)lookIslemTipi.EditValue;//101 Ambar Giris , 103 Sanayi Giris , 102 Ambar Cıkıs 
                     hareket.MODELID = null;
                     hareket.BASCULEID = (int)lookKantar.EditValue;
@@ -230,7 +230,7 @@ namespace RalreMex.Forms.Common.Bascule
                     // plate text. If it fails, nothing is written and the result is "3".
                     if (hkYaz.CHECKPLK(null, hareket.ORDERLINEID))
                     {
-                        hareket.IO = (TRCode == 101 || TRCode == 103 || TRCode == 105) ? 0 : 1;
+                        hareket.IO = (TRCode == (int)TRCODEENM.KANTAR_AMBAR_GIRIS || TRCode == (int)TRCODEENM.KANTAR_SANAYI_GIRIS || TRCode == 105) ? 0 : 1;
                         hareket.TRCODE = (int)lookIslemTipi.EditValue;//101 Ambar Giris , 103 Sanayi Giris , 102 Ambar Cıkıs 
                         hareket.MODELID = null;
                         hareket.BASCULEID = (int)lookKantar.EditValue;
@@ -312,7 +312,7 @@ namespace RalreMex.Forms.Common.Bascule
                                 main.SERI = depo.EI;
                             }
 
-                            main.TRCODE = 21;
+                            main.TRCODE = (int)TRCODEENM.SATIS_IRSALIYESI;
                             // The model is the one numbered 1 under transaction code 21. It is
                             // null if either lookup finds nothing.
                             main.ModelID = SingleSharedComplex.trcodes.FirstOrDefault(x => x.TRCODE == main.TRCODE)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID;

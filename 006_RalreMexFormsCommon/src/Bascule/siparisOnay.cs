@@ -105,8 +105,8 @@ namespace RalreMex.Forms.Common.Bascule
                 vline.TAXINCLUDEDAMOUNT = vline.TAXABLEAMOUNT + vline.TAXAMOUNT;
                 var main = new VOUCHER
                 {
-                    TRCODE = 21,
-                    ModelID = SingleSharedComplex.trcodes?.FirstOrDefault(x => x.TRCODE == 21)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID,
+                    TRCODE = (int)TRCODEENM.SATIS_IRSALIYESI,
+                    ModelID = SingleSharedComplex.trcodes?.FirstOrDefault(x => x.TRCODE == (int)TRCODEENM.SATIS_IRSALIYESI)?.TRCODEMODELS.FirstOrDefault(x => x.ModelNo == 1)?.ID,
                     STATUS = 0,
                     DOCUMENTNUMBER = "",
                     SERI = string.IsNullOrWhiteSpace(SingleSharedComplex.config?.EIRSALIYESERI) ? null : line.WAREHOUSES?.EI ?? SingleSharedComplex.config.EIRSALIYESERI,

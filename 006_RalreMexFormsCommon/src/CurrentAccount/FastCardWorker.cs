@@ -92,7 +92,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
                             gridView2.LoadingPanelVisible = false;
                         }
                     }
-                    else if (cr.TRCODE == 18)
+                    else if (cr.TRCODE == (int)TRCODEENM.SATIS_SIPARISI)
                     {
                         if (await Task.Run(() => delete(18, cr.result)))
                         {
@@ -105,7 +105,7 @@ namespace RalreMex.Forms.Common.CurrentAccount
                             gridView2.LoadingPanelVisible = false;
                         }
                     }
-                    else if (cr.TRCODE == 90)
+                    else if (cr.TRCODE == (int)TRCODEENM.BORC_HAREKETI)
                     {
                         if (await Task.Run(() => delete(90, cr.result)))
                         {

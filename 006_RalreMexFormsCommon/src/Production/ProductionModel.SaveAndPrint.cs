@@ -219,7 +219,7 @@ namespace RalreMex.Forms.Common.Production
 
                     }
 
-                    fis.TRCODE = 14;
+                    fis.TRCODE = (int)TRCODEENM.URETIM_FISI;
                     fis.STATUS = 1;
                     // The header amount is the sum of all lines, material and product together.
                     fis.AMOUNT = fisLines.Sum(x => x.LINEEXTENSIONAMOUNT);
@@ -249,7 +249,7 @@ namespace RalreMex.Forms.Common.Production
                     fis.WAREHOUSESOURCE = RalreMex.Common.SingleSharedComplex.usrr.DEFAULTDEPO;
                     fis.USERID = Shared.SingleSharedPrimal.userID;
                     fis.BRANCHID = Shared.SingleSharedPrimal.subeID;
-                    fis.TRCODE = 14;
+                    fis.TRCODE = (int)TRCODEENM.URETIM_FISI;
                     fis.STATUS = 1;
                     fis.RECEIVERID = SingleSharedComplex.ourCARD.ID;
                     fis.RECEIVERNAME = RalreMex.Common.SingleSharedComplex.ourCARD.NAME;

@@ -78,7 +78,7 @@ namespace RalreMex.Forms.Common.Receipt
             double.TryParse(txtMiktar.Text, out quantity);
             double.TryParse(txtBirimFiyat.Text, out price);
             var stock = lookMainStok.GetSelectedDataRow() as MAINSTOCK;
-            double taxper = comboRG.SelectedIndex > 0 ? 0 : ((trcode == 20 || trcode == 30 ? stock?.TAXES?.TAXPER : stock?.TAXES1?.TAXPER) ?? 0);
+            double taxper = comboRG.SelectedIndex > 0 ? 0 : ((trcode == (int)TRCODEENM.ALIM_IRSALIYESI || trcode == (int)TRCODEENM.ALIM_FATURASI ? stock?.TAXES?.TAXPER : stock?.TAXES1?.TAXPER) ?? 0);
             double total = quantity * price;
             double tax = total * taxper / 100;
             txtToplam.EditValue = total;

@@ -78,8 +78,8 @@ namespace RalreMex.Forms.Common.Receipt
             line.TAXAMOUNT = totaltax;
             line.TAXINCLUDEDAMOUNT = taxamount;
             // A purchase (30) takes the stock's incoming tax, a sale its outgoing tax.
-            line.TAXID = trcode == 30 ? mainstock.TAXINID : mainstock.TAXOUTID;
-            line.TAXPER = (trcode == 30 ? mainstock.TAXES : mainstock.TAXES1)?.TAXPER;
+            line.TAXID = trcode == (int)TRCODEENM.ALIM_FATURASI ? mainstock.TAXINID : mainstock.TAXOUTID;
+            line.TAXPER = (trcode == (int)TRCODEENM.ALIM_FATURASI ? mainstock.TAXES : mainstock.TAXES1)?.TAXPER;
             line.UNIT = mainstock.UNIT;
             line.WAREHOUSE = (int?)lookWareHouse.EditValue;
             Invoice.StampLines(invoice, vlf);

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
+using RalreMex.Common.Shared.ExtraCodes;
 using RalreMex.Data.Model.Model;
 using Newtonsoft.Json;
 
@@ -109,7 +110,7 @@ namespace RalreMex.Forms.Common.Receipt
 
                 // USERTYPE 2 hides every price, tax and total field. A user without the
                 // CustomPrice permission can still see these fields but cannot edit them.
-                if (SingleSharedComplex.usrr.USERTYPE == 2)
+                if (SingleSharedComplex.usrr.USERTYPE == UserType.SaleAssitant)
                 {
                     txtBirimFiyat.Visible = false;
                     txtToplam.Visible = false;
@@ -438,7 +439,7 @@ namespace RalreMex.Forms.Common.Receipt
                 }
                 #endregion
                 // The extra group is shown only for a new document whose trcode is 20 or 21.
-                if (!update && (trcode == 20 || trcode == 21))
+                if (!update && (trcode == (int)TRCODEENM.ALIM_IRSALIYESI || trcode == (int)TRCODEENM.SATIS_IRSALIYESI))
                 {
                     this.groupControl5.Visible = true;
                 }

@@ -73,7 +73,7 @@ namespace RalreMex.Forms.Common.Receipt
                                 f.txtTotalAmount.EditValue = ((VOUCHER)main).TAXEXAMOUNT;
                                 f.lookCurrency.EditValue = ((VOUCHER)main).CURRENCYID;
                                 f.txtRate.EditValue = ((VOUCHER)main).CURRENCYRATE;
-                                f.trcode = 80;
+                                f.trcode = (int)TRCODEENM.ODEME_PLANI;
                                 f.v = (VOUCHER)main;
                                 f.ShowDialog();
                             }

@@ -155,8 +155,8 @@ namespace RalreMex.Forms.Common.Receipt
                         // Code 20 takes the stock's incoming tax (TAXINID with TAXES). Every other
                         // code takes the outgoing tax (TAXOUTID with TAXES1). A stock with no
                         // related TAXES or TAXES1 row throws here.
-                        voucherl.TAXID = (trcode == 20) ? mainstock.TAXINID : mainstock.TAXOUTID;
-                        voucherl.TAXPER = (trcode == 20) ? mainstock.TAXES.TAXPER : mainstock.TAXES1.TAXPER;
+                        voucherl.TAXID = (trcode == (int)TRCODEENM.ALIM_IRSALIYESI) ? mainstock.TAXINID : mainstock.TAXOUTID;
+                        voucherl.TAXPER = (trcode == (int)TRCODEENM.ALIM_IRSALIYESI) ? mainstock.TAXES.TAXPER : mainstock.TAXES1.TAXPER;
                         voucherl.UNIT = mainstock.UNIT;
                         voucherl.WAREHOUSE = (int?)lookWareHouse.EditValue;
                         vl.Add(voucherl);
@@ -182,8 +182,8 @@ namespace RalreMex.Forms.Common.Receipt
                         voucherl.TAXAMOUNT = totaltax;
                         voucherl.TAXINCLUDEDAMOUNT = taxamount;
                         var mainstock = (MAINSTOCK)lookMainStok.GetSelectedDataRow();
-                        voucherl.TAXID = (trcode == 20) ? mainstock.TAXINID : mainstock.TAXOUTID;
-                        voucherl.TAXPER = (trcode == 20) ? mainstock.TAXES.TAXPER : mainstock.TAXES1.TAXPER;
+                        voucherl.TAXID = (trcode == (int)TRCODEENM.ALIM_IRSALIYESI) ? mainstock.TAXINID : mainstock.TAXOUTID;
+                        voucherl.TAXPER = (trcode == (int)TRCODEENM.ALIM_IRSALIYESI) ? mainstock.TAXES.TAXPER : mainstock.TAXES1.TAXPER;
                         voucherl.UNIT = mainstock.UNIT;
                         voucherl.WAREHOUSE = (int?)lookWareHouse.EditValue;
                     }
@@ -216,9 +216,9 @@ namespace RalreMex.Forms.Common.Receipt
                     vl.ForEach(i => i.ModelID = ((VOUCHER)main).ModelID);
                     // Code 20 marks lines IO 0 and code 21 marks them IO 1. Any other code leaves
                     // each line's IO as it was.
-                    if (trcode == 20)
+                    if (trcode == (int)TRCODEENM.ALIM_IRSALIYESI)
                         vl.ForEach(i => i.IO = 0);
-                    else if (trcode == 21)
+                    else if (trcode == (int)TRCODEENM.SATIS_IRSALIYESI)
                         vl.ForEach(i => i.IO = 1);
 
                     ((VOUCHER)main).VOUCHERLINES = vl;
@@ -366,8 +366,8 @@ namespace RalreMex.Forms.Common.Receipt
                         var mainstock = (MAINSTOCK)lookMainStok.GetSelectedDataRow();
                         // Tax side follows the same rule: code 20 takes incoming, anything else
                         // outgoing.
-                        orderl.TAXID = (trcode == 20) ? mainstock.TAXINID : mainstock.TAXOUTID;
-                        orderl.TAXPER = (trcode == 20) ? mainstock.TAXES.TAXPER : mainstock.TAXES1.TAXPER;
+                        orderl.TAXID = (trcode == (int)TRCODEENM.ALIM_IRSALIYESI) ? mainstock.TAXINID : mainstock.TAXOUTID;
+                        orderl.TAXPER = (trcode == (int)TRCODEENM.ALIM_IRSALIYESI) ? mainstock.TAXES.TAXPER : mainstock.TAXES1.TAXPER;
                         orderl.UNIT = mainstock.UNIT;
                         orderl.WAREHOUSE = (int?)lookWareHouse.EditValue;
                         vls.Add(orderl);
@@ -390,8 +390,8 @@ namespace RalreMex.Forms.Common.Receipt
                         orderl.TAXAMOUNT = totaltax;
                         orderl.TAXINCLUDEDAMOUNT = taxamount;
                         var mainstock = (MAINSTOCK)lookMainStok.GetSelectedDataRow();
-                        orderl.TAXID = (trcode == 20) ? mainstock.TAXINID : mainstock.TAXOUTID;
-                        orderl.TAXPER = (trcode == 20) ? mainstock.TAXES.TAXPER : mainstock.TAXES1.TAXPER;
+                        orderl.TAXID = (trcode == (int)TRCODEENM.ALIM_IRSALIYESI) ? mainstock.TAXINID : mainstock.TAXOUTID;
+                        orderl.TAXPER = (trcode == (int)TRCODEENM.ALIM_IRSALIYESI) ? mainstock.TAXES.TAXPER : mainstock.TAXES1.TAXPER;
                         orderl.UNIT = mainstock.UNIT;
                         orderl.WAREHOUSE = (int?)lookWareHouse.EditValue;
                     }
@@ -579,10 +579,10 @@ namespace RalreMex.Forms.Common.Receipt
                     cf.TIME = Convert.ToDateTime(txtDate.EditValue + string.Empty).TimeOfDay;
                     // Code 20 maps to payment code 42 and code 21 to 43. Any other code leaves
                     // TRCODE at its default.
-                    if (trcode == 20)
-                        cf.TRCODE = 42;
-                    else if (trcode == 21)
-                        cf.TRCODE = 43;
+                    if (trcode == (int)TRCODEENM.ALIM_IRSALIYESI)
+                        cf.TRCODE = (int)TRCODEENM.ALACAK_FISI;
+                    else if (trcode == (int)TRCODEENM.SATIS_IRSALIYESI)
+                        cf.TRCODE = (int)TRCODEENM.BORC_FISI;
 
                     cf.EX1 = txtEx1.Text;
                     cf.LOCK = false;
@@ -615,9 +615,9 @@ namespace RalreMex.Forms.Common.Receipt
                         lfcf.DEBITID = (int)lookStokGiris.EditValue;
                         lfcf.DTYPE = 0;
                         lfcf.EX1 = cf.EX1;
-                        if (trcode == 20)
+                        if (trcode == (int)TRCODEENM.ALIM_IRSALIYESI)
                             lfcf.IO = 0;
-                        else if (trcode == 21)
+                        else if (trcode == (int)TRCODEENM.SATIS_IRSALIYESI)
                             lfcf.IO = 1;
                         // The payment entry always has exactly one line, numbered 0.
                         lfcf.LINEINFO = 0;
@@ -635,9 +635,9 @@ namespace RalreMex.Forms.Common.Receipt
                         lfcf.DEBITID = (int)lookStokGiris.EditValue;
                         lfcf.DTYPE = 0;
                         lfcf.EX1 = cf.EX1;
-                        if (trcode == 20)
+                        if (trcode == (int)TRCODEENM.ALIM_IRSALIYESI)
                             lfcf.IO = 0;
-                        else if (trcode == 21)
+                        else if (trcode == (int)TRCODEENM.SATIS_IRSALIYESI)
                             lfcf.IO = 1;
                         lfcf.LINEINFO = 0;
                         lfcf.TIME = cf.TIME;

@@ -211,17 +211,17 @@ namespace RalreMex.Forms.Common.Receipt
             txtDate.EditValue = vCopy.DATE;
             lookDepo.EditValue = vCopy.WAREHOUSESOURCE;
             lookDepoDestination.EditValue = vCopy.WAREHOUSEDESTINATION;
-            lookDepoDestination.Visible = trcode == 13;
+            lookDepoDestination.Visible = trcode == (int)TRCODEENM.TRANSFER_FISI;
             lookShift.Properties.DataSource = SingleSharedComplex.vardiyalar;
             lookBand.EditValue = vCopy.PAREAID;
             lookShift.EditValue = vCopy.JOBID;
-            lookBand.Visible = lookShift.Visible = trcode == 9;
+            lookBand.Visible = lookShift.Visible = trcode == (int)TRCODEENM.URETIM_PLANI;
             txtExplanation.EditValue = vCopy.EXPLANATION;
             fICHELINESBindingSource.DataSource = vCopy.FICHELINES.ToList();
         }
 
         /// <summary>A line goes out of stock on an out (11) or transfer (13) slip, in on the others.</summary>
-        int LineIO => trcode == 11 || trcode == 13 ? 1 : 0;
+        int LineIO => trcode == (int)TRCODEENM.CIKIS_FISI || trcode == (int)TRCODEENM.TRANSFER_FISI ? 1 : 0;
 
         private void gridView1_InitNewRow(object sender, InitNewRowEventArgs e)
         {

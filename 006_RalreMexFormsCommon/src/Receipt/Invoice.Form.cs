@@ -196,7 +196,7 @@ namespace RalreMex.Forms.Common.Receipt
             if (e.Column.FieldName == "MAINSTOKID")
             {
                 line.UNIT = stock?.UNIT;
-                line.TAXID = trcode == 30 ? stock?.TAXINID : stock?.TAXOUTID;
+                line.TAXID = trcode == (int)TRCODEENM.ALIM_FATURASI ? stock?.TAXINID : stock?.TAXOUTID;
                 line.WAREHOUSE = (int?)lookWareHouse.EditValue;
                 line.MAINSTOCK = stock;
             }
@@ -346,7 +346,7 @@ namespace RalreMex.Forms.Common.Receipt
                 x.ModelID = invoice.ModelID;
                 x.BRANCHID = invoice.BRANCHID;
                 // A purchase (30) comes in, a sale (31) goes out, as 20 and 21 do on waybills.
-                x.IO = invoice.TRCODE == 30 ? 0 : 1;
+                x.IO = invoice.TRCODE == (int)TRCODEENM.ALIM_FATURASI ? 0 : 1;
                 x.DEBTTYPE = x.DEBTTYPE ?? 1;
                 if (x.DISCOUNTAMOUNT == null) x.DISCOUNTAMOUNT = 0.0;
                 if (x.DISCOUNTPER == null) x.DISCOUNTPER = 0.0;

@@ -34,7 +34,7 @@ namespace RalreMex.Forms.Common.Receipt
                     fte.cURRENCIESBindingSource.DataSource = RalreMex.Common.SingleSharedComplex.currency;
                     fte.crdn = crdn;
                     // Delivery notes with TRCODE 20 get trCodeFast 1; every other code gets 0.
-                    fte.trCodeFast = ((VOUCHER)main).TRCODE == 20 ? 1 : 0;
+                    fte.trCodeFast = ((VOUCHER)main).TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI ? 1 : 0;
                     // 6 picks the cash option in FastWorker's radio group; the bank path uses 5.
                     fte.radioGroup1.EditValue = 6;
                     // SERI and DOCUMENTNUMBER are joined with no separator, e.g. "A" and "000123"
@@ -58,7 +58,7 @@ namespace RalreMex.Forms.Common.Receipt
                     fte.crdn = crdn;
                     // Invoices use TRCODE 30 for the same switch; the codes differ by document
                     // type and are not interchangeable.
-                    fte.trCodeFast = ((INVOICE)main).TRCODE == 30 ? 1 : 0;
+                    fte.trCodeFast = ((INVOICE)main).TRCODE == (int)TRCODEENM.ALIM_FATURASI ? 1 : 0;
                     fte.radioGroup1.EditValue = 6;
                     fte.txtFisno.Text = ((INVOICE)main).SERI + ((INVOICE)main).DOCUMENTNUMBER;
                     if (fte.main != null && (((INVOICE)main).SAFEFICHIES == null || ((INVOICE)main).SAFEFICHIES.Count != 0))
@@ -121,7 +121,7 @@ namespace RalreMex.Forms.Common.Receipt
                     Finance.FastWorker fte = new Finance.FastWorker();
                     fte.cURRENCIESBindingSource.DataSource = RalreMex.Common.SingleSharedComplex.currency;
                     fte.crdn = crdn;
-                    fte.trCodeFast = ((VOUCHER)main).TRCODE == 20 ? 1 : 0;
+                    fte.trCodeFast = ((VOUCHER)main).TRCODE == (int)TRCODEENM.ALIM_IRSALIYESI ? 1 : 0;
                     fte.radioGroup1.EditValue = 5;
                     fte.txtFisno.Text = ((VOUCHER)main).SERI + ((VOUCHER)main).DOCUMENTNUMBER;
                     // Checks BANKFICHIES rather than SAFEFICHIES, so an existing bank entry, not a
@@ -141,7 +141,7 @@ namespace RalreMex.Forms.Common.Receipt
                     Finance.FastWorker fte = new Finance.FastWorker();
                     fte.cURRENCIESBindingSource.DataSource = RalreMex.Common.SingleSharedComplex.currency;
                     fte.crdn = crdn;
-                    fte.trCodeFast = ((INVOICE)main).TRCODE == 30 ? 1 : 0;
+                    fte.trCodeFast = ((INVOICE)main).TRCODE == (int)TRCODEENM.ALIM_FATURASI ? 1 : 0;
                     fte.radioGroup1.EditValue = 5;
                     fte.txtFisno.Text = ((INVOICE)main).SERI + ((INVOICE)main).DOCUMENTNUMBER;
                     if (fte.main != null && (((INVOICE)main).BANKFICHIES == null || ((INVOICE)main).BANKFICHIES.Count != 0))

@@ -215,7 +215,7 @@ namespace RalreMex.Forms.Common.Receipt
                 // A new product brings its unit, the tax of the voucher's direction and its price for the account.
                 var stock = (mAINSTOCKBindingSource.DataSource as List<MAINSTOCK>)?.FirstOrDefault(x => x.ID == line.MAINSTOKID);
                 line.UNIT = stock?.UNIT;
-                line.TAXID = trcode == 20 ? stock?.TAXINID : stock?.TAXOUTID;
+                line.TAXID = trcode == (int)TRCODEENM.ALIM_IRSALIYESI ? stock?.TAXINID : stock?.TAXOUTID;
                 line.TAXPER = (tAXESBindingSource.DataSource as List<TAXES>)?.FirstOrDefault(x => x.ID == line.TAXID)?.TAXPER;
                 line.WAREHOUSE = (int?)lookWareHouse.EditValue;
                 if (stock != null && crdn != null)
@@ -256,7 +256,7 @@ namespace RalreMex.Forms.Common.Receipt
                     string payment = main.PAYMENTTYPE == null ? "" : statusTypes.GetDataSourcePaymentTypes().FirstOrDefault(x => x.ID == main.PAYMENTTYPE)?.NAME;
                     DateTime date = main.DATE.Value.Add(main.TIME ?? TimeSpan.Zero);
                     items = vl.Select(x => new irsaliyeClass(card.NAME + "", card.FADRES, card.IL_TABLE?.IL, card.ILCE_TABLE?.ILCE, card.VD, number, date, main.DELIVERYDATE ?? date,
-                        x.MAINSTOCK?.CODE + "", x.MAINSTOCK?.PRODUCT + "  " + x.SERINO, x.QUANTITY ?? 0, "", "", "", trcode == 20 ? 1 : 0, trcode == 20 ? 0 : 1, x.PRICE ?? 0,
+                        x.MAINSTOCK?.CODE + "", x.MAINSTOCK?.PRODUCT + "  " + x.SERINO, x.QUANTITY ?? 0, "", "", "", trcode == (int)TRCODEENM.ALIM_IRSALIYESI ? 1 : 0, trcode == (int)TRCODEENM.ALIM_IRSALIYESI ? 0 : 1, x.PRICE ?? 0,
                         SingleSharedComplex.units?.FirstOrDefault(u => u.ID == x.UNIT)?.UNIT, x.LINEEXTENSIONAMOUNT ?? 0, main.SERI, main.DOCUMENTNUMBER, card.TELEFON, payment, x.DISCOUNTAMOUNT ?? 0, main.EXPLANATION)).ToList();
                 }
                 irsaliyeTasarim rapor = new irsaliyeTasarim { DataSource = items };

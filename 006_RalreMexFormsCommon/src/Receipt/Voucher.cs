@@ -255,9 +255,9 @@ namespace RalreMex.Forms.Common.Receipt
 
                             // trcode 20 marks every line with IO 0 and trcode 21 with IO 1. Other
                             // codes leave IO as it is.
-                            if (trcode == 20)
+                            if (trcode == (int)TRCODEENM.ALIM_IRSALIYESI)
                                 vl.ForEach(i => i.IO = 0);
-                            else if (trcode == 21)
+                            else if (trcode == (int)TRCODEENM.SATIS_IRSALIYESI)
                                 vl.ForEach(i => i.IO = 1);
 
                             foreach (VOUCHERLINES v in vl)
@@ -366,7 +366,7 @@ namespace RalreMex.Forms.Common.Receipt
                             payment.txtTotalAmount.EditValue = main.TAXEXAMOUNT;
                             payment.lookCurrency.EditValue = main.CURRENCYID;
                             payment.txtRate.EditValue = main.CURRENCYRATE;
-                            payment.trcode = 80;
+                            payment.trcode = (int)TRCODEENM.ODEME_PLANI;
                             payment.v = main;
                             payment.ShowDialog();
                         }

@@ -98,7 +98,7 @@ namespace RalreMex.Forms.Common.Finance.Banka
                 safes = _context.GetSAFES(SingleSharedPrimal.subeID);
                 // Users of USERTYPE 3 see only movements for their default warehouse. All other
                 // users get every warehouse in their branch, because null is passed.
-                fishes = _context.GetKASAHAREKET(type, (DateTime)date1.EditValue, (DateTime)date2.EditValue, SingleSharedComplex.usrr.BRANCHID, SingleSharedComplex.usrr.USERTYPE == 3 ? SingleSharedComplex.usrr.DEFAULTDEPO : null);
+                fishes = _context.GetKASAHAREKET(type, (DateTime)date1.EditValue, (DateTime)date2.EditValue, SingleSharedComplex.usrr.BRANCHID, SingleSharedComplex.usrr.USERTYPE == ExtraCodes.UserType.SalesPerson ? SingleSharedComplex.usrr.DEFAULTDEPO : null);
                 // Opening balances are taken as of the start date. The second argument picks the
                 // kind: 1 for safes, 2 for banks.
                 safesOld = _context.SP_GetSafesTotal((DateTime)date1.EditValue, 1);

@@ -16,7 +16,7 @@ namespace RalreMex.Forms.Common.Finance.OdemePlan
     /// </summary>
     public partial class PayPlans : XtraForm
     {
-        int trcode = 80;
+        int trcode = (int)TRCODEENM.ODEME_PLANI;
         logOperator logop = new logOperator();
 
         public PayPlans()

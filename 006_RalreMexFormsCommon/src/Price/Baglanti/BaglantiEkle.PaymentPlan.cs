@@ -134,7 +134,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                 XtraMessageBox.Show("Cari Seçiniz.");
                 return;
             }
-            PayPlan plan = new PayPlan { crdn = crdn, trcode = 80 };
+            PayPlan plan = new PayPlan { crdn = crdn, trcode = (int)TRCODEENM.ODEME_PLANI };
             plan.txtTotalAmount.EditValue = txtPrice.EditValue;
             plan.lookCurrency.EditValue = lookCurrency.EditValue;
             plan.txtRate.EditValue = txtCurrencyRate.EditValue;

@@ -126,7 +126,7 @@ namespace RalreMex.Forms.Order
             {
                 VOUCHER voucher = new VOUCHER
                 {
-                    TRCODE = 21,
+                    TRCODE = (int)TRCODEENM.SATIS_IRSALIYESI,
                     DATE = DateTime.Now,
                     TIME = DateTime.Now.TimeOfDay,
                     CREATETIME = DateTime.Now,
