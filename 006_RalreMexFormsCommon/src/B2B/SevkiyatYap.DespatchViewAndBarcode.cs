@@ -270,7 +270,7 @@ namespace RalreMex.Forms.Common.B2B
                         }
 
 
-                        ((List<Tuple<string, double, MAINSTOCK>>)((orderGrup)listboxSevkiyatDetails.SelectedItem).barkodFiches).Add(new Tuple<string, double, MAINSTOCK>(btnFindBarcode.Text, line.QUANTITY.Value,line.MAINSTOCK));
+                        ((orderGrup)listboxSevkiyatDetails.SelectedItem).barkodFiches.Add(new Tuple<string, double, MAINSTOCK>(btnFindBarcode.Text, line.QUANTITY.Value,line.MAINSTOCK));
                         lblInfo.Text = " ";
                     }
                     // Once no unfinished item is left for this order, the card's group in the list

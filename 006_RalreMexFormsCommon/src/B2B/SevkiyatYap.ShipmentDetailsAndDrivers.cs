@@ -105,7 +105,7 @@ namespace RalreMex.Forms.Common.B2B
                     if (DialogResult.Yes == MessageBox.Show(row.PRODUCT + " \nAdet     " + row.QUANTITY + " \nKoli     " + (row.QUANTITYKoli == null ? "0" : row.QUANTITYKoli.Value.ToString("N0")) + " \nPalet    " + (row.QUANTITYPalet == null ? "0" : row.QUANTITYPalet.Value.ToString("N0")) + " işlemini onaylıyor musunuz?", "Onay Uyarısı", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1))
                     {
                         row.status = true;
-                        row.QUANTITYOK = new double?(((double?)row.QUANTITY).GetValueOrDefault());
+                        row.QUANTITYOK = new double?(row.QUANTITY.GetValueOrDefault());
                         row.QUANTITYPALETOK = new double?((row.QUANTITYPalet).GetValueOrDefault());
                     }
                 }

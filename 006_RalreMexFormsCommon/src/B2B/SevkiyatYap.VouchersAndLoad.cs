@@ -432,7 +432,7 @@ namespace RalreMex.Forms.Common.B2B
                 return null;
             }
             MemoryStream memoryStream = new MemoryStream(byteArrayIn);
-            Image image = (Image)Image.FromStream((Stream)memoryStream);
+            Image image = Image.FromStream(memoryStream);
             return image;
         }
 

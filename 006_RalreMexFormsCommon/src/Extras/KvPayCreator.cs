@@ -301,7 +301,7 @@ namespace RalreMex.Forms.Common.Extras
                         // Total and commission are locked, so the amount is recomputed. Example:
                         // 100 / 1 * 0.90 = 90.
                         if (Total == 0) return;
-                        decimal amt =Total / exRate * ((decimal)1 - comission / 100);
+                        decimal amt =Total / exRate * (1 - comission / 100);
                         txt_Amount.Text = amt.ToString("N6");
                     }
                 }
@@ -418,7 +418,7 @@ namespace RalreMex.Forms.Common.Extras
                     }
                     if (Total == 0) return;
                     // Example: total 100, rate 1, commission 10 gives 100 * 0.90 = 90.
-                    decimal amt = Total / exRate * ((decimal)1 - commisiontxt / 100);
+                    decimal amt = Total / exRate * (1 - commisiontxt / 100);
                     txt_Amount.Text = amt.ToString("N6");
                 }
                 else //kilitli miktar ve komisyom
@@ -464,7 +464,7 @@ namespace RalreMex.Forms.Common.Extras
                     }
                     if (Total == 0) return;
                     // Example: total 100 at 10 % gives 90.
-                    decimal amt = Total / exRate* ((decimal)1 - comission / 100);
+                    decimal amt = Total / exRate* (1 - comission / 100);
                     txt_Amount.Text = amt.ToString("N6");
 
                 }
@@ -472,7 +472,7 @@ namespace RalreMex.Forms.Common.Extras
                 {
                     if (amount <= 0 || Total == 0) return;
                     // Example: amount 90 against total 100 gives 10 %.
-                    decimal comm = ((decimal)1 - amount * (exRate / Total)) * 100;
+                    decimal comm = (1 - amount * (exRate / Total)) * 100;
                     txt_Comission.Text = comm.ToString("N6");
                 }
             }

@@ -60,7 +60,7 @@ namespace RalreMex.Forms.Common.Options
                 uSERSBindingSource.DataSource = SingleSharedComplex.userList;
                 comboGecmis.SelectedIndex = KiviProfileManager.SelectedProfileConfig.PASTINVOICECANCEL ? 0 : 1;
                 cURRENCIESBindingSource.DataSource = SingleSharedComplex.currency;
-                comboMuhasebe.SelectedIndex = (int)KiviProfileManager.SelectedProfileConfig.MUSAHEBE-1;
+                comboMuhasebe.SelectedIndex = KiviProfileManager.SelectedProfileConfig.MUSAHEBE-1;
                 txtServer.EditValue = KiviProfileManager.SelectedProfileConfig.LOCALDBIP;
                 txtDb.EditValue = KiviProfileManager.SelectedProfileConfig.LOCALDBCATALOG;
                 txtUser.EditValue = KiviProfileManager.SelectedProfileConfig.LOCALDBUSER;

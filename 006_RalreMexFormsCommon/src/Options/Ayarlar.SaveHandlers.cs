@@ -196,7 +196,7 @@ namespace RalreMex.Forms.Common.Options
 				{
 					using (StringWriter stringWriter = new StringWriter())
 					{
-						transform.Transform(xsltArg, null, (TextWriter)stringWriter);
+						transform.Transform(xsltArg, null, stringWriter);
 						str = stringWriter.ToString();
 					}
 				}

@@ -884,7 +884,7 @@ namespace RalreMex.Forms.Common.Finance.Banka
             if (e.RowHandle < 0 || SingleSharedComplex.config.PROGRAMTYPE == 10) { return; }
             try
             {
-                KASAHAREKET row = (KASAHAREKET)((GridView)gridViewLines).GetRow(e.RowHandle);
+                KASAHAREKET row = (KASAHAREKET)gridViewLines.GetRow(e.RowHandle);
                 e.Appearance.BackColor = row.IO == 1 ? Color.FromArgb(250, 252, 196, 196) : Color.FromArgb(250, 212, 252, 164);
                 // Queue membership (orange) takes priority over an existing voucher (red). Both
                 // lookups read FICHEID.Value, so they assume every row has a voucher ID.

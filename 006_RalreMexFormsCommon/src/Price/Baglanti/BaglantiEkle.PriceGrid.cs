@@ -32,7 +32,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                 // Debts are loaded only for a chosen customer; entries with a zero amount are left
                 // out.
                 if (crdn != null)
-                    listDebit = repo.GetDEBITS(int.Parse(crdn.ID.ToString())).Where(x => x.amount != 0).ToList();
+                    listDebit = repo.GetDEBITS(crdn.ID).Where(x => x.amount != 0).ToList();
 
             }
             catch (Exception ex)

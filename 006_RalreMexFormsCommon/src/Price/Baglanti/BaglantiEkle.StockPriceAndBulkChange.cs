@@ -119,7 +119,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
                 {
                     if (crdn.PRICENOAGREEMENT != null && crdn.PRICENOAGREEMENT.Count > 0)
                     {
-                        PRICENOAGREEMENT prc2 = (PRICENOAGREEMENT)crdn.PRICENOAGREEMENT.FirstOrDefault(y => y.PRODUCTID == selectedRow.PRICEGROUP && y.MainStockID == mainstockID && y.CURRENCYID == (int?)this.lookCurrency.EditValue);
+                        PRICENOAGREEMENT prc2 = crdn.PRICENOAGREEMENT.FirstOrDefault(y => y.PRODUCTID == selectedRow.PRICEGROUP && y.MainStockID == mainstockID && y.CURRENCYID == (int?)this.lookCurrency.EditValue);
                         double? dbl = prc2?.PRICE;
                         if (prc2 != null)
                             gridViewPricaAgreement.SetRowCellValue(gridViewPricaAgreement.FocusedRowHandle, "PRICE", dbl);
