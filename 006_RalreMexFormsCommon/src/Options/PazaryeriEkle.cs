@@ -116,7 +116,6 @@ public class PazaryeriEkle : XtraForm
 			{
 				int? typeID;
 				comboBazaar.Text = main.Name;
-				ComboBoxEdit obj = comboBazaar;
 				int? typeID2 = main.TypeID;
 				int num;
 				// A negative TypeID marks a passive connection and a non-negative one an active
@@ -133,7 +132,7 @@ public class PazaryeriEkle : XtraForm
 					num = typeID.Value * -1;
 				}
 				// The combo item is the enum value: TypeID 2 and TypeID -3 both select Trendyol.
-				obj.SelectedItem = (Bazaar.BazaarTypes)(num - 1);
+				comboBazaar.SelectedItem = (Bazaar.BazaarTypes)(num - 1);
 				typeID = main.TypeID;
 				// The Aktif combo holds "PASİF" at index 0 and "AKTİF" at index 1, so the sign of
 				// TypeID alone chooses the status.
@@ -212,7 +211,6 @@ public class PazaryeriEkle : XtraForm
 				}
 				else
 				{
-					Bazaars bazaars = main;
 					typeID = main.TypeID;
 					int? typeID2;
 					if (typeID.HasValue)
@@ -223,7 +221,7 @@ public class PazaryeriEkle : XtraForm
 					{
 						typeID2 = null;
 					}
-					bazaars.TypeID = typeID2;
+					main.TypeID = typeID2;
 				}
 				// If no card was ever chosen, cardID is saved as null.
 				main.cardID = crdn?.ID;
@@ -254,7 +252,6 @@ public class PazaryeriEkle : XtraForm
 				}
 				else
 				{
-					Bazaars bazaars2 = main;
 					typeID = main.TypeID;
 					int? typeID2;
 					if (typeID.HasValue)
@@ -265,7 +262,7 @@ public class PazaryeriEkle : XtraForm
 					{
 						typeID2 = null;
 					}
-					bazaars2.TypeID = typeID2;
+					main.TypeID = typeID2;
 				}
 				main.cardID = crdn?.ID;
 				main.Vade = Convert.ToInt32(txtVade.Text);
