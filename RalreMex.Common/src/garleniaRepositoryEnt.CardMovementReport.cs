@@ -523,7 +523,8 @@ namespace RalreMex.Common
             });
 
             // IO 0 cash lines are credits. The displayed Kur falls back to 1 when the rate is
-            // null, but the amounts below still use the raw rate.
+            // null; the local amounts below still multiply by the raw rate, and the foreign ones
+            // divide by it, or by 1 when it is null or zero, as the other rows do.
             var banka2 = safe.Where(contents => contents.IO == 0).Select(contents => new Cari_Hareket_Rapor_Class()
             {
                 Saat = (TimeSpan)contents.TIME,
