@@ -912,16 +912,25 @@ namespace RalreMex.Forms.Options
 
                             string gonderimcontrolu = null;
                             // The header is looked up only for invoices that were saved as sent
-                            // before (ISNEW false), or for program kind 12, and never for E-SMM. A
-                            // lookup error counts as "not sent yet".
+                            // before (ISNEW false), or for program kind 12, and never for E-SMM. Only
+                            // "not found" counts as "not sent yet"; any other lookup error leaves the
+                            // invoice unsent with an error row.
                             if (fatura.ISNEW == false || SingleSharedComplex.config.ProgramKind == 12)
                             {
                                 if (fatura.sentType != 4)
                                     try
                                     {
-                                        gonderimcontrolu = await co.GetInvoiceHeader(fatura.invoiceETTN, coreEngine.downloadtype.ALL, coreEngine.direction.OUT);
+                                        gonderimcontrolu = await co.GetInvoiceHeader(fatura.invoiceETTN, coreEngine.downloadtype.ALL, coreEngine.direction.OUT) ?? throw new Exception("Entegratör yanıt vermedi.");
                                     }
-                                    catch (Exception ex) { }
+                                    catch (KeyNotFoundException) { }
+                                    catch (Exception ex)
+                                    {
+                                        ress.hata = "Gönderim Kontrolü Yapılamadı: " + ex.Message;
+                                        ress.durum = "HATA";
+                                        sonucListesi.Add(ress);
+                                        gridView1.RefreshData();
+                                        continue;
+                                    }
                             }
 
                             if (string.IsNullOrWhiteSpace(gonderimcontrolu))
