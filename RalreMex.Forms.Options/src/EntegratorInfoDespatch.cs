@@ -595,13 +595,19 @@ namespace RalreMex.Forms.Options
                             string gonderimcontrolu = null;
                             try
                             {
-                                // Any exception is swallowed, and the header is treated as empty.
-                                // The voucher is then sent as new.
-                                gonderimcontrolu = await co.GetVoucherHeader(fatura.TxGUID.ToString() ?? "", coreEngine.downloadtype.Irsaliye);
+                                // Only "not found" leaves the header empty, and the voucher is then
+                                // sent as new; any other lookup error leaves it unsent with an
+                                // error row.
+                                gonderimcontrolu = await co.GetVoucherHeader(fatura.TxGUID.ToString() ?? "", coreEngine.downloadtype.Irsaliye) ?? throw new Exception("Entegratör yanıt vermedi.");
                             }
+                            catch (KeyNotFoundException) { }
                             catch (Exception ex)
                             {
-
+                                ress.hata = "Gönderim Kontrolü Yapılamadı: " + ex.Message;
+                                ress.durum = "HATA";
+                                sonucListesi.Add(ress);
+                                gridView1.RefreshData();
+                                continue;
                             }
                             // An empty header means the service has no record of this voucher, so
                             // it is sent. A non-empty header leads to the already-processed
@@ -786,7 +792,7 @@ namespace RalreMex.Forms.Options
                                 }
                             }
                             // Every voucher that reaches this point gets a row. The serial failure
-                            // above adds its own row and returns.
+                            // above adds its own row and returns; a failed lookup adds its own row.
                             sonucListesi.Add(ress);
                             gridView1.RefreshData();
                             gonderimcontrolu = null;
