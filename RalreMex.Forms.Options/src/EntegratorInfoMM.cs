@@ -478,13 +478,22 @@ namespace RalreMex.Forms.Options
                         ress.faturaNo = fatura.SERI + fatura.DOCUMENTNUMBER;
 
                         // A lookup by TxGUID decides whether the receipt was already sent. If the
-                        // lookup throws, it is treated as not sent, and a send is attempted.
+                        // lookup finds nothing, it is treated as not sent, and a send is attempted;
+                        // any other lookup error leaves it unsent with an error row.
                         object gonderimcontrolu = null;
                         try
                         {
-                            gonderimcontrolu = await co.GetCreditNoteHeader(fatura.TxGUID.ToString() ?? "", coreEngine.downloadtype.IDENTIFIER, coreEngine.direction.SEND);
+                            gonderimcontrolu = await co.GetCreditNoteHeader(fatura.TxGUID.ToString() ?? "", coreEngine.downloadtype.IDENTIFIER, coreEngine.direction.SEND) ?? throw new Exception("Entegratör yanıt vermedi.");
                         }
-                        catch (Exception ex) { }
+                        catch (KeyNotFoundException) { }
+                        catch (Exception ex)
+                        {
+                            ress.hata = "Gönderim Kontrolü Yapılamadı: " + ex.Message;
+                            ress.durum = "HATA";
+                            sonucListesi.Add(ress);
+                            gridView1.RefreshData();
+                            continue;
+                        }
 
                         if (gonderimcontrolu == null)
                         {
