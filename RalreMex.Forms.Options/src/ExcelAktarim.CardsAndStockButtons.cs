@@ -596,9 +596,8 @@ namespace RalreMex.Forms.Options
             {
                 if (e.RowHandle < 0) return;
 
-                // The row is read from gridViewCard, so this cast works only when that view holds
-                // InsertVoucherWithExcelModel rows.
-                var itemCard = (InsertVoucherWithExcelModel)gridViewCard.GetRow(e.RowHandle);
+                // The row is read from gridViewVoucher, the view being painted.
+                var itemCard = (InsertVoucherWithExcelModel)gridViewVoucher.GetRow(e.RowHandle);
                 foreach (var x in itemCard.BadRow)
                 {
                     if (x == e.Column.FieldName)
