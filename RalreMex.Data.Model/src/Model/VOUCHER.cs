@@ -19,8 +19,8 @@ namespace RalreMex.Data.Model.Model
         /// </summary>
         public ORDER_EXTRA_MODEL getExtraAddress => ORDER_EXTRA_MODEL.fromJson(EXTRAS);
         /// <summary>
-        /// This returns a shallow copy that can be saved as a new row. Collections and related
-        /// entities are shared with the source, so the lines are the same objects, not copies.
+        /// This returns a shallow copy that can be saved as a new row with its lines. Other collections
+        /// and related entities are shared with the source; the lines are copies.
         /// </summary>
         public VOUCHER CopyWithoutIDentity()
         {
@@ -51,9 +51,16 @@ namespace RalreMex.Data.Model.Model
             // Setting the IDs to 0 makes Entity Framework treat the voucher and its lines as new
             // rows on insert.
             Model.ID = 0;
-            // VOUCHERLINES is the same collection as on the source, so this also sets the source's
-            // line IDs to 0. Other copied collections keep their IDs.
-            Model.VOUCHERLINES?.ToList()?.ForEach(x => x.ID = 0);
+            // The lines are copied too (their columns, not their related entities), so the source
+            // keeps its own lines and their IDs. Other copied collections are shared and keep their IDs.
+            Model.VOUCHERLINES = VOUCHERLINES?.Select(x =>
+            {
+                var line = new VOUCHERLINES();
+                foreach (var property in typeof(VOUCHERLINES).GetProperties().Where(p => p.CanWrite && !p.GetMethod.IsVirtual))
+                    property.SetValue(line, property.GetValue(x, null), null);
+                line.ID = 0;
+                return line;
+            }).ToList();
             return Model;
         }
 
