@@ -20,10 +20,9 @@ namespace RalreMex.Forms.Extras
             // The sliders snap to 0 or 1, so only 1 counts as on.
             Common.Shared.TestOption.TestBazaarApi = bazSwitch.Value == 1;
             Common.Shared.TestOption.TestInvoiceApi = invSwitch.Value == 1;
-            // Blank text means null (no override); non-numeric text makes Convert.ToInt32 throw
-            // before Close runs, so settings assigned earlier in this handler are already changed.
-            Common.Shared.TestOption.ProKind = string.IsNullOrWhiteSpace(proKind.Text) ? default(int?) : Convert.ToInt32(proKind.Text);
-            Common.Shared.TestOption.ProType = string.IsNullOrWhiteSpace(proType.Text) ? default(int?) : Convert.ToInt32(proType.Text);
+            // Blank or non-numeric text means null (no override).
+            Common.Shared.TestOption.ProKind = int.TryParse(proKind.Text, out var kind) ? kind : default(int?);
+            Common.Shared.TestOption.ProType = int.TryParse(proType.Text, out var type) ? type : default(int?);
             Common.Shared.TestOption.TestDebugMode = debugSwitch.Value == 1;
             Close();
         }
