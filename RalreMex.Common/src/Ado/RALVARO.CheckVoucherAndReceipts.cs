@@ -163,9 +163,9 @@ namespace RalreMex.Common.Ado
                 baglanti.Close();
                 logop.SQLErors(e.Message, "CheckFaturaPublished", "(int id)", "dbOperator");
             }
-            // Any failure also returns 0, so on an error the document is treated as already
-            // posted.
-            return 0;
+            // Any failure returns 1, as with no connection, so on an error the document is treated
+            // as not yet posted.
+            return 1;
 
 
         }
