@@ -249,7 +249,8 @@ namespace RalreMex.Tests.Screens
 
         /// <summary>
         /// The accounting transfer writes the GO3 XML of a day's sales invoice without an
-        /// explanation (VAT rate from its 18 % tax) and of a despatch whose unit is a plain "ADET".
+        /// explanation (VAT rate from its 18 % tax) and of a despatch whose unit is a plain "ADET";
+        /// a line of no quantity is priced 0.
         /// </summary>
         [Fact]
         public void ExternalTransfer_WritesTheInvoicesAndDespatchesOfTheDay()
@@ -261,6 +262,7 @@ namespace RalreMex.Tests.Screens
                 invoice.INVOICELINES.Add(new INVOICELINES { DATE = day, MAINSTOKID = stock.ID, QUANTITY = 20, TAXABLEAMOUNT = 1000, TAXPER = 18 });
                 var despatch = db.VOUCHER.Add(new VOUCHER { TRCODE = 21, DATE = day, TIME = new TimeSpan(9, 0, 0), BRANCHID = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, RECEIVERNO = card.CODE, WAREHOUSE = depot.ID, DOCUMENTNUMBER = "IRS-2407", STATUS = 0 });
                 despatch.VOUCHERLINES.Add(new VOUCHERLINES { DATE = day, MAINSTOKID = stock.ID, QUANTITY = 20, TAXABLEAMOUNT = 1000, TAXPER = 18 });
+                despatch.VOUCHERLINES.Add(new VOUCHERLINES { DATE = day, MAINSTOKID = stock.ID, QUANTITY = 0, TAXABLEAMOUNT = 0, TAXPER = 18 });
                 db.SaveChanges();
             }
             string folder = Path.Combine(Path.GetTempPath(), "ralremex-go3-" + Guid.NewGuid().ToString("N"));
@@ -302,7 +304,9 @@ namespace RalreMex.Tests.Screens
                 var invoiceXml = XElement.Load(Path.Combine(folder, "faturalar.xml")).Elements("INVOICE").Single();
                 Assert.Equal(18d, (double)invoiceXml.Element("VAT_RATE"));
                 Assert.Equal("GIB2021000000024", (string)invoiceXml.Element("NUMBER"));
-                var line = XElement.Load(Path.Combine(folder, "irsaliyeler.xml")).Elements("DISPATCH").Single().Element("TRANSACTIONS").Elements("TRANSACTION").Single();
+                var lines = XElement.Load(Path.Combine(folder, "irsaliyeler.xml")).Elements("DISPATCH").Single().Element("TRANSACTIONS").Elements("TRANSACTION").ToList();
+                Assert.Equal(new[] { "50", "0" }, lines.Select(x => (string)x.Element("PRICE")));
+                var line = lines[0];
                 Assert.Equal("ADET", (string)line.Element("UNIT_CODE"));
                 Assert.Equal("C62", (string)line.Element("UNIT_GLOBAL_CODE"));
             }

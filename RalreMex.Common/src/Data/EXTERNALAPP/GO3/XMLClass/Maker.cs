@@ -73,9 +73,9 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                     t.YEAR = c.DATE.Value.Year + "";
                     t.EDTCURR_GLOBAL_CODE = "TL";
                     t.MASTER_DEF = e.MAINSTOCK.RNAME;
-                    // Unit price is the taxable amount divided by quantity. A missing quantity
-                    // becomes 0, and with decimal values the division throws.
-                    t.PRICE = (e.TAXABLEAMOUNT.GetValueOrDefault() / e.QUANTITY.GetValueOrDefault());
+                    // Unit price is the taxable amount divided by quantity. A missing or zero
+                    // quantity gives price 0 (the division would give NaN or infinity).
+                    t.PRICE = (e.QUANTITY.GetValueOrDefault() == 0 ? 0 : e.TAXABLEAMOUNT.GetValueOrDefault() / e.QUANTITY.GetValueOrDefault());
                     t.QUANTITY = e.QUANTITY.GetValueOrDefault();
                     t.VAT_RATE = e.TAXPER.GetValueOrDefault();
                     t.EDT_PRICE = t.PRICE;
