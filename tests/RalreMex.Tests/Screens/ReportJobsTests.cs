@@ -260,6 +260,7 @@ namespace RalreMex.Tests.Screens
             {
                 var invoice = db.INVOICE.Add(new INVOICE { TRCODE = 31, DATE = day, TIME = new TimeSpan(10, 0, 0), BRANCHID = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, RECEIVERNO = card.CODE, invoiceSerial = "GIB2021000000024", AMOUNT = 1000, TOTALTAX = 180, TAXEXAMOUNT = 1180, STATUS = 0 });
                 invoice.INVOICELINES.Add(new INVOICELINES { DATE = day, MAINSTOKID = stock.ID, QUANTITY = 20, TAXABLEAMOUNT = 1000, TAXPER = 18 });
+                invoice.INVOICELINES.Add(new INVOICELINES { DATE = day, MAINSTOKID = stock.ID, QUANTITY = 0, TAXABLEAMOUNT = 0, TAXPER = 18 });
                 var despatch = db.VOUCHER.Add(new VOUCHER { TRCODE = 21, DATE = day, TIME = new TimeSpan(9, 0, 0), BRANCHID = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, RECEIVERNO = card.CODE, WAREHOUSE = depot.ID, DOCUMENTNUMBER = "IRS-2407", STATUS = 0 });
                 despatch.VOUCHERLINES.Add(new VOUCHERLINES { DATE = day, MAINSTOKID = stock.ID, QUANTITY = 20, TAXABLEAMOUNT = 1000, TAXPER = 18 });
                 despatch.VOUCHERLINES.Add(new VOUCHERLINES { DATE = day, MAINSTOKID = stock.ID, QUANTITY = 0, TAXABLEAMOUNT = 0, TAXPER = 18 });
@@ -304,6 +305,7 @@ namespace RalreMex.Tests.Screens
                 var invoiceXml = XElement.Load(Path.Combine(folder, "faturalar.xml")).Elements("INVOICE").Single();
                 Assert.Equal(18d, (double)invoiceXml.Element("VAT_RATE"));
                 Assert.Equal("GIB2021000000024", (string)invoiceXml.Element("NUMBER"));
+                Assert.Equal(new[] { "50", "0" }, invoiceXml.Element("TRANSACTIONS").Elements("TRANSACTION").Select(x => (string)x.Element("PRICE")));
                 var lines = XElement.Load(Path.Combine(folder, "irsaliyeler.xml")).Elements("DISPATCH").Single().Element("TRANSACTIONS").Elements("TRANSACTION").ToList();
                 Assert.Equal(new[] { "50", "0" }, lines.Select(x => (string)x.Element("PRICE")));
                 var line = lines[0];

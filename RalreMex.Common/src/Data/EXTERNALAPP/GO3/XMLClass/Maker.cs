@@ -261,8 +261,9 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                     t.MASTER_DEF = e.MAINSTOCK.RNAME;
                     // Line descriptions are cut to 30 characters. A null Ex1 stays null.
                     t.DESCRIPTION = (e.Ex1?.Length > 30 ? e.Ex1.Substring(0, 30) : e.Ex1);
-                    // Same price rule as for dispatches: taxable amount divided by quantity.
-                    t.PRICE = (e.TAXABLEAMOUNT.GetValueOrDefault() / e.QUANTITY.GetValueOrDefault());
+                    // Same price rule as for dispatches: taxable amount divided by quantity, 0 for
+                    // no quantity.
+                    t.PRICE = (e.QUANTITY.GetValueOrDefault() == 0 ? 0 : e.TAXABLEAMOUNT.GetValueOrDefault() / e.QUANTITY.GetValueOrDefault());
                     t.QUANTITY = e.QUANTITY.GetValueOrDefault();
                     t.VAT_RATE = e.TAXPER.GetValueOrDefault();
                     t.EDT_PRICE = t.PRICE;
