@@ -67,10 +67,10 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                         t.UNIT_CONV2 = 1;
                     }
                     t.EDT_CURR = "160";
-                    // Month and year read DATE.Value directly, so a voucher without a date throws
-                    // here even though the header date falls back to today.
-                    t.MONTH = c.DATE.Value.Month + "";
-                    t.YEAR = c.DATE.Value.Year + "";
+                    // Month and year fall back to today for a voucher without a date, as the
+                    // header date does.
+                    t.MONTH = (c.DATE ?? DateTime.Now.Date).Month + "";
+                    t.YEAR = (c.DATE ?? DateTime.Now.Date).Year + "";
                     t.EDTCURR_GLOBAL_CODE = "TL";
                     t.MASTER_DEF = e.MAINSTOCK.RNAME;
                     // Unit price is the taxable amount divided by quantity. A missing or zero
@@ -102,10 +102,10 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                 t.SD_CODE = c.SAFES.CODE;
                 t.DATE = (c.DATE.HasValue ? c.DATE.Value : DateTime.Now.Date).ToString("dd.MM.yyyy");
                 t.TIME = (c.TIME.HasValue ? (c.TIME.Value.Seconds * 256 + c.TIME.Value.Minutes * 65536 + c.TIME.Value.Hours * 16777216).ToString() : (DateTime.Now.Second * 256 + DateTime.Now.Minute * 65536 + DateTime.Now.Hour * 16777216).ToString());
-                // Hour and minute come from DATE, not TIME, and need DATE to be set even though
-                // the DATE field above falls back to today.
-                t.HOUR = c.DATE.Value.Hour + "";
-                t.MINUTE = c.DATE.Value.Minute + "";
+                // Hour and minute come from DATE, not TIME, and fall back to today as the DATE
+                // field above does.
+                t.HOUR = (c.DATE ?? DateTime.Now.Date).Hour + "";
+                t.MINUTE = (c.DATE ?? DateTime.Now.Date).Minute + "";
                 // "~" is used as the number here and on the other record types in place of a real
                 // document number.
                 t.NUMBER = "~";
@@ -121,8 +121,8 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                 ts.ARP_CODE = c.CARDNO;
                 // The account line takes its transfer number from the header, so both carry "~".
                 ts.TRANNO = t.NUMBER;
-                ts.MONTH = c.DATE.Value.Month + "";
-                ts.YEAR = c.DATE.Value.Year + "";
+                ts.MONTH = (c.DATE ?? DateTime.Now.Date).Month + "";
+                ts.YEAR = (c.DATE ?? DateTime.Now.Date).Year + "";
                 ts.DESCRIPTION = t.DESCRIPTION;
                 if (t.TYPE == "11")
                     ts.CREDIT = c.AMOUNT.GetValueOrDefault();
@@ -177,11 +177,11 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                 tnbnk.DEBIT = c.AMOUNT.GetValueOrDefault();
                 tnrr.RC_XRATE = 1;
                 tnbnk.RC_XRATE = 1;
-                // Like the other fields that read DATE.Value, these throw when DATE is null.
-                tnrr.MONTH = c.DATE.Value.Month + "";
-                tnrr.YEAR = c.DATE.Value.Year + "";
-                tnbnk.MONTH = c.DATE.Value.Month + "";
-                tnbnk.YEAR = c.DATE.Value.Year + "";
+                // Like the voucher date, these fall back to today when DATE is null.
+                tnrr.MONTH = (c.DATE ?? DateTime.Now.Date).Month + "";
+                tnrr.YEAR = (c.DATE ?? DateTime.Now.Date).Year + "";
+                tnbnk.MONTH = (c.DATE ?? DateTime.Now.Date).Month + "";
+                tnbnk.YEAR = (c.DATE ?? DateTime.Now.Date).Year + "";
 
                 ARP_VOUCHERSARP_VOUCHERTRANSACTIONPAYMENT py = new ARP_VOUCHERSARP_VOUCHERTRANSACTIONPAYMENT();
                 py.DATE = voucher.DATE;
@@ -255,8 +255,8 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                         t.UNIT_CONV2 = 1;
                     }
                     t.EDT_CURR = 160;
-                    t.MONTH = c.DATE.Value.Month + "";
-                    t.YEAR = c.DATE.Value.Year + "";
+                    t.MONTH = (c.DATE ?? DateTime.Now.Date).Month + "";
+                    t.YEAR = (c.DATE ?? DateTime.Now.Date).Year + "";
                     t.EDTCURR_GLOBAL_CODE = "TL";
                     t.MASTER_DEF = e.MAINSTOCK.RNAME;
                     // Line descriptions are cut to 30 characters. A null Ex1 stays null.
