@@ -189,8 +189,8 @@ namespace RalreMex.Common
                     faturam.EntegratorID = SingleSharedComplex.EfUser?.ServiceProviderNavigation?.Id;
                     // Item2 is the full document id from the service; the first three characters
                     // become SERI and the rest DOCUMENTNUMBER. An id shorter than three characters
-                    // throws here and is reported as "hata" with true, so the caller still sees
-                    // success while the voucher is not saved as published.
+                    // throws here and is reported as "hata" with true, which the caller shows as
+                    // accepted by the service but not saved here (the voucher is not saved as published).
                     faturam.SERI = _res.Item2.Substring(0, 3);
                     faturam.DOCUMENTNUMBER = _res.Item2.Substring(3, _res.Item2.Length - 3);
                     rp.UpdateVoucherFinish(faturam);
