@@ -231,7 +231,8 @@ namespace RalreMex.Forms.Common.Price.Baglanti
         }
 
         /// <summary>
-        /// Applies the bulk factor to every agreement price in place and then redraws the grid.
+        /// Applies the bulk factor to every agreement price in place and then redraws the grid. A
+        /// factor of 0 (the box's start and its value after each use) changes no price.
         /// </summary>
         private void btnTopluEksi_Click(object sender, EventArgs e)
         {
@@ -239,7 +240,7 @@ namespace RalreMex.Forms.Common.Price.Baglanti
             try
             {
                 // Assumes the binding source holds a List<PRICEAGREEMENT>.
-                if (pRICEAGREEMENTBindingSource.DataSource != null && ((List<PRICEAGREEMENT>)pRICEAGREEMENTBindingSource.DataSource)?.Count > 0)
+                if (pRICEAGREEMENTBindingSource.DataSource != null && ((List<PRICEAGREEMENT>)pRICEAGREEMENTBindingSource.DataSource)?.Count > 0 && Convert.ToDouble(txtTopluEksi.Text) != 0)
                 {
                     foreach (var item in (List<PRICEAGREEMENT>)pRICEAGREEMENTBindingSource.DataSource)
                     {

@@ -620,12 +620,14 @@ namespace RalreMex.Tests.Forms.Invoices
             {
                 // As the agreement list opens it for a new agreement.
                 using (var agreementForm = new BaglantiEkle())
-                using (new Windows().Pick(card))
+                using (new Windows().Pick(card).Answer(DialogResult.OK))
                 {
                     StandardListInNewAgreement(agreementForm);
                     var lines = Field<BindingSource>(agreementForm, "pRICEAGREEMENTBindingSource");
                     PumpUntil(() => lines.DataSource is List<PRICEAGREEMENT> l && l.Count == 2, "the standard list's products become agreement lines");
                     var line = ((List<PRICEAGREEMENT>)lines.DataSource).Single(x => x.PRODUCTID == product.ID);
+                    // Toplu Eksi pressed with no factor typed (the box's 0) leaves the prices.
+                    Find<SimpleButton>(agreementForm, "btnTopluEksi").PerformClick();
                     Assert.Equal(100.0, line.PRICE);
                     Assert.Equal(stock.ID, line.MAINSTOCKID);
                     Assert.Equal(card.ID, line.CARDID);
