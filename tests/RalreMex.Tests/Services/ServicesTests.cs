@@ -249,6 +249,21 @@ namespace RalreMex.Tests.Services
             }
             await Task.WhenAny(received.Task, Task.Delay(30000));
             Assert.Equal("Yeni sipariş: TY-1001", received.Task.IsCompleted ? received.Task.Result : null);
+
+            // This device registered for another user by another app (AppID 2) passes the device
+            // check but not the login: Start ends unconnected; once the device is this app's, a
+            // new NotifyCore (as Ayarlar's connect makes it) connects.
+            var other = Guid.NewGuid();
+            var device = services.Read()["notify"]["users"].Single(x => (string)x["User"] == user.ToString())["Devices"][0];
+            services.Write(data => ((JArray)data["notify"]["users"]).Add(new JObject { ["User"] = other.ToString(), ["Secret"] = Convert.ToBase64String(new byte[32]), ["Devices"] = new JArray(new JObject { ["Name"] = device["Name"], ["AppID"] = 2 }) }));
+            foreach (bool? expected in new bool?[] { false, true })
+            {
+                var ended = new TaskCompletionSource<bool?>();
+                new NotifyCore(other).StartComplate += (o, e) => ended.TrySetResult(e.IsSet);
+                await Task.WhenAny(ended.Task, Task.Delay(30000));
+                Assert.Equal(expected, ended.Task.IsCompleted ? ended.Task.Result : null);
+                services.Write(data => data["notify"]["users"].Single(x => (string)x["User"] == other.ToString())["Devices"][0]["AppID"] = 3);
+            }
         }
 
         /// <summary>

@@ -227,10 +227,13 @@ namespace RalreMex.Forms.Common.NotificationService.Data
         private async Task Setup()
         {
             try {
-                // Retries LogOn until a non-blank token arrives, with no attempt limit. A thrown
-                // LogOn is written to the console and retried at once.
-                while (string.IsNullOrWhiteSpace(Token))
+                // Tries LogOn at most three times, five seconds apart, until a non-blank token
+                // arrives. A thrown LogOn is written to the console. With no token Start ends with
+                // IsSet false, and a new NotifyCore (Ayarlar's connect) tries again.
+                for (int tries = 0; tries < 3 && string.IsNullOrWhiteSpace(Token); tries++)
                 {
+                    if (tries > 0)
+                        await Task.Delay(5000);
                     try
                     {
                         Token = await LogOn();
@@ -240,6 +243,8 @@ namespace RalreMex.Forms.Common.NotificationService.Data
                         Console.WriteLine(ex);
                     }
                 }
+                if (string.IsNullOrWhiteSpace(Token))
+                    throw new Exception("Token Couldn't Be Taken From Server, Try Again!");
                     client.DefaultRequestHeaders.Authorization= new AuthenticationHeaderValue("Bearer",Token);
                 hubConnection = new HubConnectionBuilder()
                  .WithUrl(link + "NotificationHub", options =>
@@ -397,8 +402,8 @@ namespace RalreMex.Forms.Common.NotificationService.Data
             box.User = RSAEncryption.Encrypt(UserGuid.ToString(), PubKey);
             box.AppID = RSAEncryption.Encrypt(ApID.ToString() ?? "", PubKey);
             box.Name = RSAEncryption.Encrypt(DeviceID, PubKey);
-            // A reply without a Token field gives an empty string, which keeps Setup's loop
-            // retrying.
+            // A reply without a Token field gives an empty string, which Setup tries again
+            // while it has tries left.
             return JObject.Parse(await PostT("Login", box)).GetValue("Token")?.ToString() + string.Empty;
         }
 
