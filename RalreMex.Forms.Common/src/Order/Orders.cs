@@ -174,18 +174,20 @@ namespace RalreMex.Forms.Common.Order
                 // run off the UI thread and the grid is not refreshed from them.
                 tasks.Add(Task.Run(async () =>
                 {
-                    // Marketplace 6 needs the customer name for the detail lookup; marketplace 1
-                    // gets no detail call here, so its DetailedOrder stays null and keeps the
-                    // retry loop going until the round limit.
-                    if (item.BazaarID == 6)
-                    {
-                        item.DetailedOrder = await baz.GetDetailOrder(item.BazaarID, item.PacketNumber, item.OrderID, item.CustomerName);
-                    }
-                    else if (item.BazaarID != 1)
-                        item.DetailedOrder = await baz.GetDetailOrder(item.BazaarID, item.PacketNumber, item.OrderID);
-
                     try
                     {
+                        // Marketplace 6 needs the customer name for the detail lookup;
+                        // marketplace 1 gets no detail call here, so its DetailedOrder stays null
+                        // and keeps the retry loop going until the round limit. A failed detail
+                        // request is swallowed by the catch below, so its order is asked again in
+                        // the next round.
+                        if (item.BazaarID == 6)
+                        {
+                            item.DetailedOrder = await baz.GetDetailOrder(item.BazaarID, item.PacketNumber, item.OrderID, item.CustomerName);
+                        }
+                        else if (item.BazaarID != 1)
+                            item.DetailedOrder = await baz.GetDetailOrder(item.BazaarID, item.PacketNumber, item.OrderID);
+
                         if (item.BazaarID == 13)
                         {
                             if (item.DetailedOrder.ItemList != null)

@@ -98,7 +98,21 @@ namespace RalreMex.Tests.Services
         [Fact]
         public void Marketplace_OrdersFetchedIntoOrders_AndAStockUpdateSent()
         {
-            services.Write(data => data["marketplace"]["orders"][0]["CreateDate"] = DateTime.Today.AddHours(10).ToString("dd-MM-yyyy HH:mm:ss"));
+            services.Write(data =>
+            {
+                var orders = (JArray)data["marketplace"]["orders"];
+                orders[0]["CreateDate"] = DateTime.Today.AddHours(10).ToString("dd-MM-yyyy HH:mm:ss");
+                // 16 more orders of the day, the first not yet packed (no packet number: its
+                // details are not found), so the last comes in a second batch of detail requests.
+                for (int i = 1; i <= 16; i++)
+                {
+                    var more = (JObject)orders[0].DeepClone();
+                    more["Id"] = more["OrderID"] = (1001 + i).ToString();
+                    more["PacketNumber"] = "P-" + (1001 + i);
+                    if (i == 1) more.Remove("PacketNumber");
+                    orders.Add(more);
+                }
+            });
             SingleSharedPrimal.ISAPIUSER = false;
             SingleSharedComplex.config = new SYSTEMCONFIG { TxGUID = Guid.NewGuid() };
             SingleSharedComplex.usrr = new USERS { ID = 1, USERNAME = "magaza", USERTYPE = 1, BRANCHID = 1, DEFAULTDEPO = 1, IsBazaar = 1 };
@@ -115,7 +129,8 @@ namespace RalreMex.Tests.Services
                     orders.Show();
                     var fetched = Field<BindingSource>(orders, "bindingSourceApiOrders");
                     var fetching = Field<DevExpress.XtraGrid.Views.Grid.GridView>(orders, "gridViewOrderItemList");
-                    PumpUntil(() => fetched.DataSource is List<OrderListItem> list && list.Count == 1 && list[0].DetailedOrder != null && !fetching.LoadingPanelVisible, "Orders fetches the marketplace's orders");
+                    PumpUntil(() => fetched.DataSource is List<OrderListItem> list && list.Count == 17 && !fetching.LoadingPanelVisible, "Orders fetches the marketplace's orders");
+                    Assert.Equal(16, ((List<OrderListItem>)fetched.DataSource).Count(x => x.DetailedOrder != null));
                     var order = ((List<OrderListItem>)fetched.DataSource)[0];
                     Assert.Equal("TY-1001", order.OrderNumber);
                     Assert.Equal("TSH-001", order.DetailedOrder.ItemList.Single().ProductSellerCode);
