@@ -141,6 +141,12 @@ namespace RalreMex.Tests.Screens
                     var rows = Rows<KASAHAREKET>(list, "gridControlDetail");
                     var bank = Assert.Single(rows, x => x.VIRMANID == card.ID);
                     Assert.Equal(("Hesap 21", 50, 200.0), (bank.KASA, bank.TRCODE, bank.AMOUNT));
+                    // Fiş Göster on the bank row shows the slip of its bank line.
+                    ((ColumnView)Find<GridControl>(list, "gridControlDetail").MainView).FocusedRowHandle = rows.IndexOf(bank);
+                    RalreMex.Tests.Forms.Orders.SignedInJobs.Click(Field<DevExpress.XtraBars.BarItem>(list, "btnFis"));
+                    var slip = Application.OpenForms.Cast<Form>().Single(x => x.Tag is RalreMex.Forms.Finance.slipBank);
+                    Assert.Equal(200.0, ((BANKLINES)((RalreMex.Forms.Finance.slipBank)slip.Tag).bANKLINESBindingSource.DataSource).AMOUNT);
+                    slip.Close();
                     // The TL cash dated before the day is carried over.
                     Assert.Equal(cashBefore, rows.Single(x => x.TRCODEEX == "Devir" && x.KASA == "KASA").AMOUNT);
                     Assert.Contains(Field<List<devirSafe>>(list, "safeDevir"), x => x.TIP == "KASA" && x.DURUM == cashBefore);

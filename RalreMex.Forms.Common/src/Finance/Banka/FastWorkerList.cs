@@ -622,7 +622,12 @@ namespace RalreMex.Forms.Common.Finance.Banka
                 {
                     if (gridViewLines.FocusedRowHandle < 0)
                         return;
-                    row = (BANKLINES)gridViewLines.GetFocusedRow();
+                    // Only bank rows (codes starting with 5) have a bank line: the one of their
+                    // voucher (FICHEID) with the row's ID.
+                    KASAHAREKET line = (KASAHAREKET)gridViewLines.GetFocusedRow();
+                    if (!line.TRCODE.ToString().StartsWith("5"))
+                        return;
+                    row = getBankFiche(line.FICHEID.Value).BANKLINES.First(x => x.ID == line.ID);
                 }
                 else
                 {
