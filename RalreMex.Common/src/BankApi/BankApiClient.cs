@@ -50,6 +50,7 @@ namespace RalreMex.Common.BankApi
                         password = savedLogin.Data;
                     }
                 }
+				Extras typedLogin = null;
 				if (string.IsNullOrWhiteSpace(username) || string.IsNullOrWhiteSpace(password))
 				{
 					var loginForm = new Form()
@@ -124,15 +125,13 @@ namespace RalreMex.Common.BankApi
 						return;
 					}
 
-                    var repo = new garleniaRepository();
-                    // These are stored for the current branch before the login request, so they
-                    // are kept whatever the server answers.
-                    await repo.AddOrUpdateOneTypeExtraAsync(new Extras
+                    // These are stored for the current branch once the server accepts them.
+                    typedLogin = new Extras
                     {
                         BranchID = SingleSharedPrimal.subeID
                         , TypeID = (int)ExtraTypes.bankApiUser,
                         Data = password, Name = username
-                    });
+                    };
 				}
 
 		
@@ -140,7 +139,8 @@ namespace RalreMex.Common.BankApi
 				AuthenticateModel mod = new AuthenticateModel { Username = username, Password = password };
 				string serializedItem = JsonConvert.SerializeObject(mod);
 				HttpResponseMessage response = await client.PostAsync("api/" + "Login/", new StringContent(serializedItem, Encoding.UTF8, "application/json"));
-				// A failed status leaves the header and typos unchanged and raises nothing.
+				// A failed status leaves the header and typos unchanged, stores nothing and raises
+				// nothing.
 				if (response.IsSuccessStatusCode)
 				{
 					string responseBody = await response.Content.ReadAsStringAsync();
@@ -149,6 +149,8 @@ namespace RalreMex.Common.BankApi
 					// carries the token.
 					client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", result.GetValue("Token")?.ToString() ?? "");
 					typos = (BankTypes)result.Value<int>("Banks");
+					if (typedLogin != null)
+						await new garleniaRepository().AddOrUpdateOneTypeExtraAsync(typedLogin);
 				}
 				else
 				{

@@ -265,7 +265,7 @@ namespace RalreMex.Tests.Screens
     public class OnlineBankJobTests : IClassFixture<RalreMex.Tests.Services.ServicesFixture>
     {
         /// <summary>
-        /// Bağlan with no stored user: the login dialog takes the user typed, which is kept, and the screen focuses the bank the service answers for, instead of hanging.
+        /// Bağlan with no stored user: the login dialog takes the user typed, which is kept once the service accepts it (a mistyped password is asked again), and the screen focuses the bank the service answers for, instead of hanging.
         /// Bağlan runs as in the program, where Windows Forms installs its context on the threads
         /// that make controls (the other tests turn that off).
         /// </summary>
@@ -275,6 +275,7 @@ namespace RalreMex.Tests.Screens
             SingleSharedPrimal.ISAPIUSER = false;
             SingleSharedPrimal.subeID = 1;
             object focused = null;
+            var typed = new Queue<string>(new[] { "yanlis", "banka-pass" });
             var window = new Thread(() =>
             {
                 using (var main = new Form { IsMdiContainer = true })
@@ -284,6 +285,7 @@ namespace RalreMex.Tests.Screens
                     bank.Show();
                     Application.DoEvents();
                     WindowsFormsSynchronizationContext.AutoInstall = true;
+                    Find<SimpleButton>(bank, "btnBaglan").PerformClick();
                     Find<SimpleButton>(bank, "btnBaglan").PerformClick();
                     focused = ((ColumnView)Find<GridControl>(bank, "gridControl1").MainView).GetFocusedRow();
                 }
@@ -298,7 +300,7 @@ namespace RalreMex.Tests.Screens
                 login?.Invoke(new Action(() =>
                 {
                     login.Controls["txtUs"].Text = "banka-user";
-                    login.Controls["txtPw"].Text = "banka-pass";
+                    login.Controls["txtPw"].Text = typed.Dequeue();
                     ((Button)login.Controls["btnSave"]).PerformClick();
                 }));
             }
