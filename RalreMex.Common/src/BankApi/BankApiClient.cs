@@ -91,6 +91,7 @@ namespace RalreMex.Common.BankApi
 						Location = new System.Drawing.Point(85, 32),
 						Name = "txtPw",
 						Size = new System.Drawing.Size(203, 20),
+						UseSystemPasswordChar = true,
 					};
 					var btnSave = new Button()
 					{

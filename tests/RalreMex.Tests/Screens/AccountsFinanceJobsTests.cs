@@ -276,6 +276,7 @@ namespace RalreMex.Tests.Screens
             SingleSharedPrimal.subeID = 1;
             object focused = null;
             var typed = new Queue<string>(new[] { "yanlis", "banka-pass" });
+            bool masked = true;
             var window = new Thread(() =>
             {
                 using (var main = new Form { IsMdiContainer = true })
@@ -300,11 +301,13 @@ namespace RalreMex.Tests.Screens
                 login?.Invoke(new Action(() =>
                 {
                     login.Controls["txtUs"].Text = "banka-user";
+                    masked &= ((TextBox)login.Controls["txtPw"]).UseSystemPasswordChar;
                     login.Controls["txtPw"].Text = typed.Dequeue();
                     ((Button)login.Controls["btnSave"]).PerformClick();
                 }));
             }
             Assert.True(window.Join(0), "Bağlan returns once the user is typed");
+            Assert.True(masked, "the password is typed into a masked field");
             Assert.Equal(RalreMex.Data.Bank.Model.BankTypes.KUVEYT, ((RalreMex.Common.BankApi.Model.CustomModel.BankTree)focused).BankType);
             using (var db = new garleniaEntity())
                 Assert.Contains(db.Extras.Where(x => x.TypeID == (int)ExtraTypes.bankApiUser).ToList(), x => x.Name == "banka-user" && x.Data == "banka-pass");
