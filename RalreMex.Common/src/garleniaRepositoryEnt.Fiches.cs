@@ -156,8 +156,8 @@ namespace RalreMex.Common
                 }
             }
             // The stored lines are always deleted and rebuilt from the incoming ones. Line IDs
-            // therefore change on every update, and a line's BASCULELINEID is not copied to its
-            // replacement.
+            // therefore change on every update; a line's BASCULELINEID and PartyNo are copied to
+            // its replacement.
             contex.FICHELINES.RemoveRange(resmiF.FICHELINES.ToList());
 
             List<FICHELINES> newLines = new List<FICHELINES>();
@@ -192,6 +192,8 @@ namespace RalreMex.Common
                     BAR = incoming.BAR,
                     BRANCHID = incoming.BRANCHID,
                     CardGroupID = incoming.CardGroupID,
+                    PartyNo = incoming.PartyNo,
+                    BASCULELINEID = incoming.BASCULELINEID,
                 });
             }
 
