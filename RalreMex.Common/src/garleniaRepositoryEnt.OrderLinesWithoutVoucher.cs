@@ -14,9 +14,10 @@ namespace RalreMex.Common
     internal partial class garleniaRepositoryEnt : IDisposable
     {
         /// <summary>
-        /// Returns every order line with its related records loaded, each tagged with its
-        /// agreement's EXPLANATION. trcode, durum, yayin and branchid play no part in the query,
-        /// and warehouse is only adjusted, never applied.
+        /// Returns the order lines of the trcode, dates, status, publish state, branch and
+        /// warehouse with their related records loaded, each tagged with its agreement's
+        /// EXPLANATION. A negative durum or yayin, or a null branchid or warehouse, matches every
+        /// row.
         /// </summary>
         public List<ORDERLINES> GetORDERLinesWithAgreementWithoutVoucher(int trcode, DateTime dt1, DateTime dt2, int durum, int yayin, int? branchid,
             int? warehouse = null)
@@ -50,6 +51,11 @@ namespace RalreMex.Common
                 .Include(x => x.ORDER.USERS)
                 .Include(x => x.ORDER.USERS1)
                 .Include(x => x.VOUCHERLINES)
+                .Where(x => x.ORDER.TRCODE == trcode && x.DATE >= dt1 && x.DATE <= dt2
+                && (durum < 0 ? 1 : x.ORDER.STATUS) == (durum < 0 ? 1 : durum)
+                && (branchid == null ? 1 : x.ORDER.BRANCHID) == (branchid ?? 1)
+                && (warehouse == null ? 1 : x.WAREHOUSE) == (warehouse ?? 1)
+                && (yayin < 0 ? 1 : x.ORDER.PUBLISHED) == (yayin < 0 ? 1 : yayin))
                 .ToList();
             // A CONNECTEDPRICEID of 0 means no linked agreement, so it is left out of the lookup.
             var ids = lines.Where(y => y.CONNECTEDPRICEID != 0).Select(y => y.CONNECTEDPRICEID);
