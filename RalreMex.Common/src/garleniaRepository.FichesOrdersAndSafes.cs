@@ -98,16 +98,12 @@ namespace RalreMex.Common
             else
                 return RepoEnt.GetORDERCards(trcode, dt1, dt2, durum, yayin, cardID, branchid);
         }
-        /// <summary>
-        /// dt1 and dt2 are not passed on in either mode, so the result is not limited to that date
-        /// range.
-        /// </summary>
         public List<ORDER> GetORDER(DateTime dt1, DateTime dt2, int cardID)
         {
             if (IsAPIUser)
-                return AsyncHelper.RunSync<List<ORDER>>(() => RepoApi.GetORDER(cardID));
+                return AsyncHelper.RunSync<List<ORDER>>(() => RepoApi.GetORDER(dt1, dt2, cardID));
             else
-                return RepoEnt.GetORDER(cardID);
+                return RepoEnt.GetORDER(dt1, dt2, cardID);
         }
         public ORDER GetORDER(string seri, string sira)
         {
