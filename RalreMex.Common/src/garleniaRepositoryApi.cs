@@ -1216,8 +1216,8 @@ namespace RalreMex.Common
         /// The price is looked up in one of three ways. If baglantiID is 0, a card-specific
         /// no-agreement price is used when one exists, otherwise the price model of priceGroup. If
         /// the agreement has no SFID (null or 0), the card's price agreement row is used. Otherwise
-        /// the SFID/PRICEGROUP price model is used. The method returns 0 only when the no-SFID
-        /// lookup finds no row.
+        /// the SFID/PRICEGROUP price model is used. The method returns 0 when the no-SFID lookup
+        /// or the price model finds no row for the product.
         /// </summary>
         public async Task<double> GetFINDPRICE(int productNameID, int baglantiID, int cardid, int priceGroup)
         {
@@ -1230,7 +1230,7 @@ namespace RalreMex.Common
                 if (agrements != null)
                     return (double)agrements.PRICE;
                 else
-                    return (double)mdl.FirstOrDefault(x => x.PRODUCTNAME == productNameID).PRICE;
+                    return (mdl?.FirstOrDefault(x => x.PRODUCTNAME == productNameID)?.PRICE).GetValueOrDefault();
             }
             else
             {
@@ -1247,7 +1247,7 @@ namespace RalreMex.Common
                 else
                 {
                     var mdl = await GetPRICEMODEL((int)baglanti.SFID, (int)baglanti.PRICEGROUP);
-                    return (double)mdl.FirstOrDefault(x => x.PRODUCTNAME == productNameID).PRICE;
+                    return (mdl?.FirstOrDefault(x => x.PRODUCTNAME == productNameID)?.PRICE).GetValueOrDefault();
                 }
             }
 
