@@ -131,9 +131,8 @@ namespace RalreMex.Common
             replacement.UpdateUser = fatura.UpdateUser;
             contex.DebitLines.Add(replacement);
             contex.SaveChanges();
-            // Returns the argument, not the newly added row, so the caller does not see the new
-            // row's key.
-            return fatura;
+            // Returns the newly added row, so the caller holds the new row's key.
+            return replacement;
         }
 
         public List<SAFEFICHIES> GetSAFEFICHIES()
