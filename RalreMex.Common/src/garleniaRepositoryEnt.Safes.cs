@@ -129,6 +129,11 @@ namespace RalreMex.Common
             replacement.TRCODE = fatura.TRCODE;
             replacement.UpdateDate = fatura.UpdateDate;
             replacement.UpdateUser = fatura.UpdateUser;
+            replacement.UserID = fatura.UserID;
+            replacement.CreateDate = fatura.CreateDate;
+            replacement.VirmanID = fatura.VirmanID;
+            replacement.TxGUID = fatura.TxGUID;
+            replacement.RefGUID = fatura.RefGUID;
             contex.DebitLines.Add(replacement);
             contex.SaveChanges();
             // Returns the newly added row, so the caller holds the new row's key.
