@@ -252,6 +252,10 @@ namespace RalreMex.Common
                         unite = Units.KILOGRAM;
                     else if (item.UNITS.UNIT.ToLower() == "mttül" || item.UNITS.UNIT == "Metre Tül")
                         unite = "LM";
+                    else if (item.UNITS.UNIT.ToLower() == "koli" || item.UNITS.UNIT == "KOLI")
+                        unite = Units.KOLI;
+                    else if (item.UNITS.UNIT.ToLower() == "paket" || item.UNITS.UNIT == "PAKET")
+                        unite = Units.PAKET;
                     else unite = item.UNITS.UNIT;
 
                     // Extras holds a JSON array of tax lines; a line without Extras has none.

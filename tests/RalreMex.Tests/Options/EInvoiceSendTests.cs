@@ -180,7 +180,7 @@ namespace RalreMex.Tests.Options
         /// A sales despatch (kind 1) and a producer receipt (kind 2, a purchase waybill) made in the
         /// waybill editor as the waybill list opens it, then sent from the portal through
         /// EntegratorInfoDespatch and EntegratorInfoMM: each stored as published with the number of
-        /// its series, and its status read back.
+        /// its series, and its status read back; the receipt's "Koli" line goes as the unit code BX.
         /// </summary>
         [Theory]
         [InlineData(1, 21, "RLI")]
@@ -191,11 +191,11 @@ namespace RalreMex.Tests.Options
             CARDS card;
             using (var db = new garleniaEntity())
             {
-                var kg = db.UNITS.Add(new UNITS { UNIT = "KG" });
+                var koli = db.UNITS.Add(new UNITS { UNIT = "Koli" });
                 var tax = db.TAXES.Add(new TAXES { TAXCODE = "KDV", TAXPER = 0 });
                 card = db.CARDS.Add(new CARDS { CODE = "C-V" + kind, NAME = "Ali Veli Can", TCN = tcn, VD = "Çankaya", FADRES = "Atatürk Cd. 1", ULKE = 1,
                     COUNTRY = new COUNTRY { Country1 = "Türkiye" }, IL_TABLE = new IL_TABLE { IL = "Ankara" }, ILCE_TABLE = new ILCE_TABLE { ILCE = "Çankaya" }, SUBEID = 1 });
-                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "UN-V" + kind, RNAME = "Un", PRODUCT = "Un V" + kind, UNITS = kg, TAXES = tax, TAXES1 = tax, ACTIVE = 1 });
+                var stock = db.MAINSTOCK.Add(new MAINSTOCK { CODE = "UN-V" + kind, RNAME = "Un", PRODUCT = "Un V" + kind, UNITS = koli, TAXES = tax, TAXES1 = tax, ACTIVE = 1 });
                 db.SaveChanges();
                 SingleSharedComplex.currency = db.CURRENCIES.ToList();
                 SingleSharedComplex.taxs = db.TAXES.ToList();
@@ -274,6 +274,7 @@ namespace RalreMex.Tests.Options
                 }
                 var engine = new coreEngine();
                 Assert.StartsWith("ONAYLANDI  |", kind == 1 ? await engine.GetVoucherStatus(voucher.TxGUID.ToString()) : await engine.GetCreditNoteStatus(voucher.TxGUID.ToString()));
+                if (kind == 2) Assert.Equal("BX", (string)Newtonsoft.Json.Linq.JObject.Parse(await engine.GetCreditNote(voucher.TxGUID.ToString(), coreEngine.downloadtype.XML, coreEngine.direction.OUT))["Lines"][0]["Unit"]);
             }
             finally
             {
