@@ -250,7 +250,7 @@ namespace RalreMex.Tests.Screens
         /// <summary>
         /// The accounting transfer writes the GO3 XML of a day's sales invoice without an
         /// explanation (VAT rate from its 18 % tax) and of a despatch whose unit is a plain "ADET";
-        /// a line of no quantity is priced 0.
+        /// a line of no quantity is priced 0; a cash line's hour and minute are those of its time.
         /// </summary>
         [Fact]
         public void ExternalTransfer_WritesTheInvoicesAndDespatchesOfTheDay()
@@ -264,6 +264,8 @@ namespace RalreMex.Tests.Screens
                 var despatch = db.VOUCHER.Add(new VOUCHER { TRCODE = 21, DATE = day, TIME = new TimeSpan(9, 0, 0), BRANCHID = 1, RECEIVERID = card.ID, RECEIVERNAME = card.NAME, RECEIVERNO = card.CODE, WAREHOUSE = depot.ID, DOCUMENTNUMBER = "IRS-2407", STATUS = 0 });
                 despatch.VOUCHERLINES.Add(new VOUCHERLINES { DATE = day, MAINSTOKID = stock.ID, QUANTITY = 20, TAXABLEAMOUNT = 1000, TAXPER = 18 });
                 despatch.VOUCHERLINES.Add(new VOUCHERLINES { DATE = day, MAINSTOKID = stock.ID, QUANTITY = 0, TAXABLEAMOUNT = 0, TAXPER = 18 });
+                // A cash line as the cash slip stores it: the day in DATE, the time in TIME.
+                db.SAFELINES.Add(new SAFELINES { TRCODE = 60, DATE = day, TIME = new TimeSpan(14, 5, 0), BRANCHID = 1, SAFES = new SAFES { CODE = depot.CODE, BRANCHID = 1 }, CARDNO = card.CODE, CARDNAME = card.NAME, AMOUNT = 100 });
                 db.SaveChanges();
             }
             string folder = Path.Combine(Path.GetTempPath(), "ralremex-go3-" + Guid.NewGuid().ToString("N"));
@@ -292,14 +294,14 @@ namespace RalreMex.Tests.Screens
                             Flat(dialog).OfType<Button>().Single(x => x.Text == "Save").PerformClick();
                         };
                         saveAs.Start();
-                        foreach (var (kind, name) in new[] { (1, "faturalar.xml"), (0, "irsaliyeler.xml") })
+                        foreach (var (kind, name) in new[] { (1, "faturalar.xml"), (0, "irsaliyeler.xml"), (2, "kasa.xml") })
                         {
                             Find<ComboBoxEdit>(transfer, "comboType").SelectedIndex = kind;
                             Find<SimpleButton>(transfer, "btnYenile").PerformClick();
                             file = Path.Combine(folder, name);
                             Find<SimpleButton>(transfer, "btnXml").PerformClick();
                         }
-                        Assert.Equal(new[] { "Aktarım Dosyası Oluşturuldu", "Aktarım Dosyası Oluşturuldu" }, answers.Texts);
+                        Assert.Equal(Enumerable.Repeat("Aktarım Dosyası Oluşturuldu", 3), answers.Texts);
                     }
                 });
                 var invoiceXml = XElement.Load(Path.Combine(folder, "faturalar.xml")).Elements("INVOICE").Single();
@@ -311,6 +313,8 @@ namespace RalreMex.Tests.Screens
                 var line = lines[0];
                 Assert.Equal("ADET", (string)line.Element("UNIT_CODE"));
                 Assert.Equal("C62", (string)line.Element("UNIT_GLOBAL_CODE"));
+                var cash = XElement.Load(Path.Combine(folder, "kasa.xml")).Elements("SD_TRANSACTION").Single(x => (string)x.Element("SD_CODE") == depot.CODE);
+                Assert.Equal(("14", "5"), ((string)cash.Element("HOUR"), (string)cash.Element("MINUTE")));
             }
             finally
             {

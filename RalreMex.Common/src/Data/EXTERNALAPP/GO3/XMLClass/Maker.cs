@@ -102,10 +102,10 @@ namespace RalreMex.Common.Data.EXTERNALAPP.GO3.XMLClass
                 t.SD_CODE = c.SAFES.CODE;
                 t.DATE = (c.DATE.HasValue ? c.DATE.Value : DateTime.Now.Date).ToString("dd.MM.yyyy");
                 t.TIME = (c.TIME.HasValue ? (c.TIME.Value.Seconds * 256 + c.TIME.Value.Minutes * 65536 + c.TIME.Value.Hours * 16777216).ToString() : (DateTime.Now.Second * 256 + DateTime.Now.Minute * 65536 + DateTime.Now.Hour * 16777216).ToString());
-                // Hour and minute come from DATE, not TIME, and fall back to today as the DATE
-                // field above does.
-                t.HOUR = (c.DATE ?? DateTime.Now.Date).Hour + "";
-                t.MINUTE = (c.DATE ?? DateTime.Now.Date).Minute + "";
+                // Hour and minute come from TIME, as the TIME field above does (the cash slips keep
+                // the day alone in DATE); without a stored time they come from DATE, else 0.
+                t.HOUR = (c.TIME.HasValue ? c.TIME.Value.Hours : (c.DATE ?? DateTime.Now.Date).Hour) + "";
+                t.MINUTE = (c.TIME.HasValue ? c.TIME.Value.Minutes : (c.DATE ?? DateTime.Now.Date).Minute) + "";
                 // "~" is used as the number here and on the other record types in place of a real
                 // document number.
                 t.NUMBER = "~";
