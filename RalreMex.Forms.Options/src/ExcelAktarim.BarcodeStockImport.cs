@@ -245,13 +245,11 @@ namespace RalreMex.Forms.Options
                         var categoryMainStock = productCodeList.FirstOrDefault(x => x.CODE == item.MainCategoryName);
                         if (categoryMainStock == null)
                         {
-                            // spec.ID is read without a null check, so this path needs a
-                            // subcategory. Without one it throws, and the whole run is abandoned
-                            // in the catch.
+                            // A row with no subcategory leaves SPEC null.
                             var newCategoryMainStock = repository.InsertMAINSTOCKC(new MAINSTOCK
                             {
                                 MAINSTOCK_KIND = new MAINSTOCK_KIND { ID = kind.ID },
-                                MAINSTOCK_SPEC = new MAINSTOCK_SPEC { ID = spec.ID },
+                                SPEC = spec?.ID,
                                 UNIT = 1,
                                 QUANTITY = 0,
                                 PriceUnit = SingleSharedComplex.currency.FirstOrDefault(x => x.CURRENCYNAME == "TL").ID,
