@@ -294,10 +294,9 @@ namespace RalreMex.Forms.Options
                                 {
                                     new BARCODESTOCK_Extras
                                     {
-                                        // The brand lookup dereferences its result. A brand name
-                                        // not found on the marketplace, ignoring case and spaces,
-                                        // throws and ends the run in the catch. The cargo lookup
-                                        // takes the carrier named in the sheet.
+                                        // The brand is matched ignoring case and spaces; a brand
+                                        // name not found on the marketplace leaves BrandId null.
+                                        // The cargo lookup takes the carrier named in the sheet.
                                         Model = new StockExtras
                                         {
                                             BazaarProducts = new BazaarProducts
@@ -312,7 +311,7 @@ namespace RalreMex.Forms.Options
                                                         Title = item.ProductName,
                                                         ProductMainId = item.Barcode,
                                                         CurrencyType = "TRY",
-                                                        BrandId = trendyolBrands.FirstOrDefault(x => x.Name.Trim().ToUpper() == item.BrandName?.Trim().ToUpper()).Id,
+                                                        BrandId = trendyolBrands.FirstOrDefault(x => x.Name.Trim().ToUpper() == item.BrandName?.Trim().ToUpper())?.Id,
                                                         Quantity = Convert.ToInt16(item.StockAmount),
                                                         StockCode = item.Barcode,
                                                         SalePrice = item.SellPriceUnit == "XAU" ? Convert.ToDouble(item.SellPrice, numberFormat) * Convert.ToDouble(GarleNia.Common.HakKur.ExchangeRatesClass.GLDGR.satis) * 1.2 : item.SellPriceUnit == "EUR" ? Convert.ToDouble(item.SellPrice, numberFormat) * euroRate * 1.2 : item.SellPriceUnit == "USD" ? Convert.ToDouble(item.SellPrice, numberFormat) * usdRate * 1.2 : item.SellPriceUnit == "TL" ? Convert.ToDouble(item.SellPrice, numberFormat) * 1.2 : (double?)null,
