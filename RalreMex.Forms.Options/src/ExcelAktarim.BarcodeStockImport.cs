@@ -248,7 +248,7 @@ namespace RalreMex.Forms.Options
                             // A row with no subcategory leaves SPEC null.
                             var newCategoryMainStock = repository.InsertMAINSTOCKC(new MAINSTOCK
                             {
-                                MAINSTOCK_KIND = new MAINSTOCK_KIND { ID = kind.ID },
+                                KIND = kind.ID,
                                 SPEC = spec?.ID,
                                 UNIT = 1,
                                 QUANTITY = 0,
