@@ -350,7 +350,7 @@ namespace RalreMex.Forms.Options
                             ModelID = voucher.ModelID,
                             MAINSTOKID = mainstock.ID,
                             TAXPER = Convert.ToDouble(item.TaxRate),
-                            TAXID = string.IsNullOrWhiteSpace(item.TaxExemptionCode) ? taxs.FirstOrDefault(x => x.TAXPER == Convert.ToInt32(item.TaxRate)).ID : taxs.FirstOrDefault(x => x.TAXEXEMPTIONCODE == item.TaxExemptionCode && x.TAXPER == Convert.ToInt32(item.TaxRate)).ID,
+                            TAXID = string.IsNullOrWhiteSpace(item.TaxExemptionCode) ? taxs.FirstOrDefault(x => x.TAXPER == Convert.ToInt32(item.TaxRate))?.ID : taxs.FirstOrDefault(x => x.TAXEXEMPTIONCODE == item.TaxExemptionCode && x.TAXPER == Convert.ToInt32(item.TaxRate))?.ID,
                             TAXABLEAMOUNT = Convert.ToDouble(item.Price),
                             TAXINCLUDEDAMOUNT = Convert.ToDouble(item.Price)*((100+Convert.ToDouble(item.TaxRate))/100.0),
                             LINEEXTENSIONAMOUNT= Convert.ToDouble(item.Price),
