@@ -90,21 +90,24 @@ namespace RalreMex.Tests.Options
         }
 
         /// <summary>
-        /// Two waybills of one new customer and one new stock: the first is numbered from none, the
-        /// customer and the stock are made once, and the stock received is in the warehouse.
+        /// Waybills of one new customer and one new stock: the first is numbered from none, the
+        /// customer and the stock are made once, and the stock received is in the warehouse; a rate
+        /// or exemption code with no tax record still makes its waybill.
         /// </summary>
         [Fact]
         public void Waybills_OfANewCustomerAndStock_AreNumberedAndMadeOnce()
         {
             Sheet(new object[] { "No", "Ad Soyad", "VKN/TCKN", "Tutar", "Birim", "KDV", "İl", "İlçe", "Adres", "Stok", "Birim Fiyat", "Kur", "Muafiyet" },
                 new object[] { "1", "Deniz Yılmaz", "12345678901", "100", "TL", "20", "", "", "Kadıköy", "Çay", "10", "1", "" },
-                new object[] { "2", "Deniz Yılmaz", "12345678901", "50", "TL", "20", "", "", "Kadıköy", "Çay", "10", "1", "" });
+                new object[] { "2", "Deniz Yılmaz", "12345678901", "50", "TL", "20", "", "", "Kadıköy", "Çay", "10", "1", "" },
+                new object[] { "3", "Deniz Yılmaz", "12345678901", "30", "TL", "10", "", "", "Kadıköy", "Şeker", "10", "1", "" },
+                new object[] { "4", "Deniz Yılmaz", "12345678901", "20", "TL", "0", "", "", "Kadıköy", "Kitap", "10", "1", "351" });
             Import("ReadVoucherExcel", "tabNavigationPage3", "btnImportVoucher");
             using (var db = new garleniaEntity())
             {
                 var vouchers = db.VOUCHER.Include(x => x.VOUCHERLINES).OrderBy(x => x.DOCUMENTNUMBER).ToList();
-                Assert.Equal(new[] { "000000000001", "000000000002" }, vouchers.Select(x => x.DOCUMENTNUMBER));
-                Assert.Equal(new[] { 10.0, 5.0 }, vouchers.Select(x => x.VOUCHERLINES.Single().QUANTITY.Value));
+                Assert.Equal(new[] { "000000000001", "000000000002", "000000000003", "000000000004" }, vouchers.Select(x => x.DOCUMENTNUMBER));
+                Assert.Equal(new[] { 10.0, 5.0, 3.0, 2.0 }, vouchers.Select(x => x.VOUCHERLINES.Single().QUANTITY.Value));
                 Assert.Single(db.CARDS.Where(x => x.TCN == "12345678901"));
                 var stock = db.MAINSTOCK.Single(x => x.PRODUCT == "ÇAY").ID;
                 Assert.Equal(15, db.BrachStokList.Single(x => x.MAINSTOKID == stock).QUANTITY);
@@ -142,6 +145,28 @@ namespace RalreMex.Tests.Options
                 Assert.Equal(new[] { "120.001.001", "120.001.002", "120.001.003" }, cards.Select(x => x.CODE));
                 var bora = cards[1].ID;
                 Assert.Equal(500, db.CARDFICHELINES.Single(x => x.CARDID == bora).AMOUNT);
+            }
+        }
+
+        /// <summary>
+        /// Barcode stocks of edition 2: each goes under its main category's main stock, of the
+        /// Pazaryeri kind and the row's subcategory; a row with no subcategory is made too.
+        /// </summary>
+        [Fact]
+        public void BarcodeStocks_OfEdition2_GoUnderTheirCategorysMainStock()
+        {
+            RalreMex.Common.SingleSharedComplex.config.PROGRAMTYPE = 2;
+            object[] Row(string code, string main, string sub) =>
+                new object[] { "590" + code, code, "Ürün " + code, "1", "GRAM", "22 AYAR", "2", "GRAM", "90", "TL", "108", "TL", "", "20", "20", "", "", main, sub, "", "" };
+            Sheet(Enumerable.Range(1, 21).Select(i => (object)("S" + i)).ToArray(), Row("BL101", "KOLYE", "ZİNCİR"), Row("BL102", "KÜPE", ""));
+            Import("ReadBarcodeStockExcel", "tabNavigationPage1", "btnImportBarcodeStock");
+            using (var db = new garleniaEntity())
+            {
+                var kolye = db.MAINSTOCK.Single(x => x.CODE == "KOLYE");
+                Assert.Equal(db.MAINSTOCK_KIND.Single(x => x.KIND == "Pazaryeri").ID, kolye.KIND);
+                Assert.Equal(db.MAINSTOCK_SPEC.Single(x => x.SPEC == "ZİNCİR").ID, kolye.SPEC);
+                Assert.Null(db.MAINSTOCK.Single(x => x.CODE == "KÜPE").SPEC);
+                Assert.Equal(2, db.BARCODESTOCK.Count());
             }
         }
     }
