@@ -638,7 +638,7 @@ namespace RalreMex.Forms.Common.Extras
         {
             #region Check
 
-            if (!CheckValues() && string.IsNullOrWhiteSpace(txt_Total.Text))
+            if (!CheckValues() || string.IsNullOrWhiteSpace(txt_Total.Text))
             {
                 XtraMessageBox.Show("Gerekli Alanlar Doldurulmalıdır!");
                 return "";

@@ -209,17 +209,40 @@ namespace RalreMex.Tests.Screens
                 Assert.Equal((int)RalreMex.Common.Shared.Bazaar.BazaarTypes.Hepsiburada, db.Bazaars.Find(account.ID).TypeID);
         }
 
-        /// <summary>A company whose KvPay key is saved has KvPay: the payment link opens KvPay's window, and the KvPay settings' options are usable.</summary>
+        /// <summary>
+        /// A company whose KvPay key is saved has KvPay: the payment link opens KvPay's window, where a
+        /// dollar link whose rate box is cleared asks for the required fields, and the KvPay settings'
+        /// options are usable.
+        /// </summary>
         [Fact]
         public void KvPay_ASavedKeyOpensThePaymentLinkAndTheOptions()
         {
+            using (var db = new garleniaEntity())
+            {
+                db.CARDS.Add(new CARDS { CODE = "120.KV", NAME = "Körfez Kuyum", SUBEID = 1, ACTIVE = 1, CARDGROUP = { new CARDGROUP { COD = "TL", CURRENCYID = 1, BRANCHID = 1 } } });
+                db.SaveChanges();
+            }
             using (Settings(x => { x.KvPayApiKey = Guid.NewGuid().ToString(); x.KvPayApiSecret = "gizli"; }))
                 InMainPage((main, answers) =>
                 {
                     bool opened = false;
-                    using (OnceShown<KvPayCreator>(window => { opened = true; window.DialogResult = DialogResult.Cancel; }))
+                    using (OnceShown<KvPayCreator>(window =>
+                    {
+                        opened = true;
+                        PumpUntil(() => window.Enabled, "KvPay's window loads");
+                        using (OnceShown<RalreMex.Forms.Common.ServerSide.carilerServer>(picker => Find<SimpleButton>(picker, "btnSec").PerformClick()))
+                            Click(window, "buttonEdit1_Click");
+                        Find<LookUpEdit>(window, "lookCurrency").EditValue = 2;
+                        Find<RadioButton>(window, "radMan").Checked = true;
+                        Find<TextEdit>(window, "txt_ExRate").Text = "";
+                        Find<TextEdit>(window, "txt_Total").Text = "1000";
+                        Find<SimpleButton>(window, "btnDirekt").PerformClick();
+                        PumpUntil(() => answers.Texts.Count > 0, "the link's check answers");
+                        window.DialogResult = DialogResult.Cancel;
+                    }))
                         Click(main, "btnKKPAY_ItemClick");
                     Assert.True(opened);
+                    Assert.Equal("Gerekli Alanlar Doldurulmalıdır!", answers.Texts.First());
                     Click(main, "accordionBelvaroPaySettings_Click");
                     var manager = main.MdiChildren.OfType<KvPayManager>().Single();
                     PumpUntil(() => Find<Control>(manager, "grp_Account").Enabled, "the KvPay settings load");
