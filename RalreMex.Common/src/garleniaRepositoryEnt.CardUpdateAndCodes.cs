@@ -218,8 +218,9 @@ namespace RalreMex.Common
 
         public string GetLastVoucherDocumentNumber()
         {
-            // The maximum is taken by string ordering, so "9" ranks above "10".
-            return contex.VOUCHER.Max(x => x.DOCUMENTNUMBER);
+            // The maximum is taken by number, so "10" ranks above "9"; as in GetLastCardCode, a
+            // number that does not parse is passed over.
+            return contex.VOUCHER.Select(x => x.DOCUMENTNUMBER).ToList().Where(x => int.TryParse(x, out _)).OrderByDescending(x => int.Parse(x)).FirstOrDefault();
         }
 
         /// <summary>

@@ -114,16 +114,22 @@ namespace RalreMex.Tests.Options
             }
         }
 
-        /// <summary>A waybill whose first row has a rate that is no number is made of its other row.</summary>
+        /// <summary>A waybill whose first row has a rate that is no number is made of its other row, numbered after the highest stored number (10, not the nine-digit 5).</summary>
         [Fact]
         public void Waybill_WhoseFirstRowHasABadRate_IsMadeOfItsGoodRow()
         {
+            using (var db = new garleniaEntity())
+            {
+                db.VOUCHER.Add(new VOUCHER { TRCODE = 20, SERI = "A", DOCUMENTNUMBER = "000000005", DATE = DateTime.Today, BRANCHID = 1 });
+                db.VOUCHER.Add(new VOUCHER { TRCODE = 20, SERI = "KVA", DOCUMENTNUMBER = "000000000010", DATE = DateTime.Today, BRANCHID = 1 });
+                db.SaveChanges();
+            }
             Sheet(new object[] { "No", "Ad Soyad", "VKN/TCKN", "Tutar", "Birim", "KDV", "İl", "İlçe", "Adres", "Stok", "Birim Fiyat", "Kur", "Muafiyet" },
                 new object[] { "1", "Deniz Yılmaz", "12345678901", "100", "TL", "20", "", "", "Kadıköy", "Çay", "10", "bir", "" },
                 new object[] { "1", "Deniz Yılmaz", "12345678901", "50", "TL", "20", "", "", "Kadıköy", "Çay", "10", "1", "" });
             Import("ReadVoucherExcel", "tabNavigationPage3", "btnImportVoucher");
             using (var db = new garleniaEntity())
-                Assert.Equal(5.0, db.VOUCHER.Include(x => x.VOUCHERLINES).Single().VOUCHERLINES.Single().QUANTITY);
+                Assert.Equal(5.0, db.VOUCHER.Include(x => x.VOUCHERLINES).Single(x => x.DOCUMENTNUMBER == "000000000011").VOUCHERLINES.Single().QUANTITY);
         }
 
         /// <summary>
