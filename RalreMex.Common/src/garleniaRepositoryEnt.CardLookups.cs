@@ -188,12 +188,12 @@ namespace RalreMex.Common
         {
             dt1 = Convert.ToDateTime(dt1.ToShortDateString());
             dt2 = Convert.ToDateTime(dt2.ToShortDateString());
-            // With no trcode a null branchid matches the lines of every branch and a branch matches
-            // BRACNHID, the column the account slips fill; a warehouse matches the slip's, as below.
+            // A null branchid matches the lines of every branch and a branch matches BRACNHID, the
+            // column the account slips fill; a warehouse matches the slip's.
             if(!trcode.HasValue)
                 return contex.CARDFICHELINES.Where(x => x.DATE >= dt1 && x.DATE <= dt2 && (branchid.HasValue ? x.BRACNHID : 1) == (branchid ?? 1) && (warehouseID.HasValue ? x.CARDFICHES.WAREHOUSEID : 1) == (warehouseID ?? 1)).ToList();
             else
-             return contex.CARDFICHELINES.Where(x => (trcode.HasValue ? x.TRCODE : 1) == (trcode ?? 1) && x.DATE >= dt1 && x.DATE <= dt2 && (branchid.HasValue ? x.BRANCHID : 1) == (branchid ?? 1) && (warehouseID.HasValue ? x.CARDFICHES.WAREHOUSEID : 1) == (warehouseID ?? 1)).ToList();
+             return contex.CARDFICHELINES.Where(x => (trcode.HasValue ? x.TRCODE : 1) == (trcode ?? 1) && x.DATE >= dt1 && x.DATE <= dt2 && (branchid.HasValue ? x.BRACNHID : 1) == (branchid ?? 1) && (warehouseID.HasValue ? x.CARDFICHES.WAREHOUSEID : 1) == (warehouseID ?? 1)).ToList();
         }
 
         public RalreMex.Data.Model.Model.CARDFICHES InsertCARDFICHES(RalreMex.Data.Model.Model.CARDFICHES fatura)
