@@ -201,8 +201,7 @@ namespace RalreMex.Forms.Options
                 {
                     // Each group of rows sharing a No becomes one voucher. Its document number is
                     // the stored last number plus one, zero-padded to 12 digits, so "000000000041"
-                    // becomes "000000000042". The text must parse as an Int32, or the whole import
-                    // stops at the outer catch.
+                    // becomes "000000000042"; no stored number gives "000000000001".
                     var number = Convert.ToInt32(voucherLastDocumentNumber) + 1;
                     voucherLastDocumentNumber = (number.ToString() ?? "").PadLeft(12, '0');
                     var voucher = new VOUCHER
